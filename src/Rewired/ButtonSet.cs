@@ -1,0 +1,158 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Rewired
+{
+	public partial class ControllerTemplate : Il2CppSystem.Object
+	{
+		public sealed partial class ButtonSet : TemplateElement
+		{
+			public unsafe Rewired.IControllerTemplateButton LeftButton
+			{
+				[CallerCount(0)]
+				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10296, XrefRangeEnd = 10299, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default(IntPtr);
+					IntPtr* intPtr = null;
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr intPtr2 = value;
+					Rewired.IControllerTemplateButton result;
+					if (value == IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(intPtr2);
+					}
+					return result;
+				}
+			}
+
+			public unsafe Rewired.IControllerTemplateButton upLeft
+			{
+				[CallerCount(0)]
+				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10299, XrefRangeEnd = 10302, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default(IntPtr);
+					IntPtr* intPtr = null;
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr intPtr2 = value;
+					Rewired.IControllerTemplateButton result;
+					if (value == IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(intPtr2);
+					}
+					return result;
+				}
+			}
+
+			public ButtonSet(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public static unsafe int ButtonCodeA
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeA, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeB
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZXZUYqhgZUBuWmmUpXEspumtawmE, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeC
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LLZcoubhEsRgmoeAucdyhhvnBChJA, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeD
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MqtLLQPxcMAZRcBodkpzEyTUjIqh, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeE
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mpuQyrQBLZbCyKDeJIRixcctcVUr, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeF
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeF, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeG
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeG, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeH
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pNcfDWzkssGbUQJxQIevLassBqZQ, &result);
+					return result;
+				}
+			}
+
+			public static unsafe int ButtonCodeI
+			{
+				get
+				{
+					int result;
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ObyhJdOvRksfcOKOngBOVuydwScw, &result);
+					return result;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,281 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Rewired.Utils.Classes;
+using System;
+
+namespace Rewired;
+
+public sealed partial class Player : Il2CppSystem.Object
+{
+	public sealed partial class ControllerHelper : Il2CppSystem.Object
+	{
+		public sealed partial class ConflictCheckingHelper : CodeHelper
+		{
+			public sealed partial class ConflictState<@_> : Il2CppSystem.Object where @_ : ControllerMap
+			{
+				/// <summary>
+				/// Each accessor reads or writes the native object's memory directly. The field
+				/// offset is looked up through the field pointer on every access rather than
+				/// stored. A wrapper whose native pointer is null fails in
+				/// Il2CppObjectBaseToPtrNotNull before any memory is touched.
+				/// </summary>
+				public unsafe int ElementId
+				{
+					get
+					{
+						return *(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(elementIdFieldPtr));
+					}
+					set
+					{
+						*(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(elementIdFieldPtr)) = value;
+					}
+				}
+
+				public unsafe ElementAssignmentConflictInfo ConflictInfo
+				{
+					get
+					{
+						// ElementAssignmentConflictInfo is read through a typed pointer, so the
+						// getter returns a copy. Changing a field on that copy does not reach the
+						// native object; assign the whole value back through the setter instead.
+						return *(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA));
+					}
+					set
+					{
+						*(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA)) = value;
+					}
+				}
+
+				public unsafe int ActionId
+				{
+					get
+					{
+						return *(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp));
+					}
+					set
+					{
+						*(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp)) = value;
+					}
+				}
+
+				public unsafe MapHandle<@_> CurrentMap
+				{
+					get
+					{
+						// A reference field holds a raw native pointer. A zero pointer comes back
+						// as null instead of a wrapper, so callers must handle null for an unset
+						// map.
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentMapFieldPtr));
+						// Il2CppObjectPool.Get supplies the managed wrapper for the native
+						// pointer, typed as MapHandle of the same map type as this state.
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<@_>>(objectPtr);
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						// Reference fields are stored through il2cpp_gc_wbarrier_set_field, not a
+						// plain pointer write, so the native garbage collector's write barrier
+						// sees the new reference. Il2CppObjectBaseToPtr is used for the value, so
+						// assigning null stores a zero pointer.
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(currentMapFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				public unsafe MapHandle<@_> PreviousMap
+				{
+					get
+					{
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH));
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<@_>>(objectPtr);
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				/// <summary>
+				/// ElementAssignmentConflictCheck is also copied out by value, the same way as
+				/// ConflictInfo, so edits must be written back through the setter.
+				/// </summary>
+				public unsafe ElementAssignmentConflictCheck ConflictCheck
+				{
+					get
+					{
+						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU));
+					}
+					set
+					{
+						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU)) = value;
+					}
+				}
+
+				public unsafe ElementAssignmentConflictCheck PendingCheck
+				{
+					get
+					{
+						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg));
+					}
+					set
+					{
+						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg)) = value;
+					}
+				}
+
+				/// <summary>
+				/// Reads the field as a bool in place.
+				/// </summary>
+				public unsafe bool HasConflicts
+				{
+					get
+					{
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ));
+					}
+					// The setter writes exactly one byte, always 0 or 1, so the native field never
+					// holds any other value.
+					set
+					{
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ)) = (value ? ((byte)1) : ((byte)0));
+					}
+				}
+
+				public unsafe bool IsReplacing
+				{
+					get
+					{
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB));
+					}
+					set
+					{
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB)) = (value ? ((byte)1) : ((byte)0));
+					}
+				}
+
+				public unsafe bool AllowReplace
+				{
+					get
+					{
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA));
+					}
+					set
+					{
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA)) = (value ? ((byte)1) : ((byte)0));
+					}
+				}
+
+				public unsafe bool IsFirstPass
+				{
+					get
+					{
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq));
+					}
+					set
+					{
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq)) = (value ? ((byte)1) : ((byte)0));
+					}
+				}
+
+				/// <summary>
+				/// Same null and write-barrier rules as CurrentMap: a zero pointer reads as null,
+				/// and writes go through the barrier.
+				/// </summary>
+				public unsafe ConflictCheckingHelper OwnerHelper
+				{
+					get
+					{
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA));
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConflictCheckingHelper>(objectPtr);
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				public unsafe InputMapCategory Category
+				{
+					get
+					{
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(categoryFieldPtr));
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputMapCategory>(objectPtr);
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(categoryFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				public unsafe int ElementCount
+				{
+					get
+					{
+						return *(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(elementCountFieldPtr));
+					}
+					set
+					{
+						*(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(elementCountFieldPtr)) = value;
+					}
+				}
+
+				/// <summary>
+				/// The enumerator is stored as a native object reference. It is null until one is
+				/// assigned, and it is exposed through the Il2CppSystem generic IEnumerator
+				/// interface, not the .NET one.
+				/// </summary>
+				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
+				{
+					get
+					{
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA));
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(objectPtr);
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+			}
+
+			public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
+			{
+				/// <summary>
+				/// These static slots hold native field-info pointers for the enumerator's fields.
+				/// Each one is passed to il2cpp_field_get_offset in the same way as the field
+				/// pointers used by ConflictState.
+				/// </summary>
+				private unsafe static readonly nint Slot01FieldPtr;
+				private unsafe static readonly nint Slot02FieldPtr;
+				private unsafe static readonly nint Slot03FieldPtr;
+				private unsafe static readonly nint Slot04FieldPtr;
+				private unsafe static readonly nint Slot05FieldPtr;
+				private unsafe static readonly nint Slot06FieldPtr;
+				private unsafe static readonly nint Slot07FieldPtr;
+				private unsafe static readonly nint Slot08FieldPtr;
+				private unsafe static readonly nint Slot09FieldPtr;
+				private unsafe static readonly nint Slot10FieldPtr;
+				private unsafe static readonly nint IsReplacingFieldPtr;
+				private unsafe static readonly nint Slot12FieldPtr;
+				private unsafe static readonly nint ElementIndexFieldPtr;
+				private unsafe static readonly nint Slot14FieldPtr;
+				/// <summary>
+				/// These slots hold native method-info pointers for the constructor and the
+				/// explicit interface implementations: Dispose, MoveNext, Current, Reset and
+				/// GetEnumerator.
+				/// </summary>
+				private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			}
+		}
+	}
+}

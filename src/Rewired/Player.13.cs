@@ -1,0 +1,231 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Rewired
+{
+    public sealed partial class Player : Il2CppSystem.Object
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object
+        {
+            public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
+            {
+                public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
+                {
+                    /// <summary>
+                    /// Native field handles for this type's stored state. Being static readonly,
+                    /// they are set once when the type initializes and are shared by every
+                    /// instance.
+                    /// </summary>
+                    private static readonly nint IteratorFieldPtr1;
+                    private static readonly nint IteratorFieldPtr2;
+                    private static readonly nint IteratorFieldPtr3;
+                    private static readonly nint IteratorFieldPtr4;
+                    private static readonly nint IteratorFieldPtr5;
+                    private static readonly nint IteratorFieldPtr6;
+                    private static readonly nint IteratorFieldPtr7;
+                    private static readonly nint IteratorFieldPtr8;
+                    private static readonly nint IteratorFieldPtr9;
+                    private static readonly nint IteratorFieldPtr10;
+                    private static readonly nint IteratorFieldPtr11;
+                    private static readonly nint IteratorFieldPtr12;
+                    private static readonly nint IteratorFieldPtr13;
+                    private static readonly nint IteratorFieldPtr14;
+                    private static readonly nint IteratorFieldPtr15;
+                    private static readonly nint IteratorFieldPtr16;
+                    /// <summary>
+                    /// Native method handles for the constructor, MoveNext, Current, Reset, Dispose
+                    /// and GetEnumerator members, so calls can be routed into the runtime's own
+                    /// implementation of each.
+                    /// </summary>
+                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly nint NativeMethodInfoPtr_Finally_Private_Void_0;
+                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                }
+
+                public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
+                {
+                    private static readonly nint ActionIdFieldPtr;
+
+                    /// <summary>
+                    /// Value-typed fields are read and written in place at the object's address. No
+                    /// write barrier is involved because an int holds no object reference.
+                    /// </summary>
+                    public unsafe int ActionId
+                    {
+                        get
+                        {
+                            // The runtime looks up the offset on every access. It counts from the
+                            // start of the native object, header included, so it is added to
+                            // this.Pointer directly.
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ActionIdFieldPtr);
+                            return *(int*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ActionIdFieldPtr);
+                            *(int*)ptr = value;
+                        }
+                    }
+                    /// <summary>
+                    /// A reference field holds a raw native pointer, so the getter and setter
+                    /// convert between that pointer and a managed wrapper.
+                    /// </summary>
+                    public unsafe JoystickMap FirstMap
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB);
+                            var value = *(nint*)ptr;
+                            // A stored pointer of 0 maps to null. Any other value goes to the
+                            // pool, which returns a managed wrapper for that native address
+                            // instead of building one by hand.
+                            return value == 0 ? null : Il2CppObjectPool.Get<JoystickMap>(value);
+                        }
+                        set
+                        {
+                            // Pointer is read once so that the same object address serves as both
+                            // the barrier's owner and the base of the field address.
+                            var obj = this.Pointer;
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB);
+                            // The store goes through the garbage collector's write barrier so the
+                            // collector records the new reference. A raw pointer write could leave
+                            // the referenced map unseen by the collector and freed while this
+                            // field still points to it. A null value becomes pointer 0 and clears
+                            // the field.
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                        }
+                    }
+                    public unsafe JoystickMap SecondMap
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA);
+                            var value = *(nint*)ptr;
+                            return value == 0 ? null : Il2CppObjectPool.Get<JoystickMap>(value);
+                        }
+                        set
+                        {
+                            var obj = this.Pointer;
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                        }
+                    }
+                    /// <summary>
+                    /// Uses the same null mapping and write-barrier store as the map fields, typed
+                    /// to the owning conflict-checking helper.
+                    /// </summary>
+                    public unsafe Player.ControllerHelper.ConflictCheckingHelper OwnerHelper
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas);
+                            var value = *(nint*)ptr;
+                            return value == 0 ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ConflictCheckingHelper>(value);
+                        }
+                        set
+                        {
+                            var obj = this.Pointer;
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                        }
+                    }
+                    /// <summary>
+                    /// A bool is read and written as a single byte at the field offset, which
+                    /// matches its one-byte native layout.
+                    /// </summary>
+                    public unsafe bool IsAssignable
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ);
+                            return *(bool*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ);
+                            *(bool*)ptr = value;
+                        }
+                    }
+                    public unsafe bool IsConflicting
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX);
+                            return *(bool*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX);
+                            *(bool*)ptr = value;
+                        }
+                    }
+                    public unsafe bool IsReplacing
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IsReplacingFieldPtr);
+                            return *(bool*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IsReplacingFieldPtr);
+                            *(bool*)ptr = value;
+                        }
+                    }
+                    public unsafe bool IsEnabled
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp);
+                            return *(bool*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp);
+                            *(bool*)ptr = value;
+                        }
+                    }
+                    public unsafe int ElementIndex
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ElementIndexFieldPtr);
+                            return *(int*)ptr;
+                        }
+                        set
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ElementIndexFieldPtr);
+                            *(int*)ptr = value;
+                        }
+                    }
+                    /// <summary>
+                    /// Holds a reference to a generic enumerator of conflict info. As with the map
+                    /// fields, reads wrap the stored pointer, 0 yields null, and writes go through
+                    /// the write barrier.
+                    /// </summary>
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
+                    {
+                        get
+                        {
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb);
+                            var value = *(nint*)ptr;
+                            return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value);
+                        }
+                        set
+                        {
+                            var obj = this.Pointer;
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Rewired
+{
+    public sealed partial class Player : Il2CppSystem.Object
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object
+        {
+            public partial class ControllerEntry : Il2CppObjectBase
+            {
+                static ControllerEntry()
+                {
+                    // Finds the nested native class by its name inside ControllerHelper's native
+                    // class. The class pointer must be set before the method lookups below,
+                    // because they all read it.
+                    Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "zyQauJwVBfeHZEFUVkAgqYnVAIqq");
+                    // Runs the native class initializer before any getter can be invoked on
+                    // instances of this class.
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr);
+                    // Each getter handle is looked up by metadata token on this class. A token
+                    // that does not resolve leaves the handle zero, and the matching getter then
+                    // has no method to call.
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_LyASIvgBsCgUACEbksWBccuFJPqP_Public_Abstract_Virtual_New_get_uGZkwPLXoOayzdcSWuMXOQwuZNsE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667720);
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667721);
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_RCPpFRvmSXcHqamXqcjiQbgnjyZJA_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667722);
+                }
+
+                public virtual unsafe MapOwnerRecord Map
+                {
+                    [CallerCount(0)]
+                    get
+                    {
+                        // Throws before the native call if this wrapper no longer points at a
+                        // native object.
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IntPtr intPtr = IntPtr.Zero;
+                        var intPtr2 = (IntPtr*)null;
+                        // The handle names an abstract virtual getter, so the override is resolved
+                        // on the native object's runtime class before invoking. The argument
+                        // pointer is null because the getter takes no arguments.
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_LyASIvgBsCgUACEbksWBccuFJPqP_Public_Abstract_Virtual_New_get_uGZkwPLXoOayzdcSWuMXOQwuZNsE_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        // Raises any native exception before the return pointer is used, because
+                        // that pointer is not meaningful once the call has thrown.
+                        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                        var intPtr4 = intPtr3;
+                        MapOwnerRecord result;
+                        // A zero native pointer maps to null instead of a wrapper around zero.
+                        if (intPtr3 == IntPtr.Zero)
+                        {
+                            result = null;
+                        }
+                        else
+                        {
+                            // The pool is used so a native object already seen can keep its
+                            // existing managed wrapper instead of always getting a new one.
+                            result = Il2CppObjectPool.Get<MapOwnerRecord>(intPtr4);
+                        }
+                        return result;
+                    }
+                }
+
+                public virtual unsafe Controller ActiveController
+                {
+                    [CallerCount(0)]
+                    get
+                    {
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IntPtr intPtr = IntPtr.Zero;
+                        var intPtr2 = (IntPtr*)null;
+                        // Goes through the same virtual resolution as Map, because the native
+                        // getter is abstract.
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                        var intPtr4 = intPtr3;
+                        Controller result;
+                        if (intPtr3 == IntPtr.Zero)
+                        {
+                            result = null;
+                        }
+                        else
+                        {
+                            result = Il2CppObjectPool.Get<Controller>(intPtr4);
+                        }
+                        return result;
+                    }
+                }
+
+                public virtual unsafe double Value
+                {
+                    [CallerCount(0)]
+                    get
+                    {
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IntPtr intPtr = IntPtr.Zero;
+                        var intPtr2 = (IntPtr*)null;
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_RCPpFRvmSXcHqamXqcjiQbgnjyZJA_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                        // The runtime returns value types boxed, so the result is unboxed and read
+                        // as a double. This reads through the returned pointer with no zero check.
+                        return *(double*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    }
+                }
+
+                /// <summary>
+                /// Wraps an existing native object and does not create one.
+                /// </summary>
+                public ControllerEntry(IntPtr pointer) : base(pointer)
+                {
+                }
+            }
+
+            public sealed partial class ControllerSet<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
+            {
+                /// <summary>
+                /// Static fields of a generic class are separate for each closed TController/TMap
+                /// combination, so every handle here belongs to one instantiation.
+                /// </summary>
+                private static readonly IntPtr EntriesFieldInfoPtr;
+
+                private static readonly IntPtr ControllersFieldInfoPtr;
+
+                private static readonly IntPtr EntryLookupFieldInfoPtr;
+
+                private static readonly IntPtr ControllerTypeFieldInfoPtr;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1___0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_ControllerEntry_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_ControllerType_Public_Virtual_Final_New_get_ControllerType_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetEntry_Public_ControllerEntry_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetEntry_Public_ControllerEntry_TController_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_AddEntry_Public_Void_ControllerEntry_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Virtual_Final_New_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Void_TController_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Virtual_Final_New_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_TController_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_TController_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_TController_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_IndexOfTag_Public_Virtual_Final_New_Int32_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
+
+                /// <summary>
+                /// Handles for the explicit IControllerSet members are kept apart from the public
+                /// overloads. Those take Controller rather than TController and are private on the
+                /// native side.
+                /// </summary>
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_ControllerEntry_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetController_Private_Virtual_Final_New_Controller_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0;
+            }
+        }
+    }
+}

@@ -1,0 +1,290 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+namespace Rewired
+{
+	public sealed partial class Player : Il2CppSystem.Object
+	{
+		public sealed partial class ControllerHelper : Il2CppSystem.Object
+		{
+			public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
+			{
+				public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
+				{
+					/// <summary>
+					/// Reads and writes a 32-bit int stored inside the native object; the offset is
+					/// fetched from IL2CPP on every access, not cached.
+					/// </summary>
+					public unsafe int Priority
+					{
+						get
+						{
+							// Throws if this wrapper has no native object behind it, so there is
+							// never a read through a zero base.
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrSourceCount)));
+							return *(int*)((byte*)num);
+						}
+						set
+						{
+							int num = value;
+							// The value is written straight into native memory with no range
+							// check; any int is accepted.
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrSourceCount)));
+							*(int*)((byte*)num2) = num;
+						}
+					}
+					
+					/// <summary>
+					/// Holds a reference to another native object, so it needs the pointer and
+					/// write-barrier handling below instead of a plain store.
+					/// </summary>
+					public unsafe Player.ControllerHelper.MapHelper Owner
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwner)));
+							nint pointer = *(nint*)((byte*)num);
+							Player.ControllerHelper.MapHelper result;
+							// A zero slot is reported as null, not as a wrapper around address
+							// zero.
+							if (pointer == 0)
+							{
+								result = null;
+							}
+							else
+							{
+								// The pool may hand back a wrapper already built for the same
+								// pointer, so two reads of an unchanged field can yield the same
+								// managed instance.
+								result = Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(pointer);
+							}
+							return result;
+						}
+						set
+						{
+							// Resolved once and reused both as the owning object and as the base
+							// for the field address.
+							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+							Player.ControllerHelper.MapHelper mapHelper = value;
+							// Goes through the GC write barrier so the collector sees the new
+							// reference; a null value stores a zero pointer.
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwner), (mapHelper != null) ? mapHelper.Pointer : IntPtr.Zero);
+						}
+					}
+					
+					/// <summary>
+					/// The enum is read and written at its own managed width, so its underlying
+					/// type must match the native field's size.
+					/// </summary>
+					public unsafe ControllerType ControllerKind
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwnerIndex)));
+							return *(ControllerType*)((byte*)num);
+						}
+						set
+						{
+							ControllerType controllerType = value;
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwnerIndex)));
+							*(ControllerType*)((byte*)num) = controllerType;
+						}
+					}
+					
+					public unsafe ControllerType SourceControllerKind
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA)));
+							return *(ControllerType*)((byte*)num);
+						}
+						set
+						{
+							ControllerType controllerType = value;
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA)));
+							*(ControllerType*)((byte*)num) = controllerType;
+						}
+					}
+					
+					public unsafe int SortOrder
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz)));
+							return *(int*)((byte*)num);
+						}
+						set
+						{
+							int num = value;
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz)));
+							*(int*)((byte*)num2) = num;
+						}
+					}
+					
+					public unsafe int MapCategoryId
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq)));
+							return *(int*)((byte*)num);
+						}
+						set
+						{
+							int num = value;
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq)));
+							*(int*)((byte*)num2) = num;
+						}
+					}
+					
+					/// <summary>
+					/// Native bools are one byte wide.
+					/// </summary>
+					public unsafe bool IsEnabled
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI)));
+							// Any nonzero byte counts as true, not only 1.
+							return *(sbyte*)((byte*)num) != 0;
+						}
+						set
+						{
+							bool flag = value;
+							// Stores a single byte; neighbouring fields are left untouched.
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI)));
+							*(bool*)((byte*)num) = flag;
+						}
+					}
+					
+					public unsafe bool IsSystemMap
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBuffer)));
+							return *(sbyte*)((byte*)num) != 0;
+						}
+						set
+						{
+							bool flag = value;
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBuffer)));
+							*(bool*)((byte*)num) = flag;
+						}
+					}
+					
+					/// <summary>
+					/// Exposes the list under its interface type; the concrete native type is not
+					/// checked here.
+					/// </summary>
+					public unsafe Il2CppSystem.Collections.Generic.IList<ControllerMap> ControllerMaps
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy)));
+							nint pointer = *(nint*)((byte*)num);
+							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
+							if (pointer == 0)
+							{
+								result = null;
+							}
+							else
+							{
+								result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(pointer);
+							}
+							return result;
+						}
+						set
+						{
+							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+							Il2CppSystem.Collections.Generic.IList<ControllerMap> ilist = value;
+							// Replaces only the reference held by this object; the previous list
+							// is not cleared or altered.
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy), (ilist != null) ? ilist.Pointer : IntPtr.Zero);
+						}
+					}
+					
+					public unsafe int ElementCount
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO)));
+							return *(int*)((byte*)num);
+						}
+						set
+						{
+							int num = value;
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO)));
+							*(int*)((byte*)num2) = num;
+						}
+					}
+					
+					/// <summary>
+					/// Holds the enumerator object itself, so reading it gives its current native
+					/// state, and setting it swaps the instance rather than resetting it.
+					/// </summary>
+					public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ActionElements
+					{
+						get
+						{
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBufferOwner)));
+							nint pointer = *(nint*)((byte*)num);
+							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
+							if (pointer == 0)
+							{
+								result = null;
+							}
+							else
+							{
+								result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(pointer);
+							}
+							return result;
+						}
+						set
+						{
+							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ienumerator = value;
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBufferOwner), (ienumerator != null) ? ienumerator.Pointer : IntPtr.Zero);
+						}
+					}
+				}
+				
+				public sealed partial class ActionElementMapEnumerator3 : Il2CppSystem.Object
+				{
+					/// <summary>
+					/// Native field handles for this class; each is turned into a byte offset
+					/// through il2cpp_field_get_offset before use. Being static readonly, they can
+					/// only be assigned in a field initializer or the static constructor.
+					/// </summary>
+					private static readonly nint NativeFieldInfoPtrState;
+					private static readonly nint NativeFieldInfoPtrMapHelper;
+					private static readonly nint nativeFieldInfoPtrBuffer;
+					private static readonly nint NativeFieldInfoPtrInitialThreadId;
+					private static readonly nint NativeFieldInfoPtrMapData;
+					private static readonly nint NativeFieldInfoPtrMapDataEnumerator;
+					private static readonly nint NativeFieldInfoPtrMapIndex;
+					private static readonly nint NativeFieldInfoPtrTargetControllerType;
+					private static readonly nint NativeFieldInfoPtrArrayIndex;
+					private static readonly nint NativeFieldInfoPtrCurrentMap;
+					private static readonly nint NativeFieldInfoPtrElementIndex;
+					private static readonly nint NativeFieldInfoPtrPriority;
+					private static readonly nint NativeFieldInfoPtrControllerMaps;
+					private static readonly nint NativeFieldInfoPtrElementEnumerator;
+					private static readonly nint NativeFieldInfoPtrElementMapEnumerator;
+					/// <summary>
+					/// Native method handles, one per constructor, interface method or helper, used
+					/// to invoke the native implementation. The explicit interface members appear
+					/// as separate entries because each needs its own handle.
+					/// </summary>
+					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+				}
+			}
+		}
+	}
+}

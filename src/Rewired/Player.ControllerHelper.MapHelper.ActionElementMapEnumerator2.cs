@@ -1,0 +1,113 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Rewired;
+using Rewired.Config;
+using Rewired.ControllerExtensions;
+using Rewired.Data;
+using Rewired.Data.Mapping;
+using Rewired.ErrorManagement;
+using Rewired.HelperClasses;
+using Rewired.Integration.UnityUI;
+using Rewired.Internal;
+using Rewired.Interfaces;
+using Rewired.Platforms;
+using Rewired.Platforms.Custom;
+using Rewired.Utils;
+using Rewired.Utils.Attributes;
+using Rewired.Utils.Classes;
+using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
+using Rewired.Utils.Interfaces;
+using Rewired.Utils.Libraries.TinyJson;
+using UnityEngine;
+
+namespace Rewired;
+
+public sealed partial class Player : Il2CppSystem.Object
+{
+	public sealed partial class ControllerHelper : Il2CppSystem.Object
+	{
+		public sealed partial class MapHelper : CodeHelper
+		{
+			public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
+			{
+				/// <summary>
+				/// These readonly handles identify native fields on an enumerator. Each stays fixed
+				/// once the type is initialized and is used with the runtime's offset lookup.
+				/// </summary>
+				private static readonly nint NativeFieldInfoPtrState;
+
+				private static readonly nint NativeFieldInfoPtrCurrent;
+
+				/// <summary>
+				/// Stored alongside State and Current as a separate native field.
+				/// </summary>
+				private static readonly nint NativeFieldInfoPtrInitialThreadId;
+
+				private static readonly nint NativeFieldInfoPtrSourceIndex;
+
+				private static readonly nint NativeFieldInfoPtrSourceCount;
+
+				private static readonly nint NativeFieldInfoPtrOwner;
+
+				private static readonly nint NativeFieldInfoPtrOwnerIndex;
+
+				private static readonly nint NativeFieldInfoPtrLocal1;
+
+				private static readonly nint NativeFieldInfoPtrLocal2;
+
+				private static readonly nint NativeFieldInfoPtrLocal3;
+
+				private static readonly nint NativeFieldInfoPtrLocal4;
+
+				/// <summary>
+				/// Buffer and BufferOwner are separate native fields, with their own handles.
+				/// </summary>
+				private static readonly nint NativeFieldInfoPtrBuffer;
+
+				private static readonly nint NativeFieldInfoPtrLocal5;
+
+				private static readonly nint NativeFieldInfoPtrLocal6;
+
+				private static readonly nint NativeFieldInfoPtrBufferOwner;
+
+				/// <summary>
+				/// Handle for the constructor that takes one Int32 argument.
+				/// </summary>
+				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+				/// <summary>
+				/// Explicit interface members each get their own handle. This keeps generic and
+				/// non-generic Current and GetEnumerator separately callable.
+				/// </summary>
+				private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+				/// <summary>
+				/// Cleanup is private and non-virtual, unlike the interface members around it.
+				/// </summary>
+				private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+
+				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			}
+		}
+	}
+}
