@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
-
 public sealed partial class ActionDefinition : Il2CppSystem.Object
 {
     public partial class Bindings : Il2CppSystem.Object

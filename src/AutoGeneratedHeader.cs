@@ -3,6 +3,5 @@ global using System.Runtime.CompilerServices;
 global using System.Runtime.InteropServices;
 global using System.Threading;
 global using Il2CppInterop.Runtime;
-global using Il2CppInterop.Runtime.Attributes;
 global using Il2CppInterop.Runtime.Runtime;
 global using UnityEngine;

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Rewired;
 
 /// <summary>

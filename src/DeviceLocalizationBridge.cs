@@ -1,13 +1,10 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
 using NumberStyles = Il2CppSystem.Globalization.NumberStyles;

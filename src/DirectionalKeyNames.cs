@@ -6,10 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.Scripting;
-
 /// <summary>
 /// Wrapper over a native type that holds key names and descriptive labels for the positive and
 /// negative directions. All four properties can be read and written, and every call goes through

@@ -4,10 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 
 public partial class InteropInputManager : Rewired.PlatformInputManager

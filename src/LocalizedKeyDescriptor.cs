@@ -6,10 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.Scripting;
-
 /// <summary>
 /// Wrapper over a native key descriptor. Every member dispatches to the native object's own
 /// override through a virtual-method lookup.

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-
 public sealed partial class ActionDefinition : Il2CppSystem.Object
 {
 	public partial class Bindings : Il2CppSystem.Object

@@ -1,12 +1,9 @@
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop;
 using Il2CppInterop.Runtime.InteropTypes;
 using Rewired;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired.Utils.Classes;
 

@@ -1,13 +1,11 @@
 using System;
 using System.Collections;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
 using Rewired.ControllerExtensions;
-using Il2CppSystem.Text;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes;
 

@@ -4,8 +4,6 @@ using UnityEngine;
 using System.Collections;
 using System.Reflection;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-
 namespace Rewired {
     public partial class ControllerMapWithAxes : ControllerMap {
         public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object {

@@ -5,8 +5,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Injection;
 using Rewired.Utils.Classes;
 using UnityEngine;
 using Object = Il2CppSystem.Object;

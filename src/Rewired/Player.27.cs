@@ -6,10 +6,7 @@ using System.Security;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Object = Il2CppSystem.Object;
@@ -18,8 +15,6 @@ using Rewired.Utils.Classes;
 using Console = System.Console;
 using Random = System.Random;
 using System.Runtime.CompilerServices;
-using UnityEngine.Scripting;
-
 namespace Rewired
 {
     public sealed partial class Player : Object

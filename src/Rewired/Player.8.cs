@@ -1,10 +1,8 @@
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 using System.Collections.Generic;
 using Rewired.Config;
 using Rewired.Data;

@@ -6,7 +6,6 @@ using Rewired.Utils.Classes;
 using Rewired.Utils.Libraries.TinyJson;
 using Rewired.UI.ControlMapper;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

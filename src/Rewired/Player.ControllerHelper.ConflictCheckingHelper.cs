@@ -1,11 +1,8 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
-
 namespace Rewired;
 
 public sealed partial class Player : Il2CppSystem.Object

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;

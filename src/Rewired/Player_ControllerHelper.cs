@@ -4,7 +4,6 @@ using Rewired.Utils.Classes.Utility;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2Cpp;
 
 namespace Rewired

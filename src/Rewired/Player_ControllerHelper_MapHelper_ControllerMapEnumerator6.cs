@@ -10,10 +10,7 @@ using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
-using UnityEngine.UI;
-
 namespace Rewired
 {
     public sealed partial class Player

@@ -4,11 +4,9 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Xml;
 using Il2CppSystem.Reflection;
 
 namespace Rewired

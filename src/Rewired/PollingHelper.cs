@@ -1,8 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
-
 namespace Rewired
 {
     public sealed partial class Player : Il2CppSystem.Object

@@ -1,10 +1,7 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -31,9 +28,6 @@ using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
 using Rewired.Utils.Interfaces;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-
 namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object

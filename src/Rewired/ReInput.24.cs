@@ -3,9 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.EventSystems;
-
-
 #pragma warning disable CS0109
 
 namespace Rewired

@@ -3,7 +3,6 @@ namespace Rewired
     using System;
     using Il2CppInterop.Common.Attributes;
     using Il2CppInterop.Runtime;
-    using Il2CppInterop.Runtime.Attributes;
     using Il2CppInterop.Runtime.InteropTypes;
     using Il2CppInterop.Runtime.Runtime;
     using UnityEngine;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Rewired.Config;
 using Rewired.ControllerExtensions;
 using Rewired.Interfaces;

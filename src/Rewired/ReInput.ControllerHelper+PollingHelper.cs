@@ -1,7 +1,5 @@
 using global::System;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Injection;
-using global::Il2CppInterop.Runtime.InteropTypes.Fields;
 using global::Rewired;
 
 namespace Rewired;

@@ -5,8 +5,6 @@ using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;
 using System.Collections.Generic;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using Rewired.UI;
 using Rewired.ComponentControls;
 using Rewired.ComponentControls.Effects;

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppInterop.Runtime.Injection;
-
 #nullable disable
 
 namespace Rewired;

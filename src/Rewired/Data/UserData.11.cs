@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
-
 namespace Rewired.Data
 {
 	public sealed partial class UserData : Il2CppSystem.Object

@@ -1,13 +1,9 @@
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop;
 using Il2CppInterop.Runtime.InteropTypes;
 using Rewired;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-
 namespace Rewired.Interfaces
 {
     /// <summary>

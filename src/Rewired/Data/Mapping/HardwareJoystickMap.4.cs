@@ -1,6 +1,5 @@
 using System;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;

@@ -1,12 +1,8 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppSystem.Runtime.Remoting;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using Rewired.Data.Mapping;
 using Rewired.Data;
 using Rewired.Platforms;

@@ -1,0 +1,46 @@
+// Stand-in for the game's mscorlib (Il2CppSystem): the value types that the proxies pass, boxed in the
+// stand-in runtime.
+using System;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Nullable<T> : ValueType where T : unmanaged
+    {
+        static Nullable()
+        {
+            var klass = NativeCall.Generic("System", "Nullable`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = klass;
+            NativeRuntime.DeclareSize(klass, System.Runtime.CompilerServices.Unsafe.SizeOf<System.Nullable<T>>());
+        }
+
+        public Nullable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe System.Nullable<T> Value => *(System.Nullable<T>*)IL2CPP.il2cpp_object_unbox(Pointer);
+    }
+
+    public struct Guid
+    {
+        public int _a;
+        public short _b, _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
+    }
+}
+
+namespace Il2CppSystem.Globalization
+{
+    [Flags]
+    public enum NumberStyles
+    {
+        None = 0,
+        AllowLeadingWhite = 1,
+        AllowTrailingWhite = 2,
+        AllowLeadingSign = 4,
+        Integer = 7,
+        AllowHexSpecifier = 512,
+        HexNumber = 515
+    }
+}

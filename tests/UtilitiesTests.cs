@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Rewired.Utils.Libraries.CLZF2;
+using Xunit;
+
+namespace InputInterop.Tests
+{
+    public unsafe class UtilitiesTests
+    {
+        [Fact]
+        public void Compress_carries_the_bytes_to_the_host_and_its_answer_back()
+        {
+            byte[] received = null;
+            Host.Implement<CLZF2>("NativeMethodInfoPtr_Compress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) =>
+            {
+                received = new Il2CppStructArray<byte>(NativeRuntime.ArgObject(args, 0)).ToArray();
+                return new Il2CppStructArray<byte>(received.Reverse().ToArray()).Pointer;
+            });
+            var codec = Host.New<CLZF2>();
+
+            var result = codec.Compress(new byte[] { 1, 2, 3 });
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, received);
+            Assert.Equal(new byte[] { 3, 2, 1 }, result.ToArray());
+        }
+
+        [Fact]
+        public void A_null_native_result_comes_back_as_null()
+        {
+            Host.Implement<CLZF2>("NativeMethodInfoPtr_Decompress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) => IntPtr.Zero);
+
+            Assert.Null(Host.New<CLZF2>().Decompress(new byte[] { 9 }));
+        }
+
+        [Fact]
+        public void A_native_exception_comes_back_as_Il2CppException()
+        {
+            Host.Implement<CLZF2>("NativeMethodInfoPtr_Decompress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) =>
+                throw new InvalidOperationException("corrupt input"));
+
+            var error = Assert.Throws<Il2CppException>(() => Host.New<CLZF2>().Decompress(new byte[] { 9 }));
+            Assert.Contains("corrupt input", error.Message);
+        }
+
+        [Fact]
+        public void A_method_without_a_native_body_throws_naming_it()
+        {
+            var error = Assert.Throws<Il2CppException>(() => new CLZF2());
+            Assert.Contains("no native body", error.Message);
+        }
+
+        [Fact]
+        public void A_dead_wrapper_throws_before_calling_native_code()
+        {
+            Assert.Throws<NullReferenceException>(() => ((CLZF2)null).Compress(new byte[] { 1 }));
+        }
+    }
+}
