@@ -18,7 +18,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                var valuePointer = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NbTJEEDtyqQVezCXrIJiguQmuOUN));
+                var valuePointer = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(linkFieldInfoPtr));
                 // A zero native pointer maps to null; any other value is wrapped through the
                 // object pool, so repeated reads of the same native object yield the pooled
                 // wrapper.
@@ -27,7 +27,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             set
             {
                 var managedValue = value;
-                var valuePointer = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NbTJEEDtyqQVezCXrIJiguQmuOUN));
+                var valuePointer = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(linkFieldInfoPtr));
                 // A reference store must go through the GC write barrier; writing the pointer
                 // directly would hide the new reference from the native collector. A null value
                 // stores a zero pointer.
@@ -45,12 +45,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             {
                 // Throws before dereferencing if this wrapper has no native object, because the
                 // NotNull conversion rejects a zero pointer.
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uHiKQyhhjUBinuDqDXSdfPsBpiSK));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr));
                 return *valuePointer;
             }
             set
             {
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uHiKQyhhjUBinuDqDXSdfPsBpiSK));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr));
                 *valuePointer = value;
             }
         }
@@ -75,12 +75,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gKXhSmRNTlbRmfVmqDAWgHMHiueIb));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stepFieldInfoPtr));
                 return *valuePointer;
             }
             set
             {
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gKXhSmRNTlbRmfVmqDAWgHMHiueIb));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stepFieldInfoPtr));
                 *valuePointer = value;
             }
         }
@@ -89,12 +89,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QBKsHACuYDfiFjQaRdgGdBBGdKRnA));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(flagsFieldInfoPtr));
                 return *valuePointer;
             }
             set
             {
-                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QBKsHACuYDfiFjQaRdgGdBBGdKRnA));
+                var valuePointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(flagsFieldInfoPtr));
                 *valuePointer = value;
             }
         }

@@ -204,7 +204,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe override void Finalize()
+	public unsafe void Finalize()
 	{
 		// Forwards finalization to the native object's own finalizer.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

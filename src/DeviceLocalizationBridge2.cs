@@ -66,7 +66,7 @@ public sealed class DeviceLocalizationBridge2 : KeyedGlyphHolder
         NativeMethodInfoPtr_IsCompatibleWith = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceLocalizationBridge2>.NativeClassPtr, 100674861);
     }
     
-    public override unsafe Il2CppSystem.Object PrimaryObject
+    public unsafe Il2CppSystem.Object PrimaryObject
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68708, XrefRangeEnd = 68721, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -114,7 +114,7 @@ public sealed class DeviceLocalizationBridge2 : KeyedGlyphHolder
         }
     }
     
-    public override unsafe string CultureName
+    public unsafe string CultureName
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -173,7 +173,7 @@ public sealed class DeviceLocalizationBridge2 : KeyedGlyphHolder
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68758, XrefRangeEnd = 68762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool IsCompatibleWith(GlyphQuery query)
+    public unsafe bool IsCompatibleWith(GlyphQuery query)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;

@@ -139,7 +139,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68486, XrefRangeEnd = 68487, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnLoad()
+    public virtual unsafe void OnLoad()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* intPtr2 = null;
@@ -161,7 +161,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68487, XrefRangeEnd = 68491, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnGlyphChanged(KeyGlyphInfo glyphInfo)
+    public virtual unsafe void OnGlyphChanged(KeyGlyphInfo glyphInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = System.IntPtr.Zero;
@@ -173,7 +173,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68491, XrefRangeEnd = 68495, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Refresh()
+    public virtual unsafe void Refresh()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* intPtr2 = null;
@@ -206,7 +206,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68499, XrefRangeEnd = 68502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool Accepts(GlyphQuery query)
+    public virtual unsafe bool Accepts(GlyphQuery query)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = System.IntPtr.Zero;
@@ -219,7 +219,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68502, XrefRangeEnd = 68506, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnValidate()
+    public virtual unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* intPtr2 = null;
@@ -251,7 +251,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
     }
 
     [CallerCount(0)]
-    public override unsafe void OnEnter()
+    public virtual unsafe void OnEnter()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* intPtr2 = null;
@@ -261,7 +261,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
     }
 
     [CallerCount(0)]
-    public override unsafe void OnExit()
+    public virtual unsafe void OnExit()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* intPtr2 = null;

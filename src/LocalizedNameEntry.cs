@@ -1,4 +1,4 @@
-using Il2CppSystem;
+using Object = Il2CppSystem.Object;
 
 public class LocalizedNameEntry : Object
 {
@@ -14,6 +14,10 @@ public class LocalizedNameEntry : Object
 		ScriptName = scriptName;
 		DescriptiveText = descriptiveText;
 		KeyName = keyName;
+	}
+	
+	public LocalizedNameEntry(System.IntPtr pointer) : base(pointer)
+	{
 	}
 	
 	public virtual string LocalizedKeyCategory => keyCategory;

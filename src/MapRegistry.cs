@@ -64,8 +64,8 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 			NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, "qgzrJAjrxBFFFkdjMAmmxjiCImSn");
 			// The constructor and Accepts are found by metadata token rather than by name. The
 			// tokens only hold for the native assembly these wrappers were generated against.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100663721u);
-			NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100663722u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100663721);
+			NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100663722);
 		}
 
 		[CallerCount(0)]
@@ -132,8 +132,8 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 			Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, "USolhypBFaGLXTDwyKcffGVPfMYF"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr);
 			NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr, "ZULkYiFqBlZCXZMvzPoUMNoAVYmb");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr, 100663719u);
-			NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr, 100663720u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr, 100663719);
+			NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntryFilter>.NativeClassPtr, 100663720);
 		}
 
 		[CallerCount(0)]
@@ -205,7 +205,7 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapEntry>.NativeClassPtr);
 			NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEntry>.NativeClassPtr, "qnxFZDgCMjBfiqTERBNzyddYSXVr");
 			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEntry>.NativeClassPtr, "YJuKqopebhbnZwrPuABNbbvkXnqI");
-			NativeMethodInfoPtr__ctor_Public_Void_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntry>.NativeClassPtr, 100663718u);
+			NativeMethodInfoPtr__ctor_Public_Void_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEntry>.NativeClassPtr, 100663718);
 		}
 
 		/// <summary>
@@ -260,8 +260,8 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr);
 			NativeFieldInfoPtr_Reference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, "olgLKShvZRSkvgbiLYvZVnPgGEdX");
 			NativeFieldInfoPtr_Kind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, "xzEKPvMxTVzvppJYmhYJZygTykyd");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, 100663725u);
-			NativeMethodInfoPtr_Allows_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, 100663726u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, 100663725);
+			NativeMethodInfoPtr_Allows_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerFilter>.NativeClassPtr, 100663726);
 		}
 
 		[CallerCount(0)]
@@ -318,8 +318,8 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 			Il2CppClassPointerStore<ValueFilter>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, "yoxMLNGSCPwOhEoHiBLcjhmcFAvdA"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr);
 			NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr, "WjkWTuyajFVehomvwTknchYaFKaZ");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr, 100663723u);
-			NativeMethodInfoPtr_Includes_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr, 100663724u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr, 100663723);
+			NativeMethodInfoPtr_Includes_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueFilter>.NativeClassPtr, 100663724);
 		}
 
 		[CallerCount(0)]
@@ -439,17 +439,17 @@ public class MapRegistry<T> : Il2CppSystem.Object where T : class
 		NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, "HTWookZnjVmIjTiecVVEpISlvbOf");
 		NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, "RydOTTKkxDQQuOeUengANaJofFOb");
 		NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, "hiTrVLNaSqRztwmuKGeZwhKyNdRR");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663707u);
-		NativeMethodInfoPtr_AddValues_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663708u);
-		NativeMethodInfoPtr_AddValuesOfType_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663709u);
-		NativeMethodInfoPtr_RemoveValues_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663710u);
-		NativeMethodInfoPtr_RemoveValuesOfType_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663711u);
-		NativeMethodInfoPtr_AddController_Public_Void_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663712u);
-		NativeMethodInfoPtr_AddControllerOfType_Public_Void_Int32_Controller_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663713u);
-		NativeMethodInfoPtr_InsertController_Private_Void_Int32_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663714u);
-		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663715u);
-		NativeMethodInfoPtr_AddEntry_Private_Void_MapEntry_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663716u);
-		NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663717u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663707);
+		NativeMethodInfoPtr_AddValues_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663708);
+		NativeMethodInfoPtr_AddValuesOfType_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663709);
+		NativeMethodInfoPtr_RemoveValues_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663710);
+		NativeMethodInfoPtr_RemoveValuesOfType_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663711);
+		NativeMethodInfoPtr_AddController_Public_Void_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663712);
+		NativeMethodInfoPtr_AddControllerOfType_Public_Void_Int32_Controller_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663713);
+		NativeMethodInfoPtr_InsertController_Private_Void_Int32_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663714);
+		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663715);
+		NativeMethodInfoPtr_AddEntry_Private_Void_MapEntry_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663716);
+		NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapRegistry<T>>.NativeClassPtr, 100663717);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1457, XrefRangeEnd = 1460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

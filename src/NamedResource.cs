@@ -31,7 +31,7 @@ public class NamedResource : KeyedGlyphHolder
 		NativeMethodInfoPtr_Create_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674834);
 	}
 
-	public override Il2CppSystem.Object Source
+	public virtual Il2CppSystem.Object Source
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68643, XrefRangeEnd = 68651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -63,7 +63,7 @@ public class NamedResource : KeyedGlyphHolder
 		}
 	}
 
-	public override string Name
+	public virtual string Name
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

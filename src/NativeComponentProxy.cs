@@ -88,7 +88,7 @@ public class NativeComponentProxy : GlyphQuery {
 
     [CachedScanResults(RefRangeStart = 68453, RefRangeEnd = 68454, XrefRangeStart = 68449, XrefRangeEnd = 68453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
-    public override unsafe void RefreshState() {
+    public virtual unsafe void RefreshState() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default;
         IntPtr* intPtr = null;
@@ -128,7 +128,7 @@ public class NativeComponentProxy : GlyphQuery {
 
     [CachedScanResults(RefRangeStart = 68462, RefRangeEnd = 68464, XrefRangeStart = 68458, XrefRangeEnd = 68462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public override unsafe void OnRelease() {
+    public virtual unsafe void OnRelease() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default;
         IntPtr* intPtr = null;
@@ -137,7 +137,7 @@ public class NativeComponentProxy : GlyphQuery {
     }
 
     [CallerCount(0)]
-    public override unsafe void Teardown() {
+    public virtual unsafe void Teardown() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default;
         IntPtr* intPtr = null;

@@ -25,7 +25,7 @@ public class ResourceHandle : NativeComponentProxy
 		NativeMethodInfoPtr_Create_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674824);
 	}
 
-	public override Il2CppSystem.Object Owner
+	public virtual Il2CppSystem.Object Owner
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -214,7 +214,7 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68705, XrefRangeEnd = 68708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool Matches2(GlyphQuery query)
+	public unsafe bool Matches2(GlyphQuery query)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -79,7 +79,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZXZUYqhgZUBuWmmUpXEspumtawmE, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeB, &result);
 					return result;
 				}
 			}
@@ -89,7 +89,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LLZcoubhEsRgmoeAucdyhhvnBChJA, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeC, &result);
 					return result;
 				}
 			}
@@ -99,7 +99,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MqtLLQPxcMAZRcBodkpzEyTUjIqh, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeD, &result);
 					return result;
 				}
 			}
@@ -109,7 +109,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mpuQyrQBLZbCyKDeJIRixcctcVUr, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeE, &result);
 					return result;
 				}
 			}
@@ -139,7 +139,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pNcfDWzkssGbUQJxQIevLassBqZQ, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeH, &result);
 					return result;
 				}
 			}
@@ -149,7 +149,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ObyhJdOvRksfcOKOngBOVuydwScw, &result);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrButtonCodeI, &result);
 					return result;
 				}
 			}

@@ -59,6 +59,22 @@ namespace Rewired
             }
 
             // Field
+            public virtual unsafe int elementCapacity
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = default;
+                    var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(ret);
+                }
+            }
+
+            public CompoundElement(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr elementIndexFieldPtr;
             /// <summary>
             /// These field pointers are filled in by the static constructor but no property here

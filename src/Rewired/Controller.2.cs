@@ -8,10 +8,45 @@ namespace Rewired
     {
         public sealed partial class Button : Controller.Element
         {
+            static Button()
+            {
+                Il2CppClassPointerStore<Controller.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Button");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr);
+            }
+
+            public Button(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public partial class ButtonRecorders : Controller.Element.ElementBase
             {
+                static ButtonRecorders()
+                {
+                    Il2CppClassPointerStore<Controller.Button.ButtonRecorders>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "ButtonRecorders");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonRecorders>.NativeClassPtr);
+                }
+
+                public ButtonRecorders(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public partial class ButtonRecorderFields : Controller.Element.ElementBase.ElementBaseState
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG;
+
+                    static ButtonRecorderFields()
+                    {
+                        Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button.ButtonRecorders>.NativeClassPtr, "ButtonRecorderFields");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr);
+                        NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "VyEfovIRYXHvPWSsIRaFQNENUWnLA");
+                        NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "ixUEdNrHqLkrtpWttNvxSWnsyWmG");
+                    }
+
+                    public ButtonRecorderFields(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     // Properties
                     public unsafe ButtonStateRecorder StateRecorder 
                     {

@@ -392,6 +392,68 @@ public partial class Controller : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB;
+
+		private static readonly IntPtr NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF;
+
+		private static readonly IntPtr NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr;
+
+		private static readonly IntPtr NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK;
+
+		private static readonly IntPtr NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj;
+
+		private static readonly IntPtr NativeFieldInfoPtr_WfQtZUNpOeUKSjPxfUdLBShrqpgf;
+
+		private static readonly IntPtr NativeFieldInfoPtr_uFoOsLDSySapZJlCBELxdAFeNqKD;
+
+		private static readonly IntPtr NativeFieldInfoPtr_JbZIFvBEFZwvcUcLpQraBXxpqNekA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_HeCrTiIXYnIIfvOvCRytGRYPgFOg;
+
+		private static readonly IntPtr NativeFieldInfoPtr_VuCmhlCvwsnquIcBsSHflfkskkmQ;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_force4Way_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_force4Way_Public_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_directionCount_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUpRight_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDownRight_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_Il2CppReferenceArray_1_Button_Il2CppStructArray_1_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MnAgTVDPyswNSPyJFyaFwsaahrAc_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EznejggdlmyTIIvBIatxKbLdGiBi_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_pdiBmkzWrQfkDdiSKOsEafaglLuPB_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
 		static Hat()
 		{
 			// The nested class must be resolved first, because every field and method lookup below

@@ -11,6 +11,37 @@ namespace Rewired
 	{
 		public partial class Element : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_type;
+
+			private static readonly IntPtr NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz;
+
+			private static readonly IntPtr nativeIndexField;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy;
+
+			private static readonly IntPtr NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA;
+
+			static Element()
+			{
+				Il2CppClassPointerStore<Controller.Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Element");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr);
+				Controller.Element.NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "type");
+				Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gZoRGNpszOBpcXThJGDvfEMiCsAz");
+				Controller.Element.nativeIndexField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "index");
+				Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "KgAnRNqJUXqjagOUNYminluGrsiy");
+				Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "rYSHswdqNJBycTTcKYCJjllcqKPJ");
+				Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "CUfodCTqHFcGyhampNhGmAlFKEhOA");
+				Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "iBAFsPPnBpEJCHNZFRUIldzWCRSbA");
+			}
+
+			public Element(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// The element kind is stored inline as an enum value, so reads and writes copy the
 			/// value directly with no wrapper object.
@@ -413,6 +444,39 @@ namespace Rewired
 				private static readonly IntPtr nativeRefreshMethod;
 
 				private static readonly IntPtr nativeStateForLoopTypeMethod;
+
+				public partial class ElementBaseState : Il2CppSystem.Object
+				{
+					private static readonly IntPtr NativeMethodInfoPtr_Reset;
+
+					private static readonly IntPtr NativeMethodInfoPtr_Refresh;
+
+					static ElementBaseState()
+					{
+						Il2CppClassPointerStore<Controller.Element.ElementBase.ElementBaseState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Element.ElementBase>.NativeClassPtr, "ElementBaseState");
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Element.ElementBase.ElementBaseState>.NativeClassPtr);
+						Controller.Element.ElementBase.ElementBaseState.NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Element.ElementBase.ElementBaseState>.NativeClassPtr, false, "Reset", "System.Void");
+						Controller.Element.ElementBase.ElementBaseState.NativeMethodInfoPtr_Refresh = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Element.ElementBase.ElementBaseState>.NativeClassPtr, false, "Refresh", "System.Void");
+					}
+
+					public ElementBaseState(IntPtr pointer) : base(pointer)
+					{
+					}
+
+					public virtual unsafe void Reset()
+					{
+						IntPtr intPtr = IntPtr.Zero;
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.Element.ElementBase.ElementBaseState.NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					}
+
+					public virtual unsafe void Refresh()
+					{
+						IntPtr intPtr = IntPtr.Zero;
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.Element.ElementBase.ElementBaseState.NativeMethodInfoPtr_Refresh), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					}
+				}
 			}
 		}
 	}

@@ -8,10 +8,40 @@ namespace Rewired
 {
 	public partial class Controller : Il2CppSystem.Object
 	{
+		static Controller()
+		{
+			Il2CppClassPointerStore<Controller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Controller");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller>.NativeClassPtr);
+		}
+
+		public Controller(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class Axis : Controller.Element
 		{
+			static Axis()
+			{
+				Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Axis");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr);
+			}
+
+			public Axis(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public partial class AxisSnapshot : Controller.Element.ElementBase
 			{
+				static AxisSnapshot()
+				{
+					Il2CppClassPointerStore<Controller.Axis.AxisSnapshot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, "AxisSnapshot");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis.AxisSnapshot>.NativeClassPtr);
+				}
+
+				public AxisSnapshot(IntPtr pointer) : base(pointer)
+				{
+				}
+
 				public partial class AxisSnapshotValues : Controller.Element.ElementBase.ElementBaseState
 				{
 					static AxisSnapshotValues()

@@ -19,7 +19,7 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_EcGvpTyMBaoupuFSePLmrlDnuxRV);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ElementMapList);
 				// The field holds a raw native object pointer; a zero pointer maps to null instead
 				// of a wrapper.
 				IntPtr valuePtr = *(IntPtr*)fieldAddress;
@@ -30,7 +30,7 @@ namespace Rewired
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_EcGvpTyMBaoupuFSePLmrlDnuxRV);
+				IntPtr fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ElementMapList);
 				// Writes go through the GC write barrier so the native collector sees the new
 				// reference; storing the pointer directly could let it be collected or moved
 				// unnoticed. A null value clears the field.
@@ -46,14 +46,14 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_mhShHmUMwJsgrMIxlLPBXtSblroU);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ReadOnlyElementMaps);
 				IntPtr valuePtr = *(IntPtr*)fieldAddress;
 				return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReadOnlyCollection<ActionElementMap>>(valuePtr);
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_mhShHmUMwJsgrMIxlLPBXtSblroU);
+				IntPtr fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ReadOnlyElementMaps);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -70,7 +70,7 @@ namespace Rewired
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			// The native method takes its single argument through this one-slot array; a null
 			// mapping is passed as a zero pointer and its handling is left to the native side.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_YReNshYMlUBHDEZUXDGyfMPemuqn_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Any native exception recorded by the invoke is rethrown here as a managed exception,
 			// before anything else runs.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +90,7 @@ namespace Rewired
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			// The method is looked up on the object's runtime class, so an override in a derived
 			// native class is the one invoked.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_XKQZHKhoHRaZUbHswvbSSYEgCxhm_Internal_Virtual_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_ExportData_Internal_Virtual_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -105,7 +105,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_PHEeHaYdbCIuChuuFWvVgisiBABdb_Internal_Virtual_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_ImportData_Internal_Virtual_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool; unboxing reads its value, so a null result
 			// here would fault rather than yield false.

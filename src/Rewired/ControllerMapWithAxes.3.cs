@@ -63,13 +63,13 @@ public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         /// native code at once and nothing is buffered on the managed side.
         /// </summary>
         public unsafe int ElementIndex {
-            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_OeWACqecIzZzOuSzwMVtyeqSZGYO); }
-            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_OeWACqecIzZzOuSzwMVtyeqSZGYO) = value; }
+            get { return *(int*)GetFieldAddress(elementIndexFieldPtr); }
+            set { *(int*)GetFieldAddress(elementIndexFieldPtr) = value; }
         }
 
         public Rewired.ActionElementMap CurrentElement {
-            get { return GetObjectField<Rewired.ActionElementMap>(NativeFieldInfoPtr_bDQZzErehQqMZQKyNagrKEIUVSkaA); }
-            set { SetObjectField(NativeFieldInfoPtr_bDQZzErehQqMZQKyNagrKEIUVSkaA, value); }
+            get { return GetObjectField<Rewired.ActionElementMap>(currentElementFieldPtr); }
+            set { SetObjectField(currentElementFieldPtr, value); }
         }
 
         public unsafe int Priority {
@@ -80,23 +80,23 @@ public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         }
 
         public Rewired.ControllerMapWithAxes Owner {
-            get { return GetObjectField<Rewired.ControllerMapWithAxes>(NativeFieldInfoPtr_tnbubaVdfVqyrXxpuDDwdGBWUaHb); }
-            set { SetObjectField(NativeFieldInfoPtr_tnbubaVdfVqyrXxpuDDwdGBWUaHb, value); }
+            get { return GetObjectField<Rewired.ControllerMapWithAxes>(ownerFieldPtr); }
+            set { SetObjectField(ownerFieldPtr, value); }
         }
 
         public unsafe int Count {
-            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_IXajpqercyvpQRdiWfrFkPXXiGlEA); }
-            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_IXajpqercyvpQRdiWfrFkPXXiGlEA) = value; }
+            get { return *(int*)GetFieldAddress(countFieldPtr); }
+            set { *(int*)GetFieldAddress(countFieldPtr) = value; }
         }
 
         public unsafe int Capacity {
-            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_hDRczMWjVKTAyfemOGWJaHnsCWHWA); }
-            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_hDRczMWjVKTAyfemOGWJaHnsCWHWA) = value; }
+            get { return *(int*)GetFieldAddress(capacityFieldPtr); }
+            set { *(int*)GetFieldAddress(capacityFieldPtr) = value; }
         }
 
         public unsafe bool IsEnabled {
-            get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_okTrgetMipQJTPicxIRoePygnspab); }
-            set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_okTrgetMipQJTPicxIRoePygnspab) = value; }
+            get { return *(bool*)GetFieldAddress(isEnabledFieldPtr); }
+            set { *(bool*)GetFieldAddress(isEnabledFieldPtr) = value; }
         }
 
         public unsafe bool IsDone {
@@ -110,8 +110,8 @@ public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         /// replaces that reference through the write barrier.
         /// </summary>
         public Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> ElementMapEnumerator {
-            get { return GetObjectField<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>>(NativeFieldInfoPtr_QjrQKccYXxLHEdAJrVUlFSTvMhPp); }
-            set { SetObjectField(NativeFieldInfoPtr_QjrQKccYXxLHEdAJrVUlFSTvMhPp, value); }
+            get { return GetObjectField<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>>(elementMapEnumeratorFieldPtr); }
+            set { SetObjectField(elementMapEnumeratorFieldPtr, value); }
         }
     }
 
@@ -145,6 +145,9 @@ public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         /// before any field or method is looked up on it. It is resolved under its parent
         /// ControllerMapWithAxes, so that class's pointer must already be registered.
         /// </summary>
+        public ConflictInfoIterator(nint pointer) : base(pointer) {
+        }
+
         static ConflictInfoIterator() {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "kjRNvBJrEVWfNZHqDpsDvHCVxwye");
             nint classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr;

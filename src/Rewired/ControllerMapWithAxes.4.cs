@@ -13,7 +13,7 @@ namespace Rewired {
             /// </summary>
             public unsafe ActionElementMap PrimaryElementMap {
                 get {
-                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_puRfThaXIUYnhIgFaefIdncjLUvQA));
+                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap));
                     return fieldValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionElementMap>(fieldValue);
                 }
 
@@ -22,17 +22,17 @@ namespace Rewired {
                 // be collected while this field still points at it. A null value is stored as a
                 // zero pointer.
                 set {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_puRfThaXIUYnhIgFaefIdncjLUvQA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe ActionElementMap SecondaryElementMap {
                 get {
-                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VUHaDGUZEXDsIxLErtRHnjktRTyk));
+                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap));
                     return fieldValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionElementMap>(fieldValue);
                 }
 
                 set {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VUHaDGUZEXDsIxLErtRHnjktRTyk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -41,11 +41,11 @@ namespace Rewired {
             /// </summary>
             public unsafe bool AllowReplace {
                 get {
-                    return *(bool*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ETqoLzaOLIAtEzpALUYdsHxwDBAX));
+                    return *(bool*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace));
                 }
 
                 set {
-                    *(bool*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ETqoLzaOLIAtEzpALUYdsHxwDBAX)) = value;
+                    *(bool*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace)) = value;
                 }
             }
             public unsafe bool AllowSwap {
@@ -64,12 +64,12 @@ namespace Rewired {
             /// </summary>
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> ConflictEnumerator {
                 get {
-                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOOGtAayDqcTDjyBJvcuzaKwErWN));
+                    nint fieldValue = *(nint*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
                     return fieldValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(fieldValue);
                 }
 
                 set {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOOGtAayDqcTDjyBJvcuzaKwErWN)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -78,11 +78,11 @@ namespace Rewired {
             /// </summary>
             public unsafe int ConflictCount {
                 get {
-                    return *(int*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InigOXgTftLWfpbaVsOXuRUIbtVnA));
+                    return *(int*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
                 }
 
                 set {
-                    *(int*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InigOXgTftLWfpbaVsOXuRUIbtVnA)) = value;
+                    *(int*)(byte*)(((byte*)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                 }
             }
         }
@@ -95,6 +95,9 @@ namespace Rewired {
             /// static initializer before any field or method of this type is touched from managed
             /// code.
             /// </summary>
+            public ConflictInfoEnumerator(nint pointer) : base(pointer) {
+            }
+
             static ConflictInfoEnumerator() {
                 Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Rewired.ControllerMapWithAxes>.NativeClassPtr, "VrfgJUcvizYaKgDKIOsrPLFfOQWdb");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr);

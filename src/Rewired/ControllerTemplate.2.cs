@@ -238,7 +238,7 @@ namespace Rewired
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(axisSource);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-                ControllerTemplate.NativeMethodInfoPtr_GetAxisElements_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateAxisSource_0, 
+                ControllerTemplate.NativeMethodInfoPtr_GetAxisBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateAxisSource_0, 
                 IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
@@ -265,7 +265,7 @@ namespace Rewired
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(buttonSource);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-                ControllerTemplate.NativeMethodInfoPtr_GetButtonElements_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateButtonSource_0,
+                ControllerTemplate.NativeMethodInfoPtr_GetButtonBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateButtonSource_0,
                 IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
@@ -292,7 +292,7 @@ namespace Rewired
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(elementTarget);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-                    ControllerTemplate.NativeMethodInfoPtr_GetElementMappings_Private_Static_IList_1_TargetBinding_Controller_IControllerElementTarget_0,
+                    ControllerTemplate.NativeMethodInfoPtr_GetElementBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerElementTarget_0,
                     IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;

@@ -10,8 +10,6 @@ namespace Rewired;
 
 public partial class ControllerTemplate : Il2CppSystem.Object
 {
-    private static readonly nint nativeFieldInfoPtrElementsById;
-
     public unsafe ADictionary<string, IControllerTemplateElement> ElementsByKey
     {
         get
@@ -19,7 +17,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up on every access rather than cached. The field holds an
             // object reference, read as a raw pointer at that offset from the object's base.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guAERPcfOFwnDMrukNIAZnuENJiT));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementsByKey));
             // A zero reference becomes null. Otherwise the pooled managed wrapper for that native
             // pointer is returned.
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ADictionary<string, IControllerTemplateElement>>(intPtr2);
@@ -30,7 +28,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             // Stores through the runtime's write barrier rather than a raw pointer write, so the
             // native garbage collector records the new reference. Passing null stores a zero
             // pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guAERPcfOFwnDMrukNIAZnuENJiT), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementsByKey), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -40,7 +38,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A zero reference becomes null, as in ElementsByKey.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vXAaKdHHbOReYMhciWUdSwOGOGVUA));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementArray));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<IControllerTemplateElement>>(intPtr2);
         }
         set
@@ -48,7 +46,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the write barrier for the same reason as ElementsByKey; a null array clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vXAaKdHHbOReYMhciWUdSwOGOGVUA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementArray), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -58,7 +56,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A zero reference becomes null, as in ElementsByKey.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BNCNgLopnxbMGCtnUCvsCUZECgGkA));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrReadOnlyElements));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReadOnlyCollection<IControllerTemplateElement>>(intPtr2);
         }
         set
@@ -66,7 +64,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the write barrier for the same reason as ElementsByKey; a null collection
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BNCNgLopnxbMGCtnUCvsCUZECgGkA), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrReadOnlyElements), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -76,7 +74,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A zero reference becomes null, as in ElementsByKey.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDklFLGWYOGcvCMNQGscghnrYroF));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementKind));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TemplateElementKind>(intPtr2);
         }
         set
@@ -84,7 +82,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the write barrier for the same reason as ElementsByKey; a null value clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDklFLGWYOGcvCMNQGscghnrYroF), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementKind), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -94,11 +92,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             // This field is an int stored inline in the object. It is read and written directly,
             // with no wrapper and no write barrier, since no reference is involved.
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IUIhizjAfdGVMtdqOusiPFigCpjKA));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementCapacity));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IUIhizjAfdGVMtdqOusiPFigCpjKA)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrElementCapacity)) = value;
         }
     }
 

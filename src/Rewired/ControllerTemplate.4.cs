@@ -137,6 +137,15 @@ namespace Rewired {
 			/// Runs once, before this type is first used, so every getter below can rely on the
 			/// native class and method pointers already being set.
 			/// </summary>
+			private static readonly IntPtr NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_smFerTUgMidkgqEycQsjiJLyrhyp_IList_1_zgnAblWiRiJKyFRXcAAWZFwqldfR_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
+			private static readonly IntPtr NativeMethodInfoPtr_gfkFrlKeYigPYNOMGpAFYHZuSDYN_Public_get_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_FvqHTmeNCTAZnCsWoPzMRIINJVOFA_Public_get_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ZCjKNnljepfSHYxLKVNAsXNcqCYm_Public_get_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_eyCMvZxNGgtMEecpPxCfqkcTQcTs_Public_get_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
+			private static readonly IntPtr NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+
 			static ControllerTemplateElement() {
 				// The nested class is resolved from the enclosing ControllerTemplate's native
 				// class. Every lookup after this line reads this pointer, so moving any of them

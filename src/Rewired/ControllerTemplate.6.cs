@@ -11,6 +11,11 @@ namespace Rewired
     {
         public unsafe partial class TemplateElement : ControllerTemplate.TemplateElementBase
         {
+            private static readonly IntPtr NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0;
+            private static readonly IntPtr NativeMethodInfoPtr_PjOoFedaOLLNEdYWjapHIqJIccvk_Public_Virtual_IControllerTemplateElement_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_jDQpmIktiGABvfmjIVeJzorseiKA_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
+
             static TemplateElement()
             {
                 // The nested type is looked up by its runtime name under the outer class pointer,

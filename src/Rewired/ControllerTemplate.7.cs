@@ -20,6 +20,12 @@ namespace Rewired
         {
             public SpatialTemplateElement(IntPtr pointer) : base(pointer) { }
 
+            private static readonly IntPtr NativeFieldInfoPtr_XWmUbqQyznvLpCUOSXACmtoPKlAc;
+            private static readonly IntPtr NativeFieldInfoPtr_fIEJYNLdxdUDnfhyuiMQJORVYEWF;
+            private static readonly IntPtr NativeFieldInfoPtr_DFXCKEFNcuTISaGszLcZDNgSTiPYA;
+            private static readonly IntPtr NativeFieldInfoPtr_IhMEvGxNLcDuMBykKIvquiNUzPoE;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0;
+
             static SpatialTemplateElement()
             {
                 // The native class is resolved by its nested-type name under ControllerTemplate,

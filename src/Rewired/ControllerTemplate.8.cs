@@ -234,7 +234,7 @@ namespace Rewired
 					int result;
 					// The value is read from native memory on every access and is never cached, so
 					// a change made on the native side is seen on the next read.
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_drAdiIkqAJAgyKsfZEDtoKgOHWHf, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot1FieldInfo, (void*)(&result));
 					return result;
 				}
 			}
@@ -244,7 +244,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_UfKLlhAvxSEYXxqZEASsDEWxoUyr, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot2FieldInfo, (void*)(&result));
 					return result;
 				}
 			}
@@ -254,7 +254,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_cYRbIUggpYpHQIhlELWlLWssnYbwB, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot3FieldInfo, (void*)(&result));
 					return result;
 				}
 			}
@@ -274,7 +274,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_GFTebvYRMwbKHjGGggBLUzzkxcYd, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot5FieldInfo, (void*)(&result));
 					return result;
 				}
 			}
@@ -284,7 +284,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_FPoxNlFSGBRsvkmHOAHTuZciTrul, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot6FieldInfo, (void*)(&result));
 					return result;
 				}
 			}
@@ -294,7 +294,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.NativeFieldInfoPtr_xYVQKKAEFfCTkEsIQEcYCcLbCAZzb, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot7FieldInfo, (void*)(&result));
 					return result;
 				}
 			}

@@ -209,6 +209,15 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_ejnpSHvRWlggAisTgJNPEaVvNJgR;
+        private static readonly IntPtr NativeFieldInfoPtr_spOnidtCnAtrSYKjcGgperqmdnZf;
+        private static readonly IntPtr NativeFieldInfoPtr_IVOypzqBqMoqJTsUJJWHhrwKaNtH;
+        private static readonly IntPtr NativeFieldInfoPtr_BrFSCQiDyyQBWiuwxOlnNvbsYNf;
+        private static readonly IntPtr NativeFieldInfoPtr_ipodvPiIYZkQcANFSgyFFsIrQcdQ;
+        private static readonly IntPtr NativeFieldInfoPtr_fGiczMBhZnyoVNpDYSyPFHZbRjAYb;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_0;
+
         static Stick2DElement()
         {
             Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "NJJqhRpZJlpQdsixqKgPsWLbSggm");

@@ -11,6 +11,66 @@ public sealed partial class InputMapper : Il2CppSystem.Object {
 		/// on the native pointers cached here, so a failure in this method makes the whole type
 		/// unusable.
 		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_timeout_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSelf_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSystemPlayer_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithPlayerIds_Public_get_Il2CppStructArray_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithPlayerIds_Public_set_Void_Il2CppStructArray_1_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_bxpKgyzlyJprLPqLmqnBFHEtIcaP;
+		private static readonly IntPtr NativeFieldInfoPtr_ujwAldesPearzIkFzPlwRejZCHlm;
+		private static readonly IntPtr NativeFieldInfoPtr_OtHEBtpPgJxsqXWzBBnpdSctVvxU;
+		private static readonly IntPtr NativeFieldInfoPtr_dpMEbjkjhtsUlbdskqgzgtjMKwJbb;
+		private static readonly IntPtr NativeFieldInfoPtr_VKFOpPwhEkFDbYfYGAscKKxiqNIDb;
+		private static readonly IntPtr NativeFieldInfoPtr_LdusojErgbWllycEKxWyyBAPMwgE;
+		private static readonly IntPtr NativeFieldInfoPtr_CHfCPojorPEmKSdQWLYjGNFKxCMB;
+		private static readonly IntPtr NativeFieldInfoPtr_ugwJjATsbAskhWkeIpWEnfubiiQm;
+		private static readonly IntPtr NativeFieldInfoPtr_LIfZRMiArInpDYtntFbgsXRnbIBu;
+		private static readonly IntPtr NativeFieldInfoPtr_lMBGfsFZseUSZQWjDpzeTiXWfEUXA;
+		private static readonly IntPtr NativeFieldInfoPtr_lcsVoWkBzCqHfRAxbodJvdgxydak;
+		private static readonly IntPtr NativeFieldInfoPtr_rHmKQNmXjGLWzTeWAJmgWimmAVZv;
+		private static readonly IntPtr NativeFieldInfoPtr_USFDyfswlodIurpooUJGwnRfVCld;
+		private static readonly IntPtr NativeFieldInfoPtr_BvOeOQfyLCHIQhSsMFVidAAahtadB;
+		private static readonly IntPtr NativeFieldInfoPtr_LBhUhLakRaWRptYmbFdIwnAxuwTs;
+		private static readonly IntPtr NativeFieldInfoPtr_ECEUulSPUcpAotnQaWfTOEWJhDAl;
+		private static readonly IntPtr NativeFieldInfoPtr_YPhrUJhemZJvtmovkklhoJOTkgUr;
+		private static readonly IntPtr NativeMethodInfoPtr_set_allowAxes_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_allowButtons_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_allowButtonsOnFullAxisAssignment_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_timeout_Public_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflicts_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithAllPlayers_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSelf_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSystemPlayer_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_defaultActionWhenConflictFound_Public_get_ConflictResponse_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_defaultActionWhenConflictFound_Public_set_Void_ConflictResponse_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseXAxis_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseXAxis_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseYAxis_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseYAxis_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardKeysWithModifiers_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardKeysWithModifiers_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardModifierKeyAsPrimary_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardModifierKeyAsPrimary_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_thqGvKOZQsVeCFAMAeQDxghtYjoQ_Internal___String_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Options_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Options_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_aOdMjQeQvhrIYjIfHZJeroswVvxI_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0;
+
+		public Options(nint pointer) : base(pointer) {
+		}
+
 		static Options() {
 			// The nested class is found through the outer InputMapper class pointer, so
 			// InputMapper's own static setup must have run first for this lookup to succeed.

@@ -162,6 +162,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		/// No lookup is retried later: a handle that comes back empty stays empty for the life of
 		/// the process.
 		/// </summary>
+		public ElementAssignmentProxy(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		static ElementAssignmentProxy()
 		{
 			// The nested type is found inside InputMapper's native class, so that pointer must

@@ -153,6 +153,10 @@ namespace Rewired
 		/// Returns the shared native instance. It is null when the native getter returns a null
 		/// pointer, so callers must check the result before using it.
 		/// </summary>
+		public InputMapper(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe static InputMapper Default
 		{
 			[CallerCount(1)]

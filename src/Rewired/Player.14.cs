@@ -113,68 +113,68 @@ namespace Rewired
                 }
             }
 
-            public sealed partial class ControllerSet<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
+            public sealed partial class ControllerSet<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
             {
                 /// <summary>
-                /// Static fields of a generic class are separate for each closed TController/TMap
+                /// Static fields of a generic class are separate for each closed TController/TControllerMap
                 /// combination, so every handle here belongs to one instantiation.
                 /// </summary>
-                private static readonly IntPtr EntriesFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE;
 
                 private static readonly IntPtr ControllersFieldInfoPtr;
 
-                private static readonly IntPtr EntryLookupFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF;
 
-                private static readonly IntPtr ControllerTypeFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV;
 
-                private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1___0;
+                private static readonly IntPtr NativeMethodInfoPtr_LBBQaQTLbvPQqBhBYaYnHpjXWYBbA_Public_get_IList_1___0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_ControllerEntry_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fRKHVhwtmUwkeRRMmdAOfUwAcHPHA_Public_get_zsGBSwsmduVBLLMcQcPtDInfdklpA_____Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_get_ControllerType_Public_Virtual_Final_New_get_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KApIwzALTbNyyVwXpxRjMpNfKzLnA_Public_Virtual_Final_New_get_ControllerType_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetEntry_Public_ControllerEntry_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yGOkbmikMXCuINobMMcIbxOchbTV_Public_zsGBSwsmduVBLLMcQcPtDInfdklpA_____Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetEntry_Public_ControllerEntry_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CKtAnWraNjpbvVTcpembMlyKAfMA_Public_zsGBSwsmduVBLLMcQcPtDInfdklpA_______0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_AddEntry_Public_Void_ControllerEntry_0;
+                private static readonly IntPtr NativeMethodInfoPtr_UmqPghuKmXXmpEqSAmmrxeHKbMPiA_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_____0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Virtual_Final_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WOHtWejLAwzcDEeEhEifGRcscsgeA_Public_Virtual_Final_New_Void_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Void_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RKuGlZTQdumMfKDKIacVOImpkYsS_Public_Void___0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Virtual_Final_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_xxbAIfIyKNQgPPQcPTnQWlOLxLBGA_Public_Virtual_Final_New_Void_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_TController_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_pYEpeoycZkmZetJEFbTeQBQOAgFW_Public___Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GoxAzosLhRhkAHhbCurOoAWwqZdH_Public_Virtual_Final_New_Boolean_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cgGMYvhNEroIwElZzArKAncvWOsQ_Public_Boolean___0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Virtual_Final_New_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_itYeYUatGvXidFZWJeHYgwLhhAhhB_Public_Virtual_Final_New_Int32_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_InbeEQkHpMUiSlsoAtfgdMzFgghg_Public_Int32___0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_IndexOfTag_Public_Virtual_Final_New_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DzZAntGJLkenoklSrCiKNwdLyoZrA_Public_Virtual_Final_New_Int32_String_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GGyoqKZnFwsGQaZVYIBjTRShjDvL_Public_Virtual_Final_New_Void_0;
 
                 /// <summary>
                 /// Handles for the explicit IControllerSet members are kept apart from the public
                 /// overloads. Those take Controller rather than TController and are private on the
                 /// native side.
                 /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_ControllerEntry_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0;
 

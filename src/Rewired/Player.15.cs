@@ -1,8 +1,8 @@
 namespace Rewired {
     public sealed partial class Player : Il2CppSystem.Object {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
-            public sealed partial class ControllerSet<@_, T1> : Il2CppSystem.Object
-                    where @_ : Controller where T1 : ControllerMap {
+            public sealed partial class ControllerSet<TController, TControllerMap> : Il2CppSystem.Object
+                    where TController : Controller where TControllerMap : ControllerMap {
                 
                 /// <summary>
                 /// Asks the native set for the entry that belongs to controller. A null native
@@ -24,7 +24,7 @@ namespace Rewired {
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
                     // Native exceptions are not thrown across this call. They come back through
                     // ptr, which stays zero on success.
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     // Must run before ptr3 is used, since the return value has no meaning when the
                     // native call threw.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -54,7 +54,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)entry));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 
@@ -69,7 +69,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 
@@ -83,7 +83,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // il2cpp_runtime_invoke hands back value-type results boxed, so the bool is
                     // read from the unboxed payload.
@@ -101,7 +101,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // The int result comes back boxed, like the bool in Contains, and is read
                     // after unboxing.
@@ -119,7 +119,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(tag);
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< @_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     nint ptr4 = ptr3;
                     Controller result;
@@ -147,22 +147,22 @@ namespace Rewired {
                 /// The getters of these reference fields read the pointer stored at the field's
                 /// native offset. A zero pointer gives null.
                 /// </summary>
-                public unsafe Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry> Entries
+                public unsafe Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry> Entries
                 {
                     get
                     {
                         // The offset is asked from the runtime on every access rather than kept in
                         // a local cache.
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE));
                         nint ptr2 = *(nint*)ptr;
-                        Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry> result;
+                        Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry> result;
                         if (ptr2 == 0)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry>>(ptr2);
+                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry>>(ptr2);
                         }
                         return result;
                     }
@@ -173,34 +173,34 @@ namespace Rewired {
                         // native collector notices the new reference. A plain pointer write could
                         // be missed by the collector. A null value stores zero and clears the
                         // field.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
                     }
                 }
 
                 /// <summary>
                 /// The list stored in the native controllers field.
                 /// </summary>
-                public unsafe Il2CppSystem.Collections.Generic.List<@_> Controllers2
+                public unsafe Il2CppSystem.Collections.Generic.List<TController> Controllers2
                 {
                     get
                     {
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.ControllersFieldInfoPtr));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllersFieldInfoPtr));
                         nint ptr2 = *(nint*)ptr;
-                        Il2CppSystem.Collections.Generic.List<@_> result;
+                        Il2CppSystem.Collections.Generic.List<TController> result;
                         if (ptr2 == 0)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<@_>>(ptr2);
+                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TController>>(ptr2);
                         }
                         return result;
                     }
                     set
                     {
                         nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.ControllersFieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllersFieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
                     }
                 }
 
@@ -208,27 +208,27 @@ namespace Rewired {
                 /// The read-only collection stored in its own native field. Setting it does not
                 /// touch Controllers2.
                 /// </summary>
-                public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<@_> ReadOnlyControllers
+                public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController> ReadOnlyControllers
                 {
                     get
                     {
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF));
                         nint ptr2 = *(nint*)ptr;
-                        Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<@_> result;
+                        Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController> result;
                         if (ptr2 == 0)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<@_>>(ptr2);
+                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController>>(ptr2);
                         }
                         return result;
                     }
                     set
                     {
                         nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
                     }
                 }
 
@@ -239,7 +239,7 @@ namespace Rewired {
                 {
                     get
                     {
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV));
                         // Reads the enum in place from the object's memory at the field offset.
                         return *(ControllerType*)(void*)ptr;
                     }
@@ -247,7 +247,7 @@ namespace Rewired {
                     // the field offset with no write barrier.
                     set
                     {
-                        *(ControllerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<@_, T1>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV)) = value;
+                        *(ControllerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV)) = value;
                     }
                 }
 
@@ -273,7 +273,7 @@ namespace Rewired {
                             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
                             nint ptr = default(nint);
                             // The getter takes no parameters, so the argument array is null.
-                            nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)null, ref ptr);
+                            nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)null, ref ptr);
                             // Must run before ptr2 is read, since a thrown native call leaves no
                             // usable result.
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -301,7 +301,7 @@ namespace Rewired {
                         get {
                             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
                             nint ptr = default(nint);
-                            nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)null, ref ptr);
+                            nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)null, ref ptr);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                             nint ptr3 = ptr2;
                             MapOwnerRecord result;
@@ -320,25 +320,25 @@ namespace Rewired {
                     }
                     
                     static ControllerEntry() {
-                        Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet<@_, T1>>.NativeClassPtr, "zsGBSwsmduVBLLMcQcPtDInfdklpA"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet<TController, TControllerMap>>.NativeClassPtr, "zsGBSwsmduVBLLMcQcPtDInfdklpA"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                         {
-                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<@_>.NativeClassPtr)),
-                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr))
+                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TController>.NativeClassPtr)),
+                            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TControllerMap>.NativeClassPtr))
                         })).TypeHandle.value);
                         // Native static initialisation has to run before any field or method of
                         // the class is used. The lookups below also read the class pointer stored
                         // just above, so these steps keep this order.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr);
                         // Field handles are found by native name and method handles by metadata
                         // token, so both must match the loaded native assembly.
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.ControllerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.MapFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, "HltgonmyBmMpzWymZPBHjuXJqSGT");
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.WeightFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, 100667750);
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, 100667751);
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, 100667752);
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr__ctor_Public_Void_MapSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, 100667753);
-                        Player.ControllerHelper.ControllerSet<@_, T1>.ControllerEntry.NativeMethodInfoPtr_Process_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< @_, T1>.ControllerEntry>.NativeClassPtr, 100667754);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.ControllerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.MapFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "HltgonmyBmMpzWymZPBHjuXJqSGT");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.WeightFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667750);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667751);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667752);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr__ctor_Public_Void_MapSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667753);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Process_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667754);
                     }
                 }
             }

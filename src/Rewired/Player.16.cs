@@ -3,7 +3,6 @@ using UnityEngine;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Rewired.Data;
-using Rewired.Controllers;
 using Rewired.Interfaces;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -186,7 +185,7 @@ namespace Rewired
                 }
             }
 
-            public sealed partial class ControllerSet<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
+            public sealed partial class ControllerSet<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
             {
                 public partial class ControllerEntry : Il2CppSystem.Object
                 {
@@ -224,13 +223,13 @@ namespace Rewired
                     /// Reads as null when the native field is zero. The setter goes through the
                     /// write barrier like the other reference fields.
                     /// </summary>
-                    public unsafe global::ControllerMapSet<TMap> Map
+                    public unsafe global::ControllerMapSet<TControllerMap> Map
                     {
                         get
                         {
                             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MapFieldPtr);
                             nint objectPtr = *(nint*)fieldAddress;
-                            return objectPtr == 0 ? null : Il2CppObjectPool.Get<global::ControllerMapSet<TMap>>(objectPtr);
+                            return objectPtr == 0 ? null : Il2CppObjectPool.Get<global::ControllerMapSet<TControllerMap>>(objectPtr);
                         }
                         set
                         {

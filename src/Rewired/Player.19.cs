@@ -246,44 +246,6 @@ namespace Rewired
 						}
 					}
 				}
-				
-				public sealed partial class ActionElementMapEnumerator3 : Il2CppSystem.Object
-				{
-					/// <summary>
-					/// Native field handles for this class; each is turned into a byte offset
-					/// through il2cpp_field_get_offset before use. Being static readonly, they can
-					/// only be assigned in a field initializer or the static constructor.
-					/// </summary>
-					private static readonly nint NativeFieldInfoPtrState;
-					private static readonly nint NativeFieldInfoPtrMapHelper;
-					private static readonly nint nativeFieldInfoPtrBuffer;
-					private static readonly nint NativeFieldInfoPtrInitialThreadId;
-					private static readonly nint NativeFieldInfoPtrMapData;
-					private static readonly nint NativeFieldInfoPtrMapDataEnumerator;
-					private static readonly nint NativeFieldInfoPtrMapIndex;
-					private static readonly nint NativeFieldInfoPtrTargetControllerType;
-					private static readonly nint NativeFieldInfoPtrArrayIndex;
-					private static readonly nint NativeFieldInfoPtrCurrentMap;
-					private static readonly nint NativeFieldInfoPtrElementIndex;
-					private static readonly nint NativeFieldInfoPtrPriority;
-					private static readonly nint NativeFieldInfoPtrControllerMaps;
-					private static readonly nint NativeFieldInfoPtrElementEnumerator;
-					private static readonly nint NativeFieldInfoPtrElementMapEnumerator;
-					/// <summary>
-					/// Native method handles, one per constructor, interface method or helper, used
-					/// to invoke the native implementation. The explicit interface members appear
-					/// as separate entries because each needs its own handle.
-					/// </summary>
-					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-					private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-					private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-					private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
-					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-					private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-					private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-				}
 			}
 		}
 	}

@@ -3,8 +3,6 @@ using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Platforms;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.UI.ControlMapper;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -31,7 +31,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// statics are set up before the first call crosses into the runtime.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr);
 				NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "nyTQGHEgycweakhnAbfwAgYElioE");
-				FieldPtrB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "JUVJMmvCFhfTgCsANJNBBLMfQHqGA");
+				ControllersFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "JUVJMmvCFhfTgCsANJNBBLMfQHqGA");
 				NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "PskXFrcrrDwiPZdFDgOlxCxkTDXF");
 				NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "qLGVvRDyKEPAgRHsaELFOodTKgdV");
 				// Methods are looked up by metadata token, not by name, so these numbers must

@@ -20,41 +20,6 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ControllerMapEnumerator : Il2CppSystem.Object
 			{
-				private static readonly nint priorityFieldPtr;
-
-				private static readonly nint currentMapFieldPtr;
-
-				private static readonly nint countFieldPtr;
-
-				private static readonly nint helperFieldPtr;
-
-				private static readonly nint kindFieldPtr;
-
-				private static readonly nint typeFieldPtr;
-
-				private static readonly nint flagsFieldPtr;
-
-				private static readonly nint indexFieldPtr;
-
-				private static readonly nint versionFieldPtr;
-
-				private static readonly nint capacityFieldPtr;
-
-				private static readonly nint mapsFieldPtr;
-
-				private static readonly nint positionFieldPtr;
-
-				private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
-
-				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-
-				private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30605, XrefRangeEnd = 30624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -178,14 +143,14 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The byte offset is asked from the runtime on every access and added to
 						// the object's base address. For example, base 0x1000 plus offset 0x18
 						// reads the int at 0x1018.
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01));
 						return *(int*)(void*)num;
 					}
 					// A plain store is enough for value-type fields, because no reference is
 					// written that the collector must track.
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01)) = value;
 					}
 				}
 
@@ -193,7 +158,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentMapFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field02));
 						// The field holds a native object pointer. Zero means no current map.
 						nint intPtr = *(nint*)(void*)num;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr);
@@ -204,7 +169,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference fields go through the GC write barrier so the collector sees
 						// the new reference. Il2CppObjectBaseToPtr, unlike the NotNull variant,
 						// lets a null value clear the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(currentMapFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field02)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -212,12 +177,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field03));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field03)) = value;
 					}
 				}
 
@@ -227,7 +192,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// This is the owning MapHelper stored in the native iterator. Zero yields
 						// null.
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(helperFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field04));
 						nint intPtr = *(nint*)(void*)num;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(intPtr);
 					}
@@ -235,7 +200,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// This uses the same write-barrier rule as CurrentMap.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(helperFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field04)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -247,14 +212,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(kindFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05));
 						// The enum is read directly from native memory, so its size must match the
 						// native field's layout.
 						return *(ControllerType*)(void*)num;
 					}
 					set
 					{
-						*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(kindFieldPtr)) = value;
+						*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05)) = value;
 					}
 				}
 
@@ -262,12 +227,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(typeFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06));
 						return *(ControllerType*)(void*)num;
 					}
 					set
 					{
-						*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(typeFieldPtr)) = value;
+						*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06)) = value;
 					}
 				}
 
@@ -275,12 +240,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(flagsFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(flagsFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07)) = value;
 					}
 				}
 
@@ -288,12 +253,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field08));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field08)) = value;
 					}
 				}
 
@@ -301,12 +266,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field09));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field09)) = value;
 					}
 				}
 
@@ -314,12 +279,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(capacityFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(capacityFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = value;
 					}
 				}
 
@@ -331,7 +296,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(mapsFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11));
 						nint intPtr = *(nint*)(void*)num;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(intPtr);
 					}
@@ -340,7 +305,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// This uses the same write-barrier rule as CurrentMap. Assigning null
 						// clears the native list reference.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(mapsFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -352,12 +317,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(positionFieldPtr));
+						nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12));
 						return *(int*)(void*)num;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(positionFieldPtr)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)) = value;
 					}
 				}
 			}

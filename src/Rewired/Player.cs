@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppMscorlib = Il2CppSystem;
-using Il2CppXmlDomain = Il2CppSystem.Xml;
 using UnityEngine;
 using Rewired.Internal.Localization;
 
@@ -43,17 +42,17 @@ namespace Rewired
             // The eleven name strings are kept exactly as the native class declares them. Each
             // result is paired with its static by position, so reordering the strings swaps which
             // native field a wrapper member reaches.
-            NativeFieldInfoPtr_Field01 = Field("bcAJGViTmCmucANXSjJgFayAEIUl");
-            NativeFieldInfoPtr_Field02 = Field("MoeFNYMpNhIoAsrPMYiEoegdsszo");
-            NativeFieldInfoPtr_Field03 = Field("kdnKHaCanNCFFeNzJPccoTySlWqv");
-            NativeFieldInfoPtr_Field04 = Field("xKmxyfXZhhULJVQRVqKGbpZkSJdS");
-            NativeFieldInfoPtr_Field05 = Field("VliKTafMfmShKPAdbuQbuqKWrQHQ");
-            NativeFieldInfoPtr_Field06 = Field("sbPilLrMEQZSysaXOzSbkPLSierN");
-            NativeFieldInfoPtr_Field07 = Field("GbYgBxcfixTGnfiUhKVBbvbMYDsi");
-            NativeFieldInfoPtr_Field08 = Field("UVAOtgqudCbvJHKLEgFkKJilSJJJA");
-            NativeFieldInfoPtr_Field09 = Field("PptqpJfARiUsJdjBscTsXekSWkpl");
-            NativeFieldInfoPtr_Field10 = Field("DbVxqKQisvkZrXRPvGKDLJcxHyTI");
-            NativeFieldInfoPtr_Field11 = Field("QZzTwzWMxFrxFXNlEEjpYUPhYiPI");
+            NativeFieldInfoPtr_StaticStringValue = Field("bcAJGViTmCmucANXSjJgFayAEIUl");
+            NativeFieldInfoPtr_LinkedObject = Field("MoeFNYMpNhIoAsrPMYiEoegdsszo");
+            NativeFieldInfoPtr_IsActive2 = Field("kdnKHaCanNCFFeNzJPccoTySlWqv");
+            PlayerFieldPtr04 = Field("xKmxyfXZhhULJVQRVqKGbpZkSJdS");
+            NativeFieldInfoPtr_DisplayName = Field("VliKTafMfmShKPAdbuQbuqKWrQHQ");
+            NativeFieldInfoPtr_Description = Field("sbPilLrMEQZSysaXOzSbkPLSierN");
+            PlayerFieldPtr07 = Field("GbYgBxcfixTGnfiUhKVBbvbMYDsi");
+            PlayerFieldPtr08 = Field("UVAOtgqudCbvJHKLEgFkKJilSJJJA");
+            PlayerFieldPtr09 = Field("PptqpJfARiUsJdjBscTsXekSWkpl");
+            PlayerFieldPtr10 = Field("DbVxqKQisvkZrXRPvGKDLJcxHyTI");
+            PlayerFieldPtr11 = Field("QZzTwzWMxFrxFXNlEEjpYUPhYiPI");
             // The only field here looked up by a readable name. It follows the same exact-match
             // rule as the others.
             NativeFieldInfoPtr_controllers = Field("controllers");
@@ -345,17 +344,17 @@ namespace Rewired
         /// instance. They have no initializers, so their values come only from the static
         /// constructor.
         /// </summary>
-        private static IntPtr NativeFieldInfoPtr_Field01;
-        private static IntPtr NativeFieldInfoPtr_Field02;
-        private static IntPtr NativeFieldInfoPtr_Field03;
-        private static IntPtr NativeFieldInfoPtr_Field04;
-        private static IntPtr NativeFieldInfoPtr_Field05;
-        private static IntPtr NativeFieldInfoPtr_Field06;
-        private static IntPtr NativeFieldInfoPtr_Field07;
-        private static IntPtr NativeFieldInfoPtr_Field08;
-        private static IntPtr NativeFieldInfoPtr_Field09;
-        private static IntPtr NativeFieldInfoPtr_Field10;
-        private static IntPtr NativeFieldInfoPtr_Field11;
+        private static IntPtr NativeFieldInfoPtr_StaticStringValue;
+        private static IntPtr NativeFieldInfoPtr_LinkedObject;
+        private static IntPtr NativeFieldInfoPtr_IsActive2;
+        private static IntPtr PlayerFieldPtr04;
+        private static IntPtr NativeFieldInfoPtr_DisplayName;
+        private static IntPtr NativeFieldInfoPtr_Description;
+        private static IntPtr PlayerFieldPtr07;
+        private static IntPtr PlayerFieldPtr08;
+        private static IntPtr PlayerFieldPtr09;
+        private static IntPtr PlayerFieldPtr10;
+        private static IntPtr PlayerFieldPtr11;
         /// <summary>
         /// Pairs with the lookup of the "controllers" name in the static constructor.
         /// </summary>

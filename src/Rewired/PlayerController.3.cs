@@ -439,7 +439,7 @@ public partial class PlayerController : Il2CppSystem.Object
 			/// </summary>
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 12014, XrefRangeEnd = 12018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe PlayerController.Element CreateElement2(PlayerController playerController)
+			public override unsafe PlayerController.Element CreateElement(PlayerController playerController)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default;

@@ -1,10 +1,8 @@
-using Rewired.UI;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Utility;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2Cpp;
 
 namespace Rewired
 {

@@ -8,7 +8,6 @@ using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
-using Rewired.Utils.Platforms.Windows;
 using UnityEngine;
 
 namespace Rewired

@@ -11,6 +11,29 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 	{
 		public partial class ElementAssignmentRecord : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_nXmrTFKPRxdycbVyLSapcWaAGVID;
+			private static readonly IntPtr NativeFieldInfoPtr_XwKaSYFoetvBnEnIagkzoRysMgzuA;
+			private static readonly IntPtr NativeFieldInfoPtr_OZSREDBtUlIqzhIpnfulBhLmeItRA;
+			private static readonly IntPtr NativeMethodInfoPtr_bRoxHhylipoREPAjVHPQEsiYlncfb_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0;
+			private static readonly IntPtr NativeFieldInfoPtr_ZEyCASCNWLRQYtfWnysJeSfnVhoK;
+			private static readonly IntPtr NativeFieldInfoPtr_mQsddhgGZRAsbjfTQhwOtRChfadfb;
+			private static readonly IntPtr NativeFieldInfoPtr_XntyhWVWRDwjyiRLTMtWYeNcgIRC;
+			private static readonly IntPtr NativeFieldInfoPtr_rSCWqKMqQeuOCHcVEvGTIAFxEGCW;
+			private static readonly IntPtr NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_xJxahfhPipuIHsrthRPMfwClLaqE_Public_get_ControllerType_0;
+			private static readonly IntPtr NativeMethodInfoPtr_btigKwIbUQamLbkLgBTrPHQsGHFlc_Public_get_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ujqOrAgNKsGEnDzEnavLdZRpFkBL_Public_get_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_DEBrcYLlsFsWJyGLxLPtCGyqwPGU_Public_get_ModifierKeyFlags_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MZLyxTGLgydQfKBRVMtvWxBkeWFI_Public_get_AxisRange_0;
+			private static readonly IntPtr NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_zTSapAJxADCTUbDuDDHadoMPggwjA_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_qLnGbwGUwiXmjdZJuYQtpzuABVgQA_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_lamLUZbexqepslULteMCnWapISaM_Public_get_Player_0;
+			private static readonly IntPtr NativeMethodInfoPtr_YOQFyzewxulhvuapaETVClUNYbcK_Public_get_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_DBlDGBXnqCuEiBYUlfMhZNDSKcif_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
+
 			static ElementAssignmentRecord()
 			{
 				// The managed wrapper reaches its native class only as a nested type of

@@ -200,17 +200,7 @@ namespace Rewired
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField02;
                     
-                    private static readonly System.IntPtr nativeFieldInfoPtrSlotIndex;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrPrimaryTarget;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrSecondaryTarget;
-                    
                     private static readonly System.IntPtr nativeFieldInfoPtrField06;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrIsEnabled;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrIsInverted;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField09;
                     
@@ -218,21 +208,15 @@ namespace Rewired
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField11;
                     
-                    private static readonly System.IntPtr nativeFieldInfoPtrWeight;
-                    
                     private static readonly System.IntPtr nativeFieldInfoPtrField13;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField14;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrDelay;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField16;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField17;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField18;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrPooledElementMaps;
                     
                     private static readonly System.IntPtr nativeFieldInfoPtrField20;
                     

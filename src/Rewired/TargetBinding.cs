@@ -37,6 +37,10 @@ namespace Rewired
 				NativeMethodInfoPtr_Create_Public_Static_TargetBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr, 100664657);
 			}
 
+			public TargetBinding(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			[CallerCount(3)]
 			[CachedScanResults(RefRangeStart = 10348, RefRangeEnd = 10351, XrefRangeStart = 10348, XrefRangeEnd = 10348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe TargetBinding(Rewired.IControllerElementTarget target, Rewired.Controller.Element element) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr))

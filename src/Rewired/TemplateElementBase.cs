@@ -40,7 +40,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pWOYdfRkvzSSGICAvBHUgBISTnIKA));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// A zero field maps to null; otherwise the pool hands back a managed wrapper
 					// for that native object.
@@ -51,7 +51,7 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference fields go through the GC write barrier so the collector sees the
 					// new reference. Plain value-type fields below are written directly.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pWOYdfRkvzSSGICAvBHUgBISTnIKA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -73,14 +73,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aCECqxnYpPNEABsJyIGcEQzyhkUjA));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
 					// The enum is read as raw memory, so its managed size must equal the native
 					// field's.
 					return *(ControllerTemplateElementType*)(void*)intPtr;
 				}
 				set
 				{
-					*(ControllerTemplateElementType*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aCECqxnYpPNEABsJyIGcEQzyhkUjA))) = value;
+					*(ControllerTemplateElementType*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType))) = value;
 				}
 			}
 
@@ -88,12 +88,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bNCNDaUONxJpMPaxdkOPVHtHVzNR));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bNCNDaUONxJpMPaxdkOPVHtHVzNR))) = value;
+					*(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count))) = value;
 				}
 			}
 

@@ -28,6 +28,7 @@ namespace Il2CppHost
             public IntPtr[] TypeArguments;
             public Type Proxy;
             public int ValueSize = -1, NextLocalOffset = HeaderSize;
+            public readonly List<FieldInfo> Fields = new List<FieldInfo>();
         }
 
         sealed class FieldInfo
@@ -156,7 +157,7 @@ namespace Il2CppHost
             lock (Gate)
             {
                 if (info.ValueSize >= 0) return info.ValueSize;
-                if (IsValueClass(info)) return info.NextLocalOffset - HeaderSize;
+                if (IsValueClass(info)) return LayOutValueClass(info) - HeaderSize;
             }
             throw new InvalidOperationException($"the size of value type {info.Name} was not declared");
         }
@@ -172,6 +173,7 @@ namespace Il2CppHost
                 if (FieldsByName.TryGetValue(key, out var found)) return found;
                 var handle = NewHandle();
                 Fields[handle] = new FieldInfo { Class = klass, Name = name };
+                Classes[klass].Fields.Add(Fields[handle]);
                 FieldsByName[key] = handle;
                 return handle;
             }
@@ -194,11 +196,7 @@ namespace Il2CppHost
             lock (Gate)
             {
                 if (info.Offset >= 0) return info.Offset;
-                if (IsValueClass(owner))
-                {
-                    info.Offset = owner.NextLocalOffset;
-                    owner.NextLocalOffset += info.Size > 0 ? info.Size : ValueFieldSlot;
-                }
+                if (IsValueClass(owner)) LayOutValueClass(owner);
                 else
                 {
                     var size = info.Size > 0 ? info.Size : ReferenceFieldSlot;
@@ -208,6 +206,18 @@ namespace Il2CppHost
                 }
                 return info.Offset;
             }
+        }
+
+        /// <summary>Lays out all of a value type's known fields one after another, in the order they were resolved.</summary>
+        static int LayOutValueClass(ClassInfo owner)
+        {
+            foreach (var field in owner.Fields)
+            {
+                if (field.Offset >= 0) continue;
+                field.Offset = owner.NextLocalOffset;
+                owner.NextLocalOffset += field.Size > 0 ? field.Size : ValueFieldSlot;
+            }
+            return owner.NextLocalOffset;
         }
 
         public static void GetStaticValue(IntPtr field, void* output)

@@ -5,7 +5,22 @@ namespace Rewired.ComponentControls {
 
 	public sealed partial class TouchJoystick : TouchInteractable {
 
+        static TouchJoystick() {
+            Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchJoystick");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr);
+        }
+
+        public TouchJoystick(nint pointer) : base(pointer) {
+        }
+
         public sealed partial class DelegateCache : Il2CppSystem.Object {
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__277_0;
+            private static readonly nint NativeFieldInfoPtr___9__280_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr_UpBqCTwUxYmZYOThAkVStUKRfPBd_Internal_Void_IValueChangedHandler_Vector2_0;
+            private static readonly nint NativeMethodInfoPtr_wAEOxaFJxYWKWBBAfitUyqogeiIiA_Internal_Void_IStickPositionChangedHandler_Vector2_0;
+
             static DelegateCache() {
                 // Binds this wrapper to the nested native class by its name inside TouchJoystick;
                 // the outer class pointer must already be resolved, so TouchJoystick's own static
@@ -208,12 +223,12 @@ namespace Rewired.ComponentControls {
                 get {
                     // The offset is fetched each time and added to the object address; the pointer
                     // stays valid only while the native object is alive.
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepIndex);
-                    return *(int*)field;
+                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepIndex);
+                    return *(int*)@field;
                 }
                 set {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepIndex);
-                    *(int*)field = value;
+                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepIndex);
+                    *(int*)@field = value;
                 }
             }
 
@@ -222,8 +237,8 @@ namespace Rewired.ComponentControls {
             /// </summary>
             public unsafe Il2CppSystem.Object Payload {
                 get {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Payload);
-                    nint stored = *(nint*)field;
+                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Payload);
+                    nint stored = *(nint*)@field;
                     return stored == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(stored);
                 }
                 set {
@@ -241,12 +256,12 @@ namespace Rewired.ComponentControls {
             /// </summary>
             public unsafe float Delay {
                 get {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay);
-                    return *(float*)field;
+                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay);
+                    return *(float*)@field;
                 }
                 set {
-                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay);
-                    *(float*)field = value;
+                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay);
+                    *(float*)@field = value;
                 }
             }
         }

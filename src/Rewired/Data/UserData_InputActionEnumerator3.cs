@@ -217,24 +217,6 @@ public sealed partial class UserData : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// 32-bit state field read and written in place at its native offset. Writing it changes
-		/// the native iterator directly, with no validation here.
-		/// </summary>
-		public unsafe int State
-		{
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)((IL2CPP.il2cpp_field_get_offset(InputActionEnumerator3.NativeFieldInfoPtr_State) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
-			}
-			set
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((IL2CPP.il2cpp_field_get_offset(InputActionEnumerator3.NativeFieldInfoPtr_State) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) = value;
-			}
-		}
-
-		/// <summary>
 		/// Reference field stored through the GC write barrier; assigning null writes a zero
 		/// pointer, which reads back as null.
 		/// </summary>

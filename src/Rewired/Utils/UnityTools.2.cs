@@ -18,7 +18,7 @@ namespace Rewired.Utils
                 UnityTools.UnityVersion result;
                 // Static value-type fields are copied out by value into the local, so changing the
                 // returned struct never changes the native static.
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ctLpchExytJeRKRvJpwsihUNgLXw, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_UnityVersionValue, (void*)(&result));
                 return result;
             }
         }
@@ -29,7 +29,7 @@ namespace Rewired.Utils
                 // Reference statics come back as a raw object pointer. A zero pointer must be
                 // turned into null, because Il2CppObjectPool.Get is only called with a non-zero
                 // pointer.
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ZHgjDGoKWlMgzMdZQsSdyHTJregP, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_UnityVersionRef, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
                 UnityTools.UnityVersionClass result;
                 if (intPtr2 == IntPtr.Zero)
@@ -45,14 +45,14 @@ namespace Rewired.Utils
             }
             set {
                 // Assigning null stores a zero pointer into the native static field.
-                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_ZHgjDGoKWlMgzMdZQsSdyHTJregP, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_UnityVersionRef, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public static unsafe UnityTools.UnityVersion FallbackUnityVersion
         {
             get {
                 UnityTools.UnityVersion result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_uUhgwQhiaKwKWmnFkEqjprualqbTA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_FallbackUnityVersion, (void*)(&result));
                 return result;
             }
         }
@@ -60,21 +60,21 @@ namespace Rewired.Utils
         {
             get {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_kvfDppkhtoFEIIadCayMkCnGWwBtc, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_PlatformTag, (void*)(&intPtr));
                 // The native string is converted to a new managed string on every read, so two
                 // reads give equal but separate strings.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
             set {
                 // Each write allocates a new native string from the managed value.
-                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_kvfDppkhtoFEIIadCayMkCnGWwBtc, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_PlatformTag, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public static unsafe Platform CurrentPlatform
         {
             get {
                 Platform result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_KLPiPeZnCgnZiePzhcDgqrdpPedn, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_CurrentPlatform, (void*)(&result));
                 return result;
             }
         }
@@ -82,7 +82,7 @@ namespace Rewired.Utils
         {
             get {
                 EditorPlatform result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_UZWyZCVCpdLUEwqepArqGAVlstfBA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_CurrentEditorPlatform, (void*)(&result));
                 return result;
             }
         }
@@ -90,7 +90,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ktlEJLroTySytIwVTogCKnAvGwxJ, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsEditorBuild, (void*)(&result));
                 return result;
             }
         }
@@ -98,7 +98,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_DCOFmwDjShWExbmQIXOhowVuhrKP, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsStandalone, (void*)(&result));
                 return result;
             }
         }
@@ -106,7 +106,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_tJdZHgHBcVAbwzgUaEXJhKoedfxX, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsMobile, (void*)(&result));
                 return result;
             }
         }
@@ -114,7 +114,7 @@ namespace Rewired.Utils
         {
             get {
                 WebplayerPlatform result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_fcnKoaswaaKBecvHdQHXLfPlqGmX, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_WebplayerTarget, (void*)(&result));
                 return result;
             }
         }
@@ -122,7 +122,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_YLKdpFBLarbrbJvXUyflQcKePoswA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsWebplayer, (void*)(&result));
                 return result;
             }
         }
@@ -130,7 +130,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_NsQnvTPEDsUYBQgbKNmWgjRuLTKc, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsAndroid, (void*)(&result));
                 return result;
             }
         }
@@ -138,7 +138,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_lzQFuZbObvrlHQHwmVaBGJCeCCiJA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsIos, (void*)(&result));
                 return result;
             }
         }
@@ -146,7 +146,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_INsApxjzvoobXlhRtgZBwFYkoNjJ, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsConsole, (void*)(&result));
                 return result;
             }
         }
@@ -154,7 +154,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_xRrnrVsRuqSRaLnRRasCGlaZHfdgA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsDebugEnabled, (void*)(&result));
                 return result;
             }
         }
@@ -162,7 +162,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_agaCPsndihvwUCXLqNIUcDGUgHhp, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsLegacyApi, (void*)(&result));
                 return result;
             }
         }
@@ -170,18 +170,18 @@ namespace Rewired.Utils
         {
             get {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_vSaehEGkdzplLtwppLHfJCUfqlmn, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ProductIdentifier, (void*)(&intPtr));
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
             set {
-                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_vSaehEGkdzplLtwppLHfJCUfqlmn, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_ProductIdentifier, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public static unsafe ScriptingBackend ActiveScriptingBackend
         {
             get {
                 ScriptingBackend result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_JZEEjoJOuJfnoEjqOeBEYsxrjcnN, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ActiveScriptingBackend, (void*)(&result));
                 return result;
             }
         }
@@ -189,7 +189,7 @@ namespace Rewired.Utils
         {
             get {
                 ScriptingAPILevel result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_AglikHjmTOisAUfmokUJCruERkgyA, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ActiveApiLevel, (void*)(&result));
                 return result;
             }
         }
@@ -200,7 +200,7 @@ namespace Rewired.Utils
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_qZfApbzuluDbBfUVgSVSnYHoDhXH, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsInitialized, (void*)(&result));
                 return result;
             }
         }
@@ -208,7 +208,7 @@ namespace Rewired.Utils
         {
             get {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_rzxSPEHBsLraakLAbClZfCbVpwDiA, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ExternalTools, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
                 Rewired.Utils.Interfaces.IExternalTools result;
                 if (intPtr2 == IntPtr.Zero)
@@ -222,14 +222,14 @@ namespace Rewired.Utils
                 return result;
             }
             set {
-                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_rzxSPEHBsLraakLAbClZfCbVpwDiA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_ExternalTools, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public static unsafe Rewired.Interfaces.IAndroidFallbackPlatformHelper AndroidFallbackHelper
         {
             get {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_CIyOpxFeimZPRQDQdSHFCIGvCHxhA, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_AndroidFallbackHelper, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
                 Rewired.Interfaces.IAndroidFallbackPlatformHelper result;
                 if (intPtr2 == IntPtr.Zero)
@@ -243,14 +243,14 @@ namespace Rewired.Utils
                 return result;
             }
             set {
-                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_CIyOpxFeimZPRQDQdSHFCIGvCHxhA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_AndroidFallbackHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public static unsafe bool IsPlatformSupported
         {
             get {
                 bool result;
-                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_XyPgRQIUlragbwjPHgJwzBbpjbbf, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_IsPlatformSupported, (void*)(&result));
                 return result;
             }
         }
@@ -304,7 +304,7 @@ namespace Rewired.Utils
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityTools.NativeMethodInfoPtr_UpNqDZUFCdERcqqmOTVGiVdoxVsL_Internal_Static_ButtonStateFlags_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnityTools.NativeMethodInfoPtr_GetInputButtonState_Internal_Static_ButtonStateFlags_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The flags come back boxed and are unboxed to the enum. The underlying type of
             // ButtonStateFlags must match the native one, or the read will be the wrong size.

@@ -62,6 +62,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public void Clear() => Size = 0;
+
+        /// <summary>The list's native enumerator struct, boxed.</summary>
+        public class Enumerator : ValueType
+        {
+            static Enumerator() => Il2CppClassPointerStore<Enumerator>.NativeClassPtr = NativeCall.Generic("System.Collections.Generic", "List`1/Enumerator", Il2CppClassPointerStore<T>.NativeClassPtr);
+
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 
     /// <summary>The native enumerator that a List's GetEnumerator answers.</summary>

@@ -326,6 +326,11 @@ public sealed partial class SerializedObject : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        public Enumerator(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Resolves the nested native type and the pointers for the constructor and the enumerator
         /// members.

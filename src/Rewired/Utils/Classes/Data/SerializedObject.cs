@@ -168,6 +168,11 @@ namespace Rewired.Utils.Classes.Data
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
 
+        public SerializedObject(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Handles to native field slots. They are assigned only in the static constructor and stay
         /// zero until it has run.

@@ -1,0 +1,16 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public class ControllerMapSet<T> : Il2CppSystem.Object
+{
+    static ControllerMapSet()
+    {
+        Il2CppClassPointerStore<ControllerMapSet<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerMapSet`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapSet<T>>.NativeClassPtr);
+    }
+
+    public ControllerMapSet(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public class ControllerTemplateElementTarget : Il2CppSystem.Object
+	{
+		static ControllerTemplateElementTarget()
+		{
+			Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerTemplateElementTarget");
+		}
+
+		public ControllerTemplateElementTarget(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

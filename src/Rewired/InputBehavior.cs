@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    /// <summary>
+    /// Managed view of a native InputBehavior; the managers and action definitions hand it on by pointer.
+    /// </summary>
+    public class InputBehavior : Il2CppSystem.Object
+    {
+        static InputBehavior()
+        {
+            Il2CppClassPointerStore<InputBehavior>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputBehavior");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputBehavior>.NativeClassPtr);
+        }
+
+        public InputBehavior(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public sealed partial class InputMapper : Il2CppSystem.Object
+	{
+		public class Context : Il2CppSystem.Object
+		{
+			static Context()
+			{
+				Il2CppClassPointerStore<InputMapper.Context>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Context");
+			}
+
+			public Context(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Rewired
+{
+	public sealed partial class InputMapper : Il2CppSystem.Object
+	{
+		public enum Status
+		{
+		}
+	}
+}

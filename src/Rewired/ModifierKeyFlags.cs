@@ -1,0 +1,10 @@
+using System;
+
+namespace Rewired
+{
+	[Flags]
+	public enum ModifierKeyFlags
+	{
+		None = 0
+	}
+}

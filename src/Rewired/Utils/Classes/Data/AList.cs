@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired.Utils.Classes.Data
+{
+    /// <summary>
+    /// Managed view of a native AList&lt;T&gt;, the library's list; the proxies hand it on by pointer.
+    /// </summary>
+    public class AList<T> : Il2CppSystem.Object
+    {
+        static AList()
+        {
+            Il2CppClassPointerStore<AList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "AList`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AList<T>>.NativeClassPtr);
+        }
+
+        public AList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+using Rewired;
+using Rewired.Utils;
+using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
+using Xunit;
+
+namespace InputInterop.Tests
+{
+    public unsafe class Part6UtilitiesTests
+    {
+        [Fact]
+        public void An_indexed_dictionary_of_closed_type_arguments_reports_the_hosts_count()
+        {
+            IntPtr received = IntPtr.Zero;
+            Host.Implement<IndexedDictionary<int, string>>("NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0", (self, args) =>
+            {
+                received = self;
+                return NativeRuntime.Return(3);
+            });
+            var dictionary = Host.New<IndexedDictionary<int, string>>();
+
+            Assert.Equal(3, dictionary.Count);
+            Assert.Equal(dictionary.Pointer, received);
+            Assert.Equal("Rewired.Utils.Classes.Data.IndexedDictionary`2<System.Int32,System.String>", NativeRuntime.GetClassName(dictionary.ObjectClass));
+        }
+
+        [Fact]
+        public void A_serialized_object_reports_its_kind_and_a_missing_type_as_null()
+        {
+            Host.Implement<SerializedObject>("NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0", (self, args) => NativeRuntime.Return(SerializedObject.ObjectType.List));
+            Host.Implement<SerializedObject>("NativeMethodInfoPtr_get_type_Public_get_Type_0", (self, args) => IntPtr.Zero);
+            var serialized = Host.New<SerializedObject>();
+
+            Assert.Equal(SerializedObject.ObjectType.List, serialized.objectType);
+            Assert.Null(serialized.type);
+        }
+
+        [Fact]
+        public void UnityTools_static_methods_carry_the_arguments_and_the_hosts_answer()
+        {
+            string text = null;
+            IntPtr checkedObject = IntPtr.Zero;
+            Host.Implement<UnityTools>("NativeMethodInfoPtr_GetInputButtonState_Internal_Static_ButtonStateFlags_String_0", (self, args) =>
+            {
+                text = NativeRuntime.ArgString(args, 0);
+                return NativeRuntime.Return((ButtonStateFlags)5);
+            });
+            Host.Implement<UnityTools>("NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0", (self, args) =>
+            {
+                checkedObject = NativeRuntime.ArgObject(args, 0);
+                return NativeRuntime.Return(true);
+            });
+            var target = new Il2CppSystem.Object();
+
+            Assert.Equal((ButtonStateFlags)5, UnityTools.ParseButtonState("Fire1"));
+            Assert.Equal("Fire1", text);
+            Assert.True(UnityTools.IsNullOrDestroyed(target));
+            Assert.Equal(target.Pointer, checkedObject);
+        }
+
+        [Fact]
+        public void UnityTools_static_fields_read_what_the_host_holds()
+        {
+            var isMobile = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_IsMobile");
+            var tag = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_PlatformTag");
+            NativeRuntime.DeclareSize(isMobile, 1);
+            NativeRuntime.DeclareSize(tag, 8);
+            var yes = true;
+            var text = NativeRuntime.NewString("standalone");
+            IL2CPP.il2cpp_field_static_set_value(isMobile, &yes);
+            IL2CPP.il2cpp_field_static_set_value(tag, &text);
+
+            Assert.True(UnityTools.IsMobile);
+            Assert.Equal("standalone", UnityTools.PlatformTag);
+        }
+
+        [Fact]
+        public void A_spin_lock_hands_back_the_object_the_host_returns_and_its_native_exception()
+        {
+            var spinLock = Host.New<SpinLock>();
+            Host.Implement<SpinLock>("NativeMethodInfoPtr_Lock_Public_SpinLock_0", (self, args) => self);
+            Assert.Equal(spinLock.Pointer, spinLock.Lock().Pointer);
+
+            Host.Implement<SpinLock>("NativeMethodInfoPtr_Lock_Public_SpinLock_0", (self, args) => throw new InvalidOperationException("lock held"));
+            var error = Assert.Throws<Il2CppException>(() => spinLock.Lock());
+            Assert.Contains("lock held", error.Message);
+        }
+    }
+}
