@@ -298,15 +298,15 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		{
 			private static readonly IntPtr nativeFieldPtrFirst;
 
-			private static readonly IntPtr nativeFieldPtrSecond;
+			private static readonly IntPtr NativeFieldInfoPtr_aSmHMizDOgwbeqpYfXHIzpXVpYZj;
 
 			private static readonly IntPtr nativeFieldPtrThird;
 
-			private static readonly IntPtr firstMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_FfVKPZicmaDIMHbOtvjhjknrGWzjA_Internal_Void_0;
 
-			private static readonly IntPtr secondMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr_WSQXOeAbHNvjffBsSBKOoCywqJqw_Internal_Void_0;
 
-			private static readonly IntPtr ctorMethodPtr;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		}
 	}
 }

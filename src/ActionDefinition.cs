@@ -310,6 +310,189 @@ public sealed partial class ActionDefinition : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	static ActionDefinition()
+	{
+		Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ActionDefinition");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr);
+		ActionDefinition.NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "kvulDlgzvBdJhDEKnczlxcQoZQGe");
+		ActionDefinition.NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "slguueDBdOOzfMyfagipHrNBwAKq");
+		ActionDefinition.NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "jYECJSNBiiWocKQmlxitgMxwezSGA");
+		ActionDefinition.NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "rUsrjYYHmHDcxixRIaMKwEEyRMkQA");
+		ActionDefinition.NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ymAYuPUHWffFwjXxVrdDMOYnPmQR");
+		ActionDefinition.NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RTuQuvnnjmFoKQSHLovtLRxuBJEb");
+		ActionDefinition.NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "oytvXPYFoQiVXFkAlgbiMFApQwXO");
+		ActionDefinition.NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "stDVwTGkPqESUMoaWFOngvppMMssA");
+		ActionDefinition.NativeFieldInfoPtr_ZwiriUDeRfWWpsdvZytkxiwUPLjm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ZwiriUDeRfWWpsdvZytkxiwUPLjm");
+		ActionDefinition.NativeFieldInfoPtr_dWvbrqJSCiHpsIPGxVCLaYohkbECc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "dWvbrqJSCiHpsIPGxVCLaYohkbECc");
+		ActionDefinition.NativeFieldInfoPtr_RORzLSgLHRdFpcDEKcmVVkdvbkkbb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RORzLSgLHRdFpcDEKcmVVkdvbkkbb");
+		ActionDefinition.NativeFieldInfoPtr_osgZtfocOOeplOjslcETEcoTCDxh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "osgZtfocOOeplOjslcETEcoTCDxh");
+		ActionDefinition.NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OjCOgphvStOEcDkhmITYOLKnisTY");
+		ActionDefinition.NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ijGGNmFxplEudUAlLFaCAqIacCiSb");
+		ActionDefinition.NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "qsOcowxHdkAuJoXnKqxYjxNgEJuT");
+		ActionDefinition.NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VshscXIuYvowOkuEWpxDCyWRBoJW");
+		ActionDefinition.NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VmfQdORCvTSxdRXEyDReTKFWgjIP");
+		ActionDefinition.NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aKLZOhkMwlKPcqIJGFoLGhFHHqOAb");
+		ActionDefinition.NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HTIlPfnMdCRPLNimEjZHsvmrfVCF");
+		ActionDefinition.NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "twuzVrtLXHytLSAmVIOhesWEOIhYA");
+		ActionDefinition.NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "QSOLDiTZkJqEhSvooBuqGcRyktw");
+		ActionDefinition.NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UJgDLAEHxgAIQWoZKkykABMrsgRpA");
+		ActionDefinition.NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "meCVcrOLCwhnKAvBPPUFGRhXaQxEA");
+		ActionDefinition.NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "XZuKMGrIfWrgcTCyRTEjhzINBxwG");
+		ActionDefinition.NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tMKnAmmnCePRIIJQuxZfbQDgxIuj");
+		ActionDefinition.NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "mCIFagoDIFDapkVSmZirBiQNdMSk");
+		ActionDefinition.NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ecisVNdDYWQpuaRSXrtdsoFUPLHl");
+		ActionDefinition.NativeFieldInfoPtr_lUhTnRJfHByQAXOBxYoMZQDWFpoj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "lUhTnRJfHByQAXOBxYoMZQDWFpoj");
+		ActionDefinition.NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "AjyJfegvaJgALbGqrMyooaVKofyB");
+		ActionDefinition.NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "uDIXMtxxrDitkxNyASQucBoxpMAP");
+		ActionDefinition.NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tSVjoKoMKVFuLrTnwpLIXCkBAnuv");
+		ActionDefinition.NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aQzMtwKYPgnpUvQipROHPxMfuNwi");
+		ActionDefinition.NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "nKeyriBKTFtSvOhVJUnjzLuiCpfIA");
+		ActionDefinition.NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UwHEooeYJzQeLkeziirXtCGzjUpI");
+		ActionDefinition.NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HStQCDmGbKGyKqDnBLuoigISRcOt");
+		ActionDefinition.NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OLgyrIlLINZysIjIrBMigxYtBGRt");
+		ActionDefinition.NativeMethodInfoPtr_IsInitialized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsInitialized", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsEnabled2", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsReady_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsReady", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_HasChanges_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "HasChanges", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsActive", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsListening_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsListening", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsAssigned_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsAssigned", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsComplete_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsComplete", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_ShouldRefresh_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "ShouldRefresh", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_IsVisible_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsVisible", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_GetDuration_Public_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "GetDuration", "System.Double");
+		ActionDefinition.NativeMethodInfoPtr_GetProgress_Public_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "GetProgress", "System.Double");
+		ActionDefinition.NativeMethodInfoPtr_CheckInputConflicts_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "CheckInputConflicts", "System.Boolean");
+		ActionDefinition.NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "Refresh", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_GetActionSourceData_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "GetActionSourceData", "System.Collections.Generic.IList<Rewired.InputActionSourceData>");
+		ActionDefinition.NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsControllerSupported", "System.Boolean", "Rewired.Controller");
+		ActionDefinition.NativeMethodInfoPtr_ResetMapping_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "ResetMapping", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_ClearCache_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "ClearCache", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_ApplyPendingChanges_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "ApplyPendingChanges", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "ReleaseResources", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_AssignElementMap_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "AssignElementMap", "System.Void", "Rewired.Controller", "Rewired.ControllerMap", "Rewired.ActionElementMap");
+		ActionDefinition.NativeMethodInfoPtr_NotifyMapChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "NotifyMapChanged", "System.Void");
+		ActionDefinition.NativeMethodInfoPtr_HandleDeviceDisconnected_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "HandleDeviceDisconnected", "System.Void");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe;
+
+	private static readonly IntPtr NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq;
+
+	private static readonly IntPtr NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO;
+
+	private static readonly IntPtr NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ZwiriUDeRfWWpsdvZytkxiwUPLjm;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dWvbrqJSCiHpsIPGxVCLaYohkbECc;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RORzLSgLHRdFpcDEKcmVVkdvbkkbb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_osgZtfocOOeplOjslcETEcoTCDxh;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF;
+
+	private static readonly IntPtr NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lUhTnRJfHByQAXOBxYoMZQDWFpoj;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB;
+
+	private static readonly IntPtr NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsReady_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HasChanges_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsActive_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsListening_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsAssigned_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsComplete_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShouldRefresh_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsVisible_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetDuration_Public_Double_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetProgress_Public_Double_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckInputConflicts_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetActionSourceData_Public_IList_1_InputActionSourceData_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetMapping_Internal_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearCache_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyPendingChanges_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AssignElementMap_Private_Void_Controller_ControllerMap_ActionElementMap_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NotifyMapChanged_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HandleDeviceDisconnected_Private_Void_0;
+
 	/// <summary>
 	/// This wraps an existing native object at the given pointer. It does not create one, so the
 	/// pointer must refer to a live instance of this native type.

@@ -18,7 +18,7 @@ public sealed partial class Player
             /// Managed proxy for a native enumerator over binding conflicts; every member forwards
             /// to the native object that its pointer identifies.
             /// </summary>
-            public sealed class ConflictEnumerator2 : Il2CppSystem.Object
+            public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
             {
 
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]

@@ -13,7 +13,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 	{
 		public sealed partial class ConflictCheckingHelper : CodeHelper
 		{
-			public sealed partial class ConflictInfoEnumerator3<_> : global::Il2CppSystem.Object where _ : ControllerMap
+			public sealed partial class ConflictInfoEnumerator3<TControllerMap> : global::Il2CppSystem.Object where TControllerMap : ControllerMap
 			{
 				/// <summary>
 				/// Every property reads or writes its native field directly at the object's address
@@ -69,7 +69,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					}
 				}
 
-				public unsafe MapHandle<_> PrimaryEntry
+				public unsafe MapHandle<TControllerMap> PrimaryEntry
 				{
 					get
 					{
@@ -78,7 +78,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(indexFieldPtr));
 						// A zero pointer in the field comes back as null. Any other value is
 						// returned as a managed wrapper obtained from the interop object pool.
-						return (MapHandle<_>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<_>>(il2cppPtr));
+						return (MapHandle<TControllerMap>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(il2cppPtr));
 					}
 					set
 					{
@@ -90,13 +90,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					}
 				}
 
-				public unsafe MapHandle<_> SecondaryEntry
+				public unsafe MapHandle<TControllerMap> SecondaryEntry
 				{
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEntry));
-						return (MapHandle<_>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<_>>(il2cppPtr));
+						return (MapHandle<TControllerMap>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(il2cppPtr));
 					}
 					set
 					{
@@ -135,25 +135,25 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					}
 				}
 
-				public unsafe _ SourceMap
+				public unsafe TControllerMap SourceMap
 				{
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						// The field's type is only known through _, so the generic reader resolves
+						// The field's type is only known through TControllerMap, so the generic reader resolves
 						// it. isFieldPointer marks the address as the field slot itself rather
 						// than the object. No setter is declared, so these maps can be read but
 						// not replaced through this wrapper.
-						return IL2CPP.PointerToValueGeneric<_>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+						return IL2CPP.PointerToValueGeneric<TControllerMap>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
-				public unsafe _ TargetMap
+				public unsafe TControllerMap TargetMap
 				{
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return IL2CPP.PointerToValueGeneric<_>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+						return IL2CPP.PointerToValueGeneric<TControllerMap>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 

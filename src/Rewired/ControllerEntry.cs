@@ -6,7 +6,7 @@ public sealed partial class Player
 {
     public sealed partial class ControllerHelper
     {
-        public partial class ControllerEntry : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+        public partial class ControllerEntry : Il2CppSystem.Object
         {
             /// <summary>
             /// Native method handles for this entry's OwnerRecord, Controller and Value getters.

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
-using Rewired.ControllerExtensions;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes;
 

@@ -332,6 +332,29 @@ namespace Rewired
 		}
 
 		/// <summary>
+		/// Starts listening for an element to assign in the given context; the native side answers
+		/// whether it started.
+		/// </summary>
+		public unsafe bool Start(InputMapper.Context context)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Boolean_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		}
+
+		public unsafe void Stop()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		/// <summary>
 		/// Subscribes to error reports, using the same argument marshalling as
 		/// add_InputMappedEvent.
 		/// </summary>

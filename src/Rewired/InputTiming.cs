@@ -284,44 +284,44 @@ namespace Rewired
                 /// the native member it stands for, because accessors use the handle directly to
                 /// find offsets or call methods.
                 /// </summary>
-                private static readonly nint nativeFieldPtr0;
+                private static readonly nint NativeFieldInfoPtr_MDmHTCGVRkNgDdFScoJcFpHoejwFb;
 
-                private static readonly nint nativeFieldPtr1;
+                private static readonly nint NativeFieldInfoPtr_RsxEZOOnIylWQQYWzFBsUXYFgLLu;
 
-                private static readonly nint nativeFieldPtr2;
+                private static readonly nint NativeFieldInfoPtr_TbwuMfWjruVouGdjXIbciuRomUxxA;
 
-                private static readonly nint nativeFieldPtr3;
+                private static readonly nint NativeFieldInfoPtr_VomgfUPPCuEbgTuBEoUtjkDtBvUD;
 
-                private static readonly nint nativeFieldPtr4;
+                private static readonly nint NativeFieldInfoPtr_YDFyURLWtTAEYcjloDsZdvEhPAvZA;
 
-                private static readonly nint nativeFieldPtr5;
+                private static readonly nint NativeFieldInfoPtr_ZcveJMDUdgTbGeQEtUQjwpsIvCIK;
 
-                private static readonly nint nativeFieldPtr6;
+                private static readonly nint NativeFieldInfoPtr_kHeMeuuvLWtBktwYoCwCPKWblWNt;
 
-                private static readonly nint nativeFieldPtr7;
+                private static readonly nint NativeFieldInfoPtr_ouRbtveiKQITyGtXgRfJEAmfLfCpC;
 
-                private static readonly nint nativeFieldPtr8;
+                private static readonly nint NativeFieldInfoPtr_pQJaBRjTJyxXtwhqdnSlbjSEPtaq;
 
-                private static readonly nint nativeGetDoublePtr0;
+                private static readonly nint NativeMethodInfoPtr_EPxRCvIqsqTubsopOvKMyjRnDOjc_Public_get_Double_0;
 
-                private static readonly nint nativeGetDoublePtr1;
+                private static readonly nint NativeMethodInfoPtr_OGhCuJsLHInMmjYXrTGsQJBPKpGq_Public_get_Single_0;
 
-                private static readonly nint nativeGetDoublePtr2;
+                private static readonly nint NativeMethodInfoPtr_VgkfagivaXImwPFOqORLTolcLaQmA_Public_get_Double_0;
 
-                private static readonly nint nativeGetUIntPtr0;
+                private static readonly nint NativeMethodInfoPtr_cAZixtAfcJIjudIkujgIDlCRTMLEb_Public_get_Single_0;
 
-                private static readonly nint nativeGetUIntPtr1;
+                private static readonly nint NativeMethodInfoPtr_cldKRimXWvMRwISYnfmrekIgaVcJ_Public_get_UInt32_0;
 
-                private static readonly nint nativeGetSinglePtr0;
+                private static readonly nint NativeMethodInfoPtr_ellWhDBISojoOVLnnRQdbclghABH_Public_get_Double_0;
 
-                private static readonly nint nativeGetSinglePtr1;
+                private static readonly nint NativeMethodInfoPtr_lDYSfSJAeFocdQFHcAQcnpopcWRdA_Public_get_UInt32_0;
 
                 /// <summary>
                 /// Handle of the native constructor that takes an update loop type.
                 /// </summary>
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
 
-                private static readonly nint nativeVoidMethodPtr;
+                private static readonly nint NativeMethodInfoPtr_nNrxsXNDXWKudIJhNLgMpJkbOyyK_Public_Void_0;
             }
         }
     }

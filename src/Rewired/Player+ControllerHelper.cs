@@ -202,23 +202,23 @@ public sealed partial class Player {
 					IntPtr ptr;
 					// The static field's value is copied out into ptr. A zero pointer means the
 					// callback has not been created and cached yet, and the getter returns null.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__23_0, &ptr);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CachedDelegate0, &ptr);
 					var obj = ptr;
 					return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(obj);
 				}
 				// Setting null clears the cached callback, so the native code will likely have to
 				// create it again the next time it needs it.
-				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__23_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CachedDelegate0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 
 			public static unsafe Il2CppSystem.Action<Il2CppSystem.Exception> ExceptionHandler1 {
 				get {
 					IntPtr ptr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__23_1, &ptr);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CachedDelegate1, &ptr);
 					var obj = ptr;
 					return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(obj);
 				}
-				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__23_1, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CachedDelegate1, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

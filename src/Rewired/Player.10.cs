@@ -136,7 +136,7 @@ namespace Rewired
 					}
 				}
 
-				public sealed partial class ConflictEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
+				public sealed partial class ConflictEnumerator<TControllerMap> : Il2CppSystem.Object where TControllerMap : ControllerMap
 				{
 					private static readonly System.IntPtr FieldInfoPtr1;
 

@@ -12,7 +12,7 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class ConflictCheckingHelper : CodeHelper
 		{
-			public sealed partial class ConflictInfoEnumerator3<T> : Il2CppSystem.Object where T : ControllerMap
+			public sealed partial class ConflictInfoEnumerator3<TControllerMap> : Il2CppSystem.Object where TControllerMap : ControllerMap
 			{
 				/// <summary>
 				/// Runs once per closed type T, so each ControllerMap subtype gets its own native
@@ -25,48 +25,48 @@ public sealed partial class Player : Il2CppSystem.Object
 					// lookups fail.
 					nint nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "bHPtfhkqfTFhgdeRiucROrOvjHIU");
 					Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedType));
-					Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
-					// Closes the native generic definition over T so that fields and methods
+					Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TControllerMap>.NativeClassPtr));
+					// Closes the native generic definition over TControllerMap so that fields and methods
 					// resolve against the T-specific class rather than the open definition.
 					Il2CppSystem.Type closedType = genericType.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType }));
 					// This pointer must be stored before any field or method lookup below, since
 					// they all read it back from the store.
-					Il2CppClassPointerStore<ConflictInfoEnumerator3<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
+					Il2CppClassPointerStore<ConflictInfoEnumerator3<TControllerMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
 					// Runs the native class initializer before handles are used, so native static
 					// state is ready before the first invoke.
-					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator3<T>>.NativeClassPtr);
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator3<TControllerMap>>.NativeClassPtr);
 
-					nint classPtr = Il2CppClassPointerStore<ConflictInfoEnumerator3<T>>.NativeClassPtr;
+					nint classPtr = Il2CppClassPointerStore<ConflictInfoEnumerator3<TControllerMap>>.NativeClassPtr;
 					// Field handles are fetched by native name; a field that does not exist on the
 					// closed class gives no handle and fails only when accessed.
-					NativeFieldInfoPtr_ATazuapMATUWIogZTdcTzAnwDeHJA = IL2CPP.GetIl2CppField(classPtr, "ATazuapMATUWIogZTdcTzAnwDeHJA");
-					NativeFieldInfoPtr_NrpUkJzdIobBpozZXHoaQOIRwzrk = IL2CPP.GetIl2CppField(classPtr, "NrpUkJzdIobBpozZXHoaQOIRwzrk");
-					NativeFieldInfoPtr_EglXtTQvKiTihnKWpfNqdsUaJlEn = IL2CPP.GetIl2CppField(classPtr, "EglXtTQvKiTihnKWpfNqdsUaJlEn");
-					NativeFieldInfoPtr_kcvgvvnmNbfEuEQCOtJmLmRwpoWl = IL2CPP.GetIl2CppField(classPtr, "kcvgvvnmNbfEuEQCOtJmLmRwpoWl");
-					NativeFieldInfoPtr_ntWfaBKipPjvUWLQULRHZWPVSWsp = IL2CPP.GetIl2CppField(classPtr, "ntWfaBKipPjvUWLQULRHZWPVSWsp");
-					NativeFieldInfoPtr_EgCkLgmtrdpewoONxPKqIErfANps = IL2CPP.GetIl2CppField(classPtr, "EgCkLgmtrdpewoONxPKqIErfANps");
-					NativeFieldInfoPtr_oYoEqAeGraUJYNrxGcakDFkLtLFtA = IL2CPP.GetIl2CppField(classPtr, "oYoEqAeGraUJYNrxGcakDFkLtLFtA");
-					NativeFieldInfoPtr_omcYbCiPfaewGHgqUUyEgYPRhxkQ = IL2CPP.GetIl2CppField(classPtr, "omcYbCiPfaewGHgqUUyEgYPRhxkQ");
-					NativeFieldInfoPtr_sFcaPcaxRHScXjhFmFIDlADsJDjuA = IL2CPP.GetIl2CppField(classPtr, "sFcaPcaxRHScXjhFmFIDlADsJDjuA");
-					NativeFieldInfoPtr_nFdAudZCxVSnQeMHaTdHUndPAeafA = IL2CPP.GetIl2CppField(classPtr, "nFdAudZCxVSnQeMHaTdHUndPAeafA");
-					NativeFieldInfoPtr_AWWOZmmLFFHGEKEUhCzcDvDlcsJe = IL2CPP.GetIl2CppField(classPtr, "AWWOZmmLFFHGEKEUhCzcDvDlcsJe");
-					NativeFieldInfoPtr_xZiaWhpDkvjUIdcMsarpooNliTry = IL2CPP.GetIl2CppField(classPtr, "xZiaWhpDkvjUIdcMsarpooNliTry");
-					NativeFieldInfoPtr_hiVLNNfKudFqLJDiBCqeFWxBIjRnB = IL2CPP.GetIl2CppField(classPtr, "hiVLNNfKudFqLJDiBCqeFWxBIjRnB");
-					NativeFieldInfoPtr_FEztXRHLmboJVvCrLrLHJkhoXyMj = IL2CPP.GetIl2CppField(classPtr, "FEztXRHLmboJVvCrLrLHJkhoXyMj");
-					NativeFieldInfoPtr_vQGQcghdrvvqQJqYPxETIWlSAcPg = IL2CPP.GetIl2CppField(classPtr, "vQGQcghdrvvqQJqYPxETIWlSAcPg");
-					NativeFieldInfoPtr_VyuVluiIYDjQwPgaxpLIJOCIxDyq = IL2CPP.GetIl2CppField(classPtr, "VyuVluiIYDjQwPgaxpLIJOCIxDyq");
-					NativeFieldInfoPtr_QXhBIaONJXadiIwuYcPMCaFkieJtb = IL2CPP.GetIl2CppField(classPtr, "QXhBIaONJXadiIwuYcPMCaFkieJtb");
-					NativeFieldInfoPtr_PFBVHRNJlyrABTfqZbiEwFDetqrI = IL2CPP.GetIl2CppField(classPtr, "PFBVHRNJlyrABTfqZbiEwFDetqrI");
-					NativeFieldInfoPtr_oxsggTHjfiAngjiuiiIMOePMaJyXA = IL2CPP.GetIl2CppField(classPtr, "oxsggTHjfiAngjiuiiIMOePMaJyXA");
-					NativeFieldInfoPtr_bJPBQhamtacVpytKcJUEptMDVtWZ = IL2CPP.GetIl2CppField(classPtr, "bJPBQhamtacVpytKcJUEptMDVtWZ");
-					NativeFieldInfoPtr_nFFRCtHlAqDWmiAQqDtthfdeAJhg = IL2CPP.GetIl2CppField(classPtr, "nFFRCtHlAqDWmiAQqDtthfdeAJhg");
+					NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(classPtr, "ATazuapMATUWIogZTdcTzAnwDeHJA");
+					NativeFieldInfoPtr_ConflictInfo = IL2CPP.GetIl2CppField(classPtr, "NrpUkJzdIobBpozZXHoaQOIRwzrk");
+					NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(classPtr, "EglXtTQvKiTihnKWpfNqdsUaJlEn");
+					indexFieldPtr = IL2CPP.GetIl2CppField(classPtr, "kcvgvvnmNbfEuEQCOtJmLmRwpoWl");
+					NativeFieldInfoPtr_SecondaryEntry = IL2CPP.GetIl2CppField(classPtr, "ntWfaBKipPjvUWLQULRHZWPVSWsp");
+					NativeFieldInfoPtr_ActionMap = IL2CPP.GetIl2CppField(classPtr, "EgCkLgmtrdpewoONxPKqIErfANps");
+					NativeFieldInfoPtr_AlternateActionMap = IL2CPP.GetIl2CppField(classPtr, "oYoEqAeGraUJYNrxGcakDFkLtLFtA");
+					NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(classPtr, "omcYbCiPfaewGHgqUUyEgYPRhxkQ");
+					NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(classPtr, "sFcaPcaxRHScXjhFmFIDlADsJDjuA");
+					NativeFieldInfoPtr_IsConflicting = IL2CPP.GetIl2CppField(classPtr, "nFdAudZCxVSnQeMHaTdHUndPAeafA");
+					categoryIdFieldPtr2 = IL2CPP.GetIl2CppField(classPtr, "AWWOZmmLFFHGEKEUhCzcDvDlcsJe");
+					NativeFieldInfoPtr_IsChecked = IL2CPP.GetIl2CppField(classPtr, "xZiaWhpDkvjUIdcMsarpooNliTry");
+					NativeFieldInfoPtr_IsRemoved = IL2CPP.GetIl2CppField(classPtr, "hiVLNNfKudFqLJDiBCqeFWxBIjRnB");
+					actionIndexFieldPtr2 = IL2CPP.GetIl2CppField(classPtr, "FEztXRHLmboJVvCrLrLHJkhoXyMj");
+					isConflictingFieldPtr2 = IL2CPP.GetIl2CppField(classPtr, "vQGQcghdrvvqQJqYPxETIWlSAcPg");
+					NativeFieldInfoPtr_TargetControllerType = IL2CPP.GetIl2CppField(classPtr, "VyuVluiIYDjQwPgaxpLIJOCIxDyq");
+					NativeFieldInfoPtr_ConflictGroupId = IL2CPP.GetIl2CppField(classPtr, "QXhBIaONJXadiIwuYcPMCaFkieJtb");
+					NativeFieldInfoPtr_ElementId = IL2CPP.GetIl2CppField(classPtr, "PFBVHRNJlyrABTfqZbiEwFDetqrI");
+					NativeFieldInfoPtr_Category = IL2CPP.GetIl2CppField(classPtr, "oxsggTHjfiAngjiuiiIMOePMaJyXA");
+					NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(classPtr, "bJPBQhamtacVpytKcJUEptMDVtWZ");
+					NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(classPtr, "nFFRCtHlAqDWmiAQqDtthfdeAJhg");
 
 					// Methods are resolved by metadata token rather than by name, so these tokens
 					// must match the loaded native assembly exactly.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667658);
 					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667659);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667660);
-					NativeMethodInfoPtr_lByyIApjhiMkzspLzIagdTAYnROqA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667661);
+					NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667661);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667662);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667663);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667664);
@@ -112,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe void Release()
 				{
 					nint exc = 0;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lByyIApjhiMkzspLzIagdTAYnROqA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 

@@ -12,40 +12,11 @@ namespace Rewired
                 public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
                 {
                     /// <summary>
-                    /// Native field handles for this type's stored state. Being static readonly,
-                    /// they are set once when the type initializes and are shared by every
-                    /// instance.
-                    /// </summary>
-                    private static readonly nint IteratorFieldPtr1;
-                    private static readonly nint IteratorFieldPtr2;
-                    private static readonly nint IteratorFieldPtr3;
-                    private static readonly nint IteratorFieldPtr4;
-                    private static readonly nint IteratorFieldPtr5;
-                    private static readonly nint IteratorFieldPtr6;
-                    private static readonly nint IteratorFieldPtr7;
-                    private static readonly nint IteratorFieldPtr8;
-                    private static readonly nint IteratorFieldPtr9;
-                    private static readonly nint IteratorFieldPtr10;
-                    private static readonly nint IteratorFieldPtr11;
-                    private static readonly nint IteratorFieldPtr12;
-                    private static readonly nint IteratorFieldPtr13;
-                    private static readonly nint IteratorFieldPtr14;
-                    private static readonly nint IteratorFieldPtr15;
-                    private static readonly nint IteratorFieldPtr16;
-                    /// <summary>
                     /// Native method handles for the constructor, MoveNext, Current, Reset, Dispose
                     /// and GetEnumerator members, so calls can be routed into the runtime's own
                     /// implementation of each.
                     /// </summary>
-                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     private static readonly nint NativeMethodInfoPtr_Finally_Private_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                 }
 
                 public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object

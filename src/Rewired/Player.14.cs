@@ -10,7 +10,7 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : Il2CppSystem.Object
         {
-            public partial class ControllerEntry : Il2CppObjectBase
+            public partial class ControllerEntry : Il2CppSystem.Object
             {
                 static ControllerEntry()
                 {

@@ -253,14 +253,14 @@ namespace Rewired {
 
                 public partial class ControllerEntry : Il2CppSystem.Object
                 {
-                    private static readonly nint ControllerFieldPtr;
+                    private static readonly nint NativeFieldInfoPtr_GRGrvUoUrLjwobSzuglWDItTlRJl;
                     private static readonly nint MapFieldPtr;
-                    private static readonly nint WeightFieldPtr;
+                    private static readonly nint NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_MapSet_0;
-                    private static readonly nint NativeMethodInfoPtr_Process_Public_Void_0;
+                    private static readonly nint NativeMethodInfoPtr_lkPiZROBzWkDHpojYtxjDdmphLyR_Public_Void_0;
                     
                     /// <summary>
                     /// Calls the native controller getter through the handle resolved in the static
@@ -331,14 +331,14 @@ namespace Rewired {
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr);
                         // Field handles are found by native name and method handles by metadata
                         // token, so both must match the loaded native assembly.
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.ControllerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_GRGrvUoUrLjwobSzuglWDItTlRJl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.MapFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "HltgonmyBmMpzWymZPBHjuXJqSGT");
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.WeightFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667750);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667751);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667752);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr__ctor_Public_Void_MapSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667753);
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Process_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667754);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_lkPiZROBzWkDHpojYtxjDdmphLyR_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667754);
                     }
                 }
             }

@@ -117,16 +117,16 @@ namespace Rewired
 
             public partial class ControllerMapSet : Il2CppSystem.Object
             {
-                private static readonly nint EntriesFieldPtr;
-                private static readonly nint OwnerFieldPtr;
+                private static readonly nint NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA;
+                private static readonly nint NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Player_0;
                 private static readonly nint NativeMethodInfoPtr_AssignJoystickMap_Public_Void_Joystick_ControllerMapSet_JoystickMap_0;
-                private static readonly nint NativeMethodInfoPtr_SetEntry_Public_Void_ControllerEntry_Joystick_JoystickMap_0;
-                private static readonly nint NativeMethodInfoPtr_Initialize_Public_Void_0;
+                private static readonly nint NativeMethodInfoPtr_JXFqpfCvIyKrgsqYisIXppijniQx_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_Joystick_JoystickMap_0;
+                private static readonly nint NativeMethodInfoPtr_FdPXoDZgmsGtpouGdXpMYsnhznFg_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr_GetElement_Public_ControllerMapElement_Int32_0;
                 private static readonly nint NativeMethodInfoPtr_HasElement_Public_Boolean_Int32_0;
                 private static readonly nint NativeMethodInfoPtr_GetCount_Public_Int32_Int32_0;
-                private static readonly nint NativeMethodInfoPtr_Reset_Public_Void_0;
+                private static readonly nint NativeMethodInfoPtr_DwdCWSLAnPFmBKdeRahLpUuvLRYG_Public_Void_0;
 
                 /// <summary>
                 /// Resolves this nested type through ControllerHelper's class pointer, with the
@@ -136,16 +136,16 @@ namespace Rewired
                 {
                     Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "rjWBtXeknMxxujrYIzuAOIYzVQzZ");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr);
-                    EntriesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "cdrHkDBYQyusdEzBhyyCnbNUbyHeA");
-                    OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "XVBIjmeMWPJRjhfYWDURlTInYctG");
+                    NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "cdrHkDBYQyusdEzBhyyCnbNUbyHeA");
+                    NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "XVBIjmeMWPJRjhfYWDURlTInYctG");
                     NativeMethodInfoPtr__ctor_Public_Void_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667760);
                     NativeMethodInfoPtr_AssignJoystickMap_Public_Void_Joystick_ControllerMapSet_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667761);
-                    NativeMethodInfoPtr_SetEntry_Public_Void_ControllerEntry_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667762);
-                    NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667763);
+                    NativeMethodInfoPtr_JXFqpfCvIyKrgsqYisIXppijniQx_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667762);
+                    NativeMethodInfoPtr_FdPXoDZgmsGtpouGdXpMYsnhznFg_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667763);
                     NativeMethodInfoPtr_GetElement_Public_ControllerMapElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667764);
                     NativeMethodInfoPtr_HasElement_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667765);
                     NativeMethodInfoPtr_GetCount_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667766);
-                    NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667767);
+                    NativeMethodInfoPtr_DwdCWSLAnPFmBKdeRahLpUuvLRYG_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667767);
                 }
 
                 /// <summary>

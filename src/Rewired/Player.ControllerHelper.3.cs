@@ -26,7 +26,7 @@ namespace Rewired
 					// 0x1000 and the offset is 0x18, the field is read at 0x1018. The NotNull
 					// conversion throws rather than reading through a zero base when this wrapper
 					// has no native object.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.assignmentHelperFieldPtr);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB);
 					// The slot holds a pointer to a native object, not the object itself.
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Player.ControllerHelper.ControllerAssignmentHelper result;
@@ -50,7 +50,7 @@ namespace Rewired
 					// Reference fields are stored through the GC write barrier, not a raw pointer
 					// store, so the collector learns of the new reference. Passing null stores a
 					// zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.assignmentHelperFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -74,12 +74,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.isEnabledFieldPtr);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA);
 					return *(bool*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.isEnabledFieldPtr);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA);
 					*(bool*)(void*)intPtr = value;
 				}
 			}
@@ -181,7 +181,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.joysticksFieldPtr);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Player.ControllerHelper.ControllerMapSet result;
 					if (intPtr2 == IntPtr.Zero)
@@ -197,7 +197,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.joysticksFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -231,7 +231,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.keyboardFieldPtr);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					ControllerRegistry result;
 					if (intPtr2 == IntPtr.Zero)
@@ -247,7 +247,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.keyboardFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -20,7 +20,7 @@ namespace Rewired
         {
             #region Nested Types
 
-            public sealed partial class ControllerData : Il2CppSystem.Object
+            public sealed partial class lStXoqqBjtGCBBmexZroEdlvmBJyA : Il2CppSystem.Object
             {
                 #region Fields
 
@@ -77,9 +77,9 @@ namespace Rewired
                     [MethodImpl(MethodImplOptions.AggressiveInlining)]
                     get
                     {
-                        // Same read pattern as Joysticks5, using the customControllersFieldInfoPtr
+                        // Same read pattern as Joysticks5, using the NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe
                         // field handle.
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(customControllersFieldInfoPtr);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe);
                         nint objectPointer = *(nint*)fieldAddress;
                         return objectPointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(objectPointer);
                     }
@@ -89,7 +89,7 @@ namespace Rewired
                         nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Same write barrier rule as the Joysticks5 setter. A null value clears
                         // the native field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(customControllersFieldInfoPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -156,7 +156,7 @@ namespace Rewired
 
             private static class MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>
             {
-                internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+                internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_T_0, Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
             }
 
             private static class MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>

@@ -68,9 +68,9 @@ namespace Rewired
             NativeMethodInfoPtr_get_id_Public_get_Int32_0 = Method(100667242);
             NativeMethodInfoPtr_SetId_Internal_set_Void_Int32_0 = Method(100667243);
             NativeMethodInfoPtr_get_name_Public_get_String_0 = Method(100667244);
-            NativeMethodInfoPtr_SetName_Internal_set_Void_String_0 = Method(100667245);
+            NativeMethodInfoPtr_pNnSRXZVqRiRdznVhhIQdleMAjmR_Internal_set_Void_String_0 = Method(100667245);
             NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0 = Method(100667246);
-            NativeMethodInfoPtr_SetDescriptiveName_Internal_set_Void_String_0 = Method(100667247);
+            NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0 = Method(100667247);
             NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0 = Method(100667248);
             NativeMethodInfoPtr_set_isPlaying_Public_set_Void_Boolean_0 = Method(100667249);
             NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0 = Method(100667250);
@@ -369,9 +369,9 @@ namespace Rewired
         private static IntPtr NativeMethodInfoPtr_get_id_Public_get_Int32_0;
         private static IntPtr NativeMethodInfoPtr_SetId_Internal_set_Void_Int32_0;
         private static IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
-        private static IntPtr NativeMethodInfoPtr_SetName_Internal_set_Void_String_0;
+        private static IntPtr NativeMethodInfoPtr_pNnSRXZVqRiRdznVhhIQdleMAjmR_Internal_set_Void_String_0;
         private static IntPtr NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0;
-        private static IntPtr NativeMethodInfoPtr_SetDescriptiveName_Internal_set_Void_String_0;
+        private static IntPtr NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0;
         private static IntPtr NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0;
         private static IntPtr NativeMethodInfoPtr_set_isPlaying_Public_set_Void_Boolean_0;
         private static IntPtr NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0;

@@ -387,11 +387,11 @@ namespace Rewired
 		{
 			// Fields
 			private static readonly IntPtr defaultSensitivityFieldPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_DefaultScalingMode;
+			private static readonly IntPtr NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr;
 			private static readonly IntPtr NativeFieldInfoPtr_defaultAxisCoordinateMode;
-			private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
-			private static readonly IntPtr NativeFieldInfoPtr_CoordinateModeOverride;
-			private static readonly IntPtr NativeFieldInfoPtr_ScalingModeOverride;
+			private static readonly IntPtr NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL;
+			private static readonly IntPtr NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT;
+			private static readonly IntPtr NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA;
 
 			// Constructors
 			[CallerCount(0)]
@@ -419,11 +419,11 @@ namespace Rewired
                 Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
                 defaultSensitivityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "dhvRGNfKhJkPniTvbmZaLdKNhLqP");
-                NativeFieldInfoPtr_DefaultScalingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
+                NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
                 NativeFieldInfoPtr_defaultAxisCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "defaultAxisCoordinateMode");
-                NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
-                NativeFieldInfoPtr_CoordinateModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
-                NativeFieldInfoPtr_ScalingModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
+                NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
+                NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
+                NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
                 NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664957);
                 NativeMethodInfoPtr_get_absoluteToRelativeSensitivity_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664958);
                 NativeMethodInfoPtr_set_absoluteToRelativeSensitivity_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664959);

@@ -485,5 +485,9 @@ public partial class PlayerController : Il2CppSystem.Object
 		private static readonly nint NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Vector2_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Vector2_0;
+
+		public Axis2D(nint pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -65,6 +65,7 @@ namespace Rewired
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_ClearAllControllers_Public_Void_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_szrbxrHFsRdwzTBEfcUeRWuNvVPq_Private_Void_ControllerType_byref_Controller_byref_Double_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_ControllerType_0;
@@ -190,15 +191,13 @@ namespace Rewired
                 Player.ControllerHelper.NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667485);
                 Player.ControllerHelper.NativeMethodInfoPtr_ClearControllersOfType_Public_Void_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667486);
                 Player.ControllerHelper.NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667487);
-                // GetLastActiveController, with no parameters, receives a handle here. The same
-                // static field is assigned again below with token 100667491, and the later
-                // assignment is the value that remains.
+                // GetLastActiveController, with no parameters, receives a handle here.
                 Player.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667488);
                 Player.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667489);
                 // Private helper that takes a ControllerType and writes a Controller and a double
                 // back through by-ref parameters. Callers need storage for both outputs.
                 Player.ControllerHelper.NativeMethodInfoPtr_szrbxrHFsRdwzTBEfcUeRWuNvVPq_Private_Void_ControllerType_byref_Controller_byref_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667490);
-                Player.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667491);
+                Player.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667491);
                 // Two Add and two Remove overloads for the last-active-controller-changed
                 // delegate. One form takes only the delegate, and the other also takes a
                 // ControllerType to filter on.

@@ -335,52 +335,6 @@ namespace Rewired
 				public sealed partial class ConflictInfoEnumerator3<TControllerMap> : Il2CppSystem.Object where TControllerMap : ControllerMap
 				{
 					/// <summary>
-					/// Runtime handles for the fields of this native enumerator type. They are the
-					/// values passed to il2cpp_field_get_offset when a field is located.
-					/// </summary>
-					private static readonly IntPtr fieldPtr01;
-
-					private static readonly IntPtr fieldPtr02;
-
-					private static readonly IntPtr fieldPtr03;
-
-					private static readonly IntPtr indexFieldPtr;
-
-					private static readonly IntPtr fieldPtr05;
-
-					private static readonly IntPtr fieldPtr06;
-
-					private static readonly IntPtr fieldPtr07;
-
-					private static readonly IntPtr fieldPtr08;
-
-					private static readonly IntPtr fieldPtr09;
-
-					private static readonly IntPtr fieldPtr10;
-
-					private static readonly IntPtr categoryIdFieldPtr2;
-
-					private static readonly IntPtr fieldPtr12;
-
-					private static readonly IntPtr fieldPtr13;
-
-					private static readonly IntPtr actionIndexFieldPtr2;
-
-					private static readonly IntPtr isConflictingFieldPtr2;
-
-					private static readonly IntPtr fieldPtr16;
-
-					private static readonly IntPtr fieldPtr17;
-
-					private static readonly IntPtr fieldPtr18;
-
-					private static readonly IntPtr fieldPtr19;
-
-					private static readonly IntPtr fieldPtr20;
-
-					private static readonly IntPtr fieldPtr21;
-
-					/// <summary>
 					/// Method handles for the native constructor and the enumerator, enumerable and
 					/// dispose members, which are reached through explicit interface
 					/// implementations on the native side.

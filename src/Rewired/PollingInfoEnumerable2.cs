@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
-using Rewired.ControllerExtensions;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -88,6 +87,11 @@ namespace Rewired
                         global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100669057);
                         global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100669058);
                         global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100669059);
+                        NativeFieldInfoPtr_MciajuzbiZUNOiGgFSCTKgjvlAcX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "MciajuzbiZUNOiGgFSCTKgjvlAcX");
+                        NativeFieldInfoPtr_OHKMxjKaiYikqaXCilSeUjAeaCkw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "OHKMxjKaiYikqaXCilSeUjAeaCkw");
+                        NativeFieldInfoPtr_kiujjQurIIspoYSTqHqgNqpdysKq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "kiujjQurIIspoYSTqHqgNqpdysKq");
+                        NativeFieldInfoPtr_nQlIkREGvTtIuVEUdgNcUfrnXfMl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "nQlIkREGvTtIuVEUdgNcUfrnXfMl");
+                        NativeFieldInfoPtr_uqpgPIlShGkZovQryJMIpPHoikgl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "uqpgPIlShGkZovQryJMIpPHoikgl");
                     }
 
                     /// <summary>

@@ -160,6 +160,14 @@ namespace Rewired
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669163);
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669164);
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669165);
+					    NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "NLOGeciWcYHAALnXVIUlGOtJnPgI");
+					    NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "SYWXbUjZDuUytGpwsoFznFENoiOD");
+					    NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "YpReuKkjGNqypdluusNkqKdLgzJiA");
+					    NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "ldkmkUscEMjZgCZReIGARLGucXEw");
+					    NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "nYzdkXKGtUyLtkshHbomqKZXsuSd");
+					    NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "sGZmqpQfZerKmEHaSBRCEmLVjtnJ");
+					    NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "wLSSacvOZcLqCyEufUSfgFQSevYj");
+					    NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "xnXUTHQXNkRRcCRDLrphoifUkMgI");
 					}
 
 					/// <summary>

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using AOT;
 namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object
@@ -112,6 +111,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668985);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668986);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668987);
+				    NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "KBRDBONmLeBEQaFpcJaMElVXGuGXA");
+				    NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "hvtgOIoEAcRPHMlUgbXVjadHBVgR");
 				}
 
 				[CallerCount(0)]

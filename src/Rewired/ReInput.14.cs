@@ -93,6 +93,8 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669154);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669155);
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669156);
+					    NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "NZkBQxVvCgvEKZaNNDBaJWeuzeDkA");
+					    NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "vupbxaemIgNFKchcFoQIUdflGeZIc");
 					}
 
 					// Methods

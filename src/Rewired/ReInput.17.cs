@@ -227,20 +227,20 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
             {
                 // Fields
-                private static readonly nint EnumeratorFieldPtr01;
-                private static readonly nint EnumeratorFieldPtr02;
-                private static readonly nint EnumeratorFieldPtr03;
-                private static readonly nint EnumeratorFieldPtr04;
-                private static readonly nint EnumeratorFieldPtr05;
-                private static readonly nint EnumeratorFieldPtr06;
-                private static readonly nint EnumeratorFieldPtr07;
-                private static readonly nint EnumeratorFieldPtr08;
-                private static readonly nint EnumeratorFieldPtr09;
-                private static readonly nint EnumeratorFieldPtr10;
-                private static readonly nint EnumeratorFieldPtr11;
-                private static readonly nint EnumeratorFieldPtr12;
-                private static readonly nint EnumeratorFieldPtr13;
-                private static readonly nint EnumeratorFieldPtr14;
+                private static readonly nint NativeFieldInfoPtr_DkGqHjeGJgHGlNiHgsRfOItsfLpkA;
+                private static readonly nint NativeFieldInfoPtr_GeAkDCCNIwKVNJeuIwQJzJuhdXtK;
+                private static readonly nint NativeFieldInfoPtr_HjWyebjRcAFJlDTllfgeeAriiDUNc;
+                private static readonly nint NativeFieldInfoPtr_JqvcfubuiNoyIjlqEMETghTKzMyDc;
+                private static readonly nint NativeFieldInfoPtr_MhNlCvICMHHYxNOfMhWDbqMqpRdd;
+                private static readonly nint NativeFieldInfoPtr_NWfZgrZSZTPasieClAEehDbXXOwn;
+                private static readonly nint NativeFieldInfoPtr_VqdHbigbkTucbjptVQizcFxswLMg;
+                private static readonly nint NativeFieldInfoPtr_XUbYVNKKvqjTsKKIEzjjjbJUfufl;
+                private static readonly nint NativeFieldInfoPtr_bhrPNHfLsmTbBzEJnIpNhcjJStYH;
+                private static readonly nint NativeFieldInfoPtr_ptTjdeMIyIcubjsPUlkttHIrGFqZ;
+                private static readonly nint NativeFieldInfoPtr_qRNalbNjcYimIJyxGCefMZpmAEMV;
+                private static readonly nint NativeFieldInfoPtr_tUoEtlfgSycjiwEHAFxQzgDBlvUbb;
+                private static readonly nint NativeFieldInfoPtr_xsgZBGTuzfnpjuZefeyAIUyMAJuh;
+                private static readonly nint NativeFieldInfoPtr_ypWvvwMcWzeQVtbsCYhyApTlGGXcA;
                 /// <summary>
                 /// Native method handles for a constructor taking an Int32 and for explicitly
                 /// implemented enumerator and enumerable members. Together they show the native
@@ -255,7 +255,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 /// members of this class.
                 /// </summary>
                 private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                private static readonly nint NativeMethodInfoPtr_PrivateMethod_Private_Void_0;
+                private static readonly nint NativeMethodInfoPtr_IngTYyvzCDILNYjLbcZmjHPuqolL_Private_Void_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

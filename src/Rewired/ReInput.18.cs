@@ -18,33 +18,33 @@ namespace Rewired
 					/// handles are kept here. The field values live in the native object and are
 					/// reached through the offset each handle reports.
 					/// </summary>
-					private static readonly IntPtr nativeFieldInfoPtrState;
+					private static readonly IntPtr NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA;
 
-					private static readonly IntPtr nativeFieldInfoPtrCurrent;
+					private static readonly IntPtr NativeFieldInfoPtr_JoKFOjTjlPjMQZRUhVkEVlHNiQvm;
 
-					private static readonly IntPtr nativeFieldInfoPtrInitialThreadId;
+					private static readonly IntPtr NativeFieldInfoPtr_LaBgxupChkcWtpfKHMoNQxaaigwR;
 
-					private static readonly IntPtr nativeFieldInfoPtrConflictCheck;
+					private static readonly IntPtr NativeFieldInfoPtr_OrCNzGhMNsiAnoipTtfylWhFdvkF;
 
-					private static readonly IntPtr nativeFieldInfoPtrConflictCheckParameter;
+					private static readonly IntPtr NativeFieldInfoPtr_RzTjdHMFGvwqBYwISoIVoVPfOiuN;
 
-					private static readonly IntPtr nativeFieldInfoPtrPlayer;
+					private static readonly IntPtr NativeFieldInfoPtr_VwvgFOfYoHmyShjRFkfMiSphEhpZB;
 
-					private static readonly IntPtr nativeFieldInfoPtrPlayerIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_WvtbFDBMbRvpwiIOihViVbHtdiKYA;
 
-					private static readonly IntPtr nativeFieldInfoPtrMap;
+					private static readonly IntPtr NativeFieldInfoPtr_ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB;
 
-					private static readonly IntPtr nativeFieldInfoPtrMapIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_bLCfcSYnmOrobXNZHUqWNKNLWZLN;
 
 					private static readonly IntPtr nativeFieldInfoPtrClearOnConflict;
 
-					private static readonly IntPtr nativeFieldInfoPtrElementMap;
+					private static readonly IntPtr NativeFieldInfoPtr_bPYMljKvZfRoCsezOOtLIuyhGHtp;
 
-					private static readonly IntPtr nativeFieldInfoPtrElementMapIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_byiiQatsNeCxpGZMbLEvAoLLrDqiA;
 
-					private static readonly IntPtr nativeFieldInfoPtrEnumerator;
+					private static readonly IntPtr NativeFieldInfoPtr_magznGYSQDSGbPaFBJBeEEqhDxAtA;
 
-					private static readonly IntPtr nativeFieldInfoPtrEnumeratorParameter;
+					private static readonly IntPtr NativeFieldInfoPtr_rAZuFWEKiYbIkYtCCzQiLQwFNJMo;
 
 					/// <summary>
 					/// Handles to the native methods of the enumerator, including its explicit
@@ -57,7 +57,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+					private static readonly IntPtr NativeFieldInfoPtr_zYBLSOpHUggfNcnhQrfXAzEBaaYK;
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
 

@@ -16,34 +16,34 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		/// Native field slots for the shared instance and one cached handler, resolved from the
 		/// native class.
 		/// </summary>
-		private static readonly nint NativeFieldInfoPtr_Instance;
+		private static readonly nint NativeFieldInfoPtr___9;
 
-		private static readonly nint NativeFieldInfoPtr_CachedHandler0;
+		private static readonly nint NativeFieldInfoPtr___9__240_0;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		/// <summary>
-		/// Each HandleError slot points to a separate native method that takes one exception and
+		/// Each of these slots points to a separate native method that takes one exception and
 		/// returns nothing; the numbers only tell them apart.
 		/// </summary>
-		private static readonly nint NativeMethodInfoPtr_HandleError0_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_rOFiSaSWgTvCjCMpkUitSenjeFqaA_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError1_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_nekhYgAZVOztgMKyaPDnuNOgNoIY_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError2_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_YYEldstquKhecetaYiQpbRItflAR_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError3_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_cOeUJjrXTCoVsnPmNiKoagEYBJFIA_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError4_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_BYKaufevzockaNEEzKnENgDippmDA_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError5_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_hHyBoyrEjxbGAAiZKOTZgymwuOYBb_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError6_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_IjFwloCkixWgyJgDcfZKLjXkIDig_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError7_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_WuUJEkuxeUhsWUezzegZqisKNNVP_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_HandleError8_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_wkosEqCVLoOzNuLPpBvsQNoooEIB_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_Check_Internal_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_sgIrCvmlHwKjzBXgugyaiQOhGspk_Internal_Boolean_0;
 	}
 }

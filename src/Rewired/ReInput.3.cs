@@ -9,7 +9,6 @@ namespace Rewired
     using Rewired;
     using Rewired.Interfaces;
     using Rewired.Config;
-    using Rewired.Components;
 
     public abstract partial class ReInput : Il2CppSystem.Object
     {

@@ -1,15 +1,12 @@
 using System;
 using UnityEngine;
 using Rewired.Config;
-using Rewired.ControllerExtensions;
 using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Rewired.Internal;
 using Rewired.Platforms;
-using Rewired.Localization;
 using Rewired.Data;
-using Rewired.Glyphs;
 
 namespace Rewired {
     public abstract partial class ReInput : Il2CppSystem.Object {

@@ -313,6 +313,7 @@ namespace Rewired
                 NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668690);
                 NativeMethodInfoPtr_set_prefetch_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668691);
                 NativeMethodInfoPtr_Reload_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668692);
+                NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlyphHelper>.NativeClassPtr, "FqXbHRhVeOhiuOzrDiGsYctiwvIQ");
             }
 
             /// <summary>

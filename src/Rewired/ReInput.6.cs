@@ -2,11 +2,9 @@ using System;
 using UnityEngine;
 using Rewired;
 using Rewired.Config;
-using Rewired.ControllerExtensions;
 using Rewired.Utils.Interfaces;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.ComponentControls.Effects;
 
 namespace Rewired
 {

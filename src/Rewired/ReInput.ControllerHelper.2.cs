@@ -5,11 +5,7 @@ using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;
 using System.Collections.Generic;
-using Rewired.UI;
 using Rewired.ComponentControls;
-using Rewired.ComponentControls.Effects;
-using Rewired.ControllerExtensions;
-using Rewired.ControllerTemplateExtensions;
 using System;
 using Il2CppSystem;
 

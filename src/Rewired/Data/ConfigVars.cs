@@ -5,8 +5,104 @@ namespace Rewired.Data
 {
     public sealed partial class ConfigVars : Il2CppSystem.Object
     {
+        static ConfigVars()
+        {
+            Il2CppClassPointerStore<ConfigVars>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ConfigVars");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr);
+        }
+
+        public ConfigVars(IntPtr pointer) : base(pointer)
+        {
+        }
+
+
         public abstract partial class StringSettings : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ALxUAKvoAgCDWstqHCQzIYiqAYVbb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_AzOEwPpFWptgLbKIBYJnbogDRwbr;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CGjTElXerSjIfiSpHAOlLrZlotju;
+
+            private static readonly IntPtr NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MvbKhbWJewlZAfFtHjpXdobFtklW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NDdCcBiOZpvuLuecgIFEnzymOhYSA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NGAuYQvqNAAfnwJVoQOWlaFejmqY;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NxNaVyHdJJkQbaUGOUDONFrOwKvDA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RCmaFfLQZbkqfIHGbhcViMaiQtdn;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RlZfNweHikkVqJuhNTDoDBaPHTSZA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SVBsVUyKXiDHBpIArciwsVrolikJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UxNgOpEbFzXktGMykLTeDFroPfKkA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WsuHtoVkejBdWWftJFROKDmbfSAKA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_XRLGCkXHqneEkZXdyjRqBYoxTZZfA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_XYLadXqXkdgzlFnSdYOPJsnFlPOyA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_XvMkaagaASIzCOzsybefHhyacKfe;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ZAOhJXjjYHqCJreooDRXwJQzNsHkA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ZLNfjXPcTlZHhMACbpGZEgmbPQyl;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cacHHWeZhdqYzaSbxgbqAXUjjoZQA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cllbyriWcNgBvSTFGfVZpmUSMPrTA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dfdBHhESlScGUlaAPEKHgJgclXtIb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_eNgaxBQoiswUSzSGGSluqHTtgye;
+
+            private static readonly IntPtr NativeFieldInfoPtr_fSTzukgtEuGJZKQedksiTeDuIeAbA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hbdlUhWFPvdKpoJCfXGakOfMvCun;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hyCOmOKTEtQuRAmaTChbDaeMeRifA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_iEIJXJbqpOfbPqCfQBzLcOsiXroqA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_iJGvAREPLLVhNXTTdUEvIpQSWfAW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_mnrLaxZHOBiEQFSaypEsBKQhRtdoc;
+
+            private static readonly IntPtr NativeFieldInfoPtr_nxeHxHTfrudtonMFrAeljoFxERxCb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ohzsNRmEWduOFJNCgGRhgmPUwGZJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ovVwLLDLMZeTYmNUHfUtKgQLPkUw;
+
+            private static readonly IntPtr NativeFieldInfoPtr_pFQViAmXlqcejFlXkfIbWKcchAKg;
+
+            private static readonly IntPtr NativeFieldInfoPtr_qPqTslAwHkxYPKOQRCynEyFhVAQG;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sBQmgyXphnbYERCitFrGNwBzRiSv;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sVUQYHtFSnySPHzafyUzcEaFRyFC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_siEgxRoiHGfuyvEGUOiGkypDrbgU;
+
+            private static readonly IntPtr NativeFieldInfoPtr_wUEfydqkIYadZHbPidlkdGROGwhdA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_wcwvzwxRQcPHluGCaHCCkyTQUCfp;
+
+            private static readonly IntPtr NativeFieldInfoPtr_xrMMNkHFOvqGAlHoQGyGRtZtRjdN;
+
+            private static readonly IntPtr NativeFieldInfoPtr_xulOCHGjBlCVmEHOBFnEmtIdcApg;
+
+            private static readonly IntPtr NativeFieldInfoPtr_yNPmJFvLTBxbcdjDwoHeBnVIZAoq;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ylTQdrgfnoCUkDkaiEQMlmvyJubyA;
+
+
             static StringSettings()
             {
                 // The nested type is found through the outer class's native pointer, so ConfigVars

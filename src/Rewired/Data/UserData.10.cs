@@ -7,6 +7,53 @@ namespace Rewired.Data;
 
 public sealed partial class UserData : Il2CppSystem.Object
 {
+	public UserData(IntPtr pointer) : base(pointer)
+	{
+	}
+
+
+	private static readonly IntPtr NativeFieldInfoPtr_containsActionDelegate;
+
+	private static readonly IntPtr NativeFieldInfoPtr_controllerMapEnablerSetIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_controllerMapLayoutManagerSetIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customControllerIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customControllerLayoutIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customControllerMapIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_joystickLayoutIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_joystickMapIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_keyboardLayoutIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_keyboardMapIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mouseLayoutIdCounter;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mouseMapIdCounter;
+
+	static UserData()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "UserData");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr);
+		NativeFieldInfoPtr_containsActionDelegate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "containsActionDelegate");
+		NativeFieldInfoPtr_controllerMapEnablerSetIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "controllerMapEnablerSetIdCounter");
+		NativeFieldInfoPtr_controllerMapLayoutManagerSetIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "controllerMapLayoutManagerSetIdCounter");
+		NativeFieldInfoPtr_customControllerIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "customControllerIdCounter");
+		NativeFieldInfoPtr_customControllerLayoutIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "customControllerLayoutIdCounter");
+		NativeFieldInfoPtr_customControllerMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "customControllerMapIdCounter");
+		NativeFieldInfoPtr_joystickLayoutIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "joystickLayoutIdCounter");
+		NativeFieldInfoPtr_joystickMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "joystickMapIdCounter");
+		NativeFieldInfoPtr_keyboardLayoutIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "keyboardLayoutIdCounter");
+		NativeFieldInfoPtr_keyboardMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "keyboardMapIdCounter");
+		NativeFieldInfoPtr_mouseLayoutIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "mouseLayoutIdCounter");
+		NativeFieldInfoPtr_mouseMapIdCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "mouseMapIdCounter");
+	}
+
 	public sealed partial class InputCategoryEnumerator : Il2CppSystem.Object
 	{
 		[CallerCount(0)]
@@ -36,12 +83,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				// Value-type fields are read and written in place at the object's address plus the
 				// field offset, so no barrier is needed for an int.
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfrEQbQyHAPVATPXCQxFwZXzGbbK));
+				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 				return *(int*)value;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfrEQbQyHAPVATPXCQxFwZXzGbbK)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 			}
 		}
 
@@ -49,7 +96,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZhchuqcDLTKxzkCbAcINgzegDTnYb));
+				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
 				nint intPtr = *(IntPtr*)value;
 				// Wrappers come from the object pool, so a native object already wrapped returns
 				// its existing wrapper instead of a second one.
@@ -63,7 +110,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Reference fields are stored through the GC write barrier so the native collector
 				// sees the new reference; a plain pointer write could let the referenced object be
 				// collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZhchuqcDLTKxzkCbAcINgzegDTnYb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -71,12 +118,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SLzHiABMRWkdAwPZxMAlQpTqgClP));
+				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
 				return *(int*)value;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SLzHiABMRWkdAwPZxMAlQpTqgClP)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
 			}
 		}
 
@@ -84,7 +131,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AkvYoriSIkNRNndkqVJqeXfZwmSt));
+				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryName));
 				// A zero pointer in the field yields null rather than an empty string.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 			}
@@ -93,7 +140,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string before it is stored, so
 				// later changes on the managed side do not reach the native field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AkvYoriSIkNRNndkqVJqeXfZwmSt)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -146,6 +193,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 	public sealed partial class ActionSettings : Il2CppSystem.Object
 	{
+		public ActionSettings(IntPtr pointer) : base(pointer)
+		{
+		}
+
+
 		private static readonly nint enumeratorStateFieldInfoPtr;
 
 		private static readonly nint NativeFieldInfoPtr_CurrentAction;

@@ -10,6 +10,55 @@ namespace Rewired.Data
 	{
 		public sealed partial class InputActionEnumerator : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_Action;
+
+			private static readonly IntPtr NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Category;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Description;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Index2;
+
+			private static readonly IntPtr NativeFieldInfoPtr_IntEnumerator;
+
+			private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+
+			private static readonly IntPtr NativeFieldInfoPtr_IsEnabled2;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Name;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+			private static readonly IntPtr NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+			private static readonly IntPtr NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo;
+
+			private static readonly IntPtr NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+
 			static InputActionEnumerator()
 			{
 				// The nested type is looked up under its native metadata name, so this string must
@@ -43,6 +92,10 @@ namespace Rewired.Data
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670951);
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670952);
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670953);
+				NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "AmWvpsUSrJxFwRpeIekLAvjlYfQnA");
+				NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "UhocLTuEzoxrUbUgiGvUOLcUBXWA");
+				NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "bYybmNBBDmQAgndVRGqTIExUONMo");
+				NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "eTUnpnbCcKuXnxxtMxfZffdPEOwc");
 			}
 
 			[CallerCount(0)]

@@ -14,6 +14,26 @@ namespace Rewired.Data{
 		
 		// Nested types
 		public sealed partial class CounterBlock : Il2CppSystem.Object{
+			public CounterBlock(IntPtr pointer) : base(pointer)
+			{
+			}
+
+
+			private static readonly IntPtr NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY;
+
+			private static readonly IntPtr secondValueFieldInfo;
+
+			static CounterBlock()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "CounterBlock");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr);
+				NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "QXPHMDlcFoVIzYsNCRJxqdIPXKDu");
+				NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "sbxJIydLkrohSpijHntiFMYHvGAY");
+				secondValueFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "secondValue");
+			}
+
 			// Properties
 			public unsafe int FirstValue { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu)) = value; }
 			/// <summary>

@@ -21,14 +21,14 @@ namespace Rewired.Data
 					// Reads the int straight out of native object memory: object base pointer plus
 					// the field's byte offset. Il2CppObjectBaseToPtrNotNull throws if this wrapper
 					// has no native object behind it.
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_NvAmljdXxkpOucGNRXLikxpTEElU));
+					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
 					return *(int*)((void*)intPtr);
 				}
 				set
 				{
 					// A plain int store needs no write barrier, since the collector does not trace
 					// value fields.
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_NvAmljdXxkpOucGNRXLikxpTEElU));
+					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
 					*(int*)((void*)intPtr) = value;
 				}
 			}
@@ -37,12 +37,12 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_nDniFhBYCpfmbuBefGDikHxbMrsgA));
+					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
 					return *(int*)((void*)intPtr);
 				}
 				set
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_nDniFhBYCpfmbuBefGDikHxbMrsgA));
+					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
 					*(int*)((void*)intPtr) = value;
 				}
 			}
@@ -51,7 +51,7 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_CDhkwRpcdpiIaOTTreBLaOPgGmkeA));
+					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers));
 					// The field holds a raw native object pointer; a zero pointer becomes null
 					// rather than a wrapper around nothing.
 					IntPtr value = *(IntPtr*)((void*)intPtr);
@@ -74,7 +74,7 @@ namespace Rewired.Data
 					// pointer write so the native garbage collector sees the new reference; a null
 					// value stores a zero pointer.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_CDhkwRpcdpiIaOTTreBLaOPgGmkeA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

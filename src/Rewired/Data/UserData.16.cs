@@ -166,14 +166,14 @@ namespace Rewired.Data
 					// The field offset is looked up on every access, and
 					// Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer has a native
 					// pointer.
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gyQIkOIXedjWeyOWpHJUZatsmBFV);
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 					// The raw int is read straight from native memory with no range check, so the
 					// value can be any int.
 					return *(int*)ptr;
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gyQIkOIXedjWeyOWpHJUZatsmBFV)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 				}
 			}
 			public unsafe InputAction CurrentAction
@@ -181,7 +181,7 @@ namespace Rewired.Data
 				get
 				{
 					// Reads the stored object reference. A zero value maps to null.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yUVtgDwPogerHVtBsfTsRthpXpDY);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentAction);
 					IntPtr value = *(IntPtr*)intPtr;
 					InputAction result;
 					if (value == IntPtr.Zero)
@@ -201,26 +201,26 @@ namespace Rewired.Data
 					// native collector notices the new reference. Writing the pointer directly
 					// could let the referenced object be collected while still in use. Passing
 					// null stores a zero reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yUVtgDwPogerHVtBsfTsRthpXpDY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe int Order
 			{
 				get
 				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkNLttoDXckLUWjpfxEJZMXxAKBBA);
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
 					return *(int*)ptr;
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkNLttoDXckLUWjpfxEJZMXxAKBBA)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
 				}
 			}
 			public unsafe UserData Owner
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSnQClcEnLmUUSfAPBelRhpdEuaG);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 					IntPtr value = *(IntPtr*)intPtr;
 					UserData result;
 					if (value == IntPtr.Zero)
@@ -239,7 +239,7 @@ namespace Rewired.Data
 					// This setter goes through the same write barrier as CurrentAction. The value
 					// is a reference to a UserData object, so it must not be written as a raw
 					// pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSnQClcEnLmUUSfAPBelRhpdEuaG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe string Label
@@ -276,32 +276,32 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ugWenVCWxwStyzdmECKmEErtiXZh);
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot);
 					// Reads a single byte as a bool, so any nonzero byte counts as true.
 					return *(bool*)ptr;
 				}
 				set
 				{
-					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ugWenVCWxwStyzdmECKmEErtiXZh)) = value;
+					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot)) = value;
 				}
 			}
 			public unsafe bool IsReadOnly
 			{
 				get
 				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rMkEQiMzXpuLiBxrengjhbeeWmyO);
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReadOnly);
 					return *(bool*)ptr;
 				}
 				set
 				{
-					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rMkEQiMzXpuLiBxrengjhbeeWmyO)) = value;
+					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReadOnly)) = value;
 				}
 			}
 			public unsafe InputCategory Category
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuRVJEYeeLcbmJgmAQiocvDdFXGMA);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category);
 					IntPtr value = *(IntPtr*)intPtr;
 					InputCategory result;
 					if (value == IntPtr.Zero)
@@ -319,7 +319,7 @@ namespace Rewired.Data
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The Category reference is stored with the write barrier, the same way as the
 					// other object fields.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuRVJEYeeLcbmJgmAQiocvDdFXGMA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> IndexEnumerator
@@ -351,14 +351,14 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ntXmpPUCTiTxmQuQzLksVtABAavF);
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity);
 					// Plain int field, read and written directly with no bounds checks and no side
 					// effects on any other field.
 					return *(int*)ptr;
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ntXmpPUCTiTxmQuQzLksVtABAavF)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity)) = value;
 				}
 			}
 		}

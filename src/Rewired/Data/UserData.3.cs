@@ -17,7 +17,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// The field offset is looked up from the native field info on every access
 					// rather than cached, and added to the native object's address to read the
 					// stored reference in place.
-					nint* value = (nint*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RVUIigQDsYHIvbxayBTehQNHDLVjA));
+					nint* value = (nint*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeLeaderFieldPtr));
 					// A zero slot means the native field holds no object, so null is returned
 					// instead of wrapping address zero.
 					return (*value == 0) ? null : Il2CppObjectPool.Get<ControllerMap2>(*value);
@@ -28,7 +28,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// The write goes through the native GC write barrier so the collector sees the
 					// new reference; storing into the slot directly could let it free or miss the
 					// object. A null value stores zero.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RVUIigQDsYHIvbxayBTehQNHDLVjA)), value?.Pointer ?? ((nint)0));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeLeaderFieldPtr)), value?.Pointer ?? ((nint)0));
 				}
 			}
 		}
@@ -229,6 +229,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		public sealed partial class ControllerSlot : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_wWgSzPMNSPzoHRMRzSbuJwainxdE_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
+
+
 			private static readonly nint NativeFieldInfoPtr_Index;
 
 			private static readonly nint NativeFieldInfoPtr_Link;
@@ -247,6 +250,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeFieldInfoPtr_Link = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, "rYupkGbwNoOKJSZYsQVQGtdyBRwH");
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, 100670841);
 				NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, 100670842);
+				NativeMethodInfoPtr_wWgSzPMNSPzoHRMRzSbuJwainxdE_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerSlot>.NativeClassPtr, false, "wWgSzPMNSPzoHRMRzSbuJwainxdE", "Boolean", "tOgQHaRHjmjaGiDwhxniNSguYqrvA");
 			}
 		}
 	}

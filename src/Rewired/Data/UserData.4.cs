@@ -18,12 +18,12 @@ namespace Rewired.Data
 					{
 						// The field offset is read from the runtime on every access and added to
 						// the object's native address; the int is read in place.
-						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GqgLVvjDXKfHEscxAoHEcXiRmutR);
+						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
 						return *(int*)address;
 					}
 					set
 					{
-						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GqgLVvjDXKfHEscxAoHEcXiRmutR);
+						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
 						*(int*)address = value;
 					}
 				}
@@ -36,7 +36,7 @@ namespace Rewired.Data
 				{
 					get
 					{
-						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rYupkGbwNoOKJSZYsQVQGtdyBRwH);
+						IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Link);
 						IntPtr target = *(IntPtr*)address;
 						// A null native reference maps to a managed null; otherwise the pool
 						// returns a wrapper for the same native object.
@@ -45,7 +45,7 @@ namespace Rewired.Data
 					set
 					{
 						IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr address = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rYupkGbwNoOKJSZYsQVQGtdyBRwH);
+						IntPtr address = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Link);
 						// Reference fields must be written through the GC write barrier so the
 						// collector sees the new reference; a plain pointer store would skip that.
 						// A null value stores a zero pointer and clears the link.

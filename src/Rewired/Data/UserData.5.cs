@@ -15,6 +15,20 @@ namespace Rewired.Data
 		{
 			public sealed partial class LayoutHolder : Il2CppSystem.Object
 			{
+				public LayoutHolder(IntPtr pointer) : base(pointer)
+				{
+				}
+
+
+				private static readonly IntPtr NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo;
+
+				static LayoutHolder()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr, "LayoutHolder");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr);
+					NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr, "QsLSEsnCkAQRUlkUjHNNRBmnrHFo");
+				}
+
 				public unsafe NativeTypes.ControllerMap2 Layout
 				{
 					get

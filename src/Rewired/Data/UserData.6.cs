@@ -280,6 +280,11 @@ namespace Rewired.Data
 
             public sealed partial class ControllerMapEditorSet : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeMethodInfoPtr_piowTPvIWRrPjjMjesMDTFDlKVqQ_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_sbIKtwgYqrEnFDKKwNmqKdcbUBaX_Internal_ControllerMap_Editor_bEfYSnzlgBVCjBjOeNaXkubeEzNP_ControllerMap_Editor_0;
+
+
                 private static readonly nint NativeFieldInfoPtr_ActionHandles;
                 private static readonly nint bufferFieldInfoPtr;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -299,6 +304,8 @@ namespace Rewired.Data
                     // exposes only the constructor.
                     NativeMethodInfoPtr_IndexOf_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670859);
                     NativeMethodInfoPtr_ResolveEditor_Internal_ControllerMap_Editor_EditorBox_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670860);
+                    NativeMethodInfoPtr_piowTPvIWRrPjjMjesMDTFDlKVqQ_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapEditorSet>.NativeClassPtr, false, "piowTPvIWRrPjjMjesMDTFDlKVqQ", "Int32", "ControllerMap", "Editor", "IList<ControllerMap>", "Editor");
+                    NativeMethodInfoPtr_sbIKtwgYqrEnFDKKwNmqKdcbUBaX_Internal_ControllerMap_Editor_bEfYSnzlgBVCjBjOeNaXkubeEzNP_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapEditorSet>.NativeClassPtr, false, "sbIKtwgYqrEnFDKKwNmqKdcbUBaX", "ControllerMap", "Editor", "bEfYSnzlgBVCjBjOeNaXkubeEzNP", "ControllerMap", "Editor");
                 }
 
                 [CallerCount(0)]

@@ -158,13 +158,13 @@ namespace Rewired.Data {
                     get {
                         // The backing field handle is declared elsewhere in this partial class;
                         // the offset is read per access like the other fields.
-                        var ptr = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToqYZfxZeGEYQTXReYitzXSbxahA));
+                        var ptr = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionHandles));
                         var ret = *(global::System.IntPtr*) ptr;
                         return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<MapEntry>>(ret);
                     }
                     set {
                         var ref_ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ref_ptr, (global::System.IntPtr) ((byte*) ref_ptr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToqYZfxZeGEYQTXReYitzXSbxahA)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ref_ptr, (global::System.IntPtr) ((byte*) ref_ptr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionHandles)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -191,6 +191,11 @@ namespace Rewired.Data {
             }
 
             public sealed partial class MapEditorState : global::Il2CppSystem.Object {
+                public MapEditorState(IntPtr pointer) : base(pointer)
+                {
+                }
+
+
                 private static readonly global::System.IntPtr editorBoxFieldInfoPtr;
                 private static readonly global::System.IntPtr selectedEditorFieldInfoPtr;
                 private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

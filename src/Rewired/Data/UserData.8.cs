@@ -15,6 +15,13 @@ namespace Rewired.Data
 		{
 			public sealed partial class MapValidator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_PIKhwJEAjdbdsJfoKFLHxagOGUfR;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_yHNbcPLGhHByzlTZrlopnFvxyacI_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
+
+
 				static MapValidator()
 				{
 					// Resolves the native nested class by its runtime name under NativeTypes;
@@ -262,6 +269,23 @@ namespace Rewired.Data
 
 			public sealed partial class ControllerMapHolder : Il2CppSystem.Object
 			{
+				static ControllerMapHolder()
+				{
+					Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr, "ControllerMapHolder");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr);
+					NativeFieldInfoPtr_PrimaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, "PrimaryField");
+					NativeFieldInfoPtr_SecondaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, "SecondaryField");
+					NativeMethodInfoPtr_FirstCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "FirstCheck", "Boolean", "MapEntry");
+					NativeMethodInfoPtr_SecondCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "SecondCheck", "Boolean", "MapEntry");
+					NativeMethodInfoPtr_ThirdCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "ThirdCheck", "Boolean", "MapEntry");
+					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "_ctor", "Void");
+				}
+
+				public ControllerMapHolder(IntPtr pointer) : base(pointer)
+				{
+				}
+
+
 				private static readonly IntPtr NativeFieldInfoPtr_PrimaryField;
 
 				private static readonly IntPtr NativeFieldInfoPtr_SecondaryField;

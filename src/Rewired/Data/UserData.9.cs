@@ -10,6 +10,20 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
 	public sealed partial class InputLayoutHolder : Il2CppSystem.Object
 	{
+		public InputLayoutHolder(IntPtr pointer) : base(pointer)
+		{
+		}
+
+
+		private static readonly IntPtr NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA;
+
+		static InputLayoutHolder()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputLayoutHolder");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr);
+			NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr, "yOUdeGHgZnSNeJzshnqcPWeZxxmMA");
+		}
+
 		public unsafe Il2CppSystem.Collections.Generic.List<InputLayout> InputLayouts
 		{
 			get

@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Rewired.Data {
 public sealed partial class UserData : Il2CppSystem.Object {
 public sealed partial class InputCategoryCollection : Il2CppSystem.Object {
+	public InputCategoryCollection(IntPtr pointer) : base(pointer)
+	{
+	}
+
+
   // Fields
   private static readonly IntPtr NativeFieldInfoPtr_State;
   /// <summary>

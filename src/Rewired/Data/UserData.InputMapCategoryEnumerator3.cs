@@ -102,38 +102,38 @@ public sealed partial class InputMapCategoryEnumerator3 : Il2CppSystem.Object {
   /// field.
   /// </summary>
   public unsafe int Count {
-    get => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_LOrBjaaeFNWgGnkZWQPilLyLNbKrA));
-    set => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_LOrBjaaeFNWgGnkZWQPilLyLNbKrA)) = value;
+    get => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Count));
+    set => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Count)) = value;
   }
   /// <summary>
   /// Native strings are converted to managed strings on every get. Each set allocates a new native
   /// string and stores it through the write barrier.
   /// </summary>
   public unsafe string Label {
-    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_bWmAcigfUEAnSEhxFsgXYEuPArNGb)));
-    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_bWmAcigfUEAnSEhxFsgXYEuPArNGb)),IL2CPP.ManagedStringToIl2Cpp(value));
+    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Label)));
+    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Label)),IL2CPP.ManagedStringToIl2Cpp(value));
   }
   public unsafe string Description {
-    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_rQFqPZoMfuJjCqUdQqYvLlPunaHh)));
-    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_rQFqPZoMfuJjCqUdQqYvLlPunaHh)),IL2CPP.ManagedStringToIl2Cpp(value));
+    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Description)));
+    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Description)),IL2CPP.ManagedStringToIl2Cpp(value));
   }
   /// <summary>
   /// Reference to the owning UserData instance. A zero field reads as null.
   /// </summary>
   public unsafe Rewired.Data.UserData Owner {
     get {
-      IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_dvEaJYFOKwNCurRDHAYvImvWLcxs));
+      IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Owner));
       return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.UserData>(pointer);
     }
-    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_dvEaJYFOKwNCurRDHAYvImvWLcxs)),IL2CPP.Il2CppObjectBaseToPtr(value));
+    set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Owner)),IL2CPP.Il2CppObjectBaseToPtr(value));
   }
   /// <summary>
   /// Raw int field accessed at its runtime offset, with no interpretation of its bits in this
   /// class.
   /// </summary>
   public unsafe int Flags {
-    get => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_vyMDOQcEKubAxSTtTpDGgyqyhIqhA));
-    set => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_vyMDOQcEKubAxSTtTpDGgyqyhIqhA)) = value;
+    get => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Flags));
+    set => *(int*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(InputMapCategoryEnumerator3.NativeFieldInfoPtr_Flags)) = value;
   }
   /// <summary>
   /// Wraps an existing native object pointer. This constructor creates no native instance.

@@ -14,6 +14,10 @@ namespace Rewired.Data
         {
             public sealed partial class ControllerMap2 : Il2CppSystem.Object
             {
+                public ControllerMap2(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 private static readonly System.IntPtr NativeFieldPtrOne;
                 private static readonly System.IntPtr NativeFieldPtrTwo;
                 private static readonly System.IntPtr NativeFieldPtrThree;

@@ -13,6 +13,20 @@ namespace Rewired.Data
         {
             public sealed partial class Payload : Il2CppSystem.Object
             {
+                public Payload(IntPtr pointer) : base(pointer)
+                {
+                }
+
+
+                private static readonly IntPtr NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW;
+
+                static Payload()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr, "Payload");
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr);
+                    NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr, "xbYVNKJeoVQmXOqDaiGzEKajRbSW");
+                }
+
                 public EditorBox<ControllerMapLayoutManager_RuleSet_Editor> RuleSetEditor
                 {
                     get

@@ -15,6 +15,15 @@ public sealed partial class UserData : Object
 	{
 		public sealed partial class EntryMatcher : Object
 		{
+			private static readonly IntPtr NativeChildFieldPtr;
+
+			private static readonly IntPtr NativeFieldInfoPtr_xXqtFwGJoCDmHTrOmuBOULiRlwYk;
+
+			private static readonly IntPtr NativeMethodInfoPtr_SOLbILBKwyvqiUMuXwqCOmRcSiqq_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+
 			public unsafe int Priority
 			{
 				get

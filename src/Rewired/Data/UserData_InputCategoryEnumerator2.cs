@@ -8,6 +8,23 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
     public sealed partial class InputCategoryEnumerator2 : Il2CppSystem.Object
     {
+        public InputCategoryEnumerator2(IntPtr pointer) : base(pointer)
+        {
+        }
+
+
+        private static readonly IntPtr NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA;
+
+        private static readonly IntPtr VersionFieldPtr;
+
+        static InputCategoryEnumerator2()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputCategoryEnumerator2");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr);
+            NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr, "UCkIVlWkYufpzAjsvDOtkZnCjBIRA");
+            VersionFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr, "Version");
+        }
+
         /// <summary>
         /// Reference field written through the GC write barrier so the collector sees the new
         /// reference; a null value stores a zero pointer, and a zero pointer reads back as null.

@@ -12,11 +12,7 @@ using global::System.Collections;
 using global::Rewired;
 using global::Rewired.Internal;
 using global::Rewired.Utils.Interfaces;
-using global::Rewired.Utils.Platforms.Windows;
-using global::Rewired.Utils.Platforms.Mac;
-using global::Rewired.Utils.Collections;
 using global::System.Globalization;
-using global::Il2CppSystem.Runtime.Serialization;
 using global::Rewired.Data;
 
 public partial class CustomInputManager : PlatformInputManager

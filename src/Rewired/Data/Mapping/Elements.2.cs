@@ -8,9 +8,47 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 	{
 		public sealed partial class Elements : Elements_Base
 		{
+			static Elements()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base>.NativeClassPtr, "Elements");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr);
+			}
+
+
+			public Elements(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			
 			public sealed partial class ButtonEnumerator : global::Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_AlpfoDmGAiunWjHTCFCqfLgkrlAWA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_PjEtPqAUwqTKVAsjkFvyOOxqnkSc;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ZikcYUeCngvvxAMyqySdLIEgdMsI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_jvXtOAwdXcGqAgjbVBmuZMGyaBlT;
+
+				private static readonly IntPtr NativeFieldInfoPtr_lQrBOUibfDkPuWWmNRgpRAriZzdlA;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+
 				
 				static ButtonEnumerator()
 				{
@@ -330,6 +368,10 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 		[Serializable]
 		public partial class Element : global::Il2CppSystem.Object
 		{
+			public Element(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			
 			/// <summary>
 			/// Element is nested directly under Platform_Linux_Base, unlike ButtonEnumerator, so

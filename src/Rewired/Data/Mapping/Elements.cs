@@ -16,6 +16,29 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class Elements : HardwareJoystickMap.Elements_Base
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_axes;
+
+				private static readonly IntPtr NativeFieldInfoPtr_buttons;
+
+				private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_GetEffectiveAxisRange_Internal_Virtual_Boolean_ControllerElementIdentifier_byref_AxisRange_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_IterateAxes_Public_IEnumerable_1_Axis_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_IterateButtons_Public_IEnumerable_1_Button_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_buttonCount_Public_Virtual_get_Int32_0;
+
+
 				public unsafe Il2CppReferenceArray<HardwareJoystickMap.Platform_OSX_Base.Axis> axes
 				{
 					get
@@ -60,6 +83,11 @@ namespace Rewired.Data.Mapping
 
 				public sealed partial class AxisEnumerator : Il2CppSystem.Object
 				{
+					public AxisEnumerator(IntPtr pointer) : base(pointer)
+					{
+					}
+
+
 					private static readonly IntPtr NativeFieldInfoPtr_state;
 
 					private static readonly IntPtr NativeFieldInfoPtr_current;

@@ -14,8 +14,43 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 	{
 		public sealed partial class Elements : Elements_Base
 		{
+			static Elements()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base>.NativeClassPtr, "Elements");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements>.NativeClassPtr);
+			}
+
+
+			public Elements(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public sealed partial class AxisMapping : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx;
+
+				private static readonly IntPtr NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy;
+
+				private static readonly IntPtr NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+				private static readonly IntPtr elementIndexFieldPtr;
+
+				static AxisMapping()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements>.NativeClassPtr, "AxisMapping");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr);
+					NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "ClmqdtOlZUWACsemcwddaZreMPHx");
+					NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "DeDxMSXZliBHpsqQuYXJvYAAAjmB");
+					NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "VFsIWubNkordhpkmvzXkpvsvICHy");
+					NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "qkXNXmUczBtyQxpwWcTpkkNTshQ");
+					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+					elementIndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "elementIndex");
+				}
+
 				public unsafe int ElementIndex
 				{
 					get

@@ -15,6 +15,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
     {
         public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_GLEzACMhoJxMqQEpNSVZTHyXRxoB;
+
+            private static readonly IntPtr NativeFieldInfoPtr_plFTeoZUDTrrJQBbdoZjtkOYGCEN;
+
+
             /// <summary>
             /// Field handles of the native button listing; they are resolved by runtime lookup, so
             /// these stay zero until that lookup has run.

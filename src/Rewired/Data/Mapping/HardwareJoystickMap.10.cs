@@ -22,14 +22,14 @@ namespace Rewired.Data.Mapping
 						// Value fields are read in place at the object base plus the native field
 						// offset, so the int width here must match the native field or
 						// neighbouring memory is read.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_EvaNrjSHBawmUHnramNqRUPlNreW);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
 						return *(int*)(void*)(intPtr);
 					}
 					set
 					{
 						// Writes go straight into native memory with no barrier, which only suits
 						// non-reference fields like this int.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_EvaNrjSHBawmUHnramNqRUPlNreW);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
 						*(int*)(void*)(intPtr) = value;
 					}
 				}
@@ -38,7 +38,7 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_LbGhhEwAalLXjbANGmvfDSGujPvHA);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_CurrentAxis);
 						IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr);
 						// A zero pointer maps to null; any other pointer goes through the object
 						// pool, which hands back a managed wrapper for the same native object.
@@ -51,7 +51,7 @@ namespace Rewired.Data.Mapping
 						// raw pointer store, so the collector sees the new reference; a plain
 						// store could let the target be collected while still referenced. A null
 						// value stores a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_LbGhhEwAalLXjbANGmvfDSGujPvHA), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_CurrentAxis), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 			
@@ -59,12 +59,12 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_JPqEjJhRwUchoJIUROBOrgYnldIb);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
 						return *(int*)(void*)(intPtr);
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_JPqEjJhRwUchoJIUROBOrgYnldIb);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
 						*(int*)(void*)(intPtr) = value;
 					}
 				}
@@ -73,14 +73,14 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_leHgRMRCkecByLPujcJJkZDJFHEWA);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Owner);
 						IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr);
 						return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<HardwareJoystickMap.Platform_SDL2_Base>(intPtr2) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_leHgRMRCkecByLPujcJJkZDJFHEWA), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 			
@@ -88,12 +88,12 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_vHsizMhFAtjrQnCRSpTDAEcEilwFA);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
 						return *(int*)(void*)(intPtr);
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_vHsizMhFAtjrQnCRSpTDAEcEilwFA);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
 						*(int*)(void*)(intPtr) = value;
 					}
 				}
@@ -153,6 +153,11 @@ namespace Rewired.Data.Mapping
 
 			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{
+				public ButtonEnumerator(IntPtr pointer) : base(pointer)
+				{
+				}
+
+
 				/// <summary>
 				/// Binds this wrapper to its native nested class by name, then caches field and
 				/// method handles once per type; every member below depends on these handles, so a

@@ -12,6 +12,23 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
     {
         public sealed partial class PlatformLink : Il2CppSystem.Object
         {
+            public PlatformLink(IntPtr pointer) : base(pointer)
+            {
+            }
+
+
+            private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr;
+
+            static PlatformLink()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base>.NativeClassPtr, "PlatformLink");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr);
+                NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr, "Owner");
+                NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr, "PZhPbukDuTCJzHScjHteTnGQCDYr");
+            }
+
             /// <summary>
             /// Reference to the owning platform object, read and written directly in native memory.
             /// </summary>

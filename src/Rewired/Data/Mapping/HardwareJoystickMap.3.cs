@@ -11,6 +11,19 @@ namespace Rewired.Data.Mapping
 		{
 			public partial class Axis : Element
 			{
+				public Axis(IntPtr pointer) : base(pointer)
+				{
+				}
+
+				private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+				static Axis()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base>.NativeClassPtr, "Axis");
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Axis>.NativeClassPtr);
+					NativeFieldInfoPtr_sourceHatRange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Axis>.NativeClassPtr, "sourceHatRange");
+				}
+
 				/// <summary>
 				/// Hat range for this axis in a Linux joystick layout, read and written in place in
 				/// the native object.

@@ -12,6 +12,32 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 	{
 		public sealed partial class AxisEntry : global::Il2CppSystem.Object
 		{
+			public AxisEntry(IntPtr pointer) : base(pointer)
+			{
+			}
+
+
+			private static readonly IntPtr NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU;
+
+			private static readonly IntPtr NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ;
+
+			private static readonly IntPtr linkedAxisFieldPtr;
+
+			static AxisEntry()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base>.NativeClassPtr, "AxisEntry");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr);
+				NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "VeMxaTQqAGCVbcOwlGxbpNewZLNLA");
+				NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "WcKlfIyIsftZbtzwhOIcqNaKDfrU");
+				NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "mHgDNWJVFxMPLzbqUercYyLovpZLA");
+				NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "sKwKDtIQPLFIQZRciUDioNfyuWnJ");
+				linkedAxisFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "linkedAxis");
+			}
+
 			public unsafe global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis LinkedAxis
 			{
 				get

@@ -355,6 +355,30 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 
         public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
+            static ButtonEnumerator()
+            {
+                Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base>.NativeClassPtr, "ButtonEnumerator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr);
+                NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, "CurrentValue");
+                NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, "Index");
+                NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, "InitialThreadId");
+                NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, "Owner");
+                NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, "State");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator", "IEnumerator<Button>");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current", "Button");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator>.NativeClassPtr, false, "_ctor", "Void", "Int32");
+            }
+
+            public ButtonEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
+
             /// <summary>
             /// Field and method handles for the button enumerator; they mirror the axis enumerator,
             /// but for Button entries.

@@ -7,6 +7,18 @@ namespace Rewired.Data.Mapping{
 public sealed partial class HardwareJoystickMap:ScriptableObject{
 public partial class Platform_NintendoSwitch_Base:Platform_Custom{
 public new sealed partial class Axis:Platform_Custom.Axis{
+	private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static Axis()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base>.NativeClassPtr, "Axis");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr);
+		NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, "CopyVars", "Void", "Element");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, "_ctor", "Void");
+	}
+
 [CallerCount(0)][CachedScanResults(RefRangeStart=0,RefRangeEnd=0,XrefRangeStart=0,XrefRangeEnd=0,MetadataInitTokenRva=0L,MetadataInitFlagRva=0L)]
 public override unsafe void CopyVars(Platform_Custom.Element destination){IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr intPtr=default(IntPtr);IntPtr* void_Ptr=stackalloc IntPtr[1];void_Ptr[0]=IL2CPP.Il2CppObjectBaseToPtr(destination);IntPtr intPtr2=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)void_Ptr,ref intPtr);Il2CppException.RaiseExceptionIfNecessary(intPtr);}
 [CallerCount(0)]

@@ -284,6 +284,8 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, 100672228);
 
                 NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, 100672229);
+                FifthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base.ButtonEnumerator>.NativeClassPtr, "Fifth");
+                FirstFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base.ButtonEnumerator>.NativeClassPtr, "First");
             }
         }
     }
@@ -291,6 +293,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
     [Serializable]
     public sealed partial class Platform_GameCore : HardwareJoystickMap.Platform_GameCore_Base
     {
+        public Platform_GameCore(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly nint NativeFieldInfoPtr_variants;
 
         private static readonly nint NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0;

@@ -16,6 +16,24 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 	{
 		public sealed partial class Button : Platform_Custom.Button
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatType;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			static Button()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base>.NativeClassPtr, "Button");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr);
+				NativeFieldInfoPtr_sourceHat = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHat");
+				NativeFieldInfoPtr_sourceHatDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHatDirection");
+				NativeFieldInfoPtr_sourceHatType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHatType");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, false, "_ctor", "Void");
+			}
+
 			/// <summary>
 			/// Allocates a native Button and then runs its native constructor, raising any native
 			/// exception as a managed one.
@@ -236,6 +254,11 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
 		public sealed partial class AxisEnumerator : Il2CppSystem.Object
 		{
+			public AxisEnumerator(IntPtr pointer) : base(pointer)
+			{
+			}
+
+
 			private static readonly IntPtr NativeFieldInfoPtr_Id;
 
 			private static readonly IntPtr NativeFieldInfoPtr_CurrentAxis;

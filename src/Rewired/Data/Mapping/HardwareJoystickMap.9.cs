@@ -13,6 +13,49 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
     {
         public partial class Axis : Element
         {
+            public Axis(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_alternateCalibrations;
+
+            private static readonly IntPtr NativeFieldInfoPtr_axisInfo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_axisMax;
+
+            private static readonly IntPtr NativeFieldInfoPtr_axisMin;
+
+            private static readonly IntPtr NativeFieldInfoPtr_axisZero;
+
+            private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
+
+            private static readonly IntPtr NativeFieldInfoPtr_calibrateAxis;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sourceButton;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+            static Axis()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base>.NativeClassPtr, "Axis");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr);
+                NativeFieldInfoPtr_alternateCalibrations = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "alternateCalibrations");
+                NativeFieldInfoPtr_axisInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "axisInfo");
+                NativeFieldInfoPtr_axisMax = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "axisMax");
+                NativeFieldInfoPtr_axisMin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "axisMin");
+                NativeFieldInfoPtr_axisZero = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "axisZero");
+                NativeFieldInfoPtr_buttonAxisContribution = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "buttonAxisContribution");
+                NativeFieldInfoPtr_calibrateAxis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "calibrateAxis");
+                NativeFieldInfoPtr_sourceButton = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "sourceButton");
+                NativeFieldInfoPtr_sourceHat = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "sourceHat");
+                NativeFieldInfoPtr_sourceHatDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "sourceHatDirection");
+                NativeFieldInfoPtr_sourceHatRange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Axis>.NativeClassPtr, "sourceHatRange");
+            }
+
             //ACCESSORS
 
             public unsafe bool calibrateAxis

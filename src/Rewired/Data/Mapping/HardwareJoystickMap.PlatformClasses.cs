@@ -24,6 +24,37 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_GameCore_Base");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr);
+			NativeFieldInfoPtr__axesOrigGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, "_axesOrigGame");
+			NativeFieldInfoPtr__buttonsOrigGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, "_buttonsOrigGame");
+			NativeFieldInfoPtr_controllerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, "controllerName");
+			NativeFieldInfoPtr_elements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, "elements");
+			NativeFieldInfoPtr_matchingCriteria = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, "matchingCriteria");
+			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
+			NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "DeepClone", "Object");
+			NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetAxisCalibrationData", "Il2CppReferenceArray<AxisCalibrationData>");
+			NativeMethodInfoPtr_GetAxisData_Internal_Virtual_Void_byref_Il2CppStructArray_1_AxisRange_byref_Il2CppReferenceArray_1_HardwareAxisInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetAxisData", "Void", "Il2CppStructArray<AxisRange>&", "Il2CppReferenceArray<HardwareAxisInfo>&");
+			NativeMethodInfoPtr_GetButtonData_Internal_Virtual_Void_byref_Il2CppReferenceArray_1_HardwareButtonInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetButtonData", "Void", "Il2CppReferenceArray<HardwareButtonInfo>&");
+			NativeMethodInfoPtr_GetEffectiveAxisRange_Internal_Virtual_Boolean_ControllerElementIdentifier_byref_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetEffectiveAxisRange", "Boolean", "ControllerElementIdentifier", "AxisRange&");
+			NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "ControllerElementType", "ControllerElementIdentifier");
+			NativeMethodInfoPtr_GetGameElementIdentifierIdMappings_Internal_Virtual_Void_byref_Il2CppStructArray_1_Int32_byref_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetGameElementIdentifierIdMappings", "Void", "Il2CppStructArray<Int32>&", "Il2CppStructArray<Int32>&");
+			NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "GetVariants", "IList<Platform>");
+			NativeMethodInfoPtr_IsElementIdentifierMapped_Internal_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "IsElementIdentifierMapped", "Boolean", "Int32");
+			NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "IterateAxes", "IEnumerable<Axis>");
+			NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "IterateButtons", "IEnumerable<Button>");
+			NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "Matches", "Boolean", "BridgedControllerHWInfo", "Boolean", "Int32&", "Platform&");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "_ctor", "Void");
+			NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_Axes", "Il2CppReferenceArray<Axis>");
+			NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_Axes_orig", "Il2CppReferenceArray<Axis>");
+			NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_Buttons", "Il2CppReferenceArray<Button>");
+			NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_Buttons_orig", "Il2CppReferenceArray<Button>");
+			NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_assignedAxisCount", "Int32");
+			NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_assignedButtonCount", "Int32");
+			NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_controllerNameOverride", "String");
+			NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_disabled", "Boolean");
+			NativeMethodInfoPtr_get_elements_base_Internal_Virtual_get_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_elements_base", "Elements", "Base");
+			NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_hasData", "Boolean");
+			NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_isAllowed", "Boolean");
+			NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_GameCore_Base>.NativeClassPtr, false, "get_platform", "InputPlatform");
 		}
 
 		public Platform_GameCore_Base(IntPtr pointer) : base(pointer)
@@ -89,6 +120,12 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			Il2CppClassPointerStore<Platform_OSX>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_OSX");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_OSX>.NativeClassPtr);
+			NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, "variants");
+			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
+			NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, false, "DeepClone", "Object");
+			NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, false, "GetVariants", "IList<Platform>");
+			NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, false, "Matches", "Boolean", "BridgedControllerHWInfo", "Boolean", "Int32&", "Platform&");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX>.NativeClassPtr, false, "_ctor", "Void");
 		}
 
 		public Platform_OSX(IntPtr pointer) : base(pointer)

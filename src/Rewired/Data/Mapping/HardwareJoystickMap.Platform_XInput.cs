@@ -10,6 +10,10 @@ public sealed partial class HardwareJoystickMap
     [Serializable]
     public sealed partial class Platform_XInput : Platform_XInput_Base
     {
+        public Platform_XInput(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Each handle below stays zero until the static constructor fills it, and every wrapper
         /// member reads it from there, so a failed lookup surfaces only when that member is first

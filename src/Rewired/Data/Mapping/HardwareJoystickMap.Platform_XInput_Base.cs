@@ -10,6 +10,33 @@ public sealed partial class HardwareJoystickMap
     {
         public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+
             /// <summary>
             /// This enumerable view is invoked on the enumerator itself, so the native object
             /// serves as both the sequence and its cursor.
@@ -120,10 +147,10 @@ public sealed partial class HardwareJoystickMap
                 {
                     // The field offset is looked up from native metadata on every access instead
                     // of being hardcoded, so the code survives layout changes in the native class.
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA);
                     // The value is read straight from native memory, with no native getter and no
                     // bounds check.
-                    return *(int*)field;
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -136,8 +163,8 @@ public sealed partial class HardwareJoystickMap
                 get
                 {
                     // Reference fields hold a raw object pointer; zero means no button is stored.
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Platform_XInput_Base.Button>(pointer);
                 }
                 set
@@ -154,8 +181,8 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb);
-                    return *(int*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -171,8 +198,8 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL);
-                    nint pointer = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL);
+                    nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Platform_XInput_Base>(pointer);
                 }
                 set
@@ -192,8 +219,8 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv);
-                    return *(int*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv);
+                    return *(int*)@field;
                 }
                 set
                 {

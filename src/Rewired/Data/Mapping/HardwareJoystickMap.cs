@@ -19,8 +19,46 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class Elements : HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base
 			{
+				static Elements()
+				{
+					Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base>.NativeClassPtr, "Elements");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements>.NativeClassPtr);
+				}
+
+
+				public Elements(IntPtr pointer) : base(pointer)
+				{
+				}
+
 				public sealed partial class ElementEnumerator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_UniMoOkHJIJOmCbuicKjYxiteSsh;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ZOaWpBuytONoOSCLnwPqNyYYPOeD;
+
+					private static readonly IntPtr NativeFieldInfoPtr_fdeFDNDJngDSpzaKxoJffsOGppZOA;
+
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Button_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_Base_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Button_Base__get_Current_Private_Virtual_Final_New_get_Button_Base_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+					private static readonly IntPtr nativeFieldInfoFlags;
+
+					private static readonly IntPtr nativeFieldInfoOwner;
+
+
 					static ElementEnumerator()
 					{
 						// The walker is a nested type of Elements, so Elements' class pointer must
@@ -242,6 +280,10 @@ namespace Rewired.Data.Mapping
 			[Serializable]
 			public sealed partial class Button : HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base
 			{
+				public Button(IntPtr pointer) : base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// Allocates the native object first through the pointer constructor, then runs the
 				/// native parameterless constructor on it; skipping the second step leaves the

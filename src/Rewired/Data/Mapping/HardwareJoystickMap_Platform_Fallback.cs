@@ -7,6 +7,27 @@ namespace Rewired.Data.Mapping {
     public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject {
         public partial class Platform_Fallback_Base : HardwareJoystickMap.Platform {
             public sealed partial class FallbackRecord : Il2CppSystem.Object {
+                private static readonly IntPtr NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA;
+
+                private static readonly IntPtr NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA;
+
+                private static readonly IntPtr axisFieldPtr;
+
+                private static readonly IntPtr flagsFieldPtr;
+
+                private static readonly IntPtr offsetFieldPtr;
+
+                static FallbackRecord()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr, "FallbackRecord");
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr);
+                    NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "gVlFZEweSeeQBAQTRPWlvisZzhkpA");
+                    NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "tKaleMrRQALACycgDeUxaUKfpIToA");
+                    axisFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "axis");
+                    flagsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "flags");
+                    offsetFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "offset");
+                }
+
                 /// <summary>
                 /// Wraps an existing native record; the pointer must refer to a live object of this
                 /// class, since every accessor reads through it.

@@ -14,6 +14,25 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 	{
 		public sealed partial class Axis : Element
 		{
+			public Axis(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+			static Axis()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base>.NativeClassPtr, "Axis");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.Axis>.NativeClassPtr);
+				NativeFieldInfoPtr_sourceHat = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.Axis>.NativeClassPtr, "sourceHat");
+				NativeFieldInfoPtr_sourceHatDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.Axis>.NativeClassPtr, "sourceHatDirection");
+				NativeFieldInfoPtr_sourceHatRange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.Axis>.NativeClassPtr, "sourceHatRange");
+			}
+
 			public unsafe int sourceHat
 			{
 				get

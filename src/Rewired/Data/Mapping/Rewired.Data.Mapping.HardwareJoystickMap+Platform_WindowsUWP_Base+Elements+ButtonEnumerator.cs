@@ -16,6 +16,19 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 	{
 		public sealed partial class Elements : Elements_Base
 		{
+			public Elements(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_buttons;
+
+			static Elements()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Elements>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base>.NativeClassPtr, "Elements");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Elements>.NativeClassPtr);
+				NativeFieldInfoPtr_buttons = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Elements>.NativeClassPtr, "buttons");
+			}
+
 			/// <summary>
 			/// Managed wrapper over the native button enumerator; every member forwards to the
 			/// native object, which holds all state.
@@ -301,11 +314,11 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					{
 						// The field info pointer comes from the other part of this partial class,
 						// which must resolve it before Index is used.
-						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MvSsJGsCRmqsiccTOCmpwwTmALnO));
+						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MvSsJGsCRmqsiccTOCmpwwTmALnO)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 			}
@@ -314,6 +327,20 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		[Serializable]
 		public partial class Element : Il2CppSystem.Object
 		{
+			static Element()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base>.NativeClassPtr, "Element");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr);
+				NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "DeepClone", "Object");
+				NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "ImportVars", "Void", "Element");
+				NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "_ctor", "Void");
+			}
+
+
+			public Element(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0;

@@ -10,6 +10,19 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
 	public partial class Platform_NintendoSwitch : HardwareJoystickMap.Platform_NintendoSwitch_Base
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_variants;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+
 		/// <summary>
 		/// Reads and writes the native array field in place, so changes go straight to the managed
 		/// game object and no copy is kept on this side.

@@ -6,15 +6,12 @@ using UnityEngine;
 using Rewired.Data.Mapping;
 using Rewired.Data;
 using Rewired.Platforms;
-using Rewired.Config;
-using Rewired.ControllerExtensions;
 using Rewired.Interfaces;
 using Rewired.Internal;
 using Rewired.Platforms.Custom;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Interfaces;
-using Rewired.Utils.Libraries.TinyJson;
 
 namespace Rewired.HID.Drivers
 {

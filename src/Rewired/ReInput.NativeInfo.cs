@@ -1,0 +1,884 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    partial class ReInput
+    {
+        internal static readonly IntPtr NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB;
+        internal static readonly IntPtr NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA;
+        internal static readonly IntPtr NativeFieldInfoPtr_absFrame;
+        internal static readonly IntPtr NativeFieldInfoPtr_currentFrame;
+        internal static readonly IntPtr NativeFieldInfoPtr_previousFrame;
+        internal static readonly IntPtr NativeFieldInfoPtr_unscaledDeltaTime;
+        internal static readonly IntPtr NativeFieldInfoPtr_unscaledTime;
+        internal static readonly IntPtr NativeFieldInfoPtr_unscaledTimePrev;
+        internal static readonly IntPtr NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_FAOSbNZMLAnegRgLDSNXPUNXIFrB_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GRvFeysFOLyZWozMHTXrZPMzQlJD_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_GpsPLTXXZhQfdNAzGhqAoNqRjvLi_Private_Static_Void_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ICeByAadsGdJDMFitoDSDCHhDWxac_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_IjrFcUefpNwdFKqVVcJZZhGUyiBIA_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_IsWmsiVIRDYnRBWLlQSSnUnvrLMg_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_LpYYlrQWsVFMrljjfmaCuXMaWQj_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_OJtJLzgKypMGcDMgfWgYgSLNSEgq_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_OUctvpAwxEoEZnqqHsGwaRRvxmcB_Private_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_SUdZpUZiRLDRGliCEPPrjAhYasNs_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_Update_Public_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_WRYxDoybeNxDegfvnLpnRRYPVuxJ_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ApplicationPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ApplicationRunInBackgroundChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_BeforeTimeManagerUpdateEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ControllerPreDisconnectEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_EarlyUpdateEvent_Internal_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_EditorRecompileEvent_Public_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_InitializedEvent_Public_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_InputSourceUpdateEvent_Public_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_LateUpdateEvent_Internal_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_PreShutDownEvent_Public_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_SceneLoadedEvent_Internal_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_ShutDownEvent_Public_Static_add_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_bybcRINryihFPYMXycISWPjsWxVe_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_ckAyPNIOtiKYvoUFYvqEPjRWTsBX_Internal_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_dRngZflnnxusSdQyUWhiVxwmTSXS_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_derxjMOLUAQDLgrBWMSBJxIBoTlV_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_eaxqmHtHUkdjqfqlhgfCRsJgDvwK_Private_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_fLMTVvBEmViEAQByPYyTgnoCPvgd_Internal_Static_Single_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_glyphs_Public_Static_get_GlyphHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_localization_Public_Static_get_LocalizationHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_touch_Public_Static_get_UnityTouch_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationRunInBackgroundChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_BeforeTimeManagerUpdateEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ControllerPreDisconnectEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_EarlyUpdateEvent_Internal_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_EditorRecompileEvent_Public_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_InitializedEvent_Public_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_InputSourceUpdateEvent_Public_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_LateUpdateEvent_Internal_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_PreShutDownEvent_Public_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_SceneLoadedEvent_Internal_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_ShutDownEvent_Public_Static_rem_Void_Action_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_TimeScalePauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0;
+        internal static readonly IntPtr NativeMethodInfoPtr_xBWsdzFAlpwhjexRVemPNYEBpYlh_Internal_Static_Void_0;
+        internal static readonly IntPtr activeStateCallbackInfoPtr;
+        internal static readonly IntPtr fullScreenModeChangedCallbackInfoPtr;
+
+        static ReInput()
+        {
+            Il2CppClassPointerStore<ReInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ReInput");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput>.NativeClassPtr);
+            NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ORvhdAACbRgVSiHcsiSPcWkeoesLB");
+            NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XJRLKAlSpnYXLHdDXiHAFCoBTndjA");
+            NativeFieldInfoPtr_absFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "absFrame");
+            NativeFieldInfoPtr_currentFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "currentFrame");
+            NativeFieldInfoPtr_previousFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "previousFrame");
+            NativeFieldInfoPtr_unscaledDeltaTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "unscaledDeltaTime");
+            NativeFieldInfoPtr_unscaledTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "unscaledTime");
+            NativeFieldInfoPtr_unscaledTimePrev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "unscaledTimePrev");
+            NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "CheckInitialized", "System.Boolean");
+            NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "CheckRewiredVersionCompatibility", "System.Void");
+            NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "EditorUpdate", "System.Void");
+            NativeMethodInfoPtr_FAOSbNZMLAnegRgLDSNXPUNXIFrB_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "FAOSbNZMLAnegRgLDSNXPUNXIFrB", "System.Void");
+            NativeMethodInfoPtr_GRvFeysFOLyZWozMHTXrZPMzQlJD_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GRvFeysFOLyZWozMHTXrZPMzQlJD", "System.Void");
+            NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GdghRWpjepbudLEmSLEfZyykKDjq", "fIDBlwaEffvZlKwGsbfYddhFcgaWA");
+            NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GetHardwareJoystickMap_InputManager", "HardwareJoystickMap", "InputManager", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GetNewJoystickId", "System.Int32");
+            NativeMethodInfoPtr_GpsPLTXXZhQfdNAzGhqAoNqRjvLi_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GpsPLTXXZhQfdNAzGhqAoNqRjvLi", "System.Void", "System.String");
+            NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleCallbackException", "System.Void", "System.String", "Exception");
+            NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleExternException", "System.Void", "System.String", "Exception");
+            NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleExternalInterfaceException", "System.Void", "System.String", "Exception");
+            NativeMethodInfoPtr_ICeByAadsGdJDMFitoDSDCHhDWxac_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ICeByAadsGdJDMFitoDSDCHhDWxac", "System.Void");
+            NativeMethodInfoPtr_IjrFcUefpNwdFKqVVcJZZhGUyiBIA_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IjrFcUefpNwdFKqVVcJZZhGUyiBIA", "System.Void");
+            NativeMethodInfoPtr_IsWmsiVIRDYnRBWLlQSSnUnvrLMg_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_LpYYlrQWsVFMrljjfmaCuXMaWQj_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IsWmsiVIRDYnRBWLlQSSnUnvrLMg", "System.Void", "InputManager", "Base", "Func<ConfigVars,System.Object>", "ConfigVars", "ControllerDataFiles", "UserData", "Func<LpYYlrQWsVFMrljjfmaCuXMaWQj>", "Action<Platform>", "Action<bNLQCfEdFBnhyaWgEhnweLQGFlVK>");
+            NativeMethodInfoPtr_OJtJLzgKypMGcDMgfWgYgSLNSEgq_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OJtJLzgKypMGcDMgfWgYgSLNSEgq", "System.Void");
+            NativeMethodInfoPtr_OUctvpAwxEoEZnqqHsGwaRRvxmcB_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OUctvpAwxEoEZnqqHsGwaRRvxmcB", "System.Boolean");
+            NativeMethodInfoPtr_Reset_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Reset", "System.Void");
+            NativeMethodInfoPtr_SUdZpUZiRLDRGliCEPPrjAhYasNs_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SUdZpUZiRLDRGliCEPPrjAhYasNs", "System.Void");
+            NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "UOgLcJJJwBpnoOCWXeAwbQITRfXA", "System.Void");
+            NativeMethodInfoPtr_Update_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_WRYxDoybeNxDegfvnLpnRRYPVuxJ_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "WRYxDoybeNxDegfvnLpnRRYPVuxJ", "System.Void");
+            NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationFocusChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationFullScreenModeChangedEvent", "System.Void", "Action<FullScreenMode>");
+            NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationIsFullScreenChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_ApplicationPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationPauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_ApplicationRunInBackgroundChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationRunInBackgroundChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_BeforeTimeManagerUpdateEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_BeforeTimeManagerUpdateEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ControllerConnectedEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ControllerDisconnectedEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_add_ControllerPreDisconnectEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ControllerPreDisconnectEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_add_EarlyUpdateEvent_Internal_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_EarlyUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_EditorPauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_EditorRecompileEvent_Public_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_EditorRecompileEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_InitializedEvent_Public_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_InitializedEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_InputSourceUpdateEvent_Public_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_InputSourceUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_LateUpdateEvent_Internal_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_LateUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_PreShutDownEvent_Public_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_PreShutDownEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_SceneLoadedEvent_Internal_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_SceneLoadedEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_ShutDownEvent_Public_Static_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ShutDownEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_TimeScalePauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_UpdateEndedEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_UpdateStartedEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_bybcRINryihFPYMXycISWPjsWxVe_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "bybcRINryihFPYMXycISWPjsWxVe", "System.Void");
+            NativeMethodInfoPtr_ckAyPNIOtiKYvoUFYvqEPjRWTsBX_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ckAyPNIOtiKYvoUFYvqEPjRWTsBX", "System.Void");
+            NativeMethodInfoPtr_dRngZflnnxusSdQyUWhiVxwmTSXS_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "dRngZflnnxusSdQyUWhiVxwmTSXS", "System.Void");
+            NativeMethodInfoPtr_derxjMOLUAQDLgrBWMSBJxIBoTlV_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "derxjMOLUAQDLgrBWMSBJxIBoTlV", "System.Void");
+            NativeMethodInfoPtr_eaxqmHtHUkdjqfqlhgfCRsJgDvwK_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "eaxqmHtHUkdjqfqlhgfCRsJgDvwK", "System.Boolean");
+            NativeMethodInfoPtr_fLMTVvBEmViEAQByPYyTgnoCPvgd_Internal_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "fLMTVvBEmViEAQByPYyTgnoCPvgd", "System.Single");
+            NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_UserData", "UserData");
+            NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationIsFocused", "System.Boolean");
+            NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationIsFullScreen", "System.Boolean");
+            NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationIsPaused", "System.Boolean");
+            NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationRunInBackground", "System.Boolean");
+            NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_checkNeverPressed", "System.Boolean");
+            NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_configVars", "ConfigVars");
+            NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_configuration", "ConfigHelper");
+            NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_controllerAssigner", "IControllerAssigner");
+            NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_controllers", "ControllerHelper");
+            NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_currentPlatform", "Platform");
+            NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_currentUnityFrame", "System.Int32");
+            NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_currentUpdateLoop", "UpdateLoopType");
+            NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_defaultHardwareJoystickMapGuid", "Guid");
+            NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_editorPlatform", "EditorPlatform");
+            NativeMethodInfoPtr_get_glyphs_Public_Static_get_GlyphHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_glyphs", "GlyphHelper");
+            NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_id", "System.Int32");
+            NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_initialized", "System.Boolean");
+            NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isAllowedEditorWindowFocused", "System.Boolean");
+            NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isEditorPaused", "System.Boolean");
+            NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isEditor", "System.Boolean");
+            NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isReady", "System.Boolean");
+            NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isRunningInEditMode", "System.Boolean");
+            NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isUnityEditorFocused", "System.Boolean");
+            NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_isWindowsStandaloneWebplayerOrEditorPlatform", "System.Boolean");
+            NativeMethodInfoPtr_get_localization_Public_Static_get_LocalizationHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_localization", "LocalizationHelper");
+            NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_mapping", "MappingHelper");
+            NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_players", "PlayerHelper");
+            NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_pluginConfigVars", "IConfigVars", "Internal");
+            NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_primaryInputManager", "PlatformInputManager");
+            NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_programVersion", "System.String");
+            NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_realTime", "System.Double");
+            NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_rewiredInputManager", "InputManager", "Base");
+            NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_rewiredVersion", "RewiredVersion");
+            NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_timeScaleIsPaused", "System.Boolean");
+            NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_timeScalePauseChangedCount", "System.Int32");
+            NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_time", "TimeHelper");
+            NativeMethodInfoPtr_get_touch_Public_Static_get_UnityTouch_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_touch", "UnityTouch");
+            NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_unityJoystickIdentificationRequired", "System.Boolean");
+            NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_unityUnscaledDeltaTimePrev", "System.Single");
+            NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_unityUnscaledDeltaTime", "System.Single");
+            NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_userDataStore", "IUserDataStore");
+            NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_usingUnityInput", "System.Boolean");
+            NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_webplayerPlatform", "WebplayerPlatform");
+            NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "kWyACXidDvwBHQqJxORNJaMmyqJy", "System.Boolean");
+            NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "mCTOwKLWWSpeGpvPwrlCPVIpEFkE", "System.Void");
+            NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationFocusChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationFullScreenModeChangedEvent", "System.Void", "Action<FullScreenMode>");
+            NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationIsFullScreenChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_ApplicationPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationPauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_ApplicationRunInBackgroundChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationRunInBackgroundChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_BeforeTimeManagerUpdateEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_BeforeTimeManagerUpdateEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ControllerConnectedEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ControllerDisconnectedEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_remove_ControllerPreDisconnectEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ControllerPreDisconnectEvent", "System.Void", "Action<ControllerStatusChangedEventArgs>");
+            NativeMethodInfoPtr_remove_EarlyUpdateEvent_Internal_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_EarlyUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_EditorPauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_EditorRecompileEvent_Public_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_EditorRecompileEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_InitializedEvent_Public_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_InitializedEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_InputSourceUpdateEvent_Public_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_InputSourceUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_LateUpdateEvent_Internal_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_LateUpdateEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_PreShutDownEvent_Public_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_PreShutDownEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_SceneLoadedEvent_Internal_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_SceneLoadedEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_ShutDownEvent_Public_Static_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ShutDownEvent", "System.Void", "Action");
+            NativeMethodInfoPtr_remove_TimeScalePauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_TimeScalePauseChangedEvent", "System.Void", "Action<System.Boolean>");
+            NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_UpdateEndedEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_UpdateStartedEvent", "System.Void", "Action<UpdateLoopType>");
+            NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "set_controllerAssigner", "System.Void", "IControllerAssigner");
+            NativeMethodInfoPtr_xBWsdzFAlpwhjexRVemPNYEBpYlh_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "xBWsdzFAlpwhjexRVemPNYEBpYlh", "System.Void");
+            activeStateCallbackInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "activeStateCallback");
+            fullScreenModeChangedCallbackInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "fullScreenModeChangedCallback");
+        }
+        partial class ControllerHelper
+        {
+            internal static readonly IntPtr NativeFieldInfoPtr_Instance2;
+            internal static readonly IntPtr NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU;
+            internal static readonly IntPtr NativeFieldInfoPtr_conflictChecking;
+            internal static readonly IntPtr NativeFieldInfoPtr_polling;
+            internal static readonly IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_CreateCustomController_Public_CustomController_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_CustomControllersWithSourceId_Public_IEnumerable_1_CustomController_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAnyButton_Public_Boolean_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerCount_Public_Int32_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerNames_Public_Il2CppStringArray_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetController_Public_Controller_ControllerType_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllers_Public_Il2CppReferenceArray_1_Controller_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomController_Public_CustomController_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetFirstCustomControllerWithSourceId_Public_CustomController_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystick_Public_Joystick_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonOrAxisPress_Public_Int32_Single_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsControllerAssignedToPlayer_Public_Boolean_ControllerType_Int32_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsControllerAssigned_Public_Boolean_ControllerType_Controller_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsControllerAssigned_Public_Boolean_ControllerType_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsCustomControllerAssignedToPlayer_Public_Boolean_Int32_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsJoystickAssignedToPlayer_Public_Boolean_Int32_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveControllerFromAllPlayers_Public_Void_ControllerType_Int32_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveControllerFromAllPlayers_Public_Void_Controller_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveCustomControllerFromAllPlayers_Public_Void_CustomController_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveCustomControllerFromAllPlayers_Public_Void_Int32_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveJoystickFromAllPlayers_Public_Void_Int32_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveJoystickFromAllPlayers_Public_Void_Joystick_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_ControllerType_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickIdFromAnyButtonOrAxisPress_Public_Boolean_Int32_Single_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickIdFromAnyButtonPress_Public_Boolean_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Void_Int32_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_set_keyboardEnabled_Public_set_Void_Boolean_0;
+            partial class ConflictCheckingHelper
+            {
+                internal static readonly IntPtr NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC;
+                internal static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_OitZzihKoIklMleSMBHKaMCJciCiA_Internal_Static_get_ConflictCheckingHelper_0;
+                internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
+                static ConflictCheckingHelper()
+                {
+                    Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr);
+                    NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "TIpwMppXiFhOlfLtXMEZprrgZSDC");
+                    NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesAnyElementAssignmentConflict", "System.Boolean");
+                    NativeMethodInfoPtr_OitZzihKoIklMleSMBHKaMCJciCiA_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "OitZzihKoIklMleSMBHKaMCJciCiA", "ConflictCheckingHelper");
+                    NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
+                }
+                partial class ConflictCheckState2
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb;
+                    internal static readonly IntPtr NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE;
+                    internal static readonly IntPtr NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV;
+                    internal static readonly IntPtr NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR;
+                    internal static readonly IntPtr enumeratorField05InfoPtr;
+                    internal static readonly IntPtr enumeratorField07InfoPtr;
+                    internal static readonly IntPtr enumeratorField09InfoPtr;
+                    internal static readonly IntPtr enumeratorField11InfoPtr;
+
+                    static ConflictCheckState2()
+                    {
+                        Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckState2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr);
+                        NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "GXTevbADMBNUYIDHRnWpXyVqSVmoA");
+                        NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "PsbAQwhThJCbzaruhqcrTdktTmWGb");
+                        NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "icQtfCSjYVRYGSoOSgecjdoclAeg");
+                        NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "ntznvpfpIogkbdWHAfrYDXdAmJtE");
+                        NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "rTExUhWxeUCATVgwjknxofMOBaOV");
+                        NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "tiNdpngLMDITDxckaPUuISBMMHxR");
+                        enumeratorField05InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField05");
+                        enumeratorField07InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField07");
+                        enumeratorField09InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField09");
+                        enumeratorField11InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField11");
+                    }
+                }
+                partial class ConflictCheckState
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc;
+                }
+                partial class ConflictInfoEnumerator3
+                {
+                    internal static readonly IntPtr NativeMethodInfoPtr_OBQKPonbgveKDhYsrcprJPMxDTTx_Private_Void_0;
+                }
+                partial class ConflictInfoEnumerator
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI;
+                    internal static readonly IntPtr NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD;
+                    internal static readonly IntPtr NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw;
+                    internal static readonly IntPtr NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd;
+                    internal static readonly IntPtr NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ;
+                    internal static readonly IntPtr NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj;
+                    internal static readonly IntPtr NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI;
+                }
+                partial class ElementAssignmentConflictEnumerator
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo;
+                    internal static readonly IntPtr NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg;
+                    internal static readonly IntPtr NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ;
+                    internal static readonly IntPtr NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU;
+                    internal static readonly IntPtr NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP;
+                    internal static readonly IntPtr NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo;
+                    internal static readonly IntPtr NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV;
+                    internal static readonly IntPtr NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic;
+                    internal static readonly IntPtr NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp;
+                    internal static readonly IntPtr NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI;
+                    internal static readonly IntPtr NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz;
+
+                    static ElementAssignmentConflictEnumerator()
+                    {
+                        Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ElementAssignmentConflictEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "DhmoZDAnlMClyDlLTflLfcyfHFUZA");
+                        NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FJefNIHRUgaBBSDNcZjuRmRJuRIo");
+                        NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FljcDMEXpFNxYeVykFWrIDVHDcdYA");
+                        NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "KcoavfOBZlcOMXSxGQpLuTrOOrdg");
+                        NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "PkbVFxLcGoGQMAiDWlTiZyKvWuPZ");
+                        NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SfbMtthItdAfLTpYPnuvGMqgNKZU");
+                        NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SjHHWBoPWNFmTRMkmLBLgTlqqvAP");
+                        NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "bjGItQRzSncTgGskrnezarJnAQzo");
+                        NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "embHbWDRYbsPdoAeIfDwPvUrXQXV");
+                        NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "gmXaZNFvaOwgKkFhxEjKAsOKfic");
+                        NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "nEPCvbgkthgroPgxoxzMOrejWywp");
+                        NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "qhrzRBjRyLqlpmfhNOIsitOxlLwI");
+                        NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "xemjoHwFbaAdgmIdGbARbWrcIMfz");
+                    }
+                }
+                partial class ConflictCheckData
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb;
+                    internal static readonly IntPtr NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs;
+                    internal static readonly IntPtr NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB;
+                    internal static readonly IntPtr NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj;
+                    internal static readonly IntPtr NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs;
+                    internal static readonly IntPtr NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr;
+                    internal static readonly IntPtr NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF;
+                    internal static readonly IntPtr NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV;
+                    internal static readonly IntPtr NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt;
+                    internal static readonly IntPtr NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS;
+                    internal static readonly IntPtr NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH;
+                    internal static readonly IntPtr NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA;
+
+                    static ConflictCheckData()
+                    {
+                        Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckData");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr);
+                        NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "BbAFoTaeJPeHCZpjPIEMMtooJdXgb");
+                        NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "EKoLULWsIgCKgHoEzInmrxjlyeCs");
+                        NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "FEZFbVTxlhUdHLwcdCTJFFATDqiBA");
+                        NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "PTsLPieHgKCMZyUKKyOVoKDwHduB");
+                        NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "SphrgAepTtBAjBcbTWZxQIapXGwj");
+                        NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "TphQuOwZUJiZHkXhhDYXUCHHcOrs");
+                        NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "UjkLoVgScMitVgHoRfGMBOYErwWQA");
+                        NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "aGLgJZdFVzCdkuuxtSNbuExmWUkr");
+                        NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "fHBYgLCWtSJtuTMFzbHTFZfCWEPF");
+                        NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gTPkLDohmFzHpLCTOSANuVLNIibV");
+                        NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gYaUPICTgOdKNxRGSAqCZWYWiHwt");
+                        NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iViDVWIxDzhjvaLhjQKxPKctBoJfA");
+                        NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iWjkMobRSbOgylMJPbDOAuErpwZS");
+                        NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "pcQRMYTFzqGmHCnBTqENHWKFVFSvA");
+                        NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "qklAhjNgPGiLozZphICdhUUJfalH");
+                        NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "rwsYIzHPSVSjWRKNBbfGkXsAeclwA");
+                    }
+                }
+                partial class ElementAssignmentConflictIterator
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_EBlbXMfrZKRLGYEmYrFByVHPugNG;
+                    internal static readonly IntPtr NativeFieldInfoPtr_FKIvEaePzxGiRdvAjJFNMCTHTZpZ;
+                    internal static readonly IntPtr NativeFieldInfoPtr_HYRkcergkWCrsdlqyYIczndUdWcM;
+                    internal static readonly IntPtr NativeFieldInfoPtr_HZoyFXeDZMgxtqxqbfKiosvxLnuf;
+                    internal static readonly IntPtr NativeFieldInfoPtr_QndbcBgetCvkSZqbIJBOsMOPAklCA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_QrHPbvdrgpwMezvjCWSzwlmiMUkR;
+                    internal static readonly IntPtr NativeFieldInfoPtr_YJRpWIaQAGkEycIYSfoDUperSIHI;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ZacMDYnJDdxWfJuAjATHlPKEwNsJ;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ZdYGPVKLoaFuvVZFNxObGOXrLVorA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_bswYOvIQrCMaTyahVsfXCIFEHFHA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_cWEGXKJxHbUyycNPUfxOqJLELPiK;
+                    internal static readonly IntPtr NativeFieldInfoPtr_gWSRwljxMNeXdoNlRlgHkGXLCYGEA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_kQKgTQhxaNPbElORRVAjDQCVqQjZ;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ogjOqubKZaqryKPdLdFUXnqpTVJo;
+                    internal static readonly IntPtr NativeFieldInfoPtr_qniakZNcVCXeFDVzqPZJuhlFDlAF;
+                    internal static readonly IntPtr NativeFieldInfoPtr_rmlIXFXNhIXCuLCTQxmhDmwZsApF;
+                    internal static readonly IntPtr NativeFieldInfoPtr_vPGySjqlRhXKABULfYEfwhrmBRXi;
+                    internal static readonly IntPtr NativeFieldInfoPtr_vqUUpzzOkHyhwkLiNIkMkZDmAmguA;
+                    internal static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_aXkenpuUoJuJmQKoQVYCYlIgkdwA_Private_Void_0;
+                }
+            }
+            partial class PollingHelper
+            {
+                internal static readonly IntPtr NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD;
+                internal static readonly IntPtr NativeMethodInfoPtr_AjyNxuqRFAucLFPzzLrmfOwPEXXz_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_BDwuNFIAiaWvOzDTZOYAmQacghNk_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_BXJPDsKVWEhsFnHWNfrCHInpccgIA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_DBwAFsOoFQjgCiYbIdCOddeDmNXvb_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_EOgDbPaVbAMIMoLyJzATHBHwmmOOA_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_HDaOIIIrqQmHGCxAeFiLTGfcrmaD_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_HvXBvteceowZslDqojhddwuwtATN_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_LXPJcVkAQSATKMcuxeZtHjwCjlARA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_LkMoPCgXxBxsbusmtDarXIucThYB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_McfYRMZcDqYCbytIEgpXMHodDqXHA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_OlpbSoNfMOarkecdraYquEpXScbsA_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_QwUlmJsFiMavebNeClWsezTbSWOXb_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_RSilUwXjiQarzaVsuXWbRNdMGaSs_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_RsRCztwAJYRSoXXcVQylslIvHYeS_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_XDdrFqcGKNLoLsoBMthnxodgYXym_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_dAPanMinjltuhhFsrxeWTulclBxT_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_dKxqUQjqsYccJJhbnXHjGAnQccJp_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_dvOAwgmOqqeXrWSoJjyOJMSvbiNo_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_fDfiHbstGkNjhbVlvOeGpdFvZtnX_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_fKyGKCjolJTuplulELbvPbmfBZnWA_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_fVvEzspJpHqgRqdVUdcBSOiSWilg_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_gefLgdfqkHLRwnacLnmyrJkBYmBJ_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_gvPSNnYWmrDdzneEwvfhGDCIGShc_Internal_Static_get_PollingHelper_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_hHjstZXcPLiHcvkXYAZeqrUHiwQN_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_jBFoFYmBnLeydBcplWROERkCucOU_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_kKDCGhViLAtZwnCAZYcuPxDDuBMR_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_kMiRUPsPcGwpSQQXdBJNAyqkeikv_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_pBVDTsrvQDnwWCvfYWMtbduGMEaL_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_qofyUJoFXxspfjlrPmwQPEcmwSjJ_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_sDjjVsXeSKtpOKRvodEsGkyZkmXG_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_tpEsFHVGrpRonjOPmwLYzbzlsUJl_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_uJwPcGwKgjDHZWbdWVxekvUdctKv_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_vbfdLujfpSIGyrEviOchSQooyifEA_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_xRBJirDcCzynytBvkUOABluJogH_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_yVXBwmyadfoqXFJHhaDXyOGmHSGFA_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                static PollingHelper()
+                {
+                    Il2CppClassPointerStore<PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "PollingHelper");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr);
+                    NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "cmkSnfsnhnChoUHOwoSJRbsMEblD");
+                    NativeMethodInfoPtr_AjyNxuqRFAucLFPzzLrmfOwPEXXz_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "AjyNxuqRFAucLFPzzLrmfOwPEXXz", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_BDwuNFIAiaWvOzDTZOYAmQacghNk_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BDwuNFIAiaWvOzDTZOYAmQacghNk", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_BXJPDsKVWEhsFnHWNfrCHInpccgIA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BXJPDsKVWEhsFnHWNfrCHInpccgIA", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_DBwAFsOoFQjgCiYbIdCOddeDmNXvb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "DBwAFsOoFQjgCiYbIdCOddeDmNXvb", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_EOgDbPaVbAMIMoLyJzATHBHwmmOOA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EOgDbPaVbAMIMoLyJzATHBHwmmOOA", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HDaOIIIrqQmHGCxAeFiLTGfcrmaD_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HDaOIIIrqQmHGCxAeFiLTGfcrmaD", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HvXBvteceowZslDqojhddwuwtATN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HvXBvteceowZslDqojhddwuwtATN", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_LXPJcVkAQSATKMcuxeZtHjwCjlARA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LXPJcVkAQSATKMcuxeZtHjwCjlARA", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_LkMoPCgXxBxsbusmtDarXIucThYB_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LkMoPCgXxBxsbusmtDarXIucThYB", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_McfYRMZcDqYCbytIEgpXMHodDqXHA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "McfYRMZcDqYCbytIEgpXMHodDqXHA", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_OlpbSoNfMOarkecdraYquEpXScbsA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "OlpbSoNfMOarkecdraYquEpXScbsA", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllAxes", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllButtonsDown", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllButtons", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllElementsDown", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllElements", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstAxis", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstButtonDown", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstButton", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstElementDown", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstElement", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_QwUlmJsFiMavebNeClWsezTbSWOXb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "QwUlmJsFiMavebNeClWsezTbSWOXb", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_RSilUwXjiQarzaVsuXWbRNdMGaSs_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RSilUwXjiQarzaVsuXWbRNdMGaSs", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_RsRCztwAJYRSoXXcVQylslIvHYeS_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RsRCztwAJYRSoXXcVQylslIvHYeS", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_XDdrFqcGKNLoLsoBMthnxodgYXym_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XDdrFqcGKNLoLsoBMthnxodgYXym", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
+                    NativeMethodInfoPtr_dAPanMinjltuhhFsrxeWTulclBxT_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dAPanMinjltuhhFsrxeWTulclBxT", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_dKxqUQjqsYccJJhbnXHjGAnQccJp_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dKxqUQjqsYccJJhbnXHjGAnQccJp", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_dvOAwgmOqqeXrWSoJjyOJMSvbiNo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dvOAwgmOqqeXrWSoJjyOJMSvbiNo", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_fDfiHbstGkNjhbVlvOeGpdFvZtnX_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fDfiHbstGkNjhbVlvOeGpdFvZtnX", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fKyGKCjolJTuplulELbvPbmfBZnWA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fKyGKCjolJTuplulELbvPbmfBZnWA", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fVvEzspJpHqgRqdVUdcBSOiSWilg_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fVvEzspJpHqgRqdVUdcBSOiSWilg", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_gefLgdfqkHLRwnacLnmyrJkBYmBJ_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gefLgdfqkHLRwnacLnmyrJkBYmBJ", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_gvPSNnYWmrDdzneEwvfhGDCIGShc_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gvPSNnYWmrDdzneEwvfhGDCIGShc", "PollingHelper");
+                    NativeMethodInfoPtr_hHjstZXcPLiHcvkXYAZeqrUHiwQN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "hHjstZXcPLiHcvkXYAZeqrUHiwQN", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_jBFoFYmBnLeydBcplWROERkCucOU_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jBFoFYmBnLeydBcplWROERkCucOU", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_kKDCGhViLAtZwnCAZYcuPxDDuBMR_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kKDCGhViLAtZwnCAZYcuPxDDuBMR", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_kMiRUPsPcGwpSQQXdBJNAyqkeikv_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kMiRUPsPcGwpSQQXdBJNAyqkeikv", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_pBVDTsrvQDnwWCvfYWMtbduGMEaL_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "pBVDTsrvQDnwWCvfYWMtbduGMEaL", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_qofyUJoFXxspfjlrPmwQPEcmwSjJ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qofyUJoFXxspfjlrPmwQPEcmwSjJ", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_sDjjVsXeSKtpOKRvodEsGkyZkmXG_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "sDjjVsXeSKtpOKRvodEsGkyZkmXG", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_tpEsFHVGrpRonjOPmwLYzbzlsUJl_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tpEsFHVGrpRonjOPmwLYzbzlsUJl", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_uJwPcGwKgjDHZWbdWVxekvUdctKv_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "uJwPcGwKgjDHZWbdWVxekvUdctKv", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_vbfdLujfpSIGyrEviOchSQooyifEA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "vbfdLujfpSIGyrEviOchSQooyifEA", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_xRBJirDcCzynytBvkUOABluJogH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "xRBJirDcCzynytBvkUOABluJogH", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_yVXBwmyadfoqXFJHhaDXyOGmHSGFA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yVXBwmyadfoqXFJHhaDXyOGmHSGFA", "IEnumerable<ControllerPollingInfo>");
+                }
+                partial class PollingState2
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR;
+                }
+                partial class PollingInfoEnumerator2
+                {
+                    internal static readonly IntPtr CurrentFieldPtr;
+                    internal static readonly IntPtr NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE;
+                    internal static readonly IntPtr NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO;
+                    internal static readonly IntPtr NativeFieldInfoPtr_skYqifYHvcBQUmypebupTpbvBPNX;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly IntPtr SourceFieldPtr;
+
+                    static PollingInfoEnumerator2()
+                    {
+                        Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr);
+                        CurrentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Current");
+                        NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "lzyDyEnKWvKNsIfomEGEexiiFeoPA");
+                        NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "mLIppjxRjhUsSuaHMKVvPGHAYCkE");
+                        NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "sdgFRYHqmyUbOocKPrMCttxBEmiO");
+                        NativeFieldInfoPtr_skYqifYHvcBQUmypebupTpbvBPNX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "skYqifYHvcBQUmypebupTpbvBPNX");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        SourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Source");
+                    }
+                }
+                partial class ControllerPollingEnumerator
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_KxxdSaiPGKMlamHcMcGEuVtLRgUIA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_exNTFOKKgZoFvjoMYUOemDdtWacd;
+                    internal static readonly IntPtr NativeFieldInfoPtr_uVffbxeSjDDIsEAFfMZsgLQjfbjKd;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_auboiMExERaYwZZmlgdiKOtEiBzw_Private_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_qLGWqYdQfHTSKlxRCKgHAkqdkchq_Private_Void_0;
+                    internal static readonly IntPtr nativeCurrentFieldInfoPtr;
+                    internal static readonly IntPtr nativeSourceFieldInfoPtr;
+
+                    static ControllerPollingEnumerator()
+                    {
+                        Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_KxxdSaiPGKMlamHcMcGEuVtLRgUIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "KxxdSaiPGKMlamHcMcGEuVtLRgUIA");
+                        NativeFieldInfoPtr_exNTFOKKgZoFvjoMYUOemDdtWacd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "exNTFOKKgZoFvjoMYUOemDdtWacd");
+                        NativeFieldInfoPtr_uVffbxeSjDDIsEAFfMZsgLQjfbjKd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "uVffbxeSjDDIsEAFfMZsgLQjfbjKd");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_auboiMExERaYwZZmlgdiKOtEiBzw_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "auboiMExERaYwZZmlgdiKOtEiBzw", "System.Void");
+                        NativeMethodInfoPtr_qLGWqYdQfHTSKlxRCKgHAkqdkchq_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "qLGWqYdQfHTSKlxRCKgHAkqdkchq", "System.Void");
+                        nativeCurrentFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "nativeCurrent");
+                        nativeSourceFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "nativeSource");
+                    }
+                }
+                partial class ControllerPollingIterator
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_JAWHTNCUzmAHRcvTEXQrGpLChzVjA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_YBsoKsXohGtMrwzCjOQrclaEjuoD;
+                    internal static readonly IntPtr NativeFieldInfoPtr_qJOXNOQDDeuaxFppKTWrTfQSJFqh;
+                    internal static readonly IntPtr NativeFieldInfoPtr_vYQBrqsqooJfJIKjzSdiKzXcOFGd;
+                    internal static readonly IntPtr NativeFieldInfoPtr_xSlCCLVtTslMXJvByLupsjNLQQOJ;
+                    internal static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_ZsQPCCsTjXiCkhvXkndsYZbPIwRS_Private_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_lyatNgXoVEImYSfforyUlanpeyTf_Private_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_szUtrKyTzcWsKAsEhkqYSbRMhJbS_Private_Void_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_tiStmNLJUkbnENCjhaIbCiAOxnOpA_Private_Void_0;
+                }
+                partial class PollingInfoEnumerable2
+                {
+                    internal static readonly IntPtr NativeFieldInfoPtr_MciajuzbiZUNOiGgFSCTKgjvlAcX;
+                    internal static readonly IntPtr NativeFieldInfoPtr_OHKMxjKaiYikqaXCilSeUjAeaCkw;
+                    internal static readonly IntPtr NativeFieldInfoPtr_kiujjQurIIspoYSTqHqgNqpdysKq;
+                    internal static readonly IntPtr NativeFieldInfoPtr_nQlIkREGvTtIuVEUdgNcUfrnXfMl;
+                    internal static readonly IntPtr NativeFieldInfoPtr_uqpgPIlShGkZovQryJMIpPHoikgl;
+                }
+                partial class PollingInfoCollection2
+                {
+                    internal static readonly IntPtr ControllerListFieldInfoPtr;
+                    internal static readonly IntPtr CurrentInfoFieldInfoPtr;
+                    internal static readonly IntPtr NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb;
+                    internal static readonly IntPtr NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN;
+                    internal static readonly IntPtr NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly IntPtr PollingIndexFieldInfoPtr;
+
+                    static PollingInfoCollection2()
+                    {
+                        Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoCollection2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr);
+                        ControllerListFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "ControllerList");
+                        CurrentInfoFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "CurrentInfo");
+                        NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "EfPtyGJLJVSEkenEDLCdpaKruvb");
+                        NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "IMHTbJgywvDkUHLguibkPlbUighN");
+                        NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "QAQYAWiJltYwOPEQJINJXGvnbuzFA");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        PollingIndexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "PollingIndex");
+                    }
+                }
+            }
+        }
+        partial class InputTiming
+        {
+            internal static readonly IntPtr NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA;
+            internal static readonly IntPtr NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd;
+            internal static readonly IntPtr NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw;
+            internal static readonly IntPtr NativeMethodInfoPtr_MZYfqZmwVGsuRcgPNXfwmpJbuLte_Internal_get_Double_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_SSFlmxAavjnQlSQlNgnmdgNxdzxA_Public_get_Single_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_brMOdKQpcvneFqitHnukcPgrsZET_Public_get_UInt32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_cDPLvdaUSTclZyBsDIzWnOeSKeIV_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_djFdjtcFjLsqXvtSuOvbKuaZObYVA_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_oddPExcnIMkfomTLGaflClovpehm_Public_get_UInt32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_raSliZvcckXfLpeJBfxwKJLALcch_Public_get_Double_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_rewloRiNfiFoZRRLWIJIrtkfxmpp_Public_get_Single_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_srmqoRNKAbDKKLuAMUMTCgxNuoDp_Public_get_UInt32_0;
+        }
+        partial class MappingHelper
+        {
+            internal static readonly IntPtr NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx;
+            internal static readonly IntPtr NativeMethodInfoPtr_AHWgWrYXYOqaamHWWnvWNfTQCZxM_Internal_InputBehavior_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_ActionsInCategoriesWithTag_Public_IEnumerable_1_InputAction_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetActionId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetAction_Public_InputAction_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_ControllerIdentifier_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_Controller_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerLayoutId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_ControllerIdentifier_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_CustomController_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetInputBehaviorId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_ControllerIdentifier_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_Joystick_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetKeyboardMapInstance_Public_KeyboardMap_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetMouseMapInstance_Public_MouseMap_String_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_GmUGSSScJCHRCfuvmHNnblResvgcB_Internal_Static_get_MappingHelper_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_UserAssignableActionsInCategory_Public_IEnumerable_1_InputAction_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_UserAssignableActions_Public_get_IEnumerable_1_InputAction_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0;
+
+            static MappingHelper()
+            {
+                Il2CppClassPointerStore<MappingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MappingHelper");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr);
+                NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "IGfGdFAvEEsPSpjyXrWIREEsZMEx");
+                NativeMethodInfoPtr_AHWgWrYXYOqaamHWWnvWNfTQCZxM_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "AHWgWrYXYOqaamHWWnvWNfTQCZxM", "InputBehavior", "System.String");
+                NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionCategoriesWithTag", "IEnumerable<InputCategory>", "System.String");
+                NativeMethodInfoPtr_ActionsInCategoriesWithTag_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionsInCategoriesWithTag", "IEnumerable<InputAction>", "System.String");
+                NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionsInCategory", "IEnumerable<InputAction>", "System.String");
+                NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategoryId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionCategory", "InputCategory", "System.String");
+                NativeMethodInfoPtr_GetActionId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetActionId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetAction_Public_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetAction", "InputAction", "System.String");
+                NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetControllerMapEnablerRuleSetInstance", "RuleSet", "System.String");
+                NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_ControllerIdentifier_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetControllerMapInstance", "ControllerMap", "ControllerIdentifier", "System.String", "System.String");
+                NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetControllerMapInstance", "ControllerMap", "Controller", "System.String", "System.String");
+                NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetControllerMapLayoutManagerRuleSetInstance", "RuleSet", "System.String");
+                NativeMethodInfoPtr_GetCustomControllerLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetCustomControllerLayoutId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetCustomControllerLayout", "InputLayout", "System.String");
+                NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_ControllerIdentifier_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetCustomControllerMapInstance", "CustomControllerMap", "ControllerIdentifier", "System.String", "System.String");
+                NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_CustomController_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetCustomControllerMapInstance", "CustomControllerMap", "CustomController", "System.String", "System.String");
+                NativeMethodInfoPtr_GetInputBehaviorId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetInputBehaviorId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickLayoutId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickLayout", "InputLayout", "System.String");
+                NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_ControllerIdentifier_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickMapInstance", "JoystickMap", "ControllerIdentifier", "System.String", "System.String");
+                NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_Joystick_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetJoystickMapInstance", "JoystickMap", "Joystick", "System.String", "System.String");
+                NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetKeyboardLayoutId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetKeyboardLayout", "InputLayout", "System.String");
+                NativeMethodInfoPtr_GetKeyboardMapInstance_Public_KeyboardMap_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetKeyboardMapInstance", "KeyboardMap", "System.String", "System.String");
+                NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMapCategoryId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMapCategory", "InputMapCategory", "System.String");
+                NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseLayoutId", "System.Int32", "System.String");
+                NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseLayout", "InputLayout", "System.String");
+                NativeMethodInfoPtr_GetMouseMapInstance_Public_MouseMap_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseMapInstance", "MouseMap", "System.String", "System.String");
+                NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetSystemPlayerInputBehavior", "InputBehavior", "System.String");
+                NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetSystemPlayerInputBehaviors", "IList<InputBehavior>");
+                NativeMethodInfoPtr_GmUGSSScJCHRCfuvmHNnblResvgcB_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GmUGSSScJCHRCfuvmHNnblResvgcB", "MappingHelper");
+                NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "MapCategoriesWithTag", "IEnumerable<InputMapCategory>", "System.String");
+                NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableActionCategoriesWithTag", "IEnumerable<InputCategory>", "System.String");
+                NativeMethodInfoPtr_UserAssignableActionsInCategory_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableActionsInCategory", "IEnumerable<InputAction>", "System.String");
+                NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableMapCategoriesWithTag", "IEnumerable<InputMapCategory>", "System.String");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_ActionCategories", "IList<InputCategory>");
+                NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_Actions", "IList<InputAction>");
+                NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_CustomControllerLayouts", "IList<InputLayout>");
+                NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_JoystickLayouts", "IList<InputLayout>");
+                NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_KeyboardLayouts", "IList<InputLayout>");
+                NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_MapCategories", "IList<InputMapCategory>");
+                NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_MouseLayouts", "IList<InputLayout>");
+                NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_UserAssignableActionCategories", "IEnumerable<InputCategory>");
+                NativeMethodInfoPtr_get_UserAssignableActions_Public_get_IEnumerable_1_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_UserAssignableActions", "IEnumerable<InputAction>");
+                NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_UserAssignableMapCategories", "IEnumerable<InputMapCategory>");
+            }
+        }
+        partial class ValueWatcherIterator
+        {
+            internal static readonly IntPtr NativeFieldInfoPtr_IHFNWINwrdgrKPpAMiIZeRxOelJmA;
+            internal static readonly IntPtr NativeFieldInfoPtr_MAWBzZoGuJMubcIyCxHzVyifeAbn;
+            internal static readonly IntPtr NativeFieldInfoPtr_TRfyGdcpqZUzfjqzmRbNdEMluwrf;
+            internal static readonly IntPtr NativeFieldInfoPtr_TxybpqirvJHIglUXUgLPzZJhggUh;
+            internal static readonly IntPtr NativeFieldInfoPtr_UxOOKPKNENjPZAokJXiAvKtdhbFfA;
+            internal static readonly IntPtr NativeFieldInfoPtr_gZEkztAXRvQmNROrjONipllGxcsM;
+            internal static readonly IntPtr NativeFieldInfoPtr_gfZgmrDdTpvAHmwOIjMNKgFmIiiJA;
+            internal static readonly IntPtr NativeFieldInfoPtr_opJJgPZalNkvlcusdkXzYbTLDsvGA;
+            internal static readonly IntPtr NativeFieldInfoPtr_peKTtKflALflBZfzFFqzdGOfJFRc;
+            internal static readonly IntPtr NativeFieldInfoPtr_woeEpdLsOujnZRntIWUxXfElglchA;
+            internal static readonly IntPtr NativeMethodInfoPtr_CBRjXVAosQMxLuezGpwlWCUbfeXf_Public_get_Int32_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_ZlZuMxBnYXhmUaKEoectFLhnmlLoA_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr_wjYRSNeagdGhyfvySgADgRNASWPDA_Public_Void_0;
+        }
+        partial class GlyphHelper
+        {
+            internal static readonly IntPtr NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ;
+        }
+    }
+}

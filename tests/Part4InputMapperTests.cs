@@ -1,0 +1,108 @@
+using System;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+using Rewired;
+using Xunit;
+
+namespace InputInterop.Tests
+{
+    public unsafe class Part4InputMapperTests
+    {
+        [Fact]
+        public void The_default_input_mapper_takes_its_options_starts_and_reports_its_status()
+        {
+            var native = Host.New<InputMapper>();
+            var options = Host.New<InputMapper.Options>();
+            IntPtr optionsOnHost = IntPtr.Zero;
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0", (self, args) => native.Pointer);
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_set_options_Public_set_Void_Options_0", (self, args) =>
+            {
+                optionsOnHost = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_options_Public_get_Options_0", (self, args) => optionsOnHost);
+            Host.Implement<InputMapper.Options>("NativeMethodInfoPtr_get_timeout_Public_get_Single_0", (self, args) => NativeRuntime.Return(self == options.Pointer ? 5f : 0f));
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_status_Public_get_Status_0", (self, args) => NativeRuntime.Return((InputMapper.Status)1));
+            var context = Host.New<InputMapper.Context>();
+            IntPtr started = IntPtr.Zero;
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_Start_Public_Boolean_Context_0", (self, args) =>
+            {
+                started = NativeRuntime.ArgObject(args, 0);
+                return NativeRuntime.Return(self == native.Pointer);
+            });
+
+            var mapper = InputMapper.Default;
+            mapper.options = options;
+
+            Assert.True(mapper.Start(context));
+            Assert.Equal(context.Pointer, started);
+            Assert.Equal(native.Pointer, mapper.Pointer);
+            Assert.Equal(5f, mapper.options.timeout);
+            Assert.Equal((InputMapper.Status)1, mapper.status);
+        }
+
+        [Fact]
+        public void Event_handlers_reach_the_host()
+        {
+            var mapped = Host.New<Il2CppSystem.Action<InputMapper.InputMappedEventData>>();
+            var failed = Host.New<Il2CppSystem.Action<InputMapper.ErrorEventData>>();
+            IntPtr mappedOnHost = IntPtr.Zero, failedOnHost = IntPtr.Zero;
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0", (self, args) =>
+            {
+                mappedOnHost = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0", (self, args) =>
+            {
+                failedOnHost = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            var mapper = Host.New<InputMapper>();
+
+            mapper.add_InputMappedEvent(mapped);
+            mapper.add_ErrorEvent(failed);
+
+            Assert.Equal(mapped.Pointer, mappedOnHost);
+            Assert.Equal(failed.Pointer, failedOnHost);
+        }
+
+        [Fact]
+        public void An_element_assignment_record_carries_its_context_and_description()
+        {
+            var context = Host.New<InputMapper.Context>();
+            IntPtr[] received = null;
+            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_zTSapAJxADCTUbDuDDHadoMPggwjA_Public_Void_Player_Context_0", (self, args) =>
+            {
+                received = new[] { NativeRuntime.ArgObject(args, 0), NativeRuntime.ArgObject(args, 1) };
+                return IntPtr.Zero;
+            });
+            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0", (self, args) => context.Pointer);
+            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0", (self, args) => NativeRuntime.NewString("Jump -> Button 0"));
+            var record = Host.New<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>();
+
+            record.AttachContext(null, context);
+
+            Assert.Equal(new[] { IntPtr.Zero, context.Pointer }, received);
+            Assert.Equal(context.Pointer, record.Context.Pointer);
+            Assert.Equal("Jump -> Button 0", record.Description);
+        }
+
+        [Fact]
+        public void A_mapper_without_a_context_answers_null()
+        {
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0", (self, args) => IntPtr.Zero);
+
+            Assert.Null(Host.New<InputMapper>().mappingContext);
+        }
+
+        [Fact]
+        public void A_native_exception_from_the_mapper_comes_back_as_Il2CppException()
+        {
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0", (self, args) =>
+                throw new InvalidOperationException("mapper stopped"));
+
+            var error = Assert.Throws<Il2CppException>(() => Host.New<InputMapper>().timeRemaining);
+            Assert.Contains("mapper stopped", error.Message);
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+using Rewired;
+using Xunit;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
+
+namespace InputInterop.Tests
+{
+    public unsafe class Part4TemplateTests
+    {
+        [Fact]
+        public void A_template_carries_the_target_and_the_result_list_to_the_host()
+        {
+            var find = Host.New<ControllerElementTarget>();
+            var results = new Il2CppGeneric.List<ControllerTemplateElementTarget>();
+            IntPtr targetOnHost = IntPtr.Zero, listOnHost = IntPtr.Zero;
+            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0", (self, args) =>
+            {
+                targetOnHost = NativeRuntime.ArgObject(args, 0);
+                listOnHost = NativeRuntime.ArgObject(args, 1);
+                return NativeRuntime.Return(3);
+            });
+            var template = Host.New<ControllerTemplate>();
+
+            var count = template.Rewired_IControllerTemplate_GetElementTargets(find, new Il2CppGeneric.IList<ControllerTemplateElementTarget>(results.Pointer));
+
+            Assert.Equal(3, count);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(find.Pointer), targetOnHost);
+            Assert.Equal(results.Pointer, listOnHost);
+        }
+
+        [Fact]
+        public void Template_elements_bring_back_the_hosts_elements()
+        {
+            var press = Host.New<IControllerTemplateButton>();
+            var owner = Host.New<Controller>();
+            Host.Implement<ControllerTemplate.Stick2DElement>("NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0", (self, args) => press.Pointer);
+            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) => owner.Pointer);
+            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0", (self, args) => NativeRuntime.NewString("Gamepad"));
+            var template = Host.New<ControllerTemplate>();
+
+            Assert.Equal(press.Pointer, Host.New<ControllerTemplate.Stick2DElement>().press.Pointer);
+            Assert.Equal(owner.Pointer, template.Owner.Pointer);
+            Assert.Equal("Gamepad", template.Name);
+        }
+
+        [Fact]
+        public void A_template_without_elements_answers_null()
+        {
+            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0", (self, args) => IntPtr.Zero);
+
+            Assert.Null(Host.New<ControllerTemplate>().Elements);
+        }
+
+        [Fact]
+        public void A_template_binding_passes_its_target_and_element_to_the_native_constructor()
+        {
+            var target = Host.New<IControllerElementTarget>();
+            var element = Host.New<Controller.Button>();
+            IntPtr[] received = null;
+            Host.Implement<ControllerTemplate.TargetBinding>("NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0", (self, args) =>
+            {
+                received = new[] { NativeRuntime.ArgObject(args, 0), NativeRuntime.ArgObject(args, 1) };
+                return IntPtr.Zero;
+            });
+
+            new ControllerTemplate.TargetBinding(target, element);
+
+            Assert.Equal(new[] { target.Pointer, element.Pointer }, received);
+        }
+    }
+}
