@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 public sealed partial class ControllerManager : Il2CppSystem.Object
 {
-	public sealed partial class CXNyzcHaAJGlwRoxaoYGAMhfArJF : Il2CppSystem.Object
+	public sealed partial class CustomControllerEnumerator : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Each property reads and writes the native object's field directly, so a value set here
@@ -17,7 +17,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				// The field offset is read from the native field info on each access and added to
 				// the object's base address. Il2CppObjectBaseToPtrNotNull requires this wrapper to
 				// still have a live native object.
-				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_JuBRsvKTmZxhywVJTEjioOSyJssg));
+				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.currentFieldInfoPtr));
 				IntPtr intPtr = *(IntPtr*)val;
 				// A zero pointer maps to null instead of a wrapper. Non-zero pointers go through
 				// the object pool, which reuses or creates the managed wrapper.
@@ -29,7 +29,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				// The store goes through the IL2CPP write barrier so the native garbage collector
 				// sees the new reference. A raw pointer write would skip the barrier. A null value
 				// is stored as a zero pointer, which clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_JuBRsvKTmZxhywVJTEjioOSyJssg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.currentFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -37,14 +37,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_KkTJxBJEDCIibMeanXCTrNzEcbSdA));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.threadIdFieldInfoPtr));
 				return *(int*)(void*)ptr;
 			}
 			// The int field holds no object reference, so it is written in place without a write
 			// barrier.
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_KkTJxBJEDCIibMeanXCTrNzEcbSdA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.threadIdFieldInfoPtr)) = value;
 			}
 		}
 
@@ -52,14 +52,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_nLQhpTCpBxpiBoTtOCgLNoAZcUqC));
+				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.ownerFieldInfoPtr));
 				IntPtr intPtr = *(IntPtr*)val;
 				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerManager>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_nLQhpTCpBxpiBoTtOCgLNoAZcUqC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.ownerFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -67,7 +67,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.nameFieldInfoPtr));
+				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameFieldInfoPtr));
 				IntPtr intPtr = *(IntPtr*)val;
 				// A zero native pointer comes back as a null string. Otherwise the native string
 				// is converted into a new managed string.
@@ -78,7 +78,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Each assignment allocates a new native string and stores it through the write
 				// barrier, like the object fields.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.nameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -86,14 +86,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_lZiBHcDffKeMfIhJTwPrJYZGrBjdA));
+				IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameArgumentFieldInfoPtr));
 				IntPtr intPtr = *(IntPtr*)val;
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_lZiBHcDffKeMfIhJTwPrJYZGrBjdA)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameArgumentFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -101,12 +101,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_mbKZrtkOnLFMAQDHnHtSVGOTcHkFA));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.indexFieldInfoPtr));
 				return *(int*)(void*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_mbKZrtkOnLFMAQDHnHtSVGOTcHkFA)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.indexFieldInfoPtr)) = value;
 			}
 		}
 
@@ -114,12 +114,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_ahwetAkNkIuhTsMroAbzGhFetwsLc));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.countFieldInfoPtr));
 				return *(int*)(void*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CXNyzcHaAJGlwRoxaoYGAMhfArJF.NativeFieldInfoPtr_ahwetAkNkIuhTsMroAbzGhFetwsLc)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.countFieldInfoPtr)) = value;
 			}
 		}
 	}

@@ -39,14 +39,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uEtEHGuqRDxOhxcVUeYpCXGJUKOu);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(inputBehaviorItemsFieldPtr);
                 var value = *(IntPtr*)ptr;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.InputBehavior>>(value);
             }
             set
             {
                 var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uEtEHGuqRDxOhxcVUeYpCXGJUKOu), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(inputBehaviorItemsFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

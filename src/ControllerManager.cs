@@ -436,4 +436,244 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		}
 		return result;
 	}
+
+	static ControllerManager()
+	{
+		Il2CppClassPointerStore<ControllerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr);
+		NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "JHjORbMvfbXchsmpsuhIjUKYHcKC");
+		NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "iCtdIVAtyFJWwflGKOHpfkmKfrBvA");
+		NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ToaAqXYbsnZFQEwIAiZKXxqwQzqK");
+		NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dXyRZfQdzqnGErXCGPNkZdeefYAEA");
+		NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rsOtFCRxsjrMooIjYrMvPogIvGZl");
+		keyboardFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "keyboard");
+		NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ywekduFIUwFuiVbtuBCRoLCXikJP");
+		configFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "config");
+		NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wwGMIdUfbnhuGHZnqLFykCJUYtgRA");
+		backupSlotArrayFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "backupSlotArray");
+		NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "CJCRlieEiWHwANLMCeuObknRwoMk");
+		activeSourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "activeSource");
+		NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "taXkafgPURYQrTgiqDtBFkXsgFoo");
+		NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rihOtrCqEjIrgWGYDJZupDtwtXSF");
+		NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UTgTALmyiitEFlkrCSFeCqtpwTvu");
+		NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "lFaPQxDlLYUTdbtDVgNATCabGaIe");
+		NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tnaPIZzfkQrXDvZHtpYSNyrfhdop");
+		NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "YoqapCHtSOmOFCThuxXEugiCpKQp");
+		NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tqCgvkEhshbXPlHenRHRgFutMiLS");
+		NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "oYfsZmCSCMwEgOIBACcwNighHnzdA");
+		customControllersFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "customControllers");
+		NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "hFbIJNjHxvkujOSTKLdRpwBMHEcNA");
+		NativeFieldInfoPtr_LopgiPxZDIMgGMSttNtzyxrbcYtJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "LopgiPxZDIMgGMSttNtzyxrbcYtJ");
+		isConnectedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "isConnected");
+		NativeFieldInfoPtr_ITxOtkJjWBejXkEdzYBpTDQieAGM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ITxOtkJjWBejXkEdzYBpTDQieAGM");
+		NativeFieldInfoPtr_soQAbIYQhMJBEMeATYyuMUdkRnVl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "soQAbIYQhMJBEMeATYyuMUdkRnVl");
+		NativeFieldInfoPtr_uaKhKsPIHGidaBOBMqhbdGnDmHTS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "uaKhKsPIHGidaBOBMqhbdGnDmHTS");
+		NativeFieldInfoPtr_QOvIgWCrcTfKmoMgqAhjeCoYJjOqA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "QOvIgWCrcTfKmoMgqAhjeCoYJjOqA");
+		NativeFieldInfoPtr_wHBNfPQRKjOKUJCLnhxcRtWspiiv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wHBNfPQRKjOKUJCLnhxcRtWspiiv");
+		NativeFieldInfoPtr_trzWNAQXLPLiXPoHSQYyAvUPIgFK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "trzWNAQXLPLiXPoHSQYyAvUPIgFK");
+		priorityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "priority");
+		NativeFieldInfoPtr_AtpwxCPeFJecKnDXEbapCZJyNMyvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "AtpwxCPeFJecKnDXEbapCZJyNMyvA");
+		NativeFieldInfoPtr_dxsjbBIAKsFUcFLXkHfPfoaNlyMBb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dxsjbBIAKsFUcFLXkHfPfoaNlyMBb");
+		bindingChangedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "bindingChanged");
+		controllerStatusChangedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "controllerStatusChanged");
+		NativeFieldInfoPtr_UMxxdsrwMdDovyunUkbNpocQdKZhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UMxxdsrwMdDovyunUkbNpocQdKZhA");
+		NativeFieldInfoPtr_aBfmtITHHHagkOXqQxthYRMctTJe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "aBfmtITHHHagkOXqQxthYRMctTJe");
+		NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "IVcfeyLraWTqJUGUOJNpIfxLmWpu", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_zOkvKygoMMauCAxxQImYhIWJVpijA_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zOkvKygoMMauCAxxQImYhIWJVpijA", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_uDvHqqCimNbJtmjKatsVWSJgWoVn_Public_add_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uDvHqqCimNbJtmjKatsVWSJgWoVn", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
+		NativeMethodInfoPtr_LPDgtIiavLfRdrOwwMkoiVBhJinC_Public_rem_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "LPDgtIiavLfRdrOwwMkoiVBhJinC", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
+		NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Data.ConfigVars", "Rewired.InputManagers.PlatformInputManager");
+		NativeMethodInfoPtr_xZElsPecOhCRVRZXFLhLrfmpoLWW_Public_get_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "xZElsPecOhCRVRZXFLhLrfmpoLWW", "System.Collections.Generic.IList<Rewired.Joystick>");
+		NativeMethodInfoPtr_YTvnIYWChvJbJDmIgOKTNRnicZUN_Public_get_List_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "YTvnIYWChvJbJDmIgOKTNRnicZUN", "System.Collections.Generic.List<Rewired.Joystick>");
+		NativeMethodInfoPtr_imvGqkKyoNnuXLxyibsreAtEnubOA_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "imvGqkKyoNnuXLxyibsreAtEnubOA", "System.Int32");
+		NativeMethodInfoPtr_fNSDLNncRPZIPNJbVwbXgnDdXmCA_Public_get_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fNSDLNncRPZIPNJbVwbXgnDdXmCA", "Rewired.Mouse");
+		NativeMethodInfoPtr_daobWAQvmodOkleCEOSNxIGrmERm_Public_get_Keyboard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "daobWAQvmodOkleCEOSNxIGrmERm", "Rewired.Keyboard");
+		NativeMethodInfoPtr_REoToDJAmqtwjwsFvFtTFzRlFQAp_Public_get_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "REoToDJAmqtwjwsFvFtTFzRlFQAp", "System.Collections.Generic.IList<Rewired.CustomController>");
+		NativeMethodInfoPtr_BMtgBnEyBUiLsLnvCPHZDtwiuecmc_Public_get_List_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "BMtgBnEyBUiLsLnvCPHZDtwiuecmc", "System.Collections.Generic.List<Rewired.CustomController>");
+		NativeMethodInfoPtr_VwxuZXXvDslNfrjOynCFgKKxPEUb_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VwxuZXXvDslNfrjOynCFgKKxPEUb", "System.Int32");
+		NativeMethodInfoPtr_vlQLiqEqAYgDvmfaLjAmblLbCeUDA_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "vlQLiqEqAYgDvmfaLjAmblLbCeUDA", "System.Void", "System.Action<System.Int32,Rewired.ControllerDataUpdater>", "System.Collections.Generic.List<Rewired.InputBehavior>");
+		NativeMethodInfoPtr_FtmXOPHeDucpTJAXvzBvKipxevqUA_Public_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "FtmXOPHeDucpTJAXvzBvKipxevqUA", "System.Void", "Rewired.UpdateControllerInfoEventArgs");
+		NativeMethodInfoPtr_jbvknSaUCYFkpbMPmNDLZkMayhgA_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "jbvknSaUCYFkpbMPmNDLZkMayhgA", "System.Void", "Rewired.BridgedController");
+		NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "NluFVZOmEdfIihsYSviuLVaHBSqQA", "System.Int32");
+		NativeMethodInfoPtr_tRocomcAdzSwRUKyhsFHEqbiBRSY_Public_Il2CppReferenceArray_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tRocomcAdzSwRUKyhsFHEqbiBRSY", "Rewired.Joystick[]");
+		NativeMethodInfoPtr_uTUhaqGFxiJfTlIPMepSVJCtjepO_Public_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uTUhaqGFxiJfTlIPMepSVJCtjepO", "System.String[]");
+		NativeMethodInfoPtr_EuYlOwGByGcjkhGZEjQpxtkdIAtYA_Public_Il2CppReferenceArray_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "EuYlOwGByGcjkhGZEjQpxtkdIAtYA", "Rewired.CustomController[]");
+		NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "Rewired.Controller");
+		NativeMethodInfoPtr_pYLDJOAdqXcoeHwHbrNitanbCSCj_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "pYLDJOAdqXcoeHwHbrNitanbCSCj", "Rewired.ControllerType");
+		NativeMethodInfoPtr_tDZaGRsaWIiHQQJqyHidalLxUdxk_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tDZaGRsaWIiHQQJqyHidalLxUdxk", "System.Void", "Rewired.ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_SfyzTycxaYBIcHcnijkYaIjbYdyvA_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SfyzTycxaYBIcHcnijkYaIjbYdyvA", "System.Void", "Rewired.ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_zSDYNKOenmIgOfvfssrNYrwOKrqyA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zSDYNKOenmIgOfvfssrNYrwOKrqyA", "System.Void");
+		NativeMethodInfoPtr_SYWBmQWGbESXFkiROrySDlnMiiZT_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SYWBmQWGbESXFkiROrySDlnMiiZT", "System.Void");
+		NativeMethodInfoPtr_fnwueQKxixhfMDZUnrVbWQSXhwBH_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fnwueQKxixhfMDZUnrVbWQSXhwBH", "System.Int32");
+		NativeMethodInfoPtr_HsZGKyJOKfcUcWwkisGbzAVtFkKE_Private_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "HsZGKyJOKfcUcWwkisGbzAVtFkKE", "System.Void", "System.Collections.Generic.List<Rewired.InputBehavior>");
+		NativeMethodInfoPtr_guSdkZjivxdnFPPrYshMEYUfYNmR_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "guSdkZjivxdnFPPrYshMEYUfYNmR", "System.Void", "Rewired.BridgedController");
+		NativeMethodInfoPtr_sqGDKheYfKoIVaijjUVlayeZxhdGA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "sqGDKheYfKoIVaijjUVlayeZxhdGA", "System.Void");
+		NativeMethodInfoPtr_VMVYflhDRHwpkUGCEXGxaIzdewCR_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VMVYflhDRHwpkUGCEXGxaIzdewCR", "System.Boolean", "Rewired.CustomController");
+		NativeMethodInfoPtr_XJxVERbCTebDFewIMenVdcSCttch_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "XJxVERbCTebDFewIMenVdcSCttch", "System.Boolean", "Rewired.CustomController");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "Dispose", "System.Void");
+		NativeMethodInfoPtr_PMjnTVjNSDbQbJSjAIpgmniGpsVTA_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PMjnTVjNSDbQbJSjAIpgmniGpsVTA", "System.Void");
+		NativeMethodInfoPtr_BxWuBPKKeRkhmWGLYVCBMADWxXu_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "BxWuBPKKeRkhmWGLYVCBMADWxXu", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_rBiGDDjqzqveTxluROnOMwmzwIme_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "rBiGDDjqzqveTxluROnOMwmzwIme", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_GvwyvlOsQoCesaQOXTZVytvFDfiT_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "GvwyvlOsQoCesaQOXTZVytvFDfiT", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_jaSzMGSUULvcIhIhyPWeWuUmIKhB_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "jaSzMGSUULvcIhIhyPWeWuUmIKhB", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_AtpErXHLfiStGhmIdUjUENJmMLmO_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "AtpErXHLfiStGhmIdUjUENJmMLmO", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "T");
+		NativeMethodInfoPtr_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "NcvliTkPGGBGpogeMSIcGZFOsXIU", "System.Collections.Generic.IList<T>");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC;
+
+	private static readonly IntPtr NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl;
+
+	private static readonly IntPtr keyboardFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP;
+
+	private static readonly IntPtr configFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA;
+
+	private static readonly IntPtr backupSlotArrayFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk;
+
+	private static readonly IntPtr activeSourceFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop;
+
+	private static readonly IntPtr NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS;
+
+	private static readonly IntPtr NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA;
+
+	private static readonly IntPtr customControllersFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LopgiPxZDIMgGMSttNtzyxrbcYtJ;
+
+	private static readonly IntPtr isConnectedFieldInfoPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ITxOtkJjWBejXkEdzYBpTDQieAGM;
+
+	private static readonly IntPtr NativeFieldInfoPtr_soQAbIYQhMJBEMeATYyuMUdkRnVl;
+
+	private static readonly IntPtr NativeFieldInfoPtr_uaKhKsPIHGidaBOBMqhbdGnDmHTS;
+
+	private static readonly IntPtr NativeFieldInfoPtr_QOvIgWCrcTfKmoMgqAhjeCoYJjOqA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_wHBNfPQRKjOKUJCLnhxcRtWspiiv;
+
+	private static readonly IntPtr NativeFieldInfoPtr_trzWNAQXLPLiXPoHSQYyAvUPIgFK;
+
+	private static readonly IntPtr priorityFieldInfoPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AtpwxCPeFJecKnDXEbapCZJyNMyvA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dxsjbBIAKsFUcFLXkHfPfoaNlyMBb;
+
+	private static readonly IntPtr bindingChangedFieldInfoPtr;
+
+	private static readonly IntPtr controllerStatusChangedFieldInfoPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UMxxdsrwMdDovyunUkbNpocQdKZhA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aBfmtITHHHagkOXqQxthYRMctTJe;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_zOkvKygoMMauCAxxQImYhIWJVpijA_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_uDvHqqCimNbJtmjKatsVWSJgWoVn_Public_add_Void_Action_2_ControllerType_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LPDgtIiavLfRdrOwwMkoiVBhJinC_Public_rem_Void_Action_2_ControllerType_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_xZElsPecOhCRVRZXFLhLrfmpoLWW_Public_get_IList_1_Joystick_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_YTvnIYWChvJbJDmIgOKTNRnicZUN_Public_get_List_1_Joystick_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_imvGqkKyoNnuXLxyibsreAtEnubOA_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_fNSDLNncRPZIPNJbVwbXgnDdXmCA_Public_get_Mouse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_daobWAQvmodOkleCEOSNxIGrmERm_Public_get_Keyboard_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_REoToDJAmqtwjwsFvFtTFzRlFQAp_Public_get_IList_1_CustomController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BMtgBnEyBUiLsLnvCPHZDtwiuecmc_Public_get_List_1_CustomController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_VwxuZXXvDslNfrjOynCFgKKxPEUb_Public_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_vlQLiqEqAYgDvmfaLjAmblLbCeUDA_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FtmXOPHeDucpTJAXvzBvKipxevqUA_Public_Void_UpdateControllerInfoEventArgs_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_jbvknSaUCYFkpbMPmNDLZkMayhgA_Public_Void_BridgedController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_tRocomcAdzSwRUKyhsFHEqbiBRSY_Public_Il2CppReferenceArray_1_Joystick_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_uTUhaqGFxiJfTlIPMepSVJCtjepO_Public_Il2CppStringArray_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EuYlOwGByGcjkhGZEjQpxtkdIAtYA_Public_Il2CppReferenceArray_1_CustomController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public_Controller_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_pYLDJOAdqXcoeHwHbrNitanbCSCj_Public_ControllerType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_tDZaGRsaWIiHQQJqyHidalLxUdxk_Public_Void_ActiveControllerChangedDelegate_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SfyzTycxaYBIcHcnijkYaIjbYdyvA_Public_Void_ActiveControllerChangedDelegate_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_zSDYNKOenmIgOfvfssrNYrwOKrqyA_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SYWBmQWGbESXFkiROrySDlnMiiZT_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_fnwueQKxixhfMDZUnrVbWQSXhwBH_Private_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HsZGKyJOKfcUcWwkisGbzAVtFkKE_Private_Void_List_1_InputBehavior_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_guSdkZjivxdnFPPrYshMEYUfYNmR_Private_Void_BridgedController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_sqGDKheYfKoIVaijjUVlayeZxhdGA_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_VMVYflhDRHwpkUGCEXGxaIzdewCR_Private_Boolean_CustomController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_XJxVERbCTebDFewIMenVdcSCttch_Private_Boolean_CustomController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PMjnTVjNSDbQbJSjAIpgmniGpsVTA_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BxWuBPKKeRkhmWGLYVCBMADWxXu_Private_Boolean_IList_1___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_rBiGDDjqzqveTxluROnOMwmzwIme_Private_Boolean_IList_1___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GvwyvlOsQoCesaQOXTZVytvFDfiT_Private_Boolean_IList_1___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_jaSzMGSUULvcIhIhyPWeWuUmIKhB_Private_Boolean_IList_1___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AtpErXHLfiStGhmIdUjUENJmMLmO_Private_Boolean_IList_1___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0;
 }

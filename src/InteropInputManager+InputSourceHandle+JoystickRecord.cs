@@ -12,8 +12,28 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 {
 	public partial class InputSourceHandle : Il2CppSystem.Object
 	{
+		static InputSourceHandle()
+		{
+			Il2CppClassPointerStore<InputSourceHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropInputManager>.NativeClassPtr, "InputSourceHandle");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputSourceHandle>.NativeClassPtr);
+		}
+
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
+			private static readonly IntPtr indexFieldInfoPtr;
+
+			private static readonly IntPtr NativeFieldInfoPtr_cYyIFzRaiKAjBcObNqmPAHobcAVKB;
+
+			private static readonly IntPtr NativeFieldInfoPtr_igFVldxtHAlzJvAcYGiCewOIKDYG;
+
+			private static readonly IntPtr NativeFieldInfoPtr_nZEQyejpIdODEZFTOSYhGuNYePpI;
+
+			private static readonly IntPtr NativeFieldInfoPtr_AGrgJvTsrbHHpsaqqdFLQWMHToTc;
+
+			private static readonly IntPtr NativeMethodInfoPtr_qTLewvlmCLqzgJvchTbWvFQjXDvj_Public_Boolean_hhDeAveYQHCURcwmzjBqFtuIOEwJA_HDtSFnJiolYFtvyfJRsJYBGSqBVy_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			[CallerCount(0)]
 			public unsafe JoystickRecord()
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr))
@@ -140,23 +160,23 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			/// Field and method pointers for the native enumerator over joystick records; each one
 			/// is resolved against the native class before use.
 			/// </summary>
-			private static readonly IntPtr stateFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_kNcJmoaWFAArjxQBVbaJmWNswisL;
 
-			private static readonly IntPtr currentFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_XaIOPPlMOyAthHcDlAibjTDpKNjIA;
 
-			private static readonly IntPtr initialThreadIdFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_waLiovMIrTsAmrHPezfALZmWKMOP;
 
 			private static readonly IntPtr indexFieldInfoPtr;
 
-			private static readonly IntPtr recordsFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_pDJCFfhmOZOiqCHMgehOOVUomEuFA;
 
-			private static readonly IntPtr recordFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_QEgPmWnENnbwvLpatEboiNlaVahkA;
 
-			private static readonly IntPtr countFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_KfbyoFEwtimbbYCcwaesgLAnfVOMA;
 
-			private static readonly IntPtr slotFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_JnCBrBcucmUXzqebkTVXPdffymvMA;
 
-			private static readonly IntPtr slotArgumentFieldInfoPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_stCPMHKDDQNBbtcIaXSLgYUEicAx;
 
 			private static readonly IntPtr sourceFieldInfoPtr;
 
@@ -166,13 +186,13 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 		}

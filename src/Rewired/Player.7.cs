@@ -37,7 +37,7 @@ namespace Rewired {
                     // and the native check decides how to treat it.
                     __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(category);
                     __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
-                    var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OevkdtbfBNUeUhrdhGPaWrXWHLzp_Private_Boolean_InputMapCategory_ControllerMap_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                    var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesCategory_Private_Boolean_InputMapCategory_ControllerMap_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native invoke returns the bool boxed, so it is unboxed and read as one
                     // byte. A non-null result is assumed here; the exception check above is the
@@ -56,7 +56,7 @@ namespace Rewired {
                     get {
                         // The field offset is queried on every access rather than cached; the
                         // address is the object base plus that offset.
-                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gFXCyVUULTBzCgaNPhVBBOBCrKViA));
+                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle1));
                         var value = *(IntPtr*)ptr;
                         // A zero pointer maps to null; otherwise the pool returns a managed
                         // wrapper for the native player.
@@ -67,7 +67,7 @@ namespace Rewired {
                         // The write must go through the GC write barrier so the collector sees the
                         // new reference; a raw pointer store could let it miss the player object.
                         // Assigning null stores a zero pointer.
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gFXCyVUULTBzCgaNPhVBBOBCrKViA)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle1)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

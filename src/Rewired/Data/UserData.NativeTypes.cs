@@ -222,10 +222,6 @@ public sealed partial class UserData : Object
 				}
 			}
 
-			/// <summary>
-			/// This field is resolved in the static constructor but has no managed accessor in this
-			/// class.
-			/// </summary>
 			private static readonly nint NativeLeaderFieldPtr;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -1,0 +1,208 @@
+using System;
+using Il2CppHost;
+using Il2CppInterop.Runtime;
+using Rewired;
+using Xunit;
+
+namespace InputInterop.Tests
+{
+    public unsafe class Part2PlayerTests
+    {
+        [Fact]
+        public void A_players_button_and_axis_by_action_name_reach_the_host_and_its_answer_comes_back()
+        {
+            string button = null, axis = null;
+            Host.Implement<Player>("NativeMethodInfoPtr_GetButton_Public_Boolean_String_0", (self, args) =>
+            {
+                button = NativeRuntime.ArgString(args, 0);
+                return NativeRuntime.Return(true);
+            });
+            Host.Implement<Player>("NativeMethodInfoPtr_GetAxis_Public_Single_String_0", (self, args) =>
+            {
+                axis = NativeRuntime.ArgString(args, 0);
+                return NativeRuntime.Return(-0.5f);
+            });
+            var player = Host.New<Player>();
+
+            Assert.True(player.GetButton("Jump"));
+            Assert.Equal(-0.5f, player.GetAxis("Move Horizontal"));
+            Assert.Equal("Jump", button);
+            Assert.Equal("Move Horizontal", axis);
+        }
+
+        [Fact]
+        public void A_players_button_and_axis_by_action_id_reach_the_host_and_its_answer_comes_back()
+        {
+            int button = -1, axis = -1;
+            Host.Implement<Player>("NativeMethodInfoPtr_GetButtonDown_Public_Boolean_Int32_0", (self, args) =>
+            {
+                button = NativeRuntime.Arg<int>(args, 0);
+                return NativeRuntime.Return(true);
+            });
+            Host.Implement<Player>("NativeMethodInfoPtr_GetAxis_Public_Single_Int32_0", (self, args) =>
+            {
+                axis = NativeRuntime.Arg<int>(args, 0);
+                return NativeRuntime.Return(0.25f);
+            });
+            var player = Host.New<Player>();
+
+            Assert.True(player.GetButtonDown(7));
+            Assert.Equal(0.25f, player.GetAxis(12));
+            Assert.Equal(7, button);
+            Assert.Equal(12, axis);
+        }
+
+        [Fact]
+        public void A_players_name_comes_from_the_host_and_a_new_descriptive_name_reaches_it()
+        {
+            IntPtr asked = IntPtr.Zero;
+            string written = null;
+            Host.Implement<Player>("NativeMethodInfoPtr_get_name_Public_get_String_0", (self, args) =>
+            {
+                asked = self;
+                return NativeRuntime.NewString("Player0");
+            });
+            Host.Implement<Player>("NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0", (self, args) =>
+            {
+                written = NativeRuntime.ArgString(args, 0);
+                return IntPtr.Zero;
+            });
+            var player = Host.New<Player>();
+
+            Assert.Equal("Player0", player.name);
+            player.descriptiveName = "First player";
+            Assert.Equal(player.Pointer, asked);
+            Assert.Equal("First player", written);
+        }
+
+        [Fact]
+        public void A_players_controllers_take_and_drop_a_controller_and_an_event_handler_through_the_host()
+        {
+            var player = Host.New<Player>();
+            var helper = Host.New<Player.ControllerHelper>();
+            var joystick = Host.New<Joystick>();
+            var handler = Host.New<Il2CppSystem.Action<ControllerAssignmentChangedEventArgs>>();
+            IntPtr assigned = IntPtr.Zero, removed = IntPtr.Zero, subscribed = IntPtr.Zero;
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0", (self, args) =>
+            {
+                assigned = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0", (self, args) =>
+                NativeRuntime.Return(NativeRuntime.ArgObject(args, 0) == assigned && removed == IntPtr.Zero));
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0", (self, args) =>
+            {
+                removed = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0", (self, args) =>
+            {
+                subscribed = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            var field = NativeRuntime.Native(typeof(Player), "NativeFieldInfoPtr_controllers");
+            *(IntPtr*)(player.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = helper.Pointer;
+
+            var controllers = player.controllers;
+            controllers.add_ControllerAddedEvent(handler);
+            controllers.AssignJoystick(joystick);
+            Assert.True(controllers.ContainsController(joystick));
+            controllers.RemoveController(joystick);
+
+            Assert.Equal(helper.Pointer, controllers.Pointer);
+            Assert.Equal(handler.Pointer, subscribed);
+            Assert.Equal(joystick.Pointer, assigned);
+            Assert.Equal(joystick.Pointer, removed);
+            Assert.False(controllers.ContainsController(joystick));
+        }
+
+        [Fact]
+        public void A_controller_set_and_its_entries_come_from_the_host()
+        {
+            var helper = Host.New<Player.ControllerHelper>();
+            var set = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>();
+            var entry = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>();
+            var joystick = Host.New<Joystick>();
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0", (self, args) => set.Pointer);
+            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>("NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0", (self, args) =>
+                NativeRuntime.Return(self == set.Pointer ? 1 : 0));
+            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) =>
+                self == entry.Pointer ? joystick.Pointer : IntPtr.Zero);
+            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0", (self, args) =>
+                NativeRuntime.Return(12.5));
+
+            var joysticks = helper.JoystickMapPair;
+
+            Assert.Equal(set.Pointer, joysticks.Pointer);
+            Assert.Equal(1, joysticks.Count);
+            Assert.Equal(joystick.Pointer, entry.BoundController.Pointer);
+            Assert.Equal(12.5, entry.LastActiveTime);
+        }
+
+        [Fact]
+        public void An_entrys_abstract_getter_runs_the_body_of_the_objects_own_class()
+        {
+            var entry = Host.New<Player.ControllerHelper.ControllerEntry>();
+            var controller = Host.New<Joystick>();
+            Host.Implement<Player.ControllerHelper.ControllerEntry>("NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0",
+                (self, args) => controller.Pointer, entry.ObjectClass);
+
+            Assert.Equal(controller.Pointer, entry.ActiveController.Pointer);
+        }
+
+        [Fact]
+        public void A_player_controller_made_by_the_factory_answers_through_the_host()
+        {
+            var definition = Host.New<PlayerController.Definition>();
+            var made = Host.New<PlayerController>();
+            IntPtr received = IntPtr.Zero;
+            Host.Implement<PlayerController.Factory>("NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0", (self, args) =>
+            {
+                received = NativeRuntime.ArgObject(args, 0);
+                return made.Pointer;
+            });
+            Host.Implement<PlayerController>("NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(self == made.Pointer ? 3 : -1));
+            Host.Implement<PlayerController>("NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
+
+            var controller = PlayerController.Factory.Create(definition);
+
+            Assert.Equal(definition.Pointer, received);
+            Assert.Equal(3, controller.playerId);
+            Assert.True(controller.enabled);
+        }
+
+        [Fact]
+        public void A_native_exception_comes_back_as_Il2CppException()
+        {
+            Host.Implement<Player>("NativeMethodInfoPtr_GetButton_Public_Boolean_String_0", (self, args) =>
+                throw new InvalidOperationException("no such action"));
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0", (self, args) =>
+                throw new InvalidOperationException("not assigned"));
+
+            Assert.Contains("no such action", Assert.Throws<Il2CppException>(() => Host.New<Player>().GetButton("Fire")).Message);
+            Assert.Contains("not assigned", Assert.Throws<Il2CppException>(() => Host.New<Player.ControllerHelper>().RemoveController(Host.New<Joystick>())).Message);
+        }
+
+        [Fact]
+        public void A_null_native_result_comes_back_as_null()
+        {
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0", (self, args) => IntPtr.Zero);
+            Host.Implement<PlayerController.Factory>("NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0", (self, args) => IntPtr.Zero);
+
+            Assert.Null(Host.New<Player.ControllerHelper>().GetLastActiveController());
+            Assert.Null(PlayerController.Factory.Create(null));
+            Assert.Null(Host.New<Player>().controllers);
+        }
+
+        [Fact]
+        public void The_last_active_controller_and_its_generic_form_reach_different_native_methods()
+        {
+            var controller = Host.New<Joystick>();
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0", (self, args) => controller.Pointer);
+
+            Assert.Equal(controller.Pointer, Host.New<Player.ControllerHelper>().GetLastActiveController().Pointer);
+            Assert.NotEqual(NativeRuntime.Native(typeof(Player.ControllerHelper), "NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0"),
+                NativeRuntime.Native(typeof(Player.ControllerHelper), "NativeMethodInfoPtr_GetLastActiveController_Public_T_0"));
+        }
+    }
+}
