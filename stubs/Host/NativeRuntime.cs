@@ -36,6 +36,7 @@ namespace Il2CppHost
             public IntPtr Class;
             public string Name;
             public int Offset = -1, Size = -1;
+            public bool HoldsReference;
             public IntPtr StaticStorage;
         }
 
@@ -141,12 +142,19 @@ namespace Il2CppHost
             return proxy.IsValueType;
         }
 
-        /// <summary>The host's part declares a value type's size, or a field's size, where metadata would tell it.</summary>
-        public static void DeclareSize(IntPtr classOrField, int size)
+        /// <summary>
+        /// The host's part declares a value type's size, or a field's size and whether it holds a reference,
+        /// where metadata would tell it.
+        /// </summary>
+        public static void DeclareSize(IntPtr classOrField, int size, bool holdsReference = false)
         {
             lock (Gate)
             {
-                if (Fields.TryGetValue(classOrField, out var field)) field.Size = size;
+                if (Fields.TryGetValue(classOrField, out var field))
+                {
+                    field.Size = size;
+                    field.HoldsReference = holdsReference;
+                }
                 else Class(classOrField).ValueSize = size;
             }
         }
@@ -226,10 +234,12 @@ namespace Il2CppHost
             Buffer.MemoryCopy((void*)storage, output, size, size);
         }
 
+        /// <summary>A reference field is given the object pointer itself, as the native runtime takes it; a value, its address.</summary>
         public static void SetStaticValue(IntPtr field, void* value)
         {
             var storage = StaticStorage(field, out var size);
-            Buffer.MemoryCopy(value, (void*)storage, size, size);
+            if (Field(field).HoldsReference) *(IntPtr*)storage = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)storage, size, size);
         }
 
         static IntPtr StaticStorage(IntPtr field, out int size)
