@@ -1,3 +1,4 @@
+using Il2CppSystem;
 using Object = Il2CppSystem.Object;
 
 public class LocalizedNameEntry : Object

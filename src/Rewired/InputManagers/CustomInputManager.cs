@@ -8,6 +8,16 @@ namespace Rewired.InputManagers
 {
     public partial class CustomInputManager : PlatformInputManager
     {
+        static CustomInputManager()
+        {
+            Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.InputManagers", "CustomInputManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr);
+        }
+
+        public CustomInputManager(nint pointer) : base(pointer)
+        {
+        }
+
         public partial class BridgedJoystick : Il2CppSystem.Object
         {
             public unsafe CustomInputSource.Joystick ActiveJoystick
