@@ -39,16 +39,15 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void The_delegate_cache_reads_its_shared_instance_and_null_from_the_host()
+        public void The_delegate_cache_keeps_its_shared_instance_and_null_in_the_native_static()
         {
             var field = NativeRuntime.Native(typeof(TouchJoystick.DelegateCache), "NativeFieldInfoPtr___9");
-            NativeRuntime.DeclareSize(field, 8);
-            var cache = Host.New<TouchJoystick.DelegateCache>().Pointer;
-            IL2CPP.il2cpp_field_static_set_value(field, &cache);
-            Assert.Equal(cache, TouchJoystick.DelegateCache.Instance.Pointer);
+            NativeRuntime.DeclareSize(field, 8, holdsReference: true);
+            var cache = Host.New<TouchJoystick.DelegateCache>();
+            TouchJoystick.DelegateCache.Instance = cache;
+            Assert.Equal(cache.Pointer, TouchJoystick.DelegateCache.Instance.Pointer);
 
-            var none = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_set_value(field, &none);
+            TouchJoystick.DelegateCache.Instance = null;
             Assert.Null(TouchJoystick.DelegateCache.Instance);
         }
 

@@ -62,19 +62,34 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void UnityTools_static_fields_read_what_the_host_holds()
+        public void UnityTools_static_fields_keep_what_the_host_and_the_proxy_set()
         {
             var isMobile = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_IsMobile");
             var tag = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_PlatformTag");
             NativeRuntime.DeclareSize(isMobile, 1);
-            NativeRuntime.DeclareSize(tag, 8);
+            NativeRuntime.DeclareSize(tag, 8, holdsReference: true);
             var yes = true;
-            var text = NativeRuntime.NewString("standalone");
             IL2CPP.il2cpp_field_static_set_value(isMobile, &yes);
-            IL2CPP.il2cpp_field_static_set_value(tag, &text);
+            UnityTools.PlatformTag = "standalone";
 
             Assert.True(UnityTools.IsMobile);
             Assert.Equal("standalone", UnityTools.PlatformTag);
+        }
+
+        [Fact]
+        public void An_equality_comparer_compares_the_boxed_values_the_host_receives()
+        {
+            var comparer = Host.New<EqualityComparerNoAlloc<int>.Int32EqualityComparer>();
+            Host.Implement<EqualityComparerNoAlloc<int>.Int32EqualityComparer>("NativeMethodInfoPtr_get_Instance_Public_Static_0", (self, args) => comparer.Pointer);
+            Host.Implement<EqualityComparerNoAlloc<int>.Int32EqualityComparer>("NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0", (self, args) =>
+                NativeRuntime.Return(*(int*)IL2CPP.il2cpp_object_unbox(NativeRuntime.ArgObject(args, 0)) == *(int*)IL2CPP.il2cpp_object_unbox(NativeRuntime.ArgObject(args, 1))));
+            Il2CppSystem.Object Boxed(int value) => new Il2CppSystem.Object(NativeRuntime.Return(value));
+
+            var instance = EqualityComparerNoAlloc<int>.Int32EqualityComparer.Instance;
+
+            Assert.Equal(comparer.Pointer, instance.Pointer);
+            Assert.True(instance.System_Collections_IEqualityComparer_Equals(Boxed(7), Boxed(7)));
+            Assert.False(instance.System_Collections_IEqualityComparer_Equals(Boxed(7), Boxed(8)));
         }
 
         [Fact]
