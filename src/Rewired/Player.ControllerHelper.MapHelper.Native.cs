@@ -1,0 +1,153 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired
+{
+    public sealed partial class Player
+    {
+        public sealed partial class ControllerHelper
+        {
+            public sealed partial class MapHelper
+            {
+                private static readonly IntPtr NativeFieldInfoPtr_cgGGZKXhIWurIjDAjFrxiSATtBKK;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_UjNCjqgysnfSpoZGTfSwIiIlJQaX_Internal_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_AEcWqXFhCokVMJsTtUtfVoGOetCE_Private_yEgcbXPEsHapZFaBdnJojENwAljtA_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_OKMZPsszaxskrBBjJglWVXzNfvU_Internal_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1___Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1_ControllerMap_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_SDcwGwxaalIvaAEiopFxjtlIfMrIc_Private_Void_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_UPDRKsoATqGnjBXDiEPRhpIBNVqIA_Private_Void_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_wATsZknTufLPUpGUpieafcWlTdME_Private_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_jTbzPYQjdRygDYdvubJykVRYgZjFb_Private_Void_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QnjCjuQeMkUjqYAFPGpzdVxdvEzqA_Private_ControllerMap_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_iNexuTulcPfskCNIfhtnJWcjdeeF_Private_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ZRkEEBXcFtbqorwmIHhFCmZtPJgr_Private_Int32_Controller_String_List_1_ControllerMap_0;
+
+                static MapHelper()
+                {
+                    Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper>.NativeClassPtr);
+                    NativeFieldInfoPtr_cgGGZKXhIWurIjDAjFrxiSATtBKK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "cgGGZKXhIWurIjDAjFrxiSATtBKK");
+                    NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper", "Rewired.ControllerMapContext", "Rewired.ControllerMapLayoutManager.LayoutState", "Rewired.ControllerMapEnabler.EnablerState");
+                    NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_layoutManager", "Rewired.ControllerMapLayoutManager");
+                    NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_mapEnabler", "Rewired.ControllerMapEnabler");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "System.Int32", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMaps", "System.Collections.Generic.IEnumerable<T>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMaps", "System.Int32", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "System.String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "System.Int32", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMapsInCategory", "System.Int32", "System.String", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMaps", "System.Collections.Generic.IList<Rewired.ControllerMap>", "Rewired.Controller");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMap", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetFirstMapInCategory", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "AddMap", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
+                    NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_InputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
+                    NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetInputBehavior", "Rewired.InputBehavior", "System.String");
+                    NativeMethodInfoPtr_UjNCjqgysnfSpoZGTfSwIiIlJQaX_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "UjNCjqgysnfSpoZGTfSwIiIlJQaX", "System.Void");
+                    NativeMethodInfoPtr_AEcWqXFhCokVMJsTtUtfVoGOetCE_Private_yEgcbXPEsHapZFaBdnJojENwAljtA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AEcWqXFhCokVMJsTtUtfVoGOetCE", "Rewired.Player.ControllerHelper.ControllerMapState");
+                    NativeMethodInfoPtr_OKMZPsszaxskrBBjJglWVXzNfvU_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "OKMZPsszaxskrBBjJglWVXzNfvU", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1___Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "QDAKowyrKrWcESPmUKREiSjDhsheA", "System.Collections.Generic.IList<T>", "Rewired.Controller");
+                    NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "QDAKowyrKrWcESPmUKREiSjDhsheA", "System.Collections.Generic.IList<Rewired.ControllerMap>", "Rewired.Controller");
+                    NativeMethodInfoPtr_SDcwGwxaalIvaAEiopFxjtlIfMrIc_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "SDcwGwxaalIvaAEiopFxjtlIfMrIc", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_UPDRKsoATqGnjBXDiEPRhpIBNVqIA_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "UPDRKsoATqGnjBXDiEPRhpIBNVqIA", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_wATsZknTufLPUpGUpieafcWlTdME_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "wATsZknTufLPUpGUpieafcWlTdME", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_jTbzPYQjdRygDYdvubJykVRYgZjFb_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "jTbzPYQjdRygDYdvubJykVRYgZjFb", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_QnjCjuQeMkUjqYAFPGpzdVxdvEzqA_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "QnjCjuQeMkUjqYAFPGpzdVxdvEzqA", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_iNexuTulcPfskCNIfhtnJWcjdeeF_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "iNexuTulcPfskCNIfhtnJWcjdeeF", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_ZRkEEBXcFtbqorwmIHhFCmZtPJgr_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ZRkEEBXcFtbqorwmIHhFCmZtPJgr", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                }
+
+                private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_Int32_List_1_T_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_GetAllMapsInCategory_Public_Int32_String_List_1_T_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_AEcWqXFhCokVMJsTtUtfVoGOetCE_Private_yEgcbXPEsHapZFaBdnJojENwAljtA_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AEcWqXFhCokVMJsTtUtfVoGOetCE_Private_yEgcbXPEsHapZFaBdnJojENwAljtA_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1___Controller_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1___Controller_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+            }
+        }
+    }
+}
