@@ -14,6 +14,22 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object {
+                    static ActionElementMapEnumerator() {
+                        Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionElementMapEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "YxuFOVILNmHhGeDHIhyfeGvtdweyB");
+                        NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "irOQgZQFpvqXYzBlMXzhOVUZeynK");
+                        NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "gOppuisYJjDmKrcUCuAaCyXuYPTh");
+                        NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "AOLuShApKlSdUlwWwnjyHnXtnMJh");
+                        NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "kzdRlJHIJkDMDQnmQeVwYTmOvHbx");
+                        NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "dzCOirmgLNHlGxpCEzHeFxKVCBmd");
+                        NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "IfZezfDlQAcQAHPOAIZYmxWdAwCe");
+                        NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "ftqOBoDUbzjGhFgWMaqnUrwwtUDq");
+                        NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "oHhRFsWojjqmSOkyklqXrXbPfBcT");
+                        NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "nDUaLnJKDwuXCiCXjAMZflkxalQZA");
+                        NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "CNlSHvyFePGfuvLLisFFZJcbZAJC");
+                    }
+                    public ActionElementMapEnumerator(IntPtr pointer) : base(pointer) { }
                     public unsafe int MapIndex {
                         get {
                             // The field address is the object's native pointer plus the field

@@ -193,6 +193,11 @@ public sealed partial class Player
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100668415);
 				}
 
+				public ControllerPollingInfoEnumerator(nint pointer)
+					: base(pointer)
+				{
+				}
+
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe void System_IDisposable_Dispose()

@@ -123,24 +123,24 @@ namespace Rewired
                         }
                     }
                 }
-                public sealed partial class ActionElementMapEnumerator9 : Il2CppSystem.Object
+                public sealed partial class ActionElementMapEnumerator8 : Il2CppSystem.Object
                 {
                     // Fields
-                    private static readonly nint NativeFieldInfoPtrSlot01;
-                    private static readonly nint NativeFieldInfoPtrSlot02;
-                    private static readonly nint NativeFieldInfoPtrSlot03;
-                    private static readonly nint NativeFieldInfoPtrSlot04;
-                    private static readonly nint NativeFieldInfoPtrSlot05;
-                    private static readonly nint NativeFieldInfoPtrSlot06;
-                    private static readonly nint NativeFieldInfoPtrSlot07;
-                    private static readonly nint NativeFieldInfoPtrSlot08;
-                    private static readonly nint NativeFieldInfoPtrSlot09;
-                    private static readonly nint NativeFieldInfoPtrSlot10;
-                    private static readonly nint NativeFieldInfoPtrSlot11;
-                    private static readonly nint NativeFieldInfoPtrSlot12;
-                    private static readonly nint NativeFieldInfoPtrSlot13;
-                    private static readonly nint NativeFieldInfoPtrSlot14;
-                    private static readonly nint NativeFieldInfoPtrSlot15;
+                    private static readonly nint StateFieldPtr;
+                    private static readonly nint ElementFieldPtr;
+                    private static readonly nint ThreadIdFieldPtr;
+                    private static readonly nint IndexFieldPtr;
+                    private static readonly nint NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA;
+                    private static readonly nint NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu;
+                    private static readonly nint NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY;
+                    private static readonly nint NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg;
+                    private static readonly nint NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg;
+                    private static readonly nint NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom;
+                    private static readonly nint NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB;
+                    private static readonly nint NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW;
+                    private static readonly nint NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY;
+                    private static readonly nint NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb;
+                    private static readonly nint NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM;
                     /// <summary>
                     /// Method handles cover a constructor taking one int, ReleaseResources, and
                     /// explicit IDisposable, IEnumerator and IEnumerable members. Per the handle

@@ -37,7 +37,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint ptr = default(nint);
-					nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HJehcZDpFdNMNsgyiBNVJcqdbtqo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+					nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finally_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -123,12 +123,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QrhisdhnXAJNBhHuFmPCyFifcbmjA);
+						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr);
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QrhisdhnXAJNBhHuFmPCyFifcbmjA)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr)) = value;
 					}
 				}
 
@@ -140,7 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cdpFLjaMdkVJOwoNRyMpGdJoAUIRA);
+						nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentInfoFieldPtr);
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, instance));
 					}
 				}
@@ -149,12 +149,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DYxioIZjgdIdQjtEgfEeODvgQJJUA);
+						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lengthFieldPtr);
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DYxioIZjgdIdQjtEgfEeODvgQJJUA)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lengthFieldPtr)) = value;
 					}
 				}
 
@@ -202,12 +202,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJThLjNJwNuPfzwhxiBLxApleopF);
+						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(index2FieldPtr);
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJThLjNJwNuPfzwhxiBLxApleopF)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(index2FieldPtr)) = value;
 					}
 				}
 
@@ -215,12 +215,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uCKfiMJiHZrmorYekMwfSELURpndA);
+						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(limitFieldPtr);
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uCKfiMJiHZrmorYekMwfSELURpndA)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(limitFieldPtr)) = value;
 					}
 				}
 
@@ -250,19 +250,19 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// These hold native field and method handles. Every offset lookup and invoke made
 				/// through them depends on their being set before first use.
 				/// </summary>
-				private static readonly nint nativeFieldInfoPtrIteratorState;
+				private static readonly nint nativeStateFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrCurrent;
+				private static readonly nint nativeCurrentFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrCurrentInfo;
+				private static readonly nint nativeThreadIdFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrHelper;
+				private static readonly nint nativeOwnerFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrSource;
+				private static readonly nint nativeJoysticksFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrIndex;
+				private static readonly nint nativeIndexFieldPtr;
 
-				private static readonly nint nativeFieldInfoPtrCount;
+				private static readonly nint nativeCountFieldPtr;
 
 				private static readonly nint nativeCursorFieldPtr;
 
@@ -272,7 +272,7 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-				private static readonly nint NativeMethodInfoPtr_ClearState_Private_Void_0;
+				private static readonly nint NativeMethodInfoPtr_ResetState_Private_Void_0;
 
 				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
 

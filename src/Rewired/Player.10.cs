@@ -79,11 +79,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.IsBlockedFieldInfoPtr));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.IsBlockedFieldInfoPtr)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS)) = value;
 						}
 					}
 
@@ -120,7 +120,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.ConflictsFieldInfoPtr));
+							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw));
 							// This uses the same zero-to-null rule as Helper. A non-zero pointer
 							// is wrapped as the generic enumerator interface, so callers iterate
 							// the native conflict sequence through that wrapper.
@@ -131,7 +131,7 @@ namespace Rewired
 							System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// This write needs the same barrier as Helper's setter, because it
 							// replaces a reference the native collector must be able to trace.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.ConflictsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}
@@ -140,41 +140,41 @@ namespace Rewired
 				{
 					private static readonly System.IntPtr FieldInfoPtr1;
 
-					private static readonly System.IntPtr FieldInfoPtr2;
+					private static readonly System.IntPtr NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP;
 
-					private static readonly System.IntPtr FieldInfoPtr3;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq;
 
-					private static readonly System.IntPtr FieldInfoPtr4;
+					private static readonly System.IntPtr NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA;
 
-					private static readonly System.IntPtr FieldInfoPtr5;
+					private static readonly System.IntPtr NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA;
 
 					private static readonly System.IntPtr FieldInfoPtr6;
 
-					private static readonly System.IntPtr FieldInfoPtr7;
+					private static readonly System.IntPtr NativeFieldInfoPtr_eJRAvyAvvlaDotLMstcqGqAmhqZD;
 
-					private static readonly System.IntPtr FieldInfoPtr8;
+					private static readonly System.IntPtr NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA;
 
 					private static readonly System.IntPtr FieldInfoPtr9;
 
-					private static readonly System.IntPtr FieldInfoPtr10;
+					private static readonly System.IntPtr NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb;
 
 					private static readonly System.IntPtr FieldInfoPtr11;
 
-					private static readonly System.IntPtr FieldInfoPtr12;
+					private static readonly System.IntPtr NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP;
 
-					private static readonly System.IntPtr FieldInfoPtr13;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA;
 
-					private static readonly System.IntPtr FieldInfoPtr14;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn;
 
-					private static readonly System.IntPtr FieldInfoPtr15;
+					private static readonly System.IntPtr NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT;
 
-					private static readonly System.IntPtr FieldInfoPtr16;
+					private static readonly System.IntPtr NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH;
 
-					private static readonly System.IntPtr FieldInfoPtr17;
+					private static readonly System.IntPtr NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ;
 
-					private static readonly System.IntPtr FieldInfoPtr18;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT;
 
-					private static readonly System.IntPtr FieldInfoPtr19;
+					private static readonly System.IntPtr NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ;
 
 					private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -193,6 +193,47 @@ namespace Rewired
 					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
 
 					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+					/// <summary>
+					/// Runs once per closed type, as ConflictInfoEnumerator3's does: the generic
+					/// definition is found under ConflictCheckingHelper and closed over TControllerMap.
+					/// The files give no native name for the class or for the fields behind MapValue,
+					/// HasConflict and IsRemovable, so those are looked up by their managed names.
+					/// </summary>
+					static ConflictEnumerator()
+					{
+						nint nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictEnumerator`1");
+						Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedType));
+						Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TControllerMap>.NativeClassPtr));
+						Il2CppSystem.Type closedType = genericType.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType }));
+						Il2CppClassPointerStore<ConflictEnumerator<TControllerMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictEnumerator<TControllerMap>>.NativeClassPtr);
+
+						nint classPtr = Il2CppClassPointerStore<ConflictEnumerator<TControllerMap>>.NativeClassPtr;
+						NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP = IL2CPP.GetIl2CppField(classPtr, "yOWDlPbVWFsPdliSVgbdnRUsPlMP");
+						NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq = IL2CPP.GetIl2CppField(classPtr, "IdtVhfuRPWeiBsbhOMSxQcCWAzOq");
+						NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA = IL2CPP.GetIl2CppField(classPtr, "mZEuNoiFUMPTYFrbGwoRHPcWBqBKA");
+						NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA = IL2CPP.GetIl2CppField(classPtr, "JwdybJeoCLWljPiqrcrPYaBifTcDA");
+						FieldInfoPtr6 = IL2CPP.GetIl2CppField(classPtr, "MapValue");
+						NativeFieldInfoPtr_eJRAvyAvvlaDotLMstcqGqAmhqZD = IL2CPP.GetIl2CppField(classPtr, "eJRAvyAvvlaDotLMstcqGqAmhqZD");
+						NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA = IL2CPP.GetIl2CppField(classPtr, "fRLbyvHUsBNkBSITixwbOYcGKHmTA");
+						FieldInfoPtr9 = IL2CPP.GetIl2CppField(classPtr, "HasConflict");
+						NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb = IL2CPP.GetIl2CppField(classPtr, "yOrbioJgJnqncVKsSKkJWTwREuqCb");
+						FieldInfoPtr11 = IL2CPP.GetIl2CppField(classPtr, "IsRemovable");
+						NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP = IL2CPP.GetIl2CppField(classPtr, "yHUeTNGMRItGmbxNaJuWXunAFuCP");
+						NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA = IL2CPP.GetIl2CppField(classPtr, "TnzRvLvZCuvAkKnmDAJtfidBlNLBA");
+						NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn = IL2CPP.GetIl2CppField(classPtr, "OTRTuekUuZtTVNZJpRMwInjZMunn");
+						NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT = IL2CPP.GetIl2CppField(classPtr, "aQfOQPNMdJVeGPblCPpBfYAgLjMT");
+						NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH = IL2CPP.GetIl2CppField(classPtr, "jsEkCKQeHdxvygnHZJXNYbepATUH");
+						NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ = IL2CPP.GetIl2CppField(classPtr, "mkjUUEFSLbAvUGlANygRkpJRIXnJ");
+						NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT = IL2CPP.GetIl2CppField(classPtr, "SKyAJFHaDDCYTWROwUTLDRchSDNT");
+						NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ = IL2CPP.GetIl2CppField(classPtr, "tQiQaYqnKbijGNJIoTxFWzIEfdfQ");
+					}
+
+					public ConflictEnumerator(System.IntPtr pointer)
+						: base(pointer)
+					{
+					}
 				}
 			}
 		}

@@ -238,6 +238,60 @@ public sealed partial class Player : Il2CppSystem.Object
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+
+				private static readonly IntPtr elementIdFieldPtr;
+				private static readonly IntPtr NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA;
+				private static readonly IntPtr NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp;
+				private static readonly IntPtr currentMapFieldPtr;
+				private static readonly IntPtr NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH;
+				private static readonly IntPtr NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU;
+				private static readonly IntPtr NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg;
+				private static readonly IntPtr NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ;
+				private static readonly IntPtr NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB;
+				private static readonly IntPtr NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA;
+				private static readonly IntPtr NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq;
+				private static readonly IntPtr NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA;
+				private static readonly IntPtr categoryFieldPtr;
+				private static readonly IntPtr elementCountFieldPtr;
+				private static readonly IntPtr NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA;
+
+				/// <summary>
+				/// Runs once per closed type, as ConflictInfoEnumerator3's does: the generic definition is
+				/// found under ConflictCheckingHelper and closed over the map type. The files give no native
+				/// name for the class or for the fields behind ElementId, CurrentMap, Category and
+				/// ElementCount, so those are looked up by their managed names.
+				/// </summary>
+				static ConflictState()
+				{
+					nint nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictState`1");
+					Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedType));
+					Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr));
+					Il2CppSystem.Type closedType = genericType.MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType }));
+					Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr);
+
+					nint classPtr = Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr;
+					elementIdFieldPtr = IL2CPP.GetIl2CppField(classPtr, "ElementId");
+					NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA = IL2CPP.GetIl2CppField(classPtr, "BQdrCTCCnkpoJNiowTUDydGxCkuBA");
+					NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp = IL2CPP.GetIl2CppField(classPtr, "VjVphJMMDLlGUCTymAYaqhMEsibp");
+					currentMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "CurrentMap");
+					NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH = IL2CPP.GetIl2CppField(classPtr, "vlyhqjDusTQOAMTKTAjAvklPtyBH");
+					NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU = IL2CPP.GetIl2CppField(classPtr, "vjAdFUZeocScXCKtbDYzvwZBpMXU");
+					NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg = IL2CPP.GetIl2CppField(classPtr, "nKrenjbcmIWcbgdQIFBKxBISNIeg");
+					NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ = IL2CPP.GetIl2CppField(classPtr, "TvbdmKUeZcGCMjEwkaTOyFIeaeAQ");
+					NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB = IL2CPP.GetIl2CppField(classPtr, "IdgGAkHXrjwIbUBgopuwCYKgkcmrB");
+					NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA = IL2CPP.GetIl2CppField(classPtr, "QomeaBiCDnfxNqSUehIEpgzxHHHEA");
+					NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq = IL2CPP.GetIl2CppField(classPtr, "ipmgHUZUwJWidMVttazAsschIroq");
+					NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA = IL2CPP.GetIl2CppField(classPtr, "ExUdfCVGFlHCabzLAcyrkPfFjXaAA");
+					categoryFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Category");
+					elementCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "ElementCount");
+					NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA = IL2CPP.GetIl2CppField(classPtr, "ikIkcCypjHaMVeVcTyDMgFvNbYEeA");
+				}
+
+				public ConflictState(IntPtr pointer)
+					: base(pointer)
+				{
+				}
 			}
 
 			public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
@@ -247,20 +301,20 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// Each one is passed to il2cpp_field_get_offset in the same way as the field
 				/// pointers used by ConflictState.
 				/// </summary>
-				private unsafe static readonly nint Slot01FieldPtr;
-				private unsafe static readonly nint Slot02FieldPtr;
-				private unsafe static readonly nint Slot03FieldPtr;
-				private unsafe static readonly nint Slot04FieldPtr;
-				private unsafe static readonly nint Slot05FieldPtr;
-				private unsafe static readonly nint Slot06FieldPtr;
-				private unsafe static readonly nint Slot07FieldPtr;
-				private unsafe static readonly nint Slot08FieldPtr;
-				private unsafe static readonly nint Slot09FieldPtr;
-				private unsafe static readonly nint Slot10FieldPtr;
+				private unsafe static readonly nint NativeFieldInfoPtr_ConflictCountValue;
+				private unsafe static readonly nint NativeFieldInfoPtr_CurrentInfoValue;
+				private unsafe static readonly nint NativeFieldInfoPtr_ConflictIndexValue;
+				private unsafe static readonly nint NativeFieldInfoPtr_ConflictFlagsValue;
+				private unsafe static readonly nint ActionIdFieldPtr;
+				private unsafe static readonly nint NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB;
+				private unsafe static readonly nint NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA;
+				private unsafe static readonly nint NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas;
+				private unsafe static readonly nint NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ;
+				private unsafe static readonly nint NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX;
 				private unsafe static readonly nint IsReplacingFieldPtr;
-				private unsafe static readonly nint Slot12FieldPtr;
+				private unsafe static readonly nint NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp;
 				private unsafe static readonly nint ElementIndexFieldPtr;
-				private unsafe static readonly nint Slot14FieldPtr;
+				private unsafe static readonly nint NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb;
 				/// <summary>
 				/// These slots hold native method-info pointers for the constructor and the
 				/// explicit interface implementations: Dispose, MoveNext, Current, Reset and
@@ -269,7 +323,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 				private unsafe static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 				private unsafe static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-				private unsafe static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+				private unsafe static readonly nint NativeMethodInfoPtr_ReleaseState_Private_Void_0;
 				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
 				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 				private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

@@ -9,20 +9,8 @@ namespace Rewired
         {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
             {
-                public sealed partial class ConflictEnumerator2 : Il2CppSystem.Object
-                {
-                    /// <summary>
-                    /// Native method handles for the constructor, MoveNext, Current, Reset, Dispose
-                    /// and GetEnumerator members, so calls can be routed into the runtime's own
-                    /// implementation of each.
-                    /// </summary>
-                    private static readonly nint NativeMethodInfoPtr_Finally_Private_Void_0;
-                }
-
                 public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
                 {
-                    private static readonly nint ActionIdFieldPtr;
-
                     /// <summary>
                     /// Value-typed fields are read and written in place at the object's address. No
                     /// write barrier is involved because an int holds no object reference.

@@ -17,6 +17,31 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_ltpMdUSPllORSlnfMUUhWCpGzkzg;
+                    private static readonly IntPtr NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk;
+                    private static readonly IntPtr NativeFieldInfoPtr_RhgiYoekNgpWcoFkreOziBGgURdaA;
+                    private static readonly IntPtr NativeFieldInfoPtr_kUxkttmkTABOyQesKVuBatEYeAsJ;
+                    private static readonly IntPtr NativeFieldInfoPtr_qyqpCaSEryKsYvfaoHdhZheqAfYx;
+                    private static readonly IntPtr NativeFieldInfoPtr_DYOnDJYKdXGmVrdyUBItjuecUQuwA;
+                    private static readonly IntPtr NativeFieldInfoPtr_qfEhqNnpOitxRtyzdJovsMixqfFb;
+                    private static readonly IntPtr NativeFieldInfoPtr_zFrwGiECTpbrGbSwWovoQKRbCnFN;
+                    private static readonly IntPtr NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA;
+                    private static readonly IntPtr NativeFieldInfoPtr_OmMbiywWuITowTJaraAKCpAturMl;
+                    private static readonly IntPtr NativeFieldInfoPtr_GXYhcZRKqmGNBkAubIkIugAPbRFGb;
+                    private static readonly IntPtr NativeFieldInfoPtr_vuBcuUdFGpbkjBYnyPuSexwaiAVqB;
+                    private static readonly IntPtr NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA;
+                    private static readonly IntPtr NativeFieldInfoPtr_TvEiayqjjzhuzfvvighMvnwYsApF;
+                    private static readonly IntPtr NativeFieldInfoPtr_OCfqSoZLSmEIHfpGGgiNpmPFLQXI;
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_aJCQQnQnynMoCUYRXdILrCNGEWWiA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                     /// <summary>
                     /// Wraps an existing native object pointer. No native constructor runs here;
                     /// the pointer must refer to an instance of this native class.

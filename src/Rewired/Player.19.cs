@@ -21,7 +21,7 @@ namespace Rewired
 						{
 							// Throws if this wrapper has no native object behind it, so there is
 							// never a read through a zero base.
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrSourceCount)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA)));
 							return *(int*)((byte*)num);
 						}
 						set
@@ -29,7 +29,7 @@ namespace Rewired
 							int num = value;
 							// The value is written straight into native memory with no range
 							// check; any int is accepted.
-							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrSourceCount)));
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA)));
 							*(int*)((byte*)num2) = num;
 						}
 					}
@@ -42,7 +42,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwner)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn)));
 							nint pointer = *(nint*)((byte*)num);
 							Player.ControllerHelper.MapHelper result;
 							// A zero slot is reported as null, not as a wrapper around address
@@ -68,7 +68,7 @@ namespace Rewired
 							Player.ControllerHelper.MapHelper mapHelper = value;
 							// Goes through the GC write barrier so the collector sees the new
 							// reference; a null value stores a zero pointer.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwner), (mapHelper != null) ? mapHelper.Pointer : IntPtr.Zero);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn), (mapHelper != null) ? mapHelper.Pointer : IntPtr.Zero);
 						}
 					}
 					
@@ -80,13 +80,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwnerIndex)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq)));
 							return *(ControllerType*)((byte*)num);
 						}
 						set
 						{
 							ControllerType controllerType = value;
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrOwnerIndex)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq)));
 							*(ControllerType*)((byte*)num) = controllerType;
 						}
 					}
@@ -160,13 +160,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBuffer)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg)));
 							return *(sbyte*)((byte*)num) != 0;
 						}
 						set
 						{
 							bool flag = value;
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBuffer)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg)));
 							*(bool*)((byte*)num) = flag;
 						}
 					}
@@ -225,7 +225,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBufferOwner)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb)));
 							nint pointer = *(nint*)((byte*)num);
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (pointer == 0)
@@ -242,7 +242,7 @@ namespace Rewired
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ienumerator = value;
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtrBufferOwner), (ienumerator != null) ? ienumerator.Pointer : IntPtr.Zero);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb), (ienumerator != null) ? ienumerator.Pointer : IntPtr.Zero);
 						}
 					}
 				}

@@ -27,7 +27,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_hyAdOhwVAPRjKFaWDWQozDxrgcWy)).ToPointer();
+                            IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.PrimaryMapFieldPtr)).ToPointer();
                             // A zero pointer in the native field maps to null; any other value is
                             // wrapped through Il2CppObjectPool, so repeated reads of the same
                             // native object can yield the same managed wrapper.
@@ -41,7 +41,7 @@ namespace Rewired
                             // Reference stores go through the GC write barrier instead of a raw
                             // pointer write, so the native collector sees the new reference; a raw
                             // store could let it free or miss an object still in use.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_hyAdOhwVAPRjKFaWDWQozDxrgcWy), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.PrimaryMapFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -53,14 +53,14 @@ namespace Rewired
                     {
                         // The offset is looked up on every access; Il2CppObjectBaseToPtrNotNull
                         // throws if this wrapper has no native object behind it.
-                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_dKYJIergWqiiolfQUlYrWnTzwhGE)).ToPointer();
-                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_dKYJIergWqiiolfQUlYrWnTzwhGE)).ToPointer() = value;
+                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.MapIndexFieldPtr)).ToPointer();
+                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.MapIndexFieldPtr)).ToPointer() = value;
                     }
 
                     public unsafe int SlotIndex
                     {
-                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_fRhCGTeQDiKKskNSvKexCRIbMpOHb)).ToPointer();
-                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_fRhCGTeQDiKKskNSvKexCRIbMpOHb)).ToPointer() = value;
+                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.SlotIndexFieldPtr)).ToPointer();
+                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.SlotIndexFieldPtr)).ToPointer() = value;
                     }
 
                     /// <summary>
@@ -89,8 +89,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe int Flags
                     {
-                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_NgaaBTyriDpAndmGQAEOdQpzboLp)).ToPointer();
-                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeFieldInfoPtr_NgaaBTyriDpAndmGQAEOdQpzboLp)).ToPointer() = value;
+                        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.FlagsFieldPtr)).ToPointer();
+                        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.FlagsFieldPtr)).ToPointer() = value;
                     }
 
                     /// <summary>

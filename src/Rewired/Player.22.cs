@@ -370,21 +370,21 @@ public sealed partial class Player : Object
                 /// Being static readonly, they can only be assigned while the type is being
                 /// initialised.
                 /// </summary>
-                private static readonly nint NativeFieldInfoPtr_MsrbKNdndoZVqfElXfOvgLHlUjZTA;
+                private static readonly nint NativeFieldInfoPtr_Priority;
 
-                private static readonly nint NativeFieldInfoPtr_oGOGuAQGvidxLZLNAQRmxgAeyFPU;
+                private static readonly nint NativeFieldInfoPtr_CurrentInfo;
 
-                private static readonly nint NativeFieldInfoPtr_eKiaflfLjexvmmXHCOMARDJmIrDx;
+                private static readonly nint NativeFieldInfoPtr_PollCount;
 
-                private static readonly nint NativeFieldInfoPtr_tcUNXwkSfebRRRmSHMWtfRvdQXIc;
+                private static readonly nint NativeFieldInfoPtr_Owner;
 
-                private static readonly nint NativeFieldInfoPtr_RtQVvlRlGRXmmFlYhAFVJgDmiGOIb;
+                private static readonly nint NativeFieldInfoPtr_Controllers;
 
-                private static readonly nint NativeFieldInfoPtr_fhlSMAbWsPyCyoHJrKNItCndFnME;
+                private static readonly nint NativeFieldInfoPtr_Flags;
 
-                private static readonly nint NativeFieldInfoPtr_UzTBGSbsvrjFUahSFHvUnyWQWBLKA;
+                private static readonly nint NativeFieldInfoPtr_Mode;
 
-                private static readonly nint NativeFieldInfoPtr_sTUtUKhfIFTBufwLNCAJwjlXvnnK;
+                private static readonly nint NativeFieldInfoPtr_Enumerator;
 
                 /// <summary>
                 /// Handle for the native constructor that takes a single Int32.
@@ -399,7 +399,7 @@ public sealed partial class Player : Object
 
                 private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-                private static readonly nint NativeMethodInfoPtr_RhoycAAJoPzHcbRMsjDMRSWsqRYc_Private_Void_0;
+                private static readonly nint NativeMethodInfoPtr_RefreshPolling_Private_Void_0;
 
                 private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
 

@@ -122,12 +122,12 @@ namespace Rewired {
                             // The enumerator itself must have a native object. Only the assigned
                             // value may be null.
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr));
                             // Reference stores go through the GC write barrier rather than a raw
                             // pointer write, so the collector sees the new reference. A null value
                             // is stored as a zero pointer, because the plain conversion is used
                             // for value.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     
@@ -143,8 +143,8 @@ namespace Rewired {
                         }
                         set {
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke));
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     
@@ -189,8 +189,8 @@ namespace Rewired {
                         }
                         set {
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA));
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -239,16 +239,16 @@ namespace Rewired
                     /// the iterator above.
                     /// </summary>
                     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field0;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field1;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_EbMKYtmhBjnbMAYxqBOXCtFtCAnV;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pGDqLemrNKheGPVQeCggXkdeMOLB;
                     private static readonly System.IntPtr NativeFieldInfoPtr_State;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field3;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field4;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field5;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_Field6;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_OgeVnJsJPwEzBXBRncxSmlEpjmYBA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WRMiBONHbMRiuMVXsSRLaqmYlZyI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MtuEOmTYfwDEgnqOgbvWGZtRtZfT;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_yOsuQLEJNLEgjezLWZUlhNCqYDZIA;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleasePollingState_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_SaMJWRaNeuiZvbwQcIhCFnJfZfIx_Private_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

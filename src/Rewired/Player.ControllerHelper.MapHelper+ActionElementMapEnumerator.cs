@@ -20,17 +20,17 @@ public sealed partial class Player
                 private static readonly IntPtr NativeFieldInfoPtrCurrent;
                 private static readonly IntPtr NativeFieldInfoPtrInitialThreadId;
                 private static readonly IntPtr NativeFieldInfoPtrField4;
-                private static readonly IntPtr NativeFieldInfoPtrField5;
-                private static readonly IntPtr NativeFieldInfoPtrIndex;
-                private static readonly IntPtr NativeFieldInfoPtrField7;
-                private static readonly IntPtr NativeFieldInfoPtrField8;
-                private static readonly IntPtr NativeFieldInfoPtrResult;
-                private static readonly IntPtr NativeFieldInfoPtrField10;
-                private static readonly IntPtr NativeFieldInfoPtrField11;
-                private static readonly IntPtr NativeFieldInfoPtrField12;
-                private static readonly IntPtr NativeFieldInfoPtrLimit;
-                private static readonly IntPtr NativeFieldInfoPtrField14;
-                private static readonly IntPtr NativeFieldInfoPtrField15;
+                private static readonly IntPtr NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB;
+                private static readonly IntPtr NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK;
+                private static readonly IntPtr NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh;
+                private static readonly IntPtr NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh;
+                private static readonly IntPtr NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx;
+                private static readonly IntPtr NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd;
+                private static readonly IntPtr NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe;
+                private static readonly IntPtr NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq;
+                private static readonly IntPtr NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT;
+                private static readonly IntPtr NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA;
+                private static readonly IntPtr NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC;
                 /// <summary>
                 /// Handles to the native methods, one per member. The names keep the explicit
                 /// interface implementations apart, so the generic and object-returning Current

@@ -24,8 +24,8 @@ public sealed partial class Player
                     // follows the layout actually loaded. The NotNull conversion fails on a
                     // wrapper holding no native pointer instead of dereferencing address zero plus
                     // an offset.
-                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrIndex)));
-                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrIndex))) = value;
+                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA)));
+                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA))) = value;
                 }
                 
                 /// <summary>
@@ -87,7 +87,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrContext)));
+                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB)));
                         return intPtr == IntPtr.Zero
                             ? null
                             : Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.ControllerMapState>(intPtr);
@@ -95,7 +95,7 @@ public sealed partial class Player
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrContext)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 

@@ -35,41 +35,38 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// These readonly handles identify native fields on an enumerator. Each stays fixed
 				/// once the type is initialized and is used with the runtime's offset lookup.
 				/// </summary>
-				private static readonly nint NativeFieldInfoPtrState;
+				private static readonly nint NativeFieldInfoPtr_kPlltrEzyHCnsayMyEyyxIySTyqO;
 
-				private static readonly nint NativeFieldInfoPtrCurrent;
-
-				/// <summary>
-				/// Stored alongside State and Current as a separate native field.
-				/// </summary>
-				private static readonly nint NativeFieldInfoPtrInitialThreadId;
-
-				private static readonly nint NativeFieldInfoPtrSourceIndex;
-
-				private static readonly nint NativeFieldInfoPtrSourceCount;
-
-				private static readonly nint NativeFieldInfoPtrOwner;
-
-				private static readonly nint NativeFieldInfoPtrOwnerIndex;
-
-				private static readonly nint NativeFieldInfoPtrLocal1;
-
-				private static readonly nint NativeFieldInfoPtrLocal2;
-
-				private static readonly nint NativeFieldInfoPtrLocal3;
-
-				private static readonly nint NativeFieldInfoPtrLocal4;
+				private static readonly nint NativeFieldInfoPtr_TrEnvkHIPhdStEWBVBtChUlTYjxSA;
 
 				/// <summary>
-				/// Buffer and BufferOwner are separate native fields, with their own handles.
+				/// Stored alongside the state and current fields as a separate native field.
 				/// </summary>
-				private static readonly nint NativeFieldInfoPtrBuffer;
+				private static readonly nint NativeFieldInfoPtr_pfRUJKjpTcIVRHikohouArFXmankA;
 
-				private static readonly nint NativeFieldInfoPtrLocal5;
+				private static readonly nint NativeFieldInfoPtr_PljrpyVFHWpYDsQScbslcPmIKRAq;
 
-				private static readonly nint NativeFieldInfoPtrLocal6;
+				private static readonly nint NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA;
 
-				private static readonly nint NativeFieldInfoPtrBufferOwner;
+				private static readonly nint NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn;
+
+				private static readonly nint NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq;
+
+				private static readonly nint NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA;
+
+				private static readonly nint NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz;
+
+				private static readonly nint NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq;
+
+				private static readonly nint NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI;
+
+				private static readonly nint NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg;
+
+				private static readonly nint NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy;
+
+				private static readonly nint NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO;
+
+				private static readonly nint NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb;
 
 				/// <summary>
 				/// Handle for the constructor that takes one Int32 argument.
@@ -85,9 +82,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
 				/// <summary>
-				/// Cleanup is private and non-virtual, unlike the interface members around it.
+				/// The cleanup method is private and non-virtual, unlike the interface members around it.
 				/// </summary>
-				private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
+				private static readonly nint NativeMethodInfoPtr_vpYjxPyuOCvSeBYfRmhHxXwNBklr_Private_Void_0;
 
 				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
 

@@ -110,13 +110,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrIsEnabled);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA);
 						// Reads a single byte from the native field.
 						return *(bool*)address;
 					}
 					set
 					{
-						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrIsEnabled)) = value;
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA)) = value;
 					}
 				}
 
@@ -175,7 +175,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrControllerMaps);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA);
 						nint num = *(nint*)address;
 						if (num == 0)
 						{
@@ -186,7 +186,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtrControllerMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -125,17 +125,17 @@ namespace Rewired
 						ElementFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "NMHPwrxiXBMRzoDMKibWfxwFwQXg");
 						ThreadIdFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "HfUcJHbVRqxfgmRhdMErtFiXaRsX");
 						IndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "EnkpOAqLHcpdImgJeTNqeFmOjROT");
-						Reserved01FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
-						Reserved02FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
-						Reserved03FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
-						Reserved04FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
-						Reserved05FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
-						Reserved06FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
-						Reserved07FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
-						Reserved08FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
-						Reserved09FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
-						Reserved10FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
-						Reserved11FieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
+						NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
+						NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
+						NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
+						NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
+						NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
+						NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
+						NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
+						NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
+						NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
+						NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
+						NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
 						// Methods are resolved by metadata token rather than by name, so these
 						// numbers must match the loaded game binary exactly.
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668160);

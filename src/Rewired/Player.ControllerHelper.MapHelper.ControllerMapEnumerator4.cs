@@ -76,12 +76,12 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The offset is fetched from the field handle on every access, never
 						// cached. If the offset is 0x18, the int is read from the 4 bytes starting
 						// 24 bytes past the object pointer.
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xfIzYNvEdsCJrpufobSefMnXeeqfA))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrVersion))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xfIzYNvEdsCJrpufobSefMnXeeqfA))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrVersion))).ToPointer() = value;
 					}
 				}
 
@@ -93,7 +93,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// With isFieldPointer set, the address is treated as the field's storage,
 						// not as an object. There is no setter, so Item is read-only from managed
 						// code.
-						return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xUKulzyTexOiGfAMQPKnGFAjnKpr)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+						return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrItem)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
@@ -116,7 +116,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr value = *(IntPtr*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pAiRMEiTXKHeGvoxxJRzIXqOHtpi))).ToPointer();
+						IntPtr value = *(IntPtr*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHelper))).ToPointer();
 						// A native null reference comes back as a managed null, not as an empty
 						// wrapper.
 						return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(value) : null;
@@ -127,7 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference fields are written through the GC write barrier, not a raw
 						// store, so the collector records the new reference. Il2CppObjectBaseToPtr
 						// is used here, not the NotNull variant, so assigning null stores zero.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pAiRMEiTXKHeGvoxxJRzIXqOHtpi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -136,7 +136,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr value = *(IntPtr*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UoAlHpFhWOHPATdRgjntsgnRaaFEA))).ToPointer();
+						IntPtr value = *(IntPtr*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHolder))).ToPointer();
 						return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapState>(value) : null;
 					}
 					set
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same barrier rule as Helper. A raw pointer store here would leave the GC
 						// unaware of the new reference.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UoAlHpFhWOHPATdRgjntsgnRaaFEA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -153,12 +153,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VGaagQdQtnKGJfkwIgPbmIwiVIun))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrItemCount))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VGaagQdQtnKGJfkwIgPbmIwiVIun))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrItemCount))).ToPointer() = value;
 					}
 				}
 
@@ -167,12 +167,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GvwLIuwjpibBRCsSeWHUoPccFDzHA))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStartIndex))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GvwLIuwjpibBRCsSeWHUoPccFDzHA))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStartIndex))).ToPointer() = value;
 					}
 				}
 
@@ -198,12 +198,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qgCPPTlYNAWoKANoPUafhdyzTqZV))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrOffset))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qgCPPTlYNAWoKANoPUafhdyzTqZV))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrOffset))).ToPointer() = value;
 					}
 				}
 
@@ -212,12 +212,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rqJkGYncRvAYweyRGtmIhqhOCXYTA))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLength))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rqJkGYncRvAYweyRGtmIhqhOCXYTA))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLength))).ToPointer() = value;
 					}
 				}
 
@@ -226,12 +226,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bHXgNQRUvJlTYvckcHqHHhrWpVAM))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCapacity))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bHXgNQRUvJlTYvckcHqHHhrWpVAM))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCapacity))).ToPointer() = value;
 					}
 				}
 
@@ -240,12 +240,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOZnbGmzAaXYOxFLvzXshwdNiNLc))).ToPointer();
+						return *(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrRevision))).ToPointer();
 					}
 					set
 					{
 						IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOZnbGmzAaXYOxFLvzXshwdNiNLc))).ToPointer() = value;
+						*(int*)((IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrRevision))).ToPointer() = value;
 					}
 				}
 			}

@@ -27,29 +27,29 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// Native field handles. The accessors turn each handle into a byte offset from the
 				/// object pointer at run time.
 				/// </summary>
-				private static readonly IntPtr fieldInfoPtrState;
+				private static readonly IntPtr NativeFieldInfoPtr_SHYMchhIaYAzqnrIcyXdasnojHsi;
 
-				private static readonly IntPtr fieldInfoPtrCurrentIndex;
+				private static readonly IntPtr NativeFieldInfoPtr_JptXeRFFafCkZtzLfynvGzPfYqgj;
 
-				private static readonly IntPtr fieldInfoPtrCurrent;
+				private static readonly IntPtr NativeFieldInfoPtr_DXhkUmCtgQoLoJeaIaQhkBhsfbeiA;
 
-				private static readonly IntPtr fieldInfoPtrInitialThreadId;
+				private static readonly IntPtr NativeFieldInfoPtr_moguVIUSiEpLxLFgtzNSRBgwhMAj;
 
-				private static readonly IntPtr fieldInfoPtrEndIndex;
+				private static readonly IntPtr NativeFieldInfoPtr_syqdhPbEiZqnlGxBtnqQwujEJpvfA;
 
-				private static readonly IntPtr fieldInfoPtrStartIndex;
+				private static readonly IntPtr NativeFieldInfoPtr_hTcZwSkbqeFGeCrhWwMHoNwuIUocA;
 
-				private static readonly IntPtr fieldInfoPtrCount;
+				private static readonly IntPtr NativeFieldInfoPtr_duAlCjgJznxlVOzzEFtukRrtCDBt;
 
-				private static readonly IntPtr fieldInfoPtrOwnerList;
+				private static readonly IntPtr NativeFieldInfoPtr_kHVBJuJQFhJdhIVtZNfPvqCmnqSPA;
 
-				private static readonly IntPtr fieldInfoPtrIndex;
+				private static readonly IntPtr NativeFieldInfoPtr_jkgvcGhGaRLIGNCCxIMMuACioRPU;
 
-				private static readonly IntPtr fieldInfoPtrOwner;
+				private static readonly IntPtr NativeFieldInfoPtr_CKJoCoLsgscZHjDoQqqAVCexnEfH;
 
-				private static readonly IntPtr fieldInfoPtrHelper;
+				private static readonly IntPtr NativeFieldInfoPtr_MmyPoZhuwGWjpbHoHaFEkWXQoUkt;
 
-				private static readonly IntPtr fieldInfoPtrSource;
+				private static readonly IntPtr NativeFieldInfoPtr_bHkbCQKljWzaapKFSaWpWsZmRAyX;
 
 				/// <summary>
 				/// Handle for the native constructor that takes one Int32. It is passed to

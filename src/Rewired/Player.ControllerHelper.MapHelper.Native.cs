@@ -78,6 +78,12 @@ namespace Rewired
 
                 private static readonly IntPtr NativeMethodInfoPtr_ZRkEEBXcFtbqorwmIHhFCmZtPJgr_Private_Int32_Controller_String_List_1_ControllerMap_0;
 
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
+
                 static MapHelper()
                 {
                     Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
@@ -116,6 +122,9 @@ namespace Rewired
                     NativeMethodInfoPtr_QnjCjuQeMkUjqYAFPGpzdVxdvEzqA_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "QnjCjuQeMkUjqYAFPGpzdVxdvEzqA", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_iNexuTulcPfskCNIfhtnJWcjdeeF_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "iNexuTulcPfskCNIfhtnJWcjdeeF", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
                     NativeMethodInfoPtr_ZRkEEBXcFtbqorwmIHhFCmZtPJgr_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ZRkEEBXcFtbqorwmIHhFCmZtPJgr", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Boolean");
                 }
 
                 private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>

@@ -330,28 +330,28 @@ public sealed partial class Player : Il2CppSystem.Object
 			public sealed partial class ControllerMapEnumerator6<T> : Il2CppSystem.Object where T : ControllerMap
 			{
 				/// <summary>
-				/// This generic type declares only native handles. None of them is used by a member
-				/// in this class.
+				/// This part of the generic type declares only native handles; the static
+				/// constructor and the members that use them are in its other part.
 				/// </summary>
-				private static readonly nint stateFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Index;
 
-				private static readonly nint currentFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Item;
 
-				private static readonly nint initialThreadIdFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Version;
 
-				private static readonly nint mapFieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Owner;
 
-				private static readonly nint slot5FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_State;
 
-				private static readonly nint slot6FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Depth;
 
-				private static readonly nint slot7FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Capacity;
 
-				private static readonly nint slot8FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Length;
 
-				private static readonly nint slot9FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Slot;
 
-				private static readonly nint slot10FieldPtr;
+				private static readonly nint NativeFieldInfoPtr_Count;
 
 				/// <summary>
 				/// This is a handle for a constructor taking one Int32. It is only declared here

@@ -14,7 +14,7 @@ namespace Rewired
         {
             public sealed partial class PollingHelper
             {
-                public sealed unsafe partial class ControllerPollingState : Il2CppSystem.Object
+                public sealed unsafe partial class CustomControllerPollingIterator : Il2CppSystem.Object
                 {
                     /// <summary>
                     /// Reads the reference stored at this object's native address plus the field

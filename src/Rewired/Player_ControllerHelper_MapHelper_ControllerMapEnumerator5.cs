@@ -14,6 +14,33 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator5<T> : global::Il2CppSystem.Object where T : Rewired.ControllerMap
                 {
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf;
+
+                    static ControllerMapEnumerator5()
+                    {
+                        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator5"))).MakeGenericType(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr);
+                        NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rSebYqnqNEpYVkUOVjFPDhGsgBBFA");
+                        NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vnMhaqeDnrfnwYXapvELTavsEoBe");
+                        NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "fjdOMZtlPgfNSkifGTRlQlHfeRYBb");
+                        NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vcLTFNDPgqkhrPiULsUTtpYtDXudA");
+                        NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "LbuftFGCJUdwACpSTVeNdYXSPXxVA");
+                        NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "COffKewcDuMMEDAwZegaiayVSvHcA");
+                        NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rrAPkURrxpjSbxEgoxeWUEtpZixK");
+                        NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "atcGdlzvCotWbMAAiGGCaFgfZcuQ");
+                        NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "lJBpiwUgIlwReAjcfQyAMsckRxLf");
+                    }
+
+                    public ControllerMapEnumerator5(global::System.IntPtr pointer) : base(pointer) { }
+
                     /// <summary>
                     /// Each int property reads or writes the field straight in native memory at the
                     /// object's pointer plus the offset the runtime reports for the field handle.

@@ -59,6 +59,36 @@ namespace Rewired
 
 					private static readonly IntPtr nativeFieldInfoPtrElementMapEnumerator;
 
+					static MapHelperState()
+					{
+						Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "MapHelperState");
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr);
+						nativeFieldInfoPtrPrimaryElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "PrimaryElementMap");
+						nativeFieldInfoPtrSlotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "SlotIndex");
+						nativeFieldInfoPtrPrimaryTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "PrimaryTarget");
+						nativeFieldInfoPtrSecondaryTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "SecondaryTarget");
+						nativeFieldInfoPtrOwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "OwnerHelper");
+						nativeFieldInfoPtrIsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "IsEnabled");
+						nativeFieldInfoPtrIsInverted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "IsInverted");
+						nativeFieldInfoPtrIsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "IsLocked");
+						nativeFieldInfoPtrIsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "IsVisible");
+						nativeFieldInfoPtrPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Priority");
+						nativeFieldInfoPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Weight");
+						nativeFieldInfoPtrActiveContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "ActiveContext");
+						nativeFieldInfoPtrOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Offset");
+						nativeFieldInfoPtrDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Delay");
+						nativeFieldInfoPtrControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "ControllerMaps");
+						nativeFieldInfoPtrRevision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Revision");
+						nativeFieldInfoPtrOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "Order");
+						nativeFieldInfoPtrPooledElementMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "PooledElementMaps");
+						nativeFieldInfoPtrElementMapEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapHelperState>.NativeClassPtr, "ElementMapEnumerator");
+					}
+
+					public MapHelperState(IntPtr pointer)
+						: base(pointer)
+					{
+					}
+
 					public unsafe ActionElementMap PrimaryElementMap
 					{
 						get
@@ -280,27 +310,27 @@ namespace Rewired
 					/// Only native field and method handles are declared for this enumerator. No
 					/// accessors or calls through them are defined here.
 					/// </summary>
-					private static readonly IntPtr nativeFieldInfoPtrBuffer;
+					private static readonly IntPtr StateCodeFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField1;
+					private static readonly IntPtr CurrentValueFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrSource;
+					private static readonly IntPtr PriorityFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField2;
+					private static readonly IntPtr OwnerFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField3;
+					private static readonly IntPtr PositionFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrIndex;
+					private static readonly IntPtr CountFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField4;
+					private static readonly IntPtr PrimaryMapFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField5;
+					private static readonly IntPtr MapIndexFieldPtr;
 
-					private static readonly IntPtr nativeFieldInfoPtrField6;
+					private static readonly IntPtr SlotIndexFieldPtr;
 
 					private static readonly IntPtr nativeFieldInfoPtrSecondaryMap;
 
-					private static readonly IntPtr nativeFieldInfoPtrField7;
+					private static readonly IntPtr FlagsFieldPtr;
 
 					private static readonly IntPtr nativeFieldInfoPtrPriority;
 

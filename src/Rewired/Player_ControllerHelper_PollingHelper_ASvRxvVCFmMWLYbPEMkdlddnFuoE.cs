@@ -39,6 +39,8 @@ public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
 			global::Rewired.Player.ControllerHelper.PollingHelper.PollingHelperStateMachine.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperStateMachine>.NativeClassPtr, 100668505); 
 			} 
 
+		public PollingHelperStateMachine(nint pointer) : base(pointer) { }
+
 		[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose() {

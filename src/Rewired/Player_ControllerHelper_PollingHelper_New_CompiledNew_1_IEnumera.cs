@@ -31,10 +31,10 @@ public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
 
 		public unsafe ControllerPollingInfo CurrentInfo {
 			get {
-				nint field = GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_FFCsEPTEWKcWxhYLHuSNCfQOmQvS);
+				nint @field = GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_FFCsEPTEWKcWxhYLHuSNCfQOmQvS);
 				// The struct is boxed from a copy of the field's bytes, so changing the returned
 				// value does not change the enumerator's stored entry.
-				return new ControllerPollingInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+				return new ControllerPollingInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 			}
 		}
 

@@ -8,6 +8,84 @@ namespace Rewired
         {
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA;
+                private static readonly IntPtr NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt;
+                private static readonly IntPtr NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById1_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById2_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById3_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById4_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById5_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById1_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById2_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_lauTLnxegQXvlVdSaxxVEdssEDEo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_YxibNevBJAPUZAKHjWuOKAgLGPaI_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_vpJJOlmSWLXrtEpgfvQizRsUrsVe_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GjPnnbqBmPwkbspdBYoFzNzPSUvC_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WlMkmWUzLakQGYMTjXFzflMidkvW_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_NqpsbTRGHTEUiEbkixVpLVUBXDNq_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_nLRvettbyWzGUGgDVRIovYtswVFB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XCEcwPsSDLcWCoLbBijgXiiZdOlg_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_pgTUlfmdMGkWhtHwogxZoUXFflfY_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_wYmEzhFBiSdkJhFOvqIefnacgMHKc_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TbvEFREgOCiGPYdzWefgjJGJnmWP_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_dejwgeKHDijRwanOjghJWSmQxsSpA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CjJGoWDERfziuKsqkmTsFPHFsqTlA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fQEkAEFadjpxstlvcFPQmhpUdJNX_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_xEbqXGpkAXyKnuqBmGGVsmKlcrOj_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CJmUfajKouiVGSsAkFjGCiGrHhRo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MtiBxQgzUHbUyfqZggayfeTdbQhtD_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ZEhFhBdOsIdWCLEdPYmuAqnbhfalA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_NfrbfwxXNtHtjwxPICWxAUsVWLni_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DyuKJZAlDgANtACifDWmNXFTycAuA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_IckcxBxazlErAqJvsGJpCYwdcebe_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fGWHLqGOUoGWGtJgLILKGUvtvSQp_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_kbGdepgBYyOVoMSGQksmpegNQhgtA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById6_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById7_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById8_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById9_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById10_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById6_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById7_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FMzCidicLoUlKhCgCrUiQEVIzzZE_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_veQlMLUzKXEEeaeVbPpSZDJDPpNH_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_eSrcbXkhKNLmIarKvBDMVMFomiuCA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_HTVtPLSDQJQylvyCFhQcQoPrgmDu_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EZFkywbNpksrUNpRsmyWmhqvxzTg_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_BYUMBMnXgQuHTfBVHOfZqSPrslXM_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_BjFedQWcxvgxhWYAdwYmIRucwrW_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_goTGHSxTsFEAgQhEKgMOkEQDozHfb_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TrUBHCPkIHUgGKvXqTWXbjhBPDzB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ZlWaGNgiEhRAOGuSmtHagEQTWwVhA_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 /// <summary>
                 /// The static constructor runs once, before first use of the type, and fills every
                 /// native handle the wrappers in this class call through. If any lookup here
@@ -31,13 +109,13 @@ namespace Rewired
                     // Fields are looked up by their runtime names. These strings must be kept
                     // exactly as they stand: they are matched verbatim against the native class,
                     // and a mismatch yields a handle that fails only when the field is accessed.
-                    NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "TWghiKLoqOLRPVlUIewKFbjLjILZA");
+                    NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "TWghiKLoqOLRPVlUIewKFbjLjILZA");
                     // This is the second field handle. The same exact-name rule applies as for the
                     // first.
-                    NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "RgyrvIVkGXoKuJtHLhcHzFgFtHLt");
+                    NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "RgyrvIVkGXoKuJtHLhcHzFgFtHLt");
                     // This is the third and last field handle resolved here. The same exact-name
                     // rule applies.
-                    NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ErqjBZzHluFJHdvoyCNIdbACallD");
+                    NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ErqjBZzHluFJHdvoyCNIdbACallD");
                     // Methods are resolved by metadata token rather than by name, so these numbers
                     // are tied to one specific build of the native assembly. The tokens run
                     // consecutively, from 100668261 here to 100668334 on the last line, which is
@@ -93,34 +171,33 @@ namespace Rewired
                     NativeMethodInfoPtr_PollAllById3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668288);
                     NativeMethodInfoPtr_PollAllById4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668289);
                     NativeMethodInfoPtr_PollAllById5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668290);
-                    // These parameterless PollFirst and PollAll groups take no ControllerType and
-                    // no id, judging by the names. Their numbering continues across groups (6 to
-                    // 7, then 8 to 12, then 13 to 17), so the next number in a series does not
-                    // mean the next token.
-                    NativeMethodInfoPtr_PollFirst1_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668291);
-                    NativeMethodInfoPtr_PollFirst2_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668292);
-                    NativeMethodInfoPtr_PollFirst3_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668293);
-                    NativeMethodInfoPtr_PollFirst4_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
-                    NativeMethodInfoPtr_PollFirst5_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
-                    NativeMethodInfoPtr_PollAll1_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
-                    NativeMethodInfoPtr_PollAll2_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
-                    NativeMethodInfoPtr_PollAll3_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
-                    NativeMethodInfoPtr_PollAll4_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
-                    NativeMethodInfoPtr_PollAll5_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
-                    NativeMethodInfoPtr_PollFirst6_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
-                    NativeMethodInfoPtr_PollFirst7_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
-                    NativeMethodInfoPtr_PollAll6_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
-                    NativeMethodInfoPtr_PollAll7_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668304);
-                    NativeMethodInfoPtr_PollFirst8_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668305);
-                    NativeMethodInfoPtr_PollFirst9_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668306);
-                    NativeMethodInfoPtr_PollFirst10_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668307);
-                    NativeMethodInfoPtr_PollFirst11_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668308);
-                    NativeMethodInfoPtr_PollFirst12_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668309);
-                    NativeMethodInfoPtr_PollAll8_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668310);
-                    NativeMethodInfoPtr_PollAll9_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668311);
-                    NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668312);
-                    NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668313);
-                    NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668314);
+                    // These parameterless groups, alternating single-result and IEnumerable
+                    // forms, take no ControllerType and no id; their fields carry the native
+                    // method names that the callers use.
+                    NativeMethodInfoPtr_lauTLnxegQXvlVdSaxxVEdssEDEo_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668291);
+                    NativeMethodInfoPtr_YxibNevBJAPUZAKHjWuOKAgLGPaI_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668292);
+                    NativeMethodInfoPtr_vpJJOlmSWLXrtEpgfvQizRsUrsVe_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668293);
+                    NativeMethodInfoPtr_GjPnnbqBmPwkbspdBYoFzNzPSUvC_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
+                    NativeMethodInfoPtr_WlMkmWUzLakQGYMTjXFzflMidkvW_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
+                    NativeMethodInfoPtr_NqpsbTRGHTEUiEbkixVpLVUBXDNq_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
+                    NativeMethodInfoPtr_nLRvettbyWzGUGgDVRIovYtswVFB_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
+                    NativeMethodInfoPtr_XCEcwPsSDLcWCoLbBijgXiiZdOlg_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
+                    NativeMethodInfoPtr_pgTUlfmdMGkWhtHwogxZoUXFflfY_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
+                    NativeMethodInfoPtr_wYmEzhFBiSdkJhFOvqIefnacgMHKc_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
+                    NativeMethodInfoPtr_TbvEFREgOCiGPYdzWefgjJGJnmWP_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
+                    NativeMethodInfoPtr_dejwgeKHDijRwanOjghJWSmQxsSpA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
+                    NativeMethodInfoPtr_CjJGoWDERfziuKsqkmTsFPHFsqTlA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
+                    NativeMethodInfoPtr_fQEkAEFadjpxstlvcFPQmhpUdJNX_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668304);
+                    NativeMethodInfoPtr_xEbqXGpkAXyKnuqBmGGVsmKlcrOj_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668305);
+                    NativeMethodInfoPtr_CJmUfajKouiVGSsAkFjGCiGrHhRo_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668306);
+                    NativeMethodInfoPtr_MtiBxQgzUHbUyfqZggayfeTdbQhtD_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668307);
+                    NativeMethodInfoPtr_ZEhFhBdOsIdWCLEdPYmuAqnbhfalA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668308);
+                    NativeMethodInfoPtr_NfrbfwxXNtHtjwxPICWxAUsVWLni_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668309);
+                    NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668310);
+                    NativeMethodInfoPtr_DyuKJZAlDgANtACifDWmNXFTycAuA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668311);
+                    NativeMethodInfoPtr_IckcxBxazlErAqJvsGJpCYwdcebe_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668312);
+                    NativeMethodInfoPtr_fGWHLqGOUoGWGtJgLILKGUvtvSQp_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668313);
+                    NativeMethodInfoPtr_kbGdepgBYyOVoMSGQksmpegNQhgtA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668314);
                     // The ById numbering resumes at 6 here after the parameterless groups. This
                     // keeps each name unique, and the tokens still run strictly upward in step
                     // with the declaration order.
@@ -137,16 +214,16 @@ namespace Rewired
                     // This is the final block of private handles. Adding or removing a native
                     // method anywhere in this class would shift every token after it, so these
                     // last entries are the most exposed to drift.
-                    NativeMethodInfoPtr_PollFirst13_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668325);
-                    NativeMethodInfoPtr_PollFirst14_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668326);
-                    NativeMethodInfoPtr_PollFirst15_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668327);
-                    NativeMethodInfoPtr_PollFirst16_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668328);
-                    NativeMethodInfoPtr_PollFirst17_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668329);
-                    NativeMethodInfoPtr_PollAll13_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668330);
-                    NativeMethodInfoPtr_PollAll14_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668331);
-                    NativeMethodInfoPtr_PollAll15_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668332);
-                    NativeMethodInfoPtr_PollAll16_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668333);
-                    NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668334);
+                    NativeMethodInfoPtr_FMzCidicLoUlKhCgCrUiQEVIzzZE_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668325);
+                    NativeMethodInfoPtr_veQlMLUzKXEEeaeVbPpSZDJDPpNH_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668326);
+                    NativeMethodInfoPtr_eSrcbXkhKNLmIarKvBDMVMFomiuCA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668327);
+                    NativeMethodInfoPtr_HTVtPLSDQJQylvyCFhQcQoPrgmDu_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668328);
+                    NativeMethodInfoPtr_EZFkywbNpksrUNpRsmyWmhqvxzTg_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668329);
+                    NativeMethodInfoPtr_BYUMBMnXgQuHTfBVHOfZqSPrslXM_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668330);
+                    NativeMethodInfoPtr_BjFedQWcxvgxhWYAdwYmIRucwrW_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668331);
+                    NativeMethodInfoPtr_goTGHSxTsFEAgQhEKgMOkEQDozHfb_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668332);
+                    NativeMethodInfoPtr_TrUBHCPkIHUgGKvXqTWXbjhBPDzB_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668333);
+                    NativeMethodInfoPtr_ZlWaGNgiEhRAOGuSmtHagEQTWwVhA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668334);
                 }
             }
         }

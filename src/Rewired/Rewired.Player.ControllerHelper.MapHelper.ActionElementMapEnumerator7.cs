@@ -15,6 +15,51 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr nativeFieldInfoPtrIndex;
+                    private static readonly System.IntPtr nativeFieldInfoPtrCurrentElement;
+                    private static readonly System.IntPtr nativeFieldInfoPtrPhase;
+                    private static readonly System.IntPtr nativeFieldInfoPtrOwnerHelper;
+                    private static readonly System.IntPtr nativeFieldInfoPtrStartIndex;
+                    private static readonly System.IntPtr nativeFieldInfoPtrEndIndex;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsStarted;
+                    private static readonly System.IntPtr nativeFieldInfoPtrIsFinished;
+                    private static readonly System.IntPtr nativeFieldInfoPtrVersion;
+                    private static readonly System.IntPtr nativeFieldInfoPtrGeneration;
+                    private static readonly System.IntPtr nativeFieldInfoPtrFilter;
+                    private static readonly System.IntPtr nativeFieldInfoPtrMode;
+                    private static readonly System.IntPtr nativeFieldInfoPtrFlags;
+                    private static readonly System.IntPtr nativeFieldInfoPtrOptions;
+                    private static readonly System.IntPtr nativeFieldInfoPtrPriority;
+                    private static readonly System.IntPtr nativeFieldInfoPtrLimit;
+                    private static readonly System.IntPtr nativeFieldInfoPtrInnerEnumerator;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static ActionElementMapEnumerator7()
+                    {
+                        Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionElementMapEnumerator7");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr);
+                        nativeFieldInfoPtrIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Index");
+                        nativeFieldInfoPtrCurrentElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "CurrentElement");
+                        nativeFieldInfoPtrPhase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Phase");
+                        nativeFieldInfoPtrOwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "OwnerHelper");
+                        nativeFieldInfoPtrStartIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "StartIndex");
+                        nativeFieldInfoPtrEndIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "EndIndex");
+                        nativeFieldInfoPtrIsStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "IsStarted");
+                        nativeFieldInfoPtrIsFinished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "IsFinished");
+                        nativeFieldInfoPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Version");
+                        nativeFieldInfoPtrGeneration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Generation");
+                        nativeFieldInfoPtrFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Filter");
+                        nativeFieldInfoPtrMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Mode");
+                        nativeFieldInfoPtrFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Flags");
+                        nativeFieldInfoPtrOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Options");
+                        nativeFieldInfoPtrPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Priority");
+                        nativeFieldInfoPtrLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "Limit");
+                        nativeFieldInfoPtrInnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, "InnerEnumerator");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ActionElementMap>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ActionElementMap>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                    }
+
                     /// <summary>
                     /// Asks the native object for its generic enumerator over ActionElementMap
                     /// entries by invoking the native method through its handle. Invocation, the
@@ -187,71 +232,6 @@ namespace Rewired
                         }
                         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr(((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrInnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
-                }
-                
-                public sealed partial class MapHelperState : Il2CppSystem.Object
-                {
-                    /// <summary>
-                    /// These are handles of MapHelperState's native fields. A handle of this kind
-                    /// is what il2cpp_field_get_offset takes, as the ActionElementMapEnumerator7
-                    /// properties show, to find where a field sits in an instance.
-                    /// </summary>
-                    private static readonly System.IntPtr nativeFieldInfoPtrField01;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField02;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField06;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField09;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField10;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField11;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField13;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField14;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField16;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField17;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField18;
-                    
-                    private static readonly System.IntPtr nativeFieldInfoPtrField20;
-                    
-                    // Method: Void .ctor(Int32 )
-                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    
-                    // Method: Void Dispose()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    
-                    // Method: Boolean MoveNext()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    
-                    /// <summary>
-                    /// These are handles of two private parameterless native methods. Like the
-                    /// other method handles here, a pointer of this kind is what
-                    /// il2cpp_runtime_invoke takes to call the native code.
-                    /// </summary>
-                    private static readonly System.IntPtr NativeMethodInfoPtr_InitFirst_Private_Void_0;
-                    
-                    private static readonly System.IntPtr NativeMethodInfoPtr_InitSecond_Private_Void_0;
-                    
-                    // Method: ActionElementMap get_Current()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-                    
-                    // Method: Void Reset()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    
-                    // Method: Object get_Current()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    
-                    // Method: IEnumerator`1<ActionElementMap> GetEnumerator()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    
-                    // Method: IEnumerator GetEnumerator()
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                 }
             }
         }

@@ -1,0 +1,178 @@
+// Native handles of the polling helper's nested enumerator classes that no file resolved: each class found
+// by name as a nested type of PollingHelper, its called fields and methods by name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public sealed partial class Player
+    {
+        public sealed partial class ControllerHelper
+        {
+            public sealed partial class PollingHelper
+            {
+                public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object
+                {
+                    private static readonly IntPtr NativeFieldInfoPtr_YffIeSskSQdQAddvnMloPXshWVKt;
+                    private static readonly IntPtr NativeFieldInfoPtr_zAkgkbkRrpgGhHpXHOCcwVHSuamS;
+                    private static readonly IntPtr NativeFieldInfoPtr_TdSoCqvNIvSEyTkXNpjxoIZvFWnt;
+                    private static readonly IntPtr NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr;
+                    private static readonly IntPtr NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke;
+                    private static readonly IntPtr NativeFieldInfoPtr_WkriqCljCQjKWARcbKMuguwOgukU;
+                    private static readonly IntPtr nativeVersionFieldInfoPtr;
+                    private static readonly IntPtr NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static ControllerPollingEnumerator()
+                    {
+                        Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_YffIeSskSQdQAddvnMloPXshWVKt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "YffIeSskSQdQAddvnMloPXshWVKt");
+                        NativeFieldInfoPtr_zAkgkbkRrpgGhHpXHOCcwVHSuamS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "zAkgkbkRrpgGhHpXHOCcwVHSuamS");
+                        NativeFieldInfoPtr_TdSoCqvNIvSEyTkXNpjxoIZvFWnt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "TdSoCqvNIvSEyTkXNpjxoIZvFWnt");
+                        NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "fjWeyMLldQvQuCopVDfRJxXPegfr");
+                        NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "aaOlYOvQMynTLBgpDrJvfKZYuZke");
+                        NativeFieldInfoPtr_WkriqCljCQjKWARcbKMuguwOgukU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "WkriqCljCQjKWARcbKMuguwOgukU");
+                        nativeVersionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "nativeVersion");
+                        NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "ABNueKIpakhhfdwBVflNNgCMtwwiA");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator");
+                    }
+                }
+
+                public sealed partial class ControllerPollingEnumerator2 : Il2CppSystem.Object
+                {
+                    private static readonly IntPtr NativeFieldInfoPtr_aFWvzrfiHWiZoACcmjKkdiNIeszHA;
+                    private static readonly IntPtr NativeFieldInfoPtr_qkvwdJodOYeFzEFmEutXRiQSUIYVA;
+                    private static readonly IntPtr NativeFieldInfoPtr_yoBsStTLIbAVPBoHRujpSfaGzxguA;
+                    private static readonly IntPtr NativeFieldInfoPtr_cWgTqeafYfXVhIOeUxxaSsOGbRvr;
+                    private static readonly IntPtr NativeFieldInfoPtr_vyzCkCdkwJEUnGXEbdJIPZEaFGXtB;
+                    private static readonly IntPtr NativeFieldInfoPtr_PMZeAtHKCRcreQJXEetLWGuuDABQ;
+                    private static readonly IntPtr NativeFieldInfoPtr_ixEnniXcUsAQWvTdNxBHdIvCctjV;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_JoKulZlNjUPEPOFwWcfvdGmUZnfh_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static ControllerPollingEnumerator2()
+                    {
+                        Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr);
+                        NativeFieldInfoPtr_aFWvzrfiHWiZoACcmjKkdiNIeszHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "aFWvzrfiHWiZoACcmjKkdiNIeszHA");
+                        NativeFieldInfoPtr_qkvwdJodOYeFzEFmEutXRiQSUIYVA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "qkvwdJodOYeFzEFmEutXRiQSUIYVA");
+                        NativeFieldInfoPtr_yoBsStTLIbAVPBoHRujpSfaGzxguA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "yoBsStTLIbAVPBoHRujpSfaGzxguA");
+                        NativeFieldInfoPtr_cWgTqeafYfXVhIOeUxxaSsOGbRvr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "cWgTqeafYfXVhIOeUxxaSsOGbRvr");
+                        NativeFieldInfoPtr_vyzCkCdkwJEUnGXEbdJIPZEaFGXtB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "vyzCkCdkwJEUnGXEbdJIPZEaFGXtB");
+                        NativeFieldInfoPtr_PMZeAtHKCRcreQJXEetLWGuuDABQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "PMZeAtHKCRcreQJXEetLWGuuDABQ");
+                        NativeFieldInfoPtr_ixEnniXcUsAQWvTdNxBHdIvCctjV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "ixEnniXcUsAQWvTdNxBHdIvCctjV");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                        NativeMethodInfoPtr_JoKulZlNjUPEPOFwWcfvdGmUZnfh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "JoKulZlNjUPEPOFwWcfvdGmUZnfh", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "Rewired.ControllerPollingInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator");
+                    }
+                }
+
+                public sealed partial class PollingInfoEnumerator2 : Il2CppSystem.Object
+                {
+                    private static readonly IntPtr NativeFieldInfoPtr_zFsTpLrgOtsZYIXHPkPBhhUpxyfQ;
+                    private static readonly IntPtr NativeFieldInfoPtr_FFCsEPTEWKcWxhYLHuSNCfQOmQvS;
+                    private static readonly IntPtr NativeFieldInfoPtr_sHlifiThSzEmFMNPPOppOiZSfXlY;
+                    private static readonly IntPtr NativeFieldInfoPtr_whawOzqdQSfnrOBmoGHSiybrEdnIA;
+                    private static readonly IntPtr NativeFieldInfoPtr_MXdhvXhigGXyAhAiMEXXIuarbiZY;
+                    private static readonly IntPtr NativeFieldInfoPtr_CYKQJtnAdwkNqzAsXuMORokMbofS;
+                    private static readonly IntPtr NativeFieldInfoPtr_YHbNXnRrrsvZzFKsmpseiNLsBQgb;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static PollingInfoEnumerator2()
+                    {
+                        Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr);
+                        NativeFieldInfoPtr_zFsTpLrgOtsZYIXHPkPBhhUpxyfQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "zFsTpLrgOtsZYIXHPkPBhhUpxyfQ");
+                        NativeFieldInfoPtr_FFCsEPTEWKcWxhYLHuSNCfQOmQvS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "FFCsEPTEWKcWxhYLHuSNCfQOmQvS");
+                        NativeFieldInfoPtr_sHlifiThSzEmFMNPPOppOiZSfXlY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "sHlifiThSzEmFMNPPOppOiZSfXlY");
+                        NativeFieldInfoPtr_whawOzqdQSfnrOBmoGHSiybrEdnIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "whawOzqdQSfnrOBmoGHSiybrEdnIA");
+                        NativeFieldInfoPtr_MXdhvXhigGXyAhAiMEXXIuarbiZY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "MXdhvXhigGXyAhAiMEXXIuarbiZY");
+                        NativeFieldInfoPtr_CYKQJtnAdwkNqzAsXuMORokMbofS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "CYKQJtnAdwkNqzAsXuMORokMbofS");
+                        NativeFieldInfoPtr_YHbNXnRrrsvZzFKsmpseiNLsBQgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "YHbNXnRrrsvZzFKsmpseiNLsBQgb");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator");
+                    }
+                }
+
+                public sealed partial class PollingInfoIterator : Il2CppSystem.Object
+                {
+                    private static readonly IntPtr NativeFieldInfoPtr_SKPglbTrSlybNFKxuPRlNFqABWDl;
+                    private static readonly IntPtr NativeFieldInfoPtr_eAsGUoGEurbSQJtTkZWtONokJQVCb;
+                    private static readonly IntPtr NativeFieldInfoPtr_lOsFqDYgDkdQFgzNIRdATIsaPUpP;
+                    private static readonly IntPtr NativeFieldInfoPtr_PEvVWRPApLaSUWJUvPgQLBNZrnOX;
+                    private static readonly IntPtr nativeJoysticksFieldInfoPtr;
+                    private static readonly IntPtr nativeCountFieldInfoPtr;
+                    private static readonly IntPtr nativeVersionFieldInfoPtr;
+                    private static readonly IntPtr NativeFieldInfoPtr_MltUJOICDiWptAwCXfjinyTJHqKL;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_MBswAHGGTkKtwswgzHiHVCmrsOA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static PollingInfoIterator()
+                    {
+                        Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoIterator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr);
+                        NativeFieldInfoPtr_SKPglbTrSlybNFKxuPRlNFqABWDl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "SKPglbTrSlybNFKxuPRlNFqABWDl");
+                        NativeFieldInfoPtr_eAsGUoGEurbSQJtTkZWtONokJQVCb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "eAsGUoGEurbSQJtTkZWtONokJQVCb");
+                        NativeFieldInfoPtr_lOsFqDYgDkdQFgzNIRdATIsaPUpP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "lOsFqDYgDkdQFgzNIRdATIsaPUpP");
+                        NativeFieldInfoPtr_PEvVWRPApLaSUWJUvPgQLBNZrnOX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "PEvVWRPApLaSUWJUvPgQLBNZrnOX");
+                        nativeJoysticksFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "nativeJoysticks");
+                        nativeCountFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "nativeCount");
+                        nativeVersionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "nativeVersion");
+                        NativeFieldInfoPtr_MltUJOICDiWptAwCXfjinyTJHqKL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "MltUJOICDiWptAwCXfjinyTJHqKL");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                        NativeMethodInfoPtr_MBswAHGGTkKtwswgzHiHVCmrsOA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "MBswAHGGTkKtwswgzHiHVCmrsOA", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "Rewired.ControllerPollingInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator");
+                    }
+                }
+
+                public sealed partial class PollingState : Il2CppSystem.Object
+                {
+                    private static readonly IntPtr NativeFieldInfoPtr_bJADJxbQBHewEnuySDdkxTnMtrjG;
+                    private static readonly IntPtr NativeFieldInfoPtr_WgaLcDUBtCIsOOHvFVKjnArnMrny;
+
+                    static PollingState()
+                    {
+                        Il2CppClassPointerStore<PollingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingState>.NativeClassPtr);
+                        NativeFieldInfoPtr_bJADJxbQBHewEnuySDdkxTnMtrjG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "bJADJxbQBHewEnuySDdkxTnMtrjG");
+                        NativeFieldInfoPtr_WgaLcDUBtCIsOOHvFVKjnArnMrny = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState>.NativeClassPtr, "WgaLcDUBtCIsOOHvFVKjnArnMrny");
+                    }
+
+                    public PollingState(IntPtr pointer) : base(pointer)
+                    {
+                    }
+                }
+            }
+        }
+    }
+}
