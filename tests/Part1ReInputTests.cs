@@ -62,6 +62,30 @@ namespace InputInterop.Tests
         }
 
         [Fact]
+        public void Polling_brings_back_the_hosts_first_element_and_all_its_elements()
+        {
+            var polling = Host.New<ReInput.ControllerHelper.PollingHelper>();
+            HostControllers().polling = polling;
+            var infoClass = Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr;
+            NativeRuntime.DeclareSize(infoClass, sizeof(long));
+            IntPtr Info(long id) => NativeRuntime.Box(infoClass, &id);
+            long Id(ControllerPollingInfo info) => *(long*)IL2CPP.il2cpp_object_unbox(info.Pointer);
+            var all = new Il2CppSystem.Collections.Generic.List<ControllerPollingInfo>();
+            all.Add(new ControllerPollingInfo(Info(1)));
+            all.Add(new ControllerPollingInfo(Info(2)));
+            Host.Implement<ReInput.ControllerHelper.PollingHelper>("NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0", (s, args) =>
+                s == polling.Pointer ? Info(7) : IntPtr.Zero);
+            Host.Implement<ReInput.ControllerHelper.PollingHelper>("NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0", (s, args) => all.Pointer);
+
+            var ids = new System.Collections.Generic.List<long>();
+            var elements = ReInput.controllers.polling.PollAllControllersForAllElements().GetEnumerator();
+            while (elements.MoveNext()) ids.Add(Id(elements.Current));
+
+            Assert.Equal(7, Id(ReInput.controllers.polling.PollAllControllersForFirstElement()));
+            Assert.Equal(new long[] { 1, 2 }, ids);
+        }
+
+        [Fact]
         public void Update_Reset_and_isReady_reach_the_host()
         {
             var calls = "";

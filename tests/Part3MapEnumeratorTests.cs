@@ -8,7 +8,7 @@ using MapHelper = Rewired.Player.ControllerHelper.MapHelper;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part8MapsTests
+    public unsafe class Part3MapEnumeratorTests
     {
         const string MoveNext = "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0";
         const string CurrentMap = "NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0";

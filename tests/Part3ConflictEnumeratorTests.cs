@@ -8,7 +8,7 @@ using ConflictCheckingHelper = Rewired.Player.ControllerHelper.ConflictCheckingH
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part9ConflictTests
+    public unsafe class Part3ConflictEnumeratorTests
     {
         [Fact]
         public void An_element_assignment_conflict_enumerator_yields_each_host_conflict_and_then_ends()
