@@ -195,14 +195,16 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void The_last_active_controller_and_its_generic_form_reach_different_native_methods()
+        public void The_last_active_controller_and_its_generic_form_reach_their_own_native_methods()
         {
-            var controller = Host.New<Joystick>();
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0", (self, args) => controller.Pointer);
+            var last = Host.New<Joystick>();
+            var lastJoystick = Host.New<Joystick>();
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0", (self, args) => last.Pointer);
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_T_0", (self, args) => lastJoystick.Pointer);
+            var helper = Host.New<Player.ControllerHelper>();
 
-            Assert.Equal(controller.Pointer, Host.New<Player.ControllerHelper>().GetLastActiveController().Pointer);
-            Assert.NotEqual(NativeRuntime.Native(typeof(Player.ControllerHelper), "NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0"),
-                NativeRuntime.Native(typeof(Player.ControllerHelper), "NativeMethodInfoPtr_GetLastActiveController_Public_T_0"));
+            Assert.Equal(last.Pointer, helper.GetLastActiveController().Pointer);
+            Assert.Equal(lastJoystick.Pointer, helper.GetLastActiveController<Joystick>().Pointer);
         }
     }
 }

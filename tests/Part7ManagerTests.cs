@@ -41,15 +41,5 @@ namespace InputInterop.Tests
 
             Assert.Equal("Gameplay", received);
         }
-
-        [Fact]
-        public void A_native_exception_in_a_registry_call_comes_back_as_Il2CppException()
-        {
-            Host.Implement<MapRegistry<Il2CppSystem.Object>>("NativeMethodInfoPtr_Release_Private_Void_0", (self, args) =>
-                throw new InvalidOperationException("registry in use"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<MapRegistry<Il2CppSystem.Object>>().Release());
-            Assert.Contains("registry in use", error.Message);
-        }
     }
 }

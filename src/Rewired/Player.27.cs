@@ -15,6 +15,7 @@ using Rewired.Utils.Classes;
 using Console = System.Console;
 using Random = System.Random;
 using System.Runtime.CompilerServices;
+
 namespace Rewired
 {
     public sealed partial class Player : Object

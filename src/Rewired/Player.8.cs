@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using System;
 using UnityEngine;
 using System.Collections.Generic;
+using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
+using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Internal;

@@ -433,9 +433,8 @@ public partial class PlayerController : Il2CppSystem.Object
 			}
 
 			/// <summary>
-			/// Overrides CreateElement2 rather than CreateElement. Calls to CreateElement on this
-			/// type still reach the inherited wrapper, whose virtual lookup picks the native
-			/// override.
+			/// Overrides CreateElement through this type's own native handle, CreateElement2,
+			/// resolved on the object's runtime class like the inherited wrapper.
 			/// </summary>
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 12014, XrefRangeEnd = 12018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

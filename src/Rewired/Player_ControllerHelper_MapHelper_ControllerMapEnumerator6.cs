@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using UnityEngine;

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+
 namespace Rewired
 {
     public sealed partial class Player : Il2CppSystem.Object
