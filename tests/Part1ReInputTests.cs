@@ -43,6 +43,26 @@ namespace InputInterop.Tests
         }
 
         [Fact]
+        public void GetController_passes_the_identifiers_value_and_brings_back_the_hosts_controller()
+        {
+            HostControllers();
+            var pad = Host.New<Joystick>();
+            var idClass = Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr;
+            NativeRuntime.DeclareSize(idClass, sizeof(long));
+            long id = 42, asked = 0;
+            Host.Implement<ReInput.ControllerHelper>("NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0", (s, args) =>
+            {
+                asked = NativeRuntime.Arg<long>(args, 0);
+                return pad.Pointer;
+            });
+
+            var found = ReInput.controllers.GetController(new ControllerIdentifier(NativeRuntime.Box(idClass, &id)));
+
+            Assert.Equal(42, asked);
+            Assert.Equal(pad.Pointer, found.Pointer);
+        }
+
+        [Fact]
         public void Configuration_glyphs_localization_and_user_data_store_come_from_the_host()
         {
             var config = Host.New<ReInput.ConfigHelper>();
@@ -83,6 +103,19 @@ namespace InputInterop.Tests
 
             Assert.Equal(7, Id(ReInput.controllers.polling.PollAllControllersForFirstElement()));
             Assert.Equal(new long[] { 1, 2 }, ids);
+        }
+
+        [Fact]
+        public void A_conflict_enumerators_clear_on_conflict_flag_lives_in_its_native_field()
+        {
+            var enumerator = Host.New<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>();
+            var field = NativeRuntime.Native(typeof(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3), "NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA");
+            var flag = (bool*)(enumerator.Pointer + NativeRuntime.GetFieldOffset(field));
+
+            *flag = true;
+            Assert.True(enumerator.ClearOnConflict);
+            enumerator.ClearOnConflict = false;
+            Assert.False(*flag);
         }
 
         [Fact]

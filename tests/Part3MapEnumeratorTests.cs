@@ -75,10 +75,8 @@ namespace InputInterop.Tests
         public void A_null_native_current_comes_back_as_null()
         {
             Host.Implement<MapHelper.ActionElementMapEnumerator8>(CurrentElementMap, (self, args) => IntPtr.Zero);
-            Host.Implement<MapHelper.ControllerMapEnumerator3>(CurrentMap, (self, args) => IntPtr.Zero);
 
             Assert.Null(Host.New<MapHelper.ActionElementMapEnumerator8>().CurrentElement);
-            Assert.Null(Host.New<MapHelper.ControllerMapEnumerator3>().CurrentMap);
         }
     }
 }

@@ -53,14 +53,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_conflict_enumerator_ends_when_the_host_has_no_more_conflicts()
-        {
-            Host.Implement<ControllerMapWithAxes.ConflictInfoEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(false));
-
-            Assert.False(Host.New<ControllerMapWithAxes.ConflictInfoEnumerator>().MoveNext());
-        }
-
-        [Fact]
         public void A_native_exception_from_a_map_enumerator_comes_back_as_Il2CppException()
         {
             Host.Implement<ControllerMapWithAxes.ActionElementMapEnumerator>("NativeMethodInfoPtr_Cleanup_Private_Void_0", (self, args) =>

@@ -58,7 +58,6 @@ namespace Rewired
                 }
             }
 
-            // Field
             public virtual unsafe int elementCapacity
             {
                 get
@@ -75,6 +74,7 @@ namespace Rewired
             {
             }
 
+            // Field
             private static readonly IntPtr elementIndexFieldPtr;
             /// <summary>
             /// These field pointers are filled in by the static constructor but no property here

@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+
 namespace Rewired
 {
 	public partial class Controller : Il2CppSystem.Object

@@ -4,6 +4,7 @@ using UnityEngine;
 using System.Collections;
 using System.Reflection;
 using Il2CppInterop.Runtime;
+
 namespace Rewired {
     public partial class ControllerMapWithAxes : ControllerMap {
         public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object {

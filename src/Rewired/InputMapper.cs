@@ -346,14 +346,6 @@ namespace Rewired
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		public unsafe void Stop()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
 		/// <summary>
 		/// Subscribes to error reports, using the same argument marshalling as
 		/// add_InputMappedEvent.

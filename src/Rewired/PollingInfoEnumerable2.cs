@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
+using Il2CppSystem.Text;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes;
 

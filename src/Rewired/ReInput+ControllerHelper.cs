@@ -101,11 +101,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrClearOnConflict));
+						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrClearOnConflict)) = value;
+						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA)) = value;
 					}
 				}
 

@@ -36,8 +36,6 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_bLCfcSYnmOrobXNZHUqWNKNLWZLN;
 
-					private static readonly IntPtr nativeFieldInfoPtrClearOnConflict;
-
 					private static readonly IntPtr NativeFieldInfoPtr_bPYMljKvZfRoCsezOOtLIuyhGHtp;
 
 					private static readonly IntPtr NativeFieldInfoPtr_byiiQatsNeCxpGZMbLEvAoLLrDqiA;

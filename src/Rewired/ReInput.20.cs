@@ -10,6 +10,7 @@ using Il2CppSystem.Collections.Generic;
 using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
+using Rewired.HID;
 using Rewired.Interfaces;
 using Rewired.Internal;
 using Rewired.Platforms;

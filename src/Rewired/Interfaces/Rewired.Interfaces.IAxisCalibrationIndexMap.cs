@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop;
 using Il2CppInterop.Runtime.InteropTypes;
 using Rewired;
+
 namespace Rewired.Interfaces
 {
     /// <summary>

@@ -7,6 +7,7 @@ using UnityEngine;
 using Rewired.Data.Mapping;
 using Rewired.Data;
 using Rewired.Platforms;
+using Rewired.Config;
 using Rewired.Interfaces;
 using Rewired.Internal;
 using Rewired.Platforms.Custom;

@@ -6,8 +6,6 @@ namespace Rewired.Utils.Classes.Data
     {
         public sealed partial class ValueCollection : Il2CppSystem.Object
         {
-            static ValueCollection() => Il2CppClassPointerStore<ValueCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "ValueCollection");
-
             public sealed partial class Enumerator : Il2CppSystem.ValueType
             {
                 /// <summary>
@@ -16,13 +14,6 @@ namespace Rewired.Utils.Classes.Data
                 private static readonly nint NativeFieldInfoPtr_Index;
 
                 private static readonly nint NativeFieldInfoPtr_Current;
-
-                static Enumerator()
-                {
-                    Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "Enumerator");
-                    NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Index");
-                    NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Current");
-                }
 
                 public Enumerator(nint pointer) : base(pointer)
                 {

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
 namespace Rewired.Utils.Classes.Data
 {
     public sealed partial class SerializedObject : Il2CppSystem.Object
