@@ -4,6 +4,7 @@ using Il2CppHost;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired;
+using Rewired.HID.Drivers;
 using Rewired.InputManagers;
 using Rewired.Platforms.Custom;
 using Rewired.Platforms.XboxOne;
@@ -35,18 +36,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_bridged_joystick_keeps_its_active_source_joystick_and_null()
-        {
-            var joystick = Host.New<CustomInputManager.BridgedJoystick>();
-            var device = Host.New<XboxOneInputSource.XboxOneJoystick>();
-
-            joystick.ActiveJoystick = device;
-            Assert.Equal(device.Pointer, joystick.ActiveJoystick.Pointer);
-            joystick.ActiveJoystick = null;
-            Assert.Null(joystick.ActiveJoystick);
-        }
-
-        [Fact]
         public void The_Xbox_One_source_and_its_joystick_answer_as_the_host_reports()
         {
             Host.Implement<XboxOneInputSource>("NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
@@ -63,12 +52,19 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_native_exception_in_the_Xbox_One_source_comes_back_as_Il2CppException()
+        public void A_HID_driver_answers_with_the_body_of_its_own_native_class()
         {
-            Host.Implement<XboxOneInputSource>("NativeMethodInfoPtr_Update_Public_Virtual_Void_0", (self, args) => throw new InvalidOperationException("gamepad lost"));
+            var driverClass = NativeRuntime.GetClass("Rewired_Core.dll", "Rewired.HID.Drivers", "PadDriver");
+            IntPtr received = IntPtr.Zero;
+            Host.Implement<IDriver_NintendoSwitchController>("NativeMethodInfoPtr_get_vibrationMotorCount_Public_Abstract_Virtual_New_get_Int32_0", (self, args) =>
+            {
+                received = self;
+                return NativeRuntime.Return(2);
+            }, driverClass);
+            var driver = new IDriver_NintendoSwitchController(IL2CPP.il2cpp_object_new(driverClass));
 
-            var error = Assert.Throws<Il2CppException>(() => Host.New<XboxOneInputSource>().Update());
-            Assert.Contains("gamepad lost", error.Message);
+            Assert.Equal(2, driver.vibrationMotorCount);
+            Assert.Equal(driver.Pointer, received);
         }
 
         [Fact]

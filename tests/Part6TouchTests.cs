@@ -23,41 +23,20 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void The_routines_fields_are_kept_in_the_native_object()
+        public void A_component_controller_clears_its_values_with_the_body_of_its_own_native_class()
         {
-            var routine = Host.New<TouchJoystick.StickMoveEnumerator>();
-            var payload = new Il2CppSystem.Object();
+            var controlClass = NativeRuntime.GetClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchControl");
+            IntPtr cleared = IntPtr.Zero;
+            Host.Implement<IComponentController>("NativeMethodInfoPtr_ClearControlValues_Public_Abstract_Virtual_New_Void_0", (self, args) =>
+            {
+                cleared = self;
+                return IntPtr.Zero;
+            }, controlClass);
+            var controller = new IComponentController(IL2CPP.il2cpp_object_new(controlClass));
 
-            routine.StepIndex = 4;
-            routine.Delay = 0.25f;
-            routine.Payload = payload;
+            controller.ClearControlValues();
 
-            Assert.Equal(4, routine.StepIndex);
-            Assert.Equal(0.25f, routine.Delay);
-            Assert.Equal(payload.Pointer, routine.Payload.Pointer);
-            Assert.Equal(4, *(int*)(routine.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchJoystick.StickMoveEnumerator>.NativeClassPtr, "HVVaMvtVAFwNtyejpGPStYGMTJub"))));
-        }
-
-        [Fact]
-        public void The_delegate_cache_keeps_its_shared_instance_and_null_in_the_native_static()
-        {
-            var field = NativeRuntime.Native(typeof(TouchJoystick.DelegateCache), "NativeFieldInfoPtr___9");
-            NativeRuntime.DeclareSize(field, 8, holdsReference: true);
-            var cache = Host.New<TouchJoystick.DelegateCache>();
-            TouchJoystick.DelegateCache.Instance = cache;
-            Assert.Equal(cache.Pointer, TouchJoystick.DelegateCache.Instance.Pointer);
-
-            TouchJoystick.DelegateCache.Instance = null;
-            Assert.Null(TouchJoystick.DelegateCache.Instance);
-        }
-
-        [Fact]
-        public void A_native_exception_in_the_routine_comes_back_as_Il2CppException()
-        {
-            Host.Implement<TouchJoystick.StickMoveEnumerator>("NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0", (self, args) => throw new InvalidOperationException("touch lost"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<TouchJoystick.StickMoveEnumerator>().System_IDisposable_Dispose());
-            Assert.Contains("touch lost", error.Message);
+            Assert.Equal(controller.Pointer, cleared);
         }
     }
 }

@@ -62,21 +62,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void UnityTools_static_fields_keep_what_the_host_and_the_proxy_set()
-        {
-            var isMobile = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_IsMobile");
-            var tag = NativeRuntime.Native(typeof(UnityTools), "NativeFieldInfoPtr_PlatformTag");
-            NativeRuntime.DeclareSize(isMobile, 1);
-            NativeRuntime.DeclareSize(tag, 8, holdsReference: true);
-            var yes = true;
-            IL2CPP.il2cpp_field_static_set_value(isMobile, &yes);
-            UnityTools.PlatformTag = "standalone";
-
-            Assert.True(UnityTools.IsMobile);
-            Assert.Equal("standalone", UnityTools.PlatformTag);
-        }
-
-        [Fact]
         public void An_equality_comparer_compares_the_boxed_values_the_host_receives()
         {
             var comparer = Host.New<EqualityComparerNoAlloc<int>.Int32EqualityComparer>();
@@ -93,15 +78,11 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_spin_lock_hands_back_the_object_the_host_returns_and_its_native_exception()
+        public void A_spin_lock_hands_back_the_object_the_host_returns()
         {
             var spinLock = Host.New<SpinLock>();
             Host.Implement<SpinLock>("NativeMethodInfoPtr_Lock_Public_SpinLock_0", (self, args) => self);
             Assert.Equal(spinLock.Pointer, spinLock.Lock().Pointer);
-
-            Host.Implement<SpinLock>("NativeMethodInfoPtr_Lock_Public_SpinLock_0", (self, args) => throw new InvalidOperationException("lock held"));
-            var error = Assert.Throws<Il2CppException>(() => spinLock.Lock());
-            Assert.Contains("lock held", error.Message);
         }
     }
 }

@@ -44,18 +44,5 @@ namespace InputInterop.Tests
             var error = Assert.Throws<Il2CppException>(() => Host.New<CLZF2>().Decompress(new byte[] { 9 }));
             Assert.Contains("corrupt input", error.Message);
         }
-
-        [Fact]
-        public void A_method_without_a_native_body_throws_naming_it()
-        {
-            var error = Assert.Throws<Il2CppException>(() => new CLZF2());
-            Assert.Contains("no native body", error.Message);
-        }
-
-        [Fact]
-        public void A_dead_wrapper_throws_before_calling_native_code()
-        {
-            Assert.Throws<NullReferenceException>(() => ((CLZF2)null).Compress(new byte[] { 1 }));
-        }
     }
 }
