@@ -288,6 +288,8 @@ namespace Il2CppHost
             var size = GetValueSize(klass);
             var box = Allocate(klass, HeaderSize + Math.Max(size, 8));
             Buffer.MemoryCopy(data, (void*)(box + HeaderSize), size, size);
+            // Past the value lies what a native heap would hold there: not zeroes, so a read wider than the value shows.
+            new Span<byte>((void*)(box + HeaderSize + size), Math.Max(size, 8) - size).Fill(0xCD);
             return box;
         }
 
