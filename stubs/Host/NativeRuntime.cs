@@ -359,12 +359,6 @@ namespace Il2CppHost
             return MethodByKey(info.Class, $"{method}<{string.Join(",", typeArguments)}>", info.Name, method, typeArguments);
         }
 
-        public static IntPtr GetGenericMethodDefinition(IntPtr method) => Method(method).Definition;
-
-        public static IntPtr[] GetGenericMethodArguments(IntPtr method) => Method(method).TypeArguments;
-
-        public static IntPtr GetMethodClass(IntPtr method) => Method(method).Class;
-
         /// <summary>Gives the body of a native method; with forClass, the body that objects of that class run instead.</summary>
         public static void SetBody(IntPtr method, NativeBody body, IntPtr forClass = default)
         {

@@ -16,8 +16,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 
-        public int Count => Length;
-
         protected IntPtr ItemAddress(int index, int size)
         {
             if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException($"index {index} of an array of {Length}");

@@ -70,8 +70,6 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_class_from_type(IntPtr type) => NativeRuntime.GetClassFromType(type);
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => NativeRuntime.GetObjectClass(obj);
-
         /// <summary>The reflection object of a method: a native System.Reflection.MethodInfo that keeps the method.</summary>
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => Il2CppSystem.Reflection.MethodInfo.NewNative(method);
 

@@ -14,8 +14,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr Pointer => pointer != IntPtr.Zero ? pointer : throw new ObjectCollectedException("the object points at no native object");
 
-        public bool WasCollected => pointer == IntPtr.Zero;
-
         public IntPtr ObjectClass => NativeRuntime.GetObjectClass(Pointer);
 
         /// <summary>Wraps this object's pointer as T when its native class is T's, or a class whose proxy derives from T.</summary>

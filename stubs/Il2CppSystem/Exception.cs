@@ -13,8 +13,6 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer)
         {
         }
-
-        public string Message => NativeRuntime.ExceptionMessage(Pointer);
     }
 
     public class String : Object
@@ -24,7 +22,5 @@ namespace Il2CppSystem
         public String(IntPtr pointer) : base(pointer)
         {
         }
-
-        public override string ToString() => NativeRuntime.ReadString(Pointer);
     }
 }

@@ -33,8 +33,6 @@ namespace Il2CppSystem
 
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Handle };
 
-        public string FullName => NativeRuntime.GetClassName(IL2CPP.il2cpp_class_from_type(Handle));
-
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var arguments = new IntPtr[typeArguments.Length];

@@ -18,8 +18,6 @@ namespace Il2CppSystem
         public Nullable(IntPtr pointer) : base(pointer)
         {
         }
-
-        public unsafe System.Nullable<T> Value => *(System.Nullable<T>*)IL2CPP.il2cpp_object_unbox(Pointer);
     }
 
     public struct Guid
@@ -32,15 +30,7 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem.Globalization
 {
-    [Flags]
     public enum NumberStyles
     {
-        None = 0,
-        AllowLeadingWhite = 1,
-        AllowTrailingWhite = 2,
-        AllowLeadingSign = 4,
-        Integer = 7,
-        AllowHexSpecifier = 512,
-        HexNumber = 515
     }
 }

@@ -17,19 +17,6 @@ namespace Il2CppSystem.Collections
         public unsafe bool MoveNext() => *(bool*)IL2CPP.il2cpp_object_unbox(NativeCall.Invoke(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, "MoveNext", Pointer));
 
         public Object Current => Il2CppObjectPool.Get<Object>(NativeCall.Invoke(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, "get_Current", Pointer));
-
-        public void Reset() => NativeCall.Invoke(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, "Reset", Pointer);
-    }
-
-    public class IEnumerable : Object
-    {
-        static IEnumerable() => Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerable");
-
-        public IEnumerable(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public IEnumerator GetEnumerator() => Il2CppObjectPool.Get<IEnumerator>(NativeCall.Invoke(Il2CppClassPointerStore<IEnumerable>.NativeClassPtr, "GetEnumerator", Pointer));
     }
 }
 

@@ -61,8 +61,6 @@ namespace Il2CppSystem.Collections.Generic
             this[Size - 1] = item;
         }
 
-        public void Clear() => Size = 0;
-
         /// <summary>The list's native enumerator struct, boxed.</summary>
         public class Enumerator : ValueType
         {
