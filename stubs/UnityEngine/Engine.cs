@@ -64,25 +64,12 @@ namespace UnityEngine
     public struct Vector2
     {
         public float x, y;
-
-        public Vector2(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
     }
 
     [StructLayout(LayoutKind.Sequential)]
     public struct Vector3
     {
         public float x, y, z;
-
-        public Vector3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -110,25 +97,17 @@ namespace UnityEngine
     }
 
     /// <summary>A touch as the engine reports it; the proxies only carry it.</summary>
-    [StructLayout(LayoutKind.Sequential)]
     public struct Touch
     {
-        public int m_FingerId;
-        public Vector2 m_Position;
     }
 
     /// <summary>The engine's key codes; the proxies carry them as numbers.</summary>
     public enum KeyCode
     {
-        None = 0
     }
 
     public enum FullScreenMode
     {
-        ExclusiveFullScreen = 0,
-        FullScreenWindow = 1,
-        MaximizedWindow = 2,
-        Windowed = 3
     }
 
     public static class Application
