@@ -31,28 +31,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_players_button_and_axis_by_action_id_reach_the_host_and_its_answer_comes_back()
-        {
-            int button = -1, axis = -1;
-            Host.Implement<Player>("NativeMethodInfoPtr_GetButtonDown_Public_Boolean_Int32_0", (self, args) =>
-            {
-                button = NativeRuntime.Arg<int>(args, 0);
-                return NativeRuntime.Return(true);
-            });
-            Host.Implement<Player>("NativeMethodInfoPtr_GetAxis_Public_Single_Int32_0", (self, args) =>
-            {
-                axis = NativeRuntime.Arg<int>(args, 0);
-                return NativeRuntime.Return(0.25f);
-            });
-            var player = Host.New<Player>();
-
-            Assert.True(player.GetButtonDown(7));
-            Assert.Equal(0.25f, player.GetAxis(12));
-            Assert.Equal(7, button);
-            Assert.Equal(12, axis);
-        }
-
-        [Fact]
         public void A_players_name_comes_from_the_host_and_a_new_descriptive_name_reaches_it()
         {
             IntPtr asked = IntPtr.Zero;
@@ -82,14 +60,19 @@ namespace InputInterop.Tests
             var helper = Host.New<Player.ControllerHelper>();
             var joystick = Host.New<Joystick>();
             var handler = Host.New<Il2CppSystem.Action<ControllerAssignmentChangedEventArgs>>();
-            IntPtr assigned = IntPtr.Zero, removed = IntPtr.Zero, subscribed = IntPtr.Zero;
+            var keyboard = Host.New<Keyboard>();
+            var mouse = Host.New<Mouse>();
+            IntPtr assigned = IntPtr.Zero, removed = IntPtr.Zero, subscribed = IntPtr.Zero, asked = IntPtr.Zero;
             Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0", (self, args) =>
             {
                 assigned = NativeRuntime.ArgObject(args, 0);
                 return IntPtr.Zero;
             });
             Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0", (self, args) =>
-                NativeRuntime.Return(NativeRuntime.ArgObject(args, 0) == assigned && removed == IntPtr.Zero));
+            {
+                asked = NativeRuntime.ArgObject(args, 0);
+                return NativeRuntime.Return(asked == assigned && removed == IntPtr.Zero);
+            });
             Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0", (self, args) =>
             {
                 removed = NativeRuntime.ArgObject(args, 0);
@@ -107,6 +90,10 @@ namespace InputInterop.Tests
             controllers.add_ControllerAddedEvent(handler);
             controllers.AssignJoystick(joystick);
             Assert.True(controllers.ContainsController(joystick));
+            Assert.False(controllers.ContainsController(keyboard));
+            Assert.Equal(keyboard.Pointer, asked);
+            Assert.False(controllers.ContainsController(mouse));
+            Assert.Equal(mouse.Pointer, asked);
             controllers.RemoveController(joystick);
 
             Assert.Equal(helper.Pointer, controllers.Pointer);

@@ -30,12 +30,20 @@ namespace InputInterop.Tests
                 started = NativeRuntime.ArgObject(args, 0);
                 return NativeRuntime.Return(self == native.Pointer);
             });
+            IntPtr stopped = IntPtr.Zero;
+            Host.Implement<InputMapper>("NativeMethodInfoPtr_Stop_Public_Void_0", (self, args) =>
+            {
+                stopped = self;
+                return IntPtr.Zero;
+            });
 
             var mapper = InputMapper.Default;
             mapper.options = options;
 
             Assert.True(mapper.Start(context));
             Assert.Equal(context.Pointer, started);
+            mapper.Stop();
+            Assert.Equal(native.Pointer, stopped);
             Assert.Equal(native.Pointer, mapper.Pointer);
             Assert.Equal(5f, mapper.options.timeout);
             Assert.Equal((InputMapper.Status)1, mapper.status);

@@ -92,7 +92,8 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0;
             /// <summary>
-            /// Resolved in the static constructor; no wrapper in this class calls these methods.
+            /// Resolved in the static constructor; of these methods only get_elementCapacity has a
+            /// wrapper in this class (elementCapacity).
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_elementCount_Public_get_Int32_0;

@@ -140,14 +140,14 @@ public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+        public ConflictInfoIterator(nint pointer) : base(pointer) {
+        }
+
         /// <summary>
         /// Order matters here. The nested class pointer must be resolved and the class initialized
         /// before any field or method is looked up on it. It is resolved under its parent
         /// ControllerMapWithAxes, so that class's pointer must already be registered.
         /// </summary>
-        public ConflictInfoIterator(nint pointer) : base(pointer) {
-        }
-
         static ConflictInfoIterator() {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "kjRNvBJrEVWfNZHqDpsDvHCVxwye");
             nint classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr;

@@ -90,15 +90,15 @@ namespace Rewired {
         public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object {
             private static readonly nint currentIndexFieldPtr; private static readonly nint currentConflictFieldPtr; private static readonly nint conflictIndexFieldPtr; private static readonly nint ownerMapFieldPtr; private static readonly nint conflictCheckFieldPtr; private static readonly nint pendingConflictCheckFieldPtr; private static readonly nint isFinishedFieldPtr; private static readonly nint isStartedFieldPtr; private static readonly nint assignmentFieldPtr; private static readonly nint sourceEnumeratorFieldPtr; private static readonly nint resultCountFieldPtr;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0; private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0; private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0; private static readonly nint NativeMethodInfoPtr_ReleaseSourceState_Private_Void_0; private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0; private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0; private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0; private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0; private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            public ConflictInfoEnumerator(nint pointer) : base(pointer) {
+            }
+
             /// <summary>
             /// Order matters here. The class pointer must be resolved first, because class init,
             /// every field lookup and every method lookup below use it. Class init runs the native
             /// static initializer before any field or method of this type is touched from managed
             /// code.
             /// </summary>
-            public ConflictInfoEnumerator(nint pointer) : base(pointer) {
-            }
-
             static ConflictInfoEnumerator() {
                 Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Rewired.ControllerMapWithAxes>.NativeClassPtr, "VrfgJUcvizYaKgDKIOsrPLFfOQWdb");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr);

@@ -2,12 +2,6 @@ namespace Rewired
 {
     public partial class ControllerMapWithAxes : ControllerMap
     {
-        /// <summary>
-        /// The runtime runs this static constructor once, before the first use of any member of the
-        /// type. If a lookup here throws, that failure is cached. Every later use of
-        /// ControllerMapWithAxes then throws TypeInitializationException, so one bad lookup
-        /// disables the whole binding, not just one method.
-        /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetAllAxisMapsEnabled_Public_Int32_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ControllerMap_Boolean_0;
@@ -91,6 +85,12 @@ namespace Rewired
         private static readonly IntPtr NativeMethodInfoPtr_ForEachAxisMapMatch_Public_Void_Predicate_1_ActionElementMap_Action_1_ActionElementMap_0;
         private static readonly IntPtr NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_String_0;
 
+        /// <summary>
+        /// The runtime runs this static constructor once, before the first use of any member of the
+        /// type. If a lookup here throws, that failure is cached. Every later use of
+        /// ControllerMapWithAxes then throws TypeInitializationException, so one bad lookup
+        /// disables the whole binding, not just one method.
+        /// </summary>
         static ControllerMapWithAxes()
         {
             // This line must stay first. Every lookup below reads the class pointer back from

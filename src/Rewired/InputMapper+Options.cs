@@ -6,11 +6,6 @@ namespace Rewired;
 
 public sealed partial class InputMapper : Il2CppSystem.Object {
 	public partial class Options : Il2CppSystem.Object {
-		/// <summary>
-		/// Runs once, before first use of Options from managed code; every property below depends
-		/// on the native pointers cached here, so a failure in this method makes the whole type
-		/// unusable.
-		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0;
@@ -71,6 +66,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object {
 		public Options(nint pointer) : base(pointer) {
 		}
 
+		/// <summary>
+		/// Runs once, before first use of Options from managed code; every property below depends
+		/// on the native pointers cached here, so a failure in this method makes the whole type
+		/// unusable.
+		/// </summary>
 		static Options() {
 			// The nested class is found through the outer InputMapper class pointer, so
 			// InputMapper's own static setup must have run first for this lookup to succeed.

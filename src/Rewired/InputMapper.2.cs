@@ -157,15 +157,15 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 
 		public unsafe static readonly IntPtr ConflictResponseMethodPtr;
 
+		public ElementAssignmentProxy(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Runs once, before the first read of any handle below, so every handle is set before use.
 		/// No lookup is retried later: a handle that comes back empty stays empty for the life of
 		/// the process.
 		/// </summary>
-		public ElementAssignmentProxy(IntPtr pointer) : base(pointer)
-		{
-		}
-
 		static ElementAssignmentProxy()
 		{
 			// The nested type is found inside InputMapper's native class, so that pointer must

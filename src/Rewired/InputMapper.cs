@@ -149,14 +149,14 @@ namespace Rewired
 			NativeMethodInfoPtr_StartInternal_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100667047);
 		}
 
-		/// <summary>
-		/// Returns the shared native instance. It is null when the native getter returns a null
-		/// pointer, so callers must check the result before using it.
-		/// </summary>
 		public InputMapper(IntPtr pointer) : base(pointer)
 		{
 		}
 
+		/// <summary>
+		/// Returns the shared native instance. It is null when the native getter returns a null
+		/// pointer, so callers must check the result before using it.
+		/// </summary>
 		public unsafe static InputMapper Default
 		{
 			[CallerCount(1)]
@@ -344,6 +344,17 @@ namespace Rewired
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Boolean_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		}
+
+		/// <summary>
+		/// Stops listening for an element to assign.
+		/// </summary>
+		public unsafe void Stop()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-    public class JoystickMap : ControllerMap
+    public class JoystickMap : ControllerMapWithAxes
     {
         static JoystickMap()
         {

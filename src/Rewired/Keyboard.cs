@@ -6,7 +6,7 @@ namespace Rewired
     /// <summary>
     /// Managed view of the native Keyboard controller; the managers and settings hand it on by pointer.
     /// </summary>
-    public class Keyboard : Il2CppSystem.Object
+    public class Keyboard : Controller
     {
         static Keyboard()
         {

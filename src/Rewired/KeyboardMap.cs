@@ -6,7 +6,7 @@ namespace Rewired
     /// <summary>
     /// Managed view of a native KeyboardMap; the keyboard settings load it.
     /// </summary>
-    public class KeyboardMap : Il2CppSystem.Object
+    public class KeyboardMap : ControllerMap
     {
         static KeyboardMap()
         {

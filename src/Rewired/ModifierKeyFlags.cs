@@ -5,6 +5,5 @@ namespace Rewired
 	[Flags]
 	public enum ModifierKeyFlags
 	{
-		None = 0
 	}
 }

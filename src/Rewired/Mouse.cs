@@ -6,7 +6,7 @@ namespace Rewired
     /// <summary>
     /// Managed view of the native Mouse controller; the managers hand it on by pointer.
     /// </summary>
-    public class Mouse : Il2CppSystem.Object
+    public class Mouse : Controller
     {
         static Mouse()
         {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-    public class MouseMap : ControllerMap
+    public class MouseMap : ControllerMapWithAxes
     {
         static MouseMap()
         {

@@ -275,21 +275,6 @@ namespace Rewired
 		}
 
 		/// <summary>
-		/// <para>Gets the value of a Axis element action.</para>
-		/// </summary>
-		/// <param name="actionId">Action id.</param>
-		public unsafe float GetAxis(int actionId)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&actionId);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxis_Public_Single_Int32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
-		}
-
-		/// <summary>
 		/// <para>Gets the raw value of an Axis action.</para>
 		/// </summary>
 		/// <param name="actionName">Action name.</param>

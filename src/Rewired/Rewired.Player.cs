@@ -67,19 +67,9 @@ namespace Rewired {
         public bool GetButton(string actionName) { return InvokeNativeBoolQuery(NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, actionName); }
 
         /// <summary>
-        /// Is the button mapped to this Action id held on this Player?
-        /// </summary>
-        public bool GetButton(int actionId) { return InvokeNativeBoolQuery(NativeMethodInfoPtr_GetButton_Public_Boolean_Int32_0, actionId); }
-
-        /// <summary>
         /// Was a button on this Player pressed this frame?
         /// </summary>
         public bool GetButtonDown(string actionName) { return InvokeNativeBoolQuery(NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, actionName); }
-
-        /// <summary>
-        /// Was a button mapped to this Action id pressed this frame?
-        /// </summary>
-        public bool GetButtonDown(int actionId) { return InvokeNativeBoolQuery(NativeMethodInfoPtr_GetButtonDown_Public_Boolean_Int32_0, actionId); }
 
         /// <summary>
         /// Was a button on this Player released this frame?
@@ -182,13 +172,6 @@ namespace Rewired {
             args[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             // The native bool result comes back boxed and is unboxed the same way as in the bool
             // getter.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeNativeMethod(methodPtr, (void**)args));
-        }
-
-        private unsafe bool InvokeNativeBoolQuery(IntPtr methodPtr, int actionId) {
-            // A value-type argument goes in the array as a pointer to the value.
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&actionId);
             return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeNativeMethod(methodPtr, (void**)args));
         }
     }
