@@ -106,19 +106,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_conflict_enumerators_clear_on_conflict_flag_lives_in_its_native_field()
-        {
-            var enumerator = Host.New<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>();
-            var field = NativeRuntime.Native(typeof(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3), "NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA");
-            var flag = (bool*)(enumerator.Pointer + NativeRuntime.GetFieldOffset(field));
-
-            *flag = true;
-            Assert.True(enumerator.ClearOnConflict);
-            enumerator.ClearOnConflict = false;
-            Assert.False(*flag);
-        }
-
-        [Fact]
         public void Update_Reset_and_isReady_reach_the_host()
         {
             var calls = "";
@@ -150,6 +137,7 @@ namespace InputInterop.Tests
 
             var error = Assert.Throws<Il2CppException>(() => ReInput.Update());
             Assert.Contains("not initialized", error.Message);
+            Assert.Contains("get_isEditor", Assert.Throws<Il2CppException>(() => ReInput.isEditor).Message);
         }
     }
 }

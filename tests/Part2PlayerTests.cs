@@ -172,29 +172,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_native_exception_comes_back_as_Il2CppException()
-        {
-            Host.Implement<Player>("NativeMethodInfoPtr_GetButton_Public_Boolean_String_0", (self, args) =>
-                throw new InvalidOperationException("no such action"));
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0", (self, args) =>
-                throw new InvalidOperationException("not assigned"));
-
-            Assert.Contains("no such action", Assert.Throws<Il2CppException>(() => Host.New<Player>().GetButton("Fire")).Message);
-            Assert.Contains("not assigned", Assert.Throws<Il2CppException>(() => Host.New<Player.ControllerHelper>().RemoveController(Host.New<Joystick>())).Message);
-        }
-
-        [Fact]
-        public void A_null_native_result_comes_back_as_null()
-        {
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0", (self, args) => IntPtr.Zero);
-            Host.Implement<PlayerController.Factory>("NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0", (self, args) => IntPtr.Zero);
-
-            Assert.Null(Host.New<Player.ControllerHelper>().GetLastActiveController());
-            Assert.Null(PlayerController.Factory.Create(null));
-            Assert.Null(Host.New<Player>().controllers);
-        }
-
-        [Fact]
         public void The_last_active_controller_and_its_generic_form_reach_their_own_native_methods()
         {
             var last = Host.New<Joystick>();

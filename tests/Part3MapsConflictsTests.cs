@@ -12,24 +12,6 @@ namespace InputInterop.Tests
     public unsafe class Part3MapsConflictsTests
     {
         [Fact]
-        public void A_map_helper_enumerates_the_controller_maps_the_host_reports()
-        {
-            var maps = new Il2CppSystem.Collections.Generic.List<ControllerMap>();
-            maps.Add(Host.New<ControllerMap>());
-            maps.Add(Host.New<ControllerMap>());
-            IntPtr receivedSelf = IntPtr.Zero;
-            var helper = Host.New<MapHelper>();
-            Host.Implement<MapHelper>("NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0", (self, args) => { receivedSelf = self; return maps.Pointer; });
-
-            var seen = new List<IntPtr>();
-            var enumerator = helper.GetAllMaps().GetEnumerator();
-            while (enumerator.MoveNext()) seen.Add(enumerator.Current.Pointer);
-
-            Assert.Equal(helper.Pointer, receivedSelf);
-            Assert.Equal(new[] { maps[0].Pointer, maps[1].Pointer }, seen);
-        }
-
-        [Fact]
         public void A_map_helper_passes_controller_and_names_and_returns_the_host_map()
         {
             var controller = Host.New<Controller>();

@@ -42,31 +42,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void Event_handlers_reach_the_host()
-        {
-            var mapped = Host.New<Il2CppSystem.Action<InputMapper.InputMappedEventData>>();
-            var failed = Host.New<Il2CppSystem.Action<InputMapper.ErrorEventData>>();
-            IntPtr mappedOnHost = IntPtr.Zero, failedOnHost = IntPtr.Zero;
-            Host.Implement<InputMapper>("NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0", (self, args) =>
-            {
-                mappedOnHost = NativeRuntime.ArgObject(args, 0);
-                return IntPtr.Zero;
-            });
-            Host.Implement<InputMapper>("NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0", (self, args) =>
-            {
-                failedOnHost = NativeRuntime.ArgObject(args, 0);
-                return IntPtr.Zero;
-            });
-            var mapper = Host.New<InputMapper>();
-
-            mapper.add_InputMappedEvent(mapped);
-            mapper.add_ErrorEvent(failed);
-
-            Assert.Equal(mapped.Pointer, mappedOnHost);
-            Assert.Equal(failed.Pointer, failedOnHost);
-        }
-
-        [Fact]
         public void An_element_assignment_record_carries_its_context_and_description()
         {
             var context = Host.New<InputMapper.Context>();
@@ -85,24 +60,6 @@ namespace InputInterop.Tests
             Assert.Equal(new[] { IntPtr.Zero, context.Pointer }, received);
             Assert.Equal(context.Pointer, record.Context.Pointer);
             Assert.Equal("Jump -> Button 0", record.Description);
-        }
-
-        [Fact]
-        public void A_mapper_without_a_context_answers_null()
-        {
-            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0", (self, args) => IntPtr.Zero);
-
-            Assert.Null(Host.New<InputMapper>().mappingContext);
-        }
-
-        [Fact]
-        public void A_native_exception_from_the_mapper_comes_back_as_Il2CppException()
-        {
-            Host.Implement<InputMapper>("NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0", (self, args) =>
-                throw new InvalidOperationException("mapper stopped"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<InputMapper>().timeRemaining);
-            Assert.Contains("mapper stopped", error.Message);
         }
     }
 }

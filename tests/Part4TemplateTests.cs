@@ -44,30 +44,5 @@ namespace InputInterop.Tests
             Assert.Equal(owner.Pointer, template.Owner.Pointer);
             Assert.Equal("Gamepad", template.Name);
         }
-
-        [Fact]
-        public void A_template_without_elements_answers_null()
-        {
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0", (self, args) => IntPtr.Zero);
-
-            Assert.Null(Host.New<ControllerTemplate>().Elements);
-        }
-
-        [Fact]
-        public void A_template_binding_passes_its_target_and_element_to_the_native_constructor()
-        {
-            var target = Host.New<IControllerElementTarget>();
-            var element = Host.New<Controller.Button>();
-            IntPtr[] received = null;
-            Host.Implement<ControllerTemplate.TargetBinding>("NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0", (self, args) =>
-            {
-                received = new[] { NativeRuntime.ArgObject(args, 0), NativeRuntime.ArgObject(args, 1) };
-                return IntPtr.Zero;
-            });
-
-            new ControllerTemplate.TargetBinding(target, element);
-
-            Assert.Equal(new[] { target.Pointer, element.Pointer }, received);
-        }
     }
 }

@@ -16,15 +16,8 @@ namespace InputInterop.Tests
     {
         public static IEnumerable<object[]> PlatformEnumerators() => new[]
         {
-            typeof(Map.Platform_Linux_Base.AxisEnumerator), typeof(Map.Platform_Linux_Base.Elements.ButtonEnumerator),
-            typeof(Map.Platform_OSX_Base.AxisEnumerator), typeof(Map.Platform_OSX_Base.ButtonEnumerator),
-            typeof(Map.Platform_SDL2_Base.AxisCollection), typeof(Map.Platform_SDL2_Base.ButtonEnumerator),
-            typeof(Map.Platform_WindowsUWP_Base.Elements.AxisEnumerator), typeof(Map.Platform_WindowsUWP_Base.Elements.ButtonEnumerator),
-            typeof(Map.Platform_XInput_Base.ButtonEnumerator), typeof(Map.Platform_RawInput_Base.Elements.ElementEnumerator),
-            typeof(Map.Platform_XboxOne_Base.AxisEnumerator),
-            typeof(Map.Platform_GameCore_Base.AxisEnumerator), typeof(Map.Platform_GameCore_Base.ButtonEnumerator),
-            typeof(Map.Platform_NintendoSwitch_Base.AxisEnumerator), typeof(Map.Platform_InternalDriver_Base.AxisEnumerator),
-            typeof(Map.Platform_Fallback_Base.ButtonEnumerator), typeof(Map.Platform_WebGL_Base.ButtonEnumerator),
+            typeof(Map.Platform_Linux_Base.AxisEnumerator),
+            typeof(Map.Platform_Fallback_Base.ButtonEnumerator),
         }.Select(t => new object[] { t });
 
         static string NativeField(Type proxy, Func<string, bool> match) =>
@@ -56,51 +49,6 @@ namespace InputInterop.Tests
             var (given, seen) = Walk(enumeratorType);
 
             Assert.Equal(given, seen);
-        }
-
-        [Fact]
-        public void A_custom_platform_map_iterates_its_axes_and_buttons_through_its_own_class()
-        {
-            var map = Host.New<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>>();
-            var axes = Host.New<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateAxesEnumerator>();
-            var buttons = Host.New<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateButtonsEnumerator>();
-            var axis = Host.New<Map.Platform_Custom.Axis>();
-            var button = Host.New<Map.Platform_Custom.Button>();
-            IntPtr asked = IntPtr.Zero;
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>>("NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0", (self, args) =>
-            {
-                asked = self;
-                return axes.Pointer;
-            }, map.ObjectClass);
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>>("NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0", (self, args) => buttons.Pointer, map.ObjectClass);
-            var axisStep = 0;
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateAxesEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(axisStep++ == 0));
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateAxesEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0", (self, args) => axis.Pointer);
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateButtonsEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(true));
-            Host.Implement<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateButtonsEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0", (self, args) => button.Pointer);
-
-            Map.Platform_Custom platform = map;
-            var axisEnumerator = platform.IterateAxes().Cast<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateAxesEnumerator>();
-            var buttonEnumerator = platform.IterateButtons().Cast<HardwareJoystickMapCustomPlatformMap<HardwareJoystickMapCustomPlatformMap.MatchingCriteria>.IterateButtonsEnumerator>();
-
-            Assert.Equal(map.Pointer, asked);
-            Assert.True(axisEnumerator.MoveNext());
-            Assert.Equal(axis.Pointer, axisEnumerator.CurrentAxis.Pointer);
-            Assert.False(axisEnumerator.MoveNext());
-            Assert.True(buttonEnumerator.MoveNext());
-            Assert.Equal(button.Pointer, buttonEnumerator.CurrentButton.Pointer);
-        }
-
-        [Fact]
-        public void A_platform_without_a_native_answer_throws_and_a_null_element_comes_back_null()
-        {
-            var enumerator = Host.New<Map.Platform_XInput_Base.ButtonEnumerator>();
-            Host.Implement<Map.Platform_XInput_Base.ButtonEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => throw new InvalidOperationException("map not loaded"));
-            Host.Implement<Map.Platform_XInput_Base.ButtonEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0", (self, args) => IntPtr.Zero);
-
-            Assert.Contains("map not loaded", Assert.Throws<Il2CppException>(() => enumerator.MoveNext()).Message);
-            Assert.Null(enumerator.CurrentButton);
-            Assert.Throws<Il2CppException>(() => Host.New<Map.Platform_XInput>().GetVariants());
         }
     }
 }

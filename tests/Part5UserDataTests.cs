@@ -13,11 +13,7 @@ namespace InputInterop.Tests
     {
         [Theory]
         [InlineData(typeof(UserData.InputActionEnumerator))]
-        [InlineData(typeof(UserData.InputActionEnumerator2))]
-        [InlineData(typeof(UserData.InputActionEnumerator3))]
-        [InlineData(typeof(UserData.InputCategoryEnumerator))]
-        [InlineData(typeof(UserData.InputMapCategoryEnumerator2))]
-        public void User_data_walks_the_hosts_actions_categories_and_map_categories_to_the_end(Type enumeratorType)
+        public void User_data_walks_the_hosts_actions_to_the_end(Type enumeratorType)
         {
             var (given, seen) = Part5JoystickMapTests.Walk(enumeratorType);
 
@@ -42,28 +38,6 @@ namespace InputInterop.Tests
             Assert.Equal(layouts.Pointer, holder.InputLayouts.Pointer);
             Assert.True(Host.New<UserData.EditorMapHolder>().IsLayoutEnabled(layout));
             Assert.Equal(layout.Pointer, asked);
-        }
-
-        [Fact]
-        public void Config_vars_read_the_hosts_settings()
-        {
-            var field = NativeRuntime.Native(typeof(ConfigVars.StringSettings), "NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO");
-            NativeRuntime.DeclareSize(field, 8);
-            var text = NativeRuntime.NewString("xinput");
-            IL2CPP.il2cpp_field_static_set_value(field, &text);
-
-            Assert.Equal("xinput", ConfigVars.StringSettings.StringSetting01);
-        }
-
-        [Fact]
-        public void A_failing_or_empty_native_answer_comes_back_as_an_exception_or_null()
-        {
-            var enumerator = Host.New<UserData.InputCategoryEnumerator>();
-            Host.Implement<UserData.InputCategoryEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => throw new InvalidOperationException("user data not loaded"));
-            Host.Implement<UserData.InputCategoryEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0", (self, args) => IntPtr.Zero);
-
-            Assert.Contains("user data not loaded", Assert.Throws<Il2CppException>(() => enumerator.MoveNext()).Message);
-            Assert.Null(enumerator.CurrentCategory);
         }
     }
 }

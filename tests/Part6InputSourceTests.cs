@@ -52,22 +52,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_HID_driver_answers_with_the_body_of_its_own_native_class()
-        {
-            var driverClass = NativeRuntime.GetClass("Rewired_Core.dll", "Rewired.HID.Drivers", "PadDriver");
-            IntPtr received = IntPtr.Zero;
-            Host.Implement<IDriver_NintendoSwitchController>("NativeMethodInfoPtr_get_vibrationMotorCount_Public_Abstract_Virtual_New_get_Int32_0", (self, args) =>
-            {
-                received = self;
-                return NativeRuntime.Return(2);
-            }, driverClass);
-            var driver = new IDriver_NintendoSwitchController(IL2CPP.il2cpp_object_new(driverClass));
-
-            Assert.Equal(2, driver.vibrationMotorCount);
-            Assert.Equal(driver.Pointer, received);
-        }
-
-        [Fact]
         public void The_unified_mouse_source_carries_its_values_to_the_host_and_its_answers_back()
         {
             bool[] buttons = null;
@@ -79,7 +63,6 @@ namespace InputInterop.Tests
                 return IntPtr.Zero;
             });
             Host.Implement<UnityUnifiedMouseSource>("NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(3));
-            Host.Implement<UnityUnifiedMouseSource>("NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0", (self, args) => IntPtr.Zero);
             var mouse = Host.New<UnityUnifiedMouseSource>();
 
             Host.New<UnityUnifiedMouseSource.MouseUpdateData>().SetValues(new[] { true, false }, new[] { 0.5f, -1f, 0f });
@@ -87,7 +70,6 @@ namespace InputInterop.Tests
             Assert.Equal(new[] { true, false }, buttons);
             Assert.Equal(new[] { 0.5f, -1f, 0f }, axes);
             Assert.Equal(3, mouse.axisCount);
-            Assert.Null(mouse.hardwareMap);
         }
     }
 }

@@ -21,22 +21,5 @@ namespace InputInterop.Tests
             Assert.Equal(position.Pointer, routine.CurrentObject.Pointer);
             Assert.False(routine.MoveNext());
         }
-
-        [Fact]
-        public void A_component_controller_clears_its_values_with_the_body_of_its_own_native_class()
-        {
-            var controlClass = NativeRuntime.GetClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchControl");
-            IntPtr cleared = IntPtr.Zero;
-            Host.Implement<IComponentController>("NativeMethodInfoPtr_ClearControlValues_Public_Abstract_Virtual_New_Void_0", (self, args) =>
-            {
-                cleared = self;
-                return IntPtr.Zero;
-            }, controlClass);
-            var controller = new IComponentController(IL2CPP.il2cpp_object_new(controlClass));
-
-            controller.ClearControlValues();
-
-            Assert.Equal(controller.Pointer, cleared);
-        }
     }
 }

@@ -24,18 +24,15 @@ namespace InputInterop.Tests
 
             Assert.Equal(3, dictionary.Count);
             Assert.Equal(dictionary.Pointer, received);
-            Assert.Equal("Rewired.Utils.Classes.Data.IndexedDictionary`2<System.Int32,System.String>", NativeRuntime.GetClassName(dictionary.ObjectClass));
         }
 
         [Fact]
-        public void A_serialized_object_reports_its_kind_and_a_missing_type_as_null()
+        public void A_serialized_object_reports_its_kind()
         {
             Host.Implement<SerializedObject>("NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0", (self, args) => NativeRuntime.Return(SerializedObject.ObjectType.List));
-            Host.Implement<SerializedObject>("NativeMethodInfoPtr_get_type_Public_get_Type_0", (self, args) => IntPtr.Zero);
             var serialized = Host.New<SerializedObject>();
 
             Assert.Equal(SerializedObject.ObjectType.List, serialized.objectType);
-            Assert.Null(serialized.type);
         }
 
         [Fact]

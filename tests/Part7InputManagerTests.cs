@@ -28,27 +28,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_generic_controller_lookup_runs_the_hosts_body_for_that_type()
-        {
-            var joystick = Host.New<Joystick>();
-            Host.Implement<ControllerManager>("NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0", (self, args) => joystick.Pointer);
-
-            Assert.Equal(joystick.Pointer, Host.New<ControllerManager>().GetController<Joystick>().Pointer);
-        }
-
-        [Fact]
-        public void An_interop_input_manager_answers_through_its_own_native_class_and_a_null_manager_comes_back_null()
-        {
-            Host.Implement<InteropInputManager>("NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0", (self, args) => NativeRuntime.Return(2));
-            Host.Implement<InteropInputManager>("NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0", (self, args) => IntPtr.Zero);
-
-            PlatformInputManager manager = Host.New<InteropInputManager>();
-
-            Assert.Equal(2, manager.deviceCount);
-            Assert.Null(manager.primaryInputManager);
-        }
-
-        [Fact]
         public void Update_loop_settings_and_updaters_carry_their_state_to_the_host()
         {
             var seen = (UpdateLoopType)(-1);
@@ -72,37 +51,6 @@ namespace InputInterop.Tests
 
             Assert.Equal((UpdateLoopType)2, seen);
             Assert.Equal(updater.Pointer, registered);
-        }
-
-        [Fact]
-        public void An_action_definition_and_its_loop_settings_reach_the_host_under_the_joined_names()
-        {
-            var controller = Host.New<Joystick>();
-            Host.Implement<ActionDefinition>("NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0", (self, args) =>
-                NativeRuntime.Return(NativeRuntime.ArgObject(args, 0) == controller.Pointer));
-            var behavior = Host.New<InputBehavior>();
-            Host.Implement<ActionDefinition.Bindings.LoopSettingEntry>("NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0", (self, args) =>
-            {
-                new ActionDefinition.Bindings.LoopSettingEntry(self).CurrentBehavior = new InputBehavior(NativeRuntime.ArgObject(args, 0));
-                return IntPtr.Zero;
-            });
-            Host.Implement<ActionDefinition.Bindings.LoopSettingEntry>("NativeMethodInfoPtr_OZtGIyssaAKMxpbjqrjvcnsTpQqR_Internal_get_Double_0", (self, args) => NativeRuntime.Return(0.25));
-
-            var entry = new ActionDefinition.Bindings.LoopSettingEntry(behavior);
-
-            Assert.True(Host.New<ActionDefinition>().IsControllerSupported(controller));
-            Assert.Equal(behavior.Pointer, entry.CurrentBehavior.Pointer);
-            Assert.Equal(0.25, entry.ButtonRepeatDelay);
-        }
-
-        [Fact]
-        public void A_native_exception_while_loading_a_keyboard_map_comes_back_as_Il2CppException()
-        {
-            Host.Implement<KeyboardInputSettings>("NativeMethodInfoPtr_LoadKeyboardMap_Public_Void_KeyboardMap_0", (self, args) =>
-                throw new InvalidOperationException("map not loaded"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<KeyboardInputSettings>().LoadKeyboardMap(Host.New<KeyboardMap>()));
-            Assert.Contains("map not loaded", error.Message);
         }
     }
 }

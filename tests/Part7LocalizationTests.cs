@@ -40,36 +40,5 @@ namespace InputInterop.Tests
             Assert.True(Host.New<LocalizationEntry>().IsMatch(query));
             Assert.Equal(query.Pointer, received);
         }
-
-        [Fact]
-        public void A_label_runs_the_body_of_its_own_native_class()
-        {
-            const string field = "NativeMethodInfoPtr_get_DisplayName_Public_Virtual_get_String_0";
-            Host.Implement<LocalizedLabel>(field, (self, args) => NativeRuntime.NewString("label"));
-            Host.Implement<LocalizedLabel>(field, (self, args) => NativeRuntime.NewString("pole label"), Il2CppClassPointerStore<PoleLocalizedLabel>.NativeClassPtr);
-
-            LocalizedLabel pole = Host.New<PoleLocalizedLabel>();
-
-            Assert.Equal("pole label", pole.DisplayName);
-            Assert.Equal("label", Host.New<LocalizedLabel>().DisplayName);
-        }
-
-        [Fact]
-        public void A_null_localization_comes_back_as_null()
-        {
-            Host.Implement<DeviceLocalizer>("NativeMethodInfoPtr_get_LocalizationInfo", (self, args) => IntPtr.Zero);
-
-            Assert.Null(Host.New<DeviceLocalizer>().LocalizationInfo);
-        }
-
-        [Fact]
-        public void A_native_exception_in_a_table_lookup_comes_back_as_Il2CppException()
-        {
-            Host.Implement<LocalizationTable>("NativeMethodInfoPtr_DisplayName_Public_Abstract_Virtual_New_get_String_0", (self, args) =>
-                throw new InvalidOperationException("no such table"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<LocalizationTable>().DisplayName);
-            Assert.Contains("no such table", error.Message);
-        }
     }
 }

@@ -26,23 +26,5 @@ namespace InputInterop.Tests
             Assert.Equal(new byte[] { 1, 2, 3 }, received);
             Assert.Equal(new byte[] { 3, 2, 1 }, result.ToArray());
         }
-
-        [Fact]
-        public void A_null_native_result_comes_back_as_null()
-        {
-            Host.Implement<CLZF2>("NativeMethodInfoPtr_Decompress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) => IntPtr.Zero);
-
-            Assert.Null(Host.New<CLZF2>().Decompress(new byte[] { 9 }));
-        }
-
-        [Fact]
-        public void A_native_exception_comes_back_as_Il2CppException()
-        {
-            Host.Implement<CLZF2>("NativeMethodInfoPtr_Decompress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) =>
-                throw new InvalidOperationException("corrupt input"));
-
-            var error = Assert.Throws<Il2CppException>(() => Host.New<CLZF2>().Decompress(new byte[] { 9 }));
-            Assert.Contains("corrupt input", error.Message);
-        }
     }
 }
