@@ -168,6 +168,9 @@ namespace Rewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5>.NativeClassPtr, 0x60010EE);
                     }
 
+                    public ConflictInfoEnumerator5(IntPtr pointer) : base(pointer) {
+                    }
+
                     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
                     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0x7198, XrefRangeEnd = 0x719D, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
                     public void System_IDisposable_Dispose() {

@@ -485,6 +485,21 @@ public partial class PlayerController : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Vector2_0;
 
+		static Axis2D()
+		{
+			Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis2D");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr);
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "xAxis");
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "yAxis");
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "axes");
+			PlayerController.Axis2D.NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_Il2CppReferenceArray_1_Definition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.PlayerController", "Rewired.PlayerController+Axis2D+Definition", "Rewired.PlayerController+Axis+Definition[]");
+			PlayerController.Axis2D.NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.PlayerController", "Rewired.PlayerController+Axis2D+Definition");
+			PlayerController.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, "get_xAxis", "Rewired.PlayerController+Axis");
+			PlayerController.Axis2D.NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, "get_yAxis", "Rewired.PlayerController+Axis");
+			PlayerController.Axis2D.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, "get_value", "UnityEngine.Vector2");
+			PlayerController.Axis2D.NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, "get_valueRaw", "UnityEngine.Vector2");
+		}
+
 		public Axis2D(nint pointer) : base(pointer)
 		{
 		}
