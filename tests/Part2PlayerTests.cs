@@ -164,11 +164,24 @@ namespace InputInterop.Tests
             Host.Implement<PlayerController>("NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(self == made.Pointer ? 3 : -1));
             Host.Implement<PlayerController>("NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
 
+            var stickDefinition = Host.New<PlayerController.Element.Definition>();
+            var stick = Host.New<PlayerController.Axis2D>();
+            IntPtr[] madeFor = null;
+            Host.Implement<PlayerController.Element.Definition>("NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0", (self, args) =>
+            {
+                madeFor = new[] { self, NativeRuntime.ArgObject(args, 0) };
+                return stick.Pointer;
+            });
+
             var controller = PlayerController.Factory.Create(definition);
+            var element = stickDefinition.CreateElement(controller);
 
             Assert.Equal(definition.Pointer, received);
             Assert.Equal(3, controller.playerId);
             Assert.True(controller.enabled);
+            Assert.Equal(new[] { stickDefinition.Pointer, made.Pointer }, madeFor);
+            Assert.Equal(stick.Pointer, element.Cast<PlayerController.Axis2D>().Pointer);
+            Assert.Null(element.TryCast<PlayerController.Axis>());
         }
 
         [Fact]

@@ -34,6 +34,24 @@ namespace InputInterop.Tests
             var self = enumerator.Pointer;
             Assert.Equal(conflicts, seen);
             Assert.Equal(new[] { $"MoveNext {self}", $"Current {self} 0", $"MoveNext {self}", $"Current {self} 1", $"MoveNext {self}" }, calls);
+
+            var remaining = 1;
+            var infoCalls = new List<string>();
+            Host.Implement<ConflictCheckingHelper.ConflictInfoEnumerator5>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (s, args) =>
+            {
+                infoCalls.Add($"MoveNext {s}");
+                return NativeRuntime.Return(remaining-- > 0);
+            });
+            Host.Implement<ConflictCheckingHelper.ConflictInfoEnumerator5>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", (s, args) =>
+            {
+                infoCalls.Add($"Current {s}");
+                return NativeRuntime.Return(conflicts[0]);
+            });
+            var infos = Host.New<ConflictCheckingHelper.ConflictInfoEnumerator5>();
+
+            while (infos.MoveNext()) _ = infos.Current;
+
+            Assert.Equal(new[] { $"MoveNext {infos.Pointer}", $"Current {infos.Pointer}", $"MoveNext {infos.Pointer}" }, infoCalls);
         }
 
         [Fact]

@@ -46,7 +46,18 @@ namespace InputInterop.Tests
 
             var seen = Walk<MapHelper.ActionElementMapEnumerator2>(CurrentElementMap, elementMaps, e => e.MoveNext(), e => e.CurrentElementMap.Pointer);
 
+            // The map helper's own enumerator holds the native enumerator it is walking; the host put a list's there.
+            var list = new Il2CppSystem.Collections.Generic.List<ActionElementMap>();
+            foreach (var map in elementMaps) list.Add(new ActionElementMap(map));
+            var helperEnumerator = Host.New<MapHelper.ActionElementMapEnumerator>();
+            var innerField = NativeRuntime.Native(typeof(MapHelper.ActionElementMapEnumerator), "NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC");
+            *(IntPtr*)(helperEnumerator.Pointer + NativeRuntime.GetFieldOffset(innerField)) = new Il2CppSystem.Collections.Generic.IEnumerable<ActionElementMap>(list.Pointer).GetEnumerator().Pointer;
+            var inner = helperEnumerator.ActionElementMaps;
+            var walked = new List<IntPtr>();
+            while (inner.MoveNext()) walked.Add(inner.Current.Pointer);
+
             Assert.Equal(elementMaps, seen);
+            Assert.Equal(elementMaps, walked);
         }
 
         [Fact]

@@ -78,13 +78,21 @@ namespace InputInterop.Tests
             });
             Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0", (self, args) => context.Pointer);
             Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0", (self, args) => NativeRuntime.NewString("Jump -> Button 0"));
+            IntPtr assignedBy = IntPtr.Zero;
+            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0", (self, args) =>
+            {
+                assignedBy = self;
+                return NativeRuntime.Return(new ElementAssignment());
+            });
             var record = Host.New<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>();
 
             record.AttachContext(null, context);
+            record.GetAssignment();
 
             Assert.Equal(new[] { IntPtr.Zero, context.Pointer }, received);
             Assert.Equal(context.Pointer, record.Context.Pointer);
             Assert.Equal("Jump -> Button 0", record.Description);
+            Assert.Equal(record.Pointer, assignedBy);
         }
 
         [Fact]
