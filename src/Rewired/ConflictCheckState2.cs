@@ -13,6 +13,10 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState2 : Il2CppSystem.Object
                 {
+                    public ConflictCheckState2(nint pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Gives the raw address of one of this object's native fields. Value-type
                     /// properties read and write through it directly, so no setter here goes
@@ -153,6 +157,45 @@ namespace Rewired
                     private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
                     private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    static ConflictInfoSequence()
+                    {
+                        Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoSequence");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr);
+                        // Like the other iterators, the first three fields are its state, current value
+                        // and initial thread.
+                        iteratorField01InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "State");
+                        iteratorField02InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "Current");
+                        iteratorField03InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "InitialThreadId");
+                        iteratorField04InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField04");
+                        iteratorField05InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField05");
+                        iteratorField06InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField06");
+                        iteratorField07InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField07");
+                        iteratorField08InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField08");
+                        iteratorField09InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField09");
+                        iteratorField10InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField10");
+                        iteratorField11InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField11");
+                        iteratorField12InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField12");
+                        iteratorField13InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField13");
+                        iteratorField14InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField14");
+                        iteratorField15InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField15");
+                        iteratorField16InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField16");
+                        iteratorField17InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField17");
+                        iteratorField18InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField18");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                        NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "Finally", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "Rewired.ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator");
+                    }
+
+                    public ConflictInfoSequence(nint pointer) : base(pointer)
+                    {
+                    }
                 }
             }
         }

@@ -154,6 +154,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+				public PollingInfoCollection(IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				static PollingInfoCollection()
 				{
 					// The class pointer must be stored before anything else here, because every

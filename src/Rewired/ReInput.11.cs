@@ -14,6 +14,10 @@ namespace Rewired
             {
                 public sealed partial class ControllerPollingStateMachine : Il2CppSystem.Object
                 {
+                    public ControllerPollingStateMachine(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     static ControllerPollingStateMachine()
                     {
                         // The nested class is resolved by name under PollingHelper's native class

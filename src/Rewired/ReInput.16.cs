@@ -284,6 +284,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
             public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
             {
+                public ElementAssignmentConflictEnumerator(nint pointer)
+                    : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// These are native handles used to reach this type's fields and methods. As static
                 /// fields with no initializer they hold zero unless a static constructor sets them,

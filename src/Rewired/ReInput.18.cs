@@ -70,6 +70,11 @@ namespace Rewired
 
 				public sealed partial class ConflictCheckData : Il2CppSystem.Object
 				{
+					public ConflictCheckData(IntPtr pointer)
+						: base(pointer)
+					{
+					}
+
 					/// <summary>
 					/// Every property of this class reads or writes the native object in place, at
 					/// the wrapper's base pointer plus the offset the runtime reports for the

@@ -298,6 +298,31 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 	public partial class DelegateCache : Il2CppSystem.Object
 	{
+		public DelegateCache(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static DelegateCache()
+		{
+			Il2CppClassPointerStore<DelegateCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "DelegateCache");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr);
+			firstFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "first");
+			secondFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "second");
+			thirdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "third");
+			fourthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "fourth");
+			fifthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "fifth");
+			sixthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "sixth");
+			seventhFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "seventh");
+			eighthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "eighth");
+			ninthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "ninth");
+			tenthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "tenth");
+			countGetterMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "get_Count", "System.Int32");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, ".ctor", "System.Void");
+			firstVoidMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "firstVoid", "System.Void");
+			secondVoidMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "secondVoid", "System.Void");
+		}
+
 		private static readonly IntPtr firstFieldInfo;
 
 		private static readonly IntPtr secondFieldInfo;

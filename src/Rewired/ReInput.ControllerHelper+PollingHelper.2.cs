@@ -181,6 +181,11 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+					public PollingInfoEnumerator(IntPtr pointer)
+						: base(pointer)
+					{
+					}
+
 					static PollingInfoEnumerator()
 					{
 						// The native class is looked up as a nested type of PollingHelper by name;

@@ -139,6 +139,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
             public sealed partial class PollingContext : Il2CppSystem.Object
             {
+                public PollingContext(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Resolves the native nested class and every field and method handle once, before
                 /// any instance member runs. The class pointer has to be stored first, because each

@@ -24,6 +24,17 @@ namespace Rewired
 
 				public sealed partial class ConflictCheckContext : Il2CppSystem.Object
 				{
+					static ConflictCheckContext()
+					{
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckContext");
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckContext>.NativeClassPtr);
+					}
+
+					public ConflictCheckContext(System.IntPtr pointer)
+						: base(pointer)
+					{
+					}
+
 					/// <summary>
 					/// Every member is an auto-property with no checks, so nothing keeps them
 					/// consistent; ints start at 0, flags at false, and maps, lists and enumerators

@@ -77,6 +77,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100669032);
 				}
 
+				public PollingEnumerator(IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
 				/// <summary>
 				/// Forwards to the native Dispose; exceptions thrown natively are rethrown as
 				/// managed ones.
