@@ -119,6 +119,22 @@ namespace InputInterop.Tests
         }
 
         [Fact]
+        public void The_delegate_caches_shared_instance_comes_from_the_host_and_carries_its_calls()
+        {
+            var cache = Host.New<ReInput.DelegateCache.CachedDelegates>();
+            var singleton = NativeRuntime.Native(typeof(ReInput.DelegateCache.CachedDelegates), "NativeFieldInfoPtr_Singleton");
+            NativeRuntime.DeclareSize(singleton, sizeof(IntPtr), holdsReference: true);
+            NativeRuntime.SetStaticValue(singleton, (void*)cache.Pointer);
+            Host.Implement<ReInput.DelegateCache.CachedDelegates>("NativeMethodInfoPtr_GetLabel_Internal_String_0", (s, args) =>
+                NativeRuntime.NewString(s == cache.Pointer ? "Fire" : "another object"));
+
+            var shared = ReInput.DelegateCache.CachedDelegates.Singleton;
+
+            Assert.Equal(cache.Pointer, shared.Pointer);
+            Assert.Equal("Fire", shared.GetLabel());
+        }
+
+        [Fact]
         public void Update_Reset_and_isReady_reach_the_host()
         {
             var calls = "";

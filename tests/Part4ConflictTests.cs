@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
 using ConflictInfoEnumerator3 = Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3;
+using Checking = Rewired.ReInput.ControllerHelper.ConflictCheckingHelper;
 
 namespace InputInterop.Tests
 {
@@ -35,6 +36,31 @@ namespace InputInterop.Tests
             Assert.Equal((7, 21, true), fromHost);
             Assert.Equal(3, *(int*)NativeField(holder.Pointer, "controllerMapId"));
             Assert.Equal(0, *NativeField(holder.Pointer, "invert"));
+        }
+
+        [Fact]
+        public void A_conflict_state_hands_over_the_hosts_conflict_enumerator_which_reads_and_writes_its_own_fields()
+        {
+            var state = Host.New<Checking.ConflictCheckState2>();
+            var conflicts = Host.New<Checking.ElementAssignmentConflictEnumerator>();
+            var map = Host.New<JoystickMap>();
+            var replacement = Host.New<ActionElementMap>();
+            byte* Field(Il2CppSystem.Object holder, string handle) =>
+                (byte*)holder.Pointer + NativeRuntime.GetFieldOffset(NativeRuntime.Native(holder.GetType(), handle));
+            *(IntPtr*)Field(state, "NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb") = conflicts.Pointer;
+            *(IntPtr*)Field(conflicts, "SecondaryJoystickMapFieldPtr") = map.Pointer;
+            *(int*)Field(conflicts, "ConflictCountFieldPtr") = 2;
+            *(bool*)Field(conflicts, "IsReplacingFieldPtr") = true;
+            *(bool*)Field(conflicts, "IsCompatibleFieldPtr") = true;
+
+            var found = state.ConflictInfos.Cast<Checking.ElementAssignmentConflictEnumerator>();
+            var fromHost = (found.SecondaryJoystickMap.Pointer, found.ConflictCount, found.IsReplacing, found.AllowReplace, found.IsCompatible);
+            found.SecondaryMap = replacement;
+            found.AllowReplace = true;
+
+            Assert.Equal((map.Pointer, 2, true, false, true), fromHost);
+            Assert.Equal(replacement.Pointer, *(IntPtr*)Field(conflicts, "SecondaryMapFieldPtr"));
+            Assert.True(*(bool*)Field(conflicts, "AllowReplaceFieldPtr"));
         }
 
         [Fact]
