@@ -11,7 +11,7 @@ namespace InputInterop.Tests
         [Fact]
         public void A_players_button_and_axis_by_action_name_reach_the_host_and_its_answer_comes_back()
         {
-            string button = null, axis = null;
+            string button = null, axis = null, axes = null;
             Host.Implement<Player>("NativeMethodInfoPtr_GetButton_Public_Boolean_String_0", (self, args) =>
             {
                 button = NativeRuntime.ArgString(args, 0);
@@ -22,12 +22,20 @@ namespace InputInterop.Tests
                 axis = NativeRuntime.ArgString(args, 0);
                 return NativeRuntime.Return(-0.5f);
             });
+            Host.Implement<Player>("NativeMethodInfoPtr_GetAxis2D_Public_Vector2_String_String_0", (self, args) =>
+            {
+                axes = NativeRuntime.ArgString(args, 0) + "," + NativeRuntime.ArgString(args, 1);
+                return NativeRuntime.Return(new UnityEngine.Vector2 { x = 0.25f, y = 0.75f });
+            });
             var player = Host.New<Player>();
 
             Assert.True(player.GetButton("Jump"));
             Assert.Equal(-0.5f, player.GetAxis("Move Horizontal"));
             Assert.Equal("Jump", button);
             Assert.Equal("Move Horizontal", axis);
+            var stick = player.GetAxis2D("Move X", "Move Y");
+            Assert.Equal((0.25f, 0.75f), (stick.x, stick.y));
+            Assert.Equal("Move X,Move Y", axes);
         }
 
         [Fact]

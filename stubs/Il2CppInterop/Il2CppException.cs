@@ -7,10 +7,10 @@ namespace Il2CppInterop.Runtime
 {
     public class Il2CppException : Exception
     {
-        public readonly IntPtr NativeException;
-
         public Il2CppException(IntPtr exception)
-            : base(NativeRuntime.ExceptionMessage(exception)) => NativeException = exception;
+            : base(NativeRuntime.ExceptionMessage(exception))
+        {
+        }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {

@@ -22,6 +22,8 @@ namespace Il2CppSystem
 
     public struct Guid
     {
+        static Guid() => Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
+
         public int _a;
         public short _b, _c;
         public byte _d, _e, _f, _g, _h, _i, _j, _k;

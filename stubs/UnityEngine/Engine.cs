@@ -1,5 +1,6 @@
 // Plain stand-in for the engine (UnityEngine), which is not rebuilt here: the types the proxies name,
-// as proxies of the stand-in runtime's objects, and the engine's plain value types.
+// as proxies of the stand-in runtime's objects, and the engine's plain value types; those the proxies
+// pass by value bind their class (its size is the struct's own).
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -63,12 +64,16 @@ namespace UnityEngine
     [StructLayout(LayoutKind.Sequential)]
     public struct Vector2
     {
+        static Vector2() => Il2CppClassPointerStore<Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector2");
+
         public float x, y;
     }
 
     [StructLayout(LayoutKind.Sequential)]
     public struct Vector3
     {
+        static Vector3() => Il2CppClassPointerStore<Vector3>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector3");
+
         public float x, y, z;
     }
 
@@ -99,6 +104,7 @@ namespace UnityEngine
     /// <summary>A touch as the engine reports it; the proxies only carry it.</summary>
     public struct Touch
     {
+        static Touch() => Il2CppClassPointerStore<Touch>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Touch");
     }
 
     /// <summary>The engine's key codes; the proxies carry them as numbers.</summary>
