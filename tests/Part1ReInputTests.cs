@@ -119,6 +119,25 @@ namespace InputInterop.Tests
         }
 
         [Fact]
+        public void A_mods_handler_on_the_controller_connected_event_runs_with_the_argument_the_host_raises_it_with()
+        {
+            IntPtr connected = IntPtr.Zero;
+            Host.Implement<ReInput>("NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0", (s, args) =>
+            {
+                connected = NativeRuntime.ArgObject(args, 0);
+                return IntPtr.Zero;
+            });
+            var raised = Host.New<ControllerStatusChangedEventArgs>();
+            ControllerStatusChangedEventArgs seen = null;
+            System.Action<ControllerStatusChangedEventArgs> handler = e => seen = e;
+
+            ReInput.add_ControllerConnectedEvent(handler);
+            new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(connected).Invoke(raised);
+
+            Assert.Equal(raised.Pointer, seen.Pointer);
+        }
+
+        [Fact]
         public void Update_Reset_and_isReady_reach_the_host()
         {
             var calls = "";

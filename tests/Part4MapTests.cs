@@ -32,10 +32,11 @@ namespace InputInterop.Tests
         {
             var elementMap = Host.New<ActionElementMap>();
             var data = Host.New<SerializedObject>();
-            IntPtr added = IntPtr.Zero, asked = IntPtr.Zero;
+            var hostMaps = new Il2CppSystem.Collections.Generic.List<ActionElementMap>();
+            IntPtr asked = IntPtr.Zero;
             Host.Implement<ControllerMapWithAxes>("NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0", (self, args) =>
             {
-                added = NativeRuntime.ArgObject(args, 0);
+                hostMaps.Add(new ActionElementMap(NativeRuntime.ArgObject(args, 0)));
                 return IntPtr.Zero;
             });
             Host.Implement<ControllerMapWithAxes>("NativeMethodInfoPtr_ImportData_Internal_Virtual_Boolean_SerializedObject_0", (self, args) =>
@@ -44,11 +45,16 @@ namespace InputInterop.Tests
                 return NativeRuntime.Return(true);
             });
             ControllerMap map = Host.New<ControllerMapWithAxes>();
+            var mapsField = NativeRuntime.Native(typeof(ControllerMapWithAxes), "NativeFieldInfoPtr_ReadOnlyElementMaps");
+            *(IntPtr*)(map.Pointer + NativeRuntime.GetFieldOffset(mapsField)) = new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ActionElementMap>(
+                new Il2CppSystem.Collections.Generic.IList<ActionElementMap>(hostMaps.Pointer)).Pointer;
 
             ((ControllerMapWithAxes)map).AddActionElementMap(elementMap);
 
             Assert.True(map.ShouldSerialize(data));
-            Assert.Equal(elementMap.Pointer, added);
+            var elementMaps = ((ControllerMapWithAxes)map).ReadOnlyElementMaps;
+            Assert.Equal(1, elementMaps.Count);
+            Assert.Equal(elementMap.Pointer, elementMaps[0].Pointer);
             Assert.Equal(data.Pointer, asked);
         }
 

@@ -1,17 +1,38 @@
-// Stand-in for the game's mscorlib (Il2CppSystem): types that the proxies only pass on or hold, as plain
-// proxies of the stand-in runtime's objects; each resolves its mscorlib class.
+// Stand-in for the game's mscorlib (Il2CppSystem): types that the proxies pass on or hold, as proxies of
+// the stand-in runtime's objects; each resolves its mscorlib class. A delegate made from a managed one
+// keeps it, and its native Invoke runs it; a read-only collection reads the list it wraps.
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
+using Il2CppSystem.Collections.Generic;
 
 namespace Il2CppSystem
 {
-    public class Delegate : Object
+    public unsafe class Delegate : Object
     {
-        static Delegate() => Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+        static readonly IntPtr NativeFieldInfoPtr_m_target;
+
+        static Delegate()
+        {
+            Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+            NativeFieldInfoPtr_m_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Delegate>.NativeClassPtr, "m_target");
+        }
 
         public Delegate(IntPtr pointer) : base(pointer)
         {
         }
+
+        static IntPtr* Target(IntPtr native) => (IntPtr*)(native + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
+
+        /// <summary>A native delegate of the class whose target keeps the managed handler, which the class's Invoke body runs.</summary>
+        protected static IntPtr Wrap(IntPtr klass, System.Delegate handler)
+        {
+            var native = IL2CPP.il2cpp_object_new(klass);
+            *Target(native) = GCHandle.ToIntPtr(GCHandle.Alloc(handler));
+            return native;
+        }
+
+        protected static THandler Handler<THandler>(IntPtr native) => (THandler)GCHandle.FromIntPtr(*Target(native)).Target;
     }
 
     public class MulticastDelegate : Delegate
@@ -23,40 +44,94 @@ namespace Il2CppSystem
         }
     }
 
-    public class Action : MulticastDelegate
+    public unsafe class Action : MulticastDelegate
     {
-        static Action() => Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+        static Action()
+        {
+            Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+            NativeCall.Implement(Il2CppClassPointerStore<Action>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+            {
+                Handler<System.Action>(self)();
+                return IntPtr.Zero;
+            });
+        }
 
         public Action(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Invoke() => NativeCall.Invoke(Il2CppClassPointerStore<Action>.NativeClassPtr, "Invoke", Pointer);
+
+        public static implicit operator Action(System.Action handler) =>
+            handler == null ? null : new Action(Wrap(Il2CppClassPointerStore<Action>.NativeClassPtr, handler));
     }
 
-    public class Action<T> : MulticastDelegate
+    public unsafe class Action<T> : MulticastDelegate
     {
-        static Action() => Il2CppClassPointerStore<Action<T>>.NativeClassPtr = NativeCall.Generic("System", "Action`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = NativeCall.Generic("System", "Action`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+            {
+                Handler<System.Action<T>>(self)(Slots<T>.FromArg(args[0]));
+                return IntPtr.Zero;
+            });
+        }
 
         public Action(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Invoke(T obj) => NativeCall.Invoke(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, "Invoke", Pointer, Slots<T>.ToArg(obj));
+
+        public static implicit operator Action<T>(System.Action<T> handler) =>
+            handler == null ? null : new Action<T>(Wrap(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, handler));
     }
 
-    public class Action<T1, T2> : MulticastDelegate
+    public unsafe class Action<T1, T2> : MulticastDelegate
     {
-        static Action() => Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = NativeCall.Generic("System", "Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = NativeCall.Generic("System", "Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+            {
+                Handler<System.Action<T1, T2>>(self)(Slots<T1>.FromArg(args[0]), Slots<T2>.FromArg(args[1]));
+                return IntPtr.Zero;
+            });
+        }
 
         public Action(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Invoke(T1 arg1, T2 arg2) =>
+            NativeCall.Invoke(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, "Invoke", Pointer, Slots<T1>.ToArg(arg1), Slots<T2>.ToArg(arg2));
+
+        public static implicit operator Action<T1, T2>(System.Action<T1, T2> handler) =>
+            handler == null ? null : new Action<T1, T2>(Wrap(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, handler));
     }
 
-    public class Action<T1, T2, T3> : MulticastDelegate
+    public unsafe class Action<T1, T2, T3> : MulticastDelegate
     {
-        static Action() => Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr = NativeCall.Generic("System", "Action`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr);
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr = NativeCall.Generic("System", "Action`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+            {
+                Handler<System.Action<T1, T2, T3>>(self)(Slots<T1>.FromArg(args[0]), Slots<T2>.FromArg(args[1]), Slots<T3>.FromArg(args[2]));
+                return IntPtr.Zero;
+            });
+        }
 
         public Action(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3) =>
+            NativeCall.Invoke(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, "Invoke", Pointer, Slots<T1>.ToArg(arg1), Slots<T2>.ToArg(arg2), Slots<T3>.ToArg(arg3));
+
+        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> handler) =>
+            handler == null ? null : new Action<T1, T2, T3>(Wrap(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, handler));
     }
 
     public class Action<T1, T2, T3, T4> : MulticastDelegate
@@ -68,31 +143,64 @@ namespace Il2CppSystem
         }
     }
 
-    public class Func<TResult> : MulticastDelegate
+    public unsafe class Func<TResult> : MulticastDelegate
     {
-        static Func() => Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`1", Il2CppClassPointerStore<TResult>.NativeClassPtr);
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`1", Il2CppClassPointerStore<TResult>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+                Slots<TResult>.ToResult(Handler<System.Func<TResult>>(self)()));
+        }
 
         public Func(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TResult Invoke() =>
+            IL2CPP.PointerToValueGeneric<TResult>(NativeCall.Invoke(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, "Invoke", Pointer), false, true);
+
+        public static implicit operator Func<TResult>(System.Func<TResult> handler) =>
+            handler == null ? null : new Func<TResult>(Wrap(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, handler));
     }
 
-    public class Func<T, TResult> : MulticastDelegate
+    public unsafe class Func<T, TResult> : MulticastDelegate
     {
-        static Func() => Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`2", Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`2", Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+                Slots<TResult>.ToResult(Handler<System.Func<T, TResult>>(self)(Slots<T>.FromArg(args[0]))));
+        }
 
         public Func(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TResult Invoke(T arg) =>
+            IL2CPP.PointerToValueGeneric<TResult>(NativeCall.Invoke(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, "Invoke", Pointer, Slots<T>.ToArg(arg)), false, true);
+
+        public static implicit operator Func<T, TResult>(System.Func<T, TResult> handler) =>
+            handler == null ? null : new Func<T, TResult>(Wrap(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, handler));
     }
 
-    public class Func<T1, T2, TResult> : MulticastDelegate
+    public unsafe class Func<T1, T2, TResult> : MulticastDelegate
     {
-        static Func() => Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = NativeCall.Generic("System", "Func`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
+            NativeCall.Implement(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, "Invoke", IntPtr.Zero, (self, args) =>
+                Slots<TResult>.ToResult(Handler<System.Func<T1, T2, TResult>>(self)(Slots<T1>.FromArg(args[0]), Slots<T2>.FromArg(args[1]))));
+        }
 
         public Func(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TResult Invoke(T1 arg1, T2 arg2) =>
+            IL2CPP.PointerToValueGeneric<TResult>(NativeCall.Invoke(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, "Invoke", Pointer, Slots<T1>.ToArg(arg1), Slots<T2>.ToArg(arg2)), false, true);
+
+        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> handler) =>
+            handler == null ? null : new Func<T1, T2, TResult>(Wrap(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, handler));
     }
 
     public class Func<T1, T2, T3, TResult> : MulticastDelegate
@@ -143,13 +251,28 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem.Collections.ObjectModel
 {
-    public class ReadOnlyCollection<T> : Il2CppSystem.Object
+    public unsafe class ReadOnlyCollection<T> : Il2CppSystem.Object
     {
-        static ReadOnlyCollection() => Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = NativeCall.Generic("System.Collections.ObjectModel", "ReadOnlyCollection`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+        static readonly IntPtr NativeFieldInfoPtr_list;
+
+        static ReadOnlyCollection()
+        {
+            Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = NativeCall.Generic("System.Collections.ObjectModel", "ReadOnlyCollection`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+            NativeFieldInfoPtr_list = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr, "list");
+        }
 
         public ReadOnlyCollection(IntPtr pointer) : base(pointer)
         {
         }
+
+        public ReadOnlyCollection(IList<T> list) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr)) =>
+            List = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
+
+        ref IntPtr List => ref *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list));
+
+        public int Count => new IList<T>(List).Count;
+
+        public T this[int index] => new IList<T>(List)[index];
     }
 }
 

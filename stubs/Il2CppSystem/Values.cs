@@ -1,5 +1,5 @@
 // Stand-in for the game's mscorlib (Il2CppSystem): the value types that the proxies pass, boxed in the
-// stand-in runtime.
+// stand-in runtime; a Nullable's box holds a System.Nullable.
 using System;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
@@ -18,6 +18,10 @@ namespace Il2CppSystem
         public Nullable(IntPtr pointer) : base(pointer)
         {
         }
+
+        public unsafe bool HasValue => ((System.Nullable<T>*)IL2CPP.il2cpp_object_unbox(Pointer))->HasValue;
+
+        public unsafe T Value => ((System.Nullable<T>*)IL2CPP.il2cpp_object_unbox(Pointer))->Value;
     }
 
     public struct Guid
