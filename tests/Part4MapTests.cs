@@ -15,17 +15,23 @@ namespace InputInterop.Tests
         public void A_map_with_axes_carries_an_element_map_and_its_enumerator_walks_the_hosts_maps_to_the_end()
         {
             var elementMap = Host.New<ActionElementMap>();
-            IntPtr added = IntPtr.Zero;
+            var hostMaps = new Il2CppSystem.Collections.Generic.List<ActionElementMap>();
             Host.Implement<ControllerMapWithAxes>("NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0", (self, args) =>
             {
-                added = NativeRuntime.ArgObject(args, 0);
+                hostMaps.Add(new ActionElementMap(NativeRuntime.ArgObject(args, 0)));
                 return IntPtr.Zero;
             });
+            var map = Host.New<ControllerMapWithAxes>();
+            var mapsField = NativeRuntime.Native(typeof(ControllerMapWithAxes), "NativeFieldInfoPtr_ReadOnlyElementMaps");
+            *(IntPtr*)(map.Pointer + NativeRuntime.GetFieldOffset(mapsField)) = new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ActionElementMap>(
+                new Il2CppSystem.Collections.Generic.IList<ActionElementMap>(hostMaps.Pointer)).Pointer;
 
-            Host.New<ControllerMapWithAxes>().AddActionElementMap(elementMap);
+            map.AddActionElementMap(elementMap);
             var (given, seen) = Part5JoystickMapTests.Walk(typeof(ControllerMapWithAxes.ActionElementMapEnumerator));
 
-            Assert.Equal(elementMap.Pointer, added);
+            var elementMaps = map.ReadOnlyElementMaps;
+            Assert.Equal(1, elementMaps.Count);
+            Assert.Equal(elementMap.Pointer, elementMaps[0].Pointer);
             Assert.Equal(given, seen);
         }
     }
