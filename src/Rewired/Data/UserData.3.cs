@@ -229,9 +229,6 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		public sealed partial class ControllerSlot : Il2CppSystem.Object
 		{
-			private static readonly IntPtr NativeMethodInfoPtr_wWgSzPMNSPzoHRMRzSbuJwainxdE_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
-
-
 			private static readonly nint NativeFieldInfoPtr_Index;
 
 			private static readonly nint NativeFieldInfoPtr_Link;
@@ -250,7 +247,6 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeFieldInfoPtr_Link = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, "rYupkGbwNoOKJSZYsQVQGtdyBRwH");
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, 100670841);
 				NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSlot>.NativeClassPtr, 100670842);
-				NativeMethodInfoPtr_wWgSzPMNSPzoHRMRzSbuJwainxdE_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerSlot>.NativeClassPtr, false, "wWgSzPMNSPzoHRMRzSbuJwainxdE", "Boolean", "tOgQHaRHjmjaGiDwhxniNSguYqrvA");
 			}
 		}
 	}

@@ -63,7 +63,7 @@ namespace Rewired.Data
 					// A null entry is passed through as a zero pointer; how the native method
 					// treats it is decided there.
 					args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wWgSzPMNSPzoHRMRzSbuJwainxdE_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 					// A managed exception thrown by the native method is rethrown here, so the
 					// unbox below only runs on success.
 					Il2CppException.RaiseExceptionIfNecessary(exception);

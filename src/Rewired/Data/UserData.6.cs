@@ -280,11 +280,6 @@ namespace Rewired.Data
 
             public sealed partial class ControllerMapEditorSet : Il2CppSystem.Object
             {
-                private static readonly IntPtr NativeMethodInfoPtr_piowTPvIWRrPjjMjesMDTFDlKVqQ_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_sbIKtwgYqrEnFDKKwNmqKdcbUBaX_Internal_ControllerMap_Editor_bEfYSnzlgBVCjBjOeNaXkubeEzNP_ControllerMap_Editor_0;
-
-
                 private static readonly nint NativeFieldInfoPtr_ActionHandles;
                 private static readonly nint bufferFieldInfoPtr;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -300,12 +295,10 @@ namespace Rewired.Data
                     NativeFieldInfoPtr_ActionHandles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, "ToqYZfxZeGEYQTXReYitzXSbxahA");
                     bufferFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, "OZbFdjJyotaHpiiqLoGuofQpQIkcA");
                     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670858);
-                    // The index-of and resolve methods are bound here, but this part of the class
-                    // exposes only the constructor.
+                    // The index-of and resolve methods are bound here; IndexOfEditor and FindEditor
+                    // (in another part of the class) invoke them.
                     NativeMethodInfoPtr_IndexOf_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670859);
                     NativeMethodInfoPtr_ResolveEditor_Internal_ControllerMap_Editor_EditorBox_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670860);
-                    NativeMethodInfoPtr_piowTPvIWRrPjjMjesMDTFDlKVqQ_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapEditorSet>.NativeClassPtr, false, "piowTPvIWRrPjjMjesMDTFDlKVqQ", "Int32", "ControllerMap", "Editor", "IList<ControllerMap>", "Editor");
-                    NativeMethodInfoPtr_sbIKtwgYqrEnFDKKwNmqKdcbUBaX_Internal_ControllerMap_Editor_bEfYSnzlgBVCjBjOeNaXkubeEzNP_ControllerMap_Editor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapEditorSet>.NativeClassPtr, false, "sbIKtwgYqrEnFDKKwNmqKdcbUBaX", "ControllerMap", "Editor", "bEfYSnzlgBVCjBjOeNaXkubeEzNP", "ControllerMap", "Editor");
                 }
 
                 [CallerCount(0)]

@@ -134,7 +134,7 @@ namespace Rewired.Data {
                     var param = stackalloc void*[2];
                     param[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(editor);
                     param[1] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(editors);
-                    var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_piowTPvIWRrPjjMjesMDTFDlKVqQ_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                    var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The result is the boxed native int returned by the invoke, unboxed after the
                     // exception check.
@@ -148,7 +148,7 @@ namespace Rewired.Data {
                     global::System.IntPtr exc = default;
                     var param = stackalloc void*[1];
                     param[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(box);
-                    var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbIKtwgYqrEnFDKKwNmqKdcbUBaX_Internal_ControllerMap_Editor_bEfYSnzlgBVCjBjOeNaXkubeEzNP_ControllerMap_Editor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                    var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveEditor_Internal_ControllerMap_Editor_EditorBox_ControllerMap_Editor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer means no editor was found and is returned as null.
                     return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.ControllerMap_Editor>(ret);
