@@ -244,16 +244,6 @@ namespace Rewired {
                 NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "IxPvwVpxUzgSEeoLBAuBEhdANNFlA");
                 NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "mpkNvlawGdblasGGurwQmChNDkAd");
                 NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "xqObJTIRLcsUrfNKNZuNOQGoxXsw");
-                NativeMethodInfoPtr_MZYfqZmwVGsuRcgPNXfwmpJbuLte_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "MZYfqZmwVGsuRcgPNXfwmpJbuLte", "System.Double");
-                NativeMethodInfoPtr_SSFlmxAavjnQlSQlNgnmdgNxdzxA_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "SSFlmxAavjnQlSQlNgnmdgNxdzxA", "System.Single");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, ".ctor", "System.Void");
-                NativeMethodInfoPtr_brMOdKQpcvneFqitHnukcPgrsZET_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "brMOdKQpcvneFqitHnukcPgrsZET", "System.UInt32");
-                NativeMethodInfoPtr_cDPLvdaUSTclZyBsDIzWnOeSKeIV_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "cDPLvdaUSTclZyBsDIzWnOeSKeIV", "System.Void");
-                NativeMethodInfoPtr_djFdjtcFjLsqXvtSuOvbKuaZObYVA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "djFdjtcFjLsqXvtSuOvbKuaZObYVA", "System.Void");
-                NativeMethodInfoPtr_oddPExcnIMkfomTLGaflClovpehm_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "oddPExcnIMkfomTLGaflClovpehm", "System.UInt32");
-                NativeMethodInfoPtr_raSliZvcckXfLpeJBfxwKJLALcch_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "raSliZvcckXfLpeJBfxwKJLALcch", "System.Double");
-                NativeMethodInfoPtr_rewloRiNfiFoZRRLWIJIrtkfxmpp_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "rewloRiNfiFoZRRLWIJIrtkfxmpp", "System.Single");
-                NativeMethodInfoPtr_srmqoRNKAbDKKLuAMUMTCgxNuoDp_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, false, "srmqoRNKAbDKKLuAMUMTCgxNuoDp", "System.UInt32");
             }
 
             public unsafe double TotalSeconds {

@@ -743,16 +743,6 @@ namespace Rewired
             internal static readonly IntPtr NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA;
             internal static readonly IntPtr NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd;
             internal static readonly IntPtr NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw;
-            internal static readonly IntPtr NativeMethodInfoPtr_MZYfqZmwVGsuRcgPNXfwmpJbuLte_Internal_get_Double_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_SSFlmxAavjnQlSQlNgnmdgNxdzxA_Public_get_Single_0;
-            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_brMOdKQpcvneFqitHnukcPgrsZET_Public_get_UInt32_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_cDPLvdaUSTclZyBsDIzWnOeSKeIV_Public_Void_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_djFdjtcFjLsqXvtSuOvbKuaZObYVA_Public_Void_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_oddPExcnIMkfomTLGaflClovpehm_Public_get_UInt32_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_raSliZvcckXfLpeJBfxwKJLALcch_Public_get_Double_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_rewloRiNfiFoZRRLWIJIrtkfxmpp_Public_get_Single_0;
-            internal static readonly IntPtr NativeMethodInfoPtr_srmqoRNKAbDKKLuAMUMTCgxNuoDp_Public_get_UInt32_0;
         }
         partial class MappingHelper
         {
