@@ -25,7 +25,7 @@ public class LocalizationGroup : Il2CppSystem.Object
         NativeMethodInfoPtr_get_DisplayName = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "get_DisplayName", "System.String");
         NativeMethodInfoPtr_get_Label = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "get_Label", "System.String");
         NativeMethodInfoPtr_RefreshState = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "RefreshState", "System.Void");
-        NativeMethodInfoPtr_ApplyDescriptor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "ApplyDescriptor", "System.Void", "LocalizedKeyDescriptor");
+        NativeMethodInfoPtr_ApplyDescriptor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "ApplyDescriptor", "System.Void", "ilReClayUpFdClpKxnBeDJuNJPBMA");
         NativeMethodInfoPtr_Refresh = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "Refresh", "System.Void");
         NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "Reset", "System.Void");
         NativeMethodInfoPtr_Rebuild = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalizationGroup>.NativeClassPtr, false, "Rebuild", "System.Void");

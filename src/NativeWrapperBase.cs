@@ -19,7 +19,7 @@ public class NativeWrapperBase : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr);
         NativeMethodInfoPtr_get_Target = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, false, "get_Target", "System.Object");
         NativeMethodInfoPtr_get_Description = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, false, "get_Description", "System.String");
-        NativeMethodInfoPtr_IsMatch = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, false, "IsMatch", "System.Boolean", "GlyphQuery");
+        NativeMethodInfoPtr_IsMatch = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeWrapperBase>.NativeClassPtr, false, "IsMatch", "System.Boolean", "EUYMpNEVDCyrJiXIZcGCupLIMAzD");
     }
 
     public NativeWrapperBase(IntPtr pointer) : base(pointer)

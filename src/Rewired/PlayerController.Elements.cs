@@ -31,7 +31,7 @@ namespace Rewired
                 {
                     Il2CppClassPointerStore<Definition>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Element>.NativeClassPtr, "Definition");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Definition>.NativeClassPtr);
-                    NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Definition>.NativeClassPtr, false, "CreateElement", "Rewired.PlayerController.Element", "Rewired.PlayerController");
+                    NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Definition>.NativeClassPtr, false, "CreateElement", "Rewired.PlayerController+Element", "Rewired.PlayerController");
                 }
 
                 public Definition(IntPtr pointer)

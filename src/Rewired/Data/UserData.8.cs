@@ -275,10 +275,10 @@ namespace Rewired.Data
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr);
 					NativeFieldInfoPtr_PrimaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, "PrimaryField");
 					NativeFieldInfoPtr_SecondaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, "SecondaryField");
-					NativeMethodInfoPtr_FirstCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "FirstCheck", "Boolean", "MapEntry");
-					NativeMethodInfoPtr_SecondCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "SecondCheck", "Boolean", "MapEntry");
-					NativeMethodInfoPtr_ThirdCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "ThirdCheck", "Boolean", "MapEntry");
-					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "_ctor", "Void");
+					NativeMethodInfoPtr_FirstCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "FirstCheck", "System.Boolean", "Rewired.Data.UserData+UZwEDuANgnmQyhFLiRjXSCvLSrBlA+tOgQHaRHjmjaGiDwhxniNSguYqrvA");
+					NativeMethodInfoPtr_SecondCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "SecondCheck", "System.Boolean", "Rewired.Data.UserData+UZwEDuANgnmQyhFLiRjXSCvLSrBlA+tOgQHaRHjmjaGiDwhxniNSguYqrvA");
+					NativeMethodInfoPtr_ThirdCheck_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, "ThirdCheck", "System.Boolean", "Rewired.Data.UserData+UZwEDuANgnmQyhFLiRjXSCvLSrBlA+tOgQHaRHjmjaGiDwhxniNSguYqrvA");
+					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.NativeTypes.ControllerMapHolder>.NativeClassPtr, false, ".ctor", "System.Void");
 				}
 
 				public ControllerMapHolder(IntPtr pointer) : base(pointer)

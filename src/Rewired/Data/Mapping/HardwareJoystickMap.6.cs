@@ -15,8 +15,8 @@ public new sealed partial class Axis:Platform_Custom.Axis{
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base>.NativeClassPtr, "Axis");
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr);
-		NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, "CopyVars", "Void", "Element");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, "_ctor", "Void");
+		NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Element");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base.Axis>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
 [CallerCount(0)][CachedScanResults(RefRangeStart=0,RefRangeEnd=0,XrefRangeStart=0,XrefRangeEnd=0,MetadataInitTokenRva=0L,MetadataInitFlagRva=0L)]

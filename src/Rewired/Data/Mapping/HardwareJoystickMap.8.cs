@@ -31,7 +31,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				NativeFieldInfoPtr_sourceHat = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHat");
 				NativeFieldInfoPtr_sourceHatDirection = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHatDirection");
 				NativeFieldInfoPtr_sourceHatType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, "sourceHatType");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, false, "_ctor", "Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.Button>.NativeClassPtr, false, ".ctor", "System.Void");
 			}
 
 			/// <summary>

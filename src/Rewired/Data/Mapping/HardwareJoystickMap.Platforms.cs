@@ -32,9 +32,9 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			Il2CppClassPointerStore<Platform>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform>.NativeClassPtr);
 			NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "get_platform", "Rewired.InputPlatform");
-			NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "GetVariants", "System.Collections.Generic.IList<Rewired.Data.Mapping.HardwareJoystickMap.Platform>");
+			NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "GetVariants", "System.Collections.Generic.IList<Rewired.Data.Mapping.HardwareJoystickMap+Platform>");
 			NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "DeepClone", "System.Object");
-			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap.Platform");
+			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap+Platform");
 		}
 
 		public Platform(IntPtr pointer) : base(pointer)
@@ -97,7 +97,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			NativeMethodInfoPtr_get_buttonCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "get_buttonCount", "System.Int32");
 			NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "get_axisCount", "System.Int32");
 			NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "DeepClone", "System.Object");
-			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base");
+			NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap+Elements_Base");
 			NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements_Base>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "Rewired.ControllerElementType", "Rewired.ControllerElementIdentifier");
 		}
 
@@ -178,8 +178,8 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_hasData", "System.Boolean");
 			NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_disabled", "System.Boolean");
 			NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_isAllowed", "System.Boolean");
-			NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateAxes", "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis>");
-			NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateButtons", "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button>");
+			NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateAxes", "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Axis>");
+			NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateButtons", "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Button>");
 			NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "GetAxisCalibrationData", "Rewired.AxisCalibrationData[]");
 			NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "Rewired.ControllerElementType", "Rewired.ControllerElementIdentifier");
 		}
@@ -266,7 +266,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				Il2CppClassPointerStore<Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, "Element");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Element>.NativeClassPtr);
 				NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, "DeepClone", "System.Object");
-				NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element");
+				NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, "CopyVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Element");
 			}
 
 			public Element(IntPtr pointer) : base(pointer)

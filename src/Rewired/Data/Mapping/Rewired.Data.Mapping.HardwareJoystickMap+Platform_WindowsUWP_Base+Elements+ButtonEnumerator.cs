@@ -331,9 +331,9 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base>.NativeClassPtr, "Element");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr);
-				NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "DeepClone", "Object");
-				NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "ImportVars", "Void", "Element");
-				NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "_ctor", "Void");
+				NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "DeepClone", "System.Object");
+				NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, "ImportVars", "System.Void", "Rewired.Data.Mapping.HardwareJoystickMap+Platform_WindowsUWP_Base+Element");
+				NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.Element>.NativeClassPtr, false, ".ctor", "System.Void");
 			}
 
 
