@@ -18,6 +18,11 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputSourceHandle>.NativeClassPtr);
 		}
 
+		public InputSourceHandle(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
 			private static readonly IntPtr indexFieldInfoPtr;

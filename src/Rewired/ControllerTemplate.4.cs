@@ -133,10 +133,6 @@ namespace Rewired {
 				}
 			}
 
-			/// <summary>
-			/// Runs once, before this type is first used, so every getter below can rely on the
-			/// native class and method pointers already being set.
-			/// </summary>
 			private static readonly IntPtr NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe;
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_smFerTUgMidkgqEycQsjiJLyrhyp_IList_1_zgnAblWiRiJKyFRXcAAWZFwqldfR_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
 			private static readonly IntPtr NativeMethodInfoPtr_gfkFrlKeYigPYNOMGpAFYHZuSDYN_Public_get_Single_0;
@@ -146,6 +142,10 @@ namespace Rewired {
 			private static readonly IntPtr NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
 			private static readonly IntPtr NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
 
+			/// <summary>
+			/// Runs once, before this type is first used, so every getter below can rely on the
+			/// native class and method pointers already being set.
+			/// </summary>
 			static ControllerTemplateElement() {
 				// The nested class is resolved from the enclosing ControllerTemplate's native
 				// class. Every lookup after this line reads this pointer, so moving any of them
@@ -184,6 +184,15 @@ namespace Rewired {
 				NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664576);
 				NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664577);
 				NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664578);
+				// The handles ControllerTemplateElement.cs declares name the same field and methods, in the same order.
+				NativeFieldInfoPtr_Metadata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "SFuZRbMDyLDFJlOKuOdzlpeAtTNe");
+				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_ControllerTemplateElementList_IList_1_TargetBinding_ControllerTemplateMetadata_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664552);
+				NativeMethodInfoPtr_get_AxisValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664553);
+				NativeMethodInfoPtr_get_AxisValuePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664554);
+				NativeMethodInfoPtr_get_ButtonValue_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664555);
+				NativeMethodInfoPtr_get_ButtonValuePrev_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664556);
+				NativeMethodInfoPtr_get_Metadata_Protected_get_ControllerTemplateMetadata_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664577);
+				NativeMethodInfoPtr_TargetMatches_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664578);
 			}
 		}
 	}

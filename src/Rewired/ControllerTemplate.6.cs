@@ -34,6 +34,11 @@ namespace Rewired
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664586);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_PjOoFedaOLLNEdYWjapHIqJIccvk_Public_Virtual_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664587);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_jDQpmIktiGABvfmjIVeJzorseiKA_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664588);
+                // The handles ControllerTemplate.5.cs declares name the same field and methods, in the same order.
+                ControllerTemplate.TemplateElement.dataFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
+                ControllerTemplate.TemplateElement.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_TemplateElementBase_ControllerTemplateMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664583);
+                ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElement_Public_Virtual_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664587);
+                ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664588);
             }
 
             public override unsafe bool exists
@@ -291,10 +296,6 @@ namespace Rewired
 
         public unsafe partial class SpatialTemplateElement : ControllerTemplate.TemplateElement
         {
-            /// <summary>
-            /// These handles are declared but never assigned in the code shown here, so they stay
-            /// zero until a static constructor sets them.
-            /// </summary>
             private static readonly IntPtr firstFieldInfoPtr;
             private static readonly IntPtr secondFieldInfoPtr;
             private static readonly IntPtr thirdFieldInfoPtr;

@@ -244,6 +244,15 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664623);
             NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664624);
             NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664625);
+            // The handles ControllerTemplate.8.cs declares name the same fields and constructors, in the same order.
+            NativeJoystickFieldA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ejnpSHvRWlggAisTgJNPEaVvNJgR");
+            NativeJoystickFieldB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "spOnidtCnAtrSYKjcGgperqmdnZf");
+            NativeJoystickFieldC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "IVOypzqBqMoqJTsUJJWHhrwKaNtH");
+            NativeJoystickFieldD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "BrFSCQiDyyQBWiuwxOlnNvbsYNf");
+            NativeJoystickFieldE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ipodvPiIYZkQcANFSgyFFsIrQcdQ");
+            NativeJoystickFieldF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "fGiczMBhZnyoVNpDYSyPFHZbRjAYb");
+            NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_TemplateElementBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664617);
+            NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_ControllerTemplateElement_ControllerTemplateElement_ControllerTemplateElement_ControllerTemplateElement_ControllerTemplateElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664618);
         }
     }
 

@@ -164,6 +164,9 @@ namespace Rewired.InputManagers
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager.ControllerRegistry.JoystickRecordEnumerator>.NativeClassPtr, 100669536);
                     NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager.ControllerRegistry.JoystickRecordEnumerator>.NativeClassPtr, 100669537);
                 }
+                public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)
+                {
+                }
                 [CallerCount(0)]
                 public unsafe void System_IDisposable_Dispose()
                 {
