@@ -33,6 +33,8 @@ public sealed class WeakListenerRegistry<T> : Il2CppSystem.Object where T : clas
 
 	private static readonly IntPtr NativeMethodInfoPtr_RemoveDeadReferences;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe float Threshold {
 		[Il2CppInterop.Common.Attributes.CallerCount(26)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 59519, RefRangeEnd = 59545, XrefRangeStart = 59519, XrefRangeEnd = 59545, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -57,6 +59,15 @@ public sealed class WeakListenerRegistry<T> : Il2CppSystem.Object where T : clas
 		IntPtr result = IntPtr.Zero;
 		void** obj = stackalloc void*[1] { (void*)Il2CppObjectBaseToPtr(comparer) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, Il2CppObjectBaseToPtrNotNull(this), obj, ref result);
+		if (result != (IntPtr)0L) {
+			throw new Il2CppException(result);
+		}
+	}
+
+	public unsafe WeakListenerRegistry()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeakListenerRegistry<T>>.NativeClassPtr)) {
+		IntPtr result = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref result);
 		if (result != (IntPtr)0L) {
 			throw new Il2CppException(result);
 		}
@@ -113,6 +124,7 @@ public sealed class WeakListenerRegistry<T> : Il2CppSystem.Object where T : clas
 		NativeMethodInfoPtr_Remove = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeakListenerRegistry<T>>.NativeClassPtr, 100677172);
 		NativeMethodInfoPtr_Update = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeakListenerRegistry<T>>.NativeClassPtr, 100677173);
 		NativeMethodInfoPtr_RemoveDeadReferences = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeakListenerRegistry<T>>.NativeClassPtr, 100677174);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeakListenerRegistry<T>>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
 	/// <summary>

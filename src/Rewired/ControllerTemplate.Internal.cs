@@ -38,6 +38,8 @@ namespace Rewired
 			
 			public IControllerElementTarget Target { get; set; }
 			
+			// Out of the build: these four read elementIdentifier.source and templateType.threshold/.scale, which no type in any file has.
+#if TARGET_BINDING_SOURCE_AND_TEMPLATE_TYPE
 			public bool IsEnabled => elementIdentifier != null && elementIdentifier.source == ControllerIdentifier.Source.Keyboard;
 			
 			public bool IsPressed => elementIdentifier != null && elementIdentifier.source == ControllerIdentifier.Source.Mouse;
@@ -48,6 +50,7 @@ namespace Rewired
 			public float Threshold => elementIdentifier == null ? 1f : templateType.threshold;
 			
 			public float Scale => elementIdentifier == null ? 1f : templateType.scale;
+#endif
 			
 			public static TargetBinding CreateInstance()
 			{
@@ -66,7 +69,7 @@ namespace Rewired
 			
 			public Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal TemplateMap { get; set; }
 			
-			public ControllerMapContext(Controller controller, Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal map)
+			public ControllerMapContext(Controller controller, Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal map) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapContext>.NativeClassPtr))
 			{
 				Controller = controller;
 				TemplateMap = map;

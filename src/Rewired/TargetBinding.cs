@@ -20,6 +20,7 @@ namespace Rewired
 			private static readonly IntPtr NativeMethodInfoPtr_get_FirstValue_Public_get_Single_0;
 			private static readonly IntPtr NativeMethodInfoPtr_get_SecondValue_Public_get_Single_0;
 			private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_TargetBinding_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			static TargetBinding()
 			{
@@ -35,10 +36,18 @@ namespace Rewired
 				NativeMethodInfoPtr_get_FirstValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr, 100664655);
 				NativeMethodInfoPtr_get_SecondValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr, 100664656);
 				NativeMethodInfoPtr_Create_Public_Static_TargetBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr, 100664657);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr, false, ".ctor", "System.Void");
 			}
 
 			public TargetBinding(IntPtr pointer) : base(pointer)
 			{
+			}
+
+			public unsafe TargetBinding() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerTemplate.TargetBinding>.NativeClassPtr))
+			{
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[CallerCount(3)]
