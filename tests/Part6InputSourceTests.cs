@@ -27,12 +27,20 @@ namespace InputInterop.Tests
             Host.Implement<CustomInputManager.BridgedJoystick>("NativeMethodInfoPtr_pKNvCEdtReSnfbXhQGqMsBKTjAkW_Public_get_Int32_0", (self, args) => NativeRuntime.Return(2));
             var registry = Host.New<CustomInputManager.ControllerRegistry>();
             var joystick = Host.New<CustomInputManager.BridgedJoystick>();
+            var record = Host.New<CustomInputManager.ControllerRegistry.ControllerRecord>();
+            var steps = 0;
+            Host.Implement<CustomInputManager.ControllerRegistry.JoystickRecordEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(++steps == 1));
+            Host.Implement<CustomInputManager.ControllerRegistry.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ControllerRecord_0", (self, args) => record.Pointer);
+            var records = Host.New<CustomInputManager.ControllerRegistry.JoystickRecordEnumerator>();
 
             registry.RegisterController(joystick);
 
             Assert.Equal(joystick.Pointer, registered);
             Assert.Equal(1, registry.Count);
             Assert.Equal(2, joystick.DeviceIndex);
+            Assert.True(records.MoveNext());
+            Assert.Equal(record.Pointer, records.CurrentRecord.Pointer);
+            Assert.False(records.MoveNext());
         }
 
         [Fact]

@@ -21,10 +21,16 @@ namespace InputInterop.Tests
                 return NativeRuntime.Return(3);
             });
             var dictionary = Host.New<IndexedDictionary<int, string>>();
+            var values = Host.New<IndexedDictionary<int, string>.ValueCollection.Enumerator>();
+            IntPtr Field(string name) => values.Pointer + NativeRuntime.GetFieldOffset(NativeRuntime.Native(typeof(IndexedDictionary<int, string>.ValueCollection.Enumerator), name));
+            *(int*)Field("NativeFieldInfoPtr_Index") = 1;
+            *(IntPtr*)Field("NativeFieldInfoPtr_Current") = NativeRuntime.NewString("second");
 
             Assert.Equal(3, dictionary.Count);
             Assert.Equal(dictionary.Pointer, received);
             Assert.Equal("Rewired.Utils.Classes.Data.IndexedDictionary`2<System.Int32,System.String>", NativeRuntime.GetClassName(dictionary.ObjectClass));
+            Assert.Equal(1, values.Index);
+            Assert.Equal("second", values.Current);
         }
 
         [Fact]

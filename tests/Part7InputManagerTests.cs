@@ -42,10 +42,14 @@ namespace InputInterop.Tests
             Host.Implement<InteropInputManager>("NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0", (self, args) => NativeRuntime.Return(2));
             Host.Implement<InteropInputManager>("NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0", (self, args) => IntPtr.Zero);
 
+            var record = Host.New<InteropInputManager.InputSourceHandle.JoystickRecord>();
+            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0", (self, args) => record.Pointer);
+
             PlatformInputManager manager = Host.New<InteropInputManager>();
 
             Assert.Equal(2, manager.deviceCount);
             Assert.Null(manager.primaryInputManager);
+            Assert.Equal(record.Pointer, Host.New<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>().CurrentRecord.Pointer);
         }
 
         [Fact]
