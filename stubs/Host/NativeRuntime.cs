@@ -23,9 +23,8 @@ namespace Il2CppHost
 
         sealed class ClassInfo
         {
-            public IntPtr Handle, TypeHandle, Definition;
+            public IntPtr Handle, TypeHandle;
             public string Name;
-            public IntPtr[] TypeArguments;
             public Type Proxy;
             public int ValueSize = -1, NextLocalOffset = HeaderSize;
             public readonly List<FieldInfo> Fields = new List<FieldInfo>();
@@ -44,7 +43,6 @@ namespace Il2CppHost
         {
             public IntPtr Class, Definition;
             public string Name;
-            public IntPtr[] TypeArguments;
             public NativeBody Body;
         }
 
@@ -72,12 +70,12 @@ namespace Il2CppHost
             throw new InvalidOperationException($"0x{klass:x} is no class of the runtime");
         }
 
-        static IntPtr ClassByKey(string key, string name, IntPtr definition = default, IntPtr[] typeArguments = null)
+        static IntPtr ClassByKey(string key, string name)
         {
             lock (Gate)
             {
                 if (ClassesByName.TryGetValue(key, out var found)) return found;
-                var info = new ClassInfo { Handle = NewHandle(), TypeHandle = NewHandle(), Name = name, Definition = definition, TypeArguments = typeArguments };
+                var info = new ClassInfo { Handle = NewHandle(), TypeHandle = NewHandle(), Name = name };
                 ClassesByName[key] = info.Handle;
                 Classes[info.Handle] = info;
                 ClassesByType[info.TypeHandle] = info.Handle;
@@ -97,7 +95,7 @@ namespace Il2CppHost
         {
             var names = new List<string>();
             foreach (var argument in typeArguments) names.Add(Class(argument).Name);
-            return ClassByKey($"{definition}<{string.Join(",", typeArguments)}>", $"{Class(definition).Name}<{string.Join(",", names)}>", definition, typeArguments);
+            return ClassByKey($"{definition}<{string.Join(",", typeArguments)}>", $"{Class(definition).Name}<{string.Join(",", names)}>");
         }
 
         public static IntPtr GetClassType(IntPtr klass) => Class(klass).TypeHandle;
@@ -112,10 +110,6 @@ namespace Il2CppHost
         }
 
         public static string GetClassName(IntPtr klass) => Class(klass).Name;
-
-        public static IntPtr GetGenericDefinition(IntPtr klass) => Class(klass).Definition;
-
-        public static IntPtr[] GetGenericArguments(IntPtr klass) => Class(klass).TypeArguments;
 
         /// <summary>Called when a proxy type binds its native class: tells value types and their sizes.</summary>
         public static void BindProxy(IntPtr klass, Type proxy)
@@ -331,14 +325,14 @@ namespace Il2CppHost
 
         public static IntPtr GetMethodByName(IntPtr klass, string name, string signature) => MethodByKey(klass, $"{klass}|{name}|{signature}", name);
 
-        static IntPtr MethodByKey(IntPtr klass, string key, string name, IntPtr definition = default, IntPtr[] typeArguments = null)
+        static IntPtr MethodByKey(IntPtr klass, string key, string name, IntPtr definition = default)
         {
             Class(klass);
             lock (Gate)
             {
                 if (MethodsByName.TryGetValue(key, out var found)) return found;
                 var handle = NewHandle();
-                Methods[handle] = new MethodInfo { Class = klass, Name = name, Definition = definition, TypeArguments = typeArguments };
+                Methods[handle] = new MethodInfo { Class = klass, Name = name, Definition = definition };
                 MethodsByName[key] = handle;
                 return handle;
             }
@@ -356,7 +350,7 @@ namespace Il2CppHost
         public static IntPtr GetGenericMethodInstance(IntPtr method, IntPtr[] typeArguments)
         {
             var info = Method(method);
-            return MethodByKey(info.Class, $"{method}<{string.Join(",", typeArguments)}>", info.Name, method, typeArguments);
+            return MethodByKey(info.Class, $"{method}<{string.Join(",", typeArguments)}>", info.Name, method);
         }
 
         /// <summary>Gives the body of a native method; with forClass, the body that objects of that class run instead.</summary>
