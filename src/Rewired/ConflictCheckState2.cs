@@ -162,11 +162,9 @@ namespace Rewired
                     {
                         Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoSequence");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr);
-                        // Like the other iterators, the first three fields are its state, current value
-                        // and initial thread.
-                        iteratorField01InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "State");
-                        iteratorField02InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "Current");
-                        iteratorField03InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "InitialThreadId");
+                        iteratorField01InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField01");
+                        iteratorField02InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField02");
+                        iteratorField03InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField03");
                         iteratorField04InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField04");
                         iteratorField05InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField05");
                         iteratorField06InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoSequence>.NativeClassPtr, "iteratorField06");

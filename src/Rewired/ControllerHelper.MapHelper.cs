@@ -31,7 +31,7 @@ namespace Rewired {
                         NativeFieldInfoPtrState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "State");
                         NativeFieldInfoPtrCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "Current");
                         NativeFieldInfoPtrInitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "InitialThreadId");
-                        NativeFieldInfoPtrField4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "Parameter");
+                        NativeFieldInfoPtrField4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "Field4");
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");

@@ -489,9 +489,9 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis2D");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr);
-			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "xAxis");
-			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "yAxis");
-			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "axes");
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Axis2DFieldOne");
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Axis2DFieldTwo");
+			PlayerController.Axis2D.nativeFieldInfoPtrAxis2DFieldThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "Axis2DFieldThree");
 			PlayerController.Axis2D.NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_Il2CppReferenceArray_1_Definition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.PlayerController", "Rewired.PlayerController+Axis2D+Definition", "Rewired.PlayerController+Axis+Definition[]");
 			PlayerController.Axis2D.NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.PlayerController", "Rewired.PlayerController+Axis2D+Definition");
 			PlayerController.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, false, "get_xAxis", "Rewired.PlayerController+Axis");

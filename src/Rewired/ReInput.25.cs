@@ -317,7 +317,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			eighthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "eighth");
 			ninthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "ninth");
 			tenthFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "tenth");
-			countGetterMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "get_Count", "System.Int32");
+			countGetterMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "countGetter", "System.Int32");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, ".ctor", "System.Void");
 			firstVoidMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "firstVoid", "System.Void");
 			secondVoidMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "secondVoid", "System.Void");
