@@ -159,7 +159,7 @@ namespace Il2CppHost
             lock (Gate)
             {
                 if (info.ValueSize >= 0) return info.ValueSize;
-                if (IsValueClass(info)) return LayOutValueClass(info) - HeaderSize;
+                if (IsValueClass(info)) return info.ValueSize = LayOutValueClass(info) - HeaderSize;
             }
             throw new InvalidOperationException($"the size of value type {info.Name} was not declared");
         }
@@ -190,22 +190,23 @@ namespace Il2CppHost
             throw new InvalidOperationException($"0x{field:x} is no field of the runtime");
         }
 
-        /// <summary>A value type's fields lie from the header on; every other field gets a place of its own in all objects.</summary>
+        /// <summary>A value type's fields lie from the header on, within its size; every other field gets a place of its own in all objects.</summary>
         public static int GetFieldOffset(IntPtr field)
         {
             var info = Field(field);
             var owner = Class(info.Class);
             lock (Gate)
             {
-                if (info.Offset >= 0) return info.Offset;
-                if (IsValueClass(owner)) LayOutValueClass(owner);
-                else
+                if (info.Offset < 0 && IsValueClass(owner)) LayOutValueClass(owner);
+                else if (info.Offset < 0)
                 {
                     var size = info.Size > 0 ? info.Size : ReferenceFieldSlot;
                     if (nextGlobalOffset + size > FieldArea) throw new InvalidOperationException("the runtime's object layout is full");
                     info.Offset = nextGlobalOffset;
                     nextGlobalOffset += size;
                 }
+                if (owner.ValueSize >= 0 && info.Offset + (info.Size > 0 ? info.Size : ValueFieldSlot) > HeaderSize + owner.ValueSize)
+                    throw new InvalidOperationException($"field {info.Name} lies past the {owner.ValueSize} bytes of value type {owner.Name}");
                 return info.Offset;
             }
         }

@@ -110,7 +110,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ItemAddress(index, IntPtr.Size));
             set => *(IntPtr*)ItemAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] items) => items == null ? null : new Il2CppStringArray(items);
     }
 }

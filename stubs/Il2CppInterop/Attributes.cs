@@ -7,9 +7,9 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public readonly int Count;
-
-        public CallerCountAttribute(int count) => Count = count;
+        public CallerCountAttribute(int count)
+        {
+        }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]

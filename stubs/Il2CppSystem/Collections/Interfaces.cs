@@ -13,10 +13,6 @@ namespace Il2CppSystem.Collections
         public IEnumerator(IntPtr pointer) : base(pointer)
         {
         }
-
-        public unsafe bool MoveNext() => *(bool*)IL2CPP.il2cpp_object_unbox(NativeCall.Invoke(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, "MoveNext", Pointer));
-
-        public Object Current => Il2CppObjectPool.Get<Object>(NativeCall.Invoke(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, "get_Current", Pointer));
     }
 }
 
@@ -53,8 +49,6 @@ namespace Il2CppSystem.Collections.Generic
         public ICollection(IntPtr pointer) : base(pointer)
         {
         }
-
-        public unsafe int Count => *(int*)IL2CPP.il2cpp_object_unbox(NativeCall.Invoke(Il2CppClassPointerStore<ICollection<T>>.NativeClassPtr, "get_Count", Pointer));
     }
 
     public class IList<T> : Object
