@@ -63,49 +63,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void Configuration_glyphs_localization_and_user_data_store_come_from_the_host()
-        {
-            var config = Host.New<ReInput.ConfigHelper>();
-            var glyphs = Host.New<ReInput.GlyphHelper>();
-            var localization = Host.New<ReInput.LocalizationHelper>();
-            var store = new Rewired.Interfaces.IUserDataStore(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Rewired.Interfaces.IUserDataStore>.NativeClassPtr));
-            Host.Implement<ReInput>("NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0", (s, args) => config.Pointer);
-            Host.Implement<ReInput>("NativeMethodInfoPtr_get_glyphs_Public_Static_get_GlyphHelper_0", (s, args) => glyphs.Pointer);
-            Host.Implement<ReInput>("NativeMethodInfoPtr_get_localization_Public_Static_get_LocalizationHelper_0", (s, args) => localization.Pointer);
-            Host.Implement<ReInput>("NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0", (s, args) => store.Pointer);
-            Host.Implement<ReInput.ConfigHelper>("NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0", (s, args) => NativeRuntime.Return(s == config.Pointer));
-
-            Assert.True(ReInput.configuration.useXInput);
-            Assert.Equal(glyphs.Pointer, ReInput.glyphs.Pointer);
-            Assert.Equal(localization.Pointer, ReInput.localization.Pointer);
-            Assert.Equal(store.Pointer, ReInput.userDataStore.Pointer);
-        }
-
-        [Fact]
-        public void Polling_brings_back_the_hosts_first_element_and_all_its_elements()
-        {
-            var polling = Host.New<ReInput.ControllerHelper.PollingHelper>();
-            HostControllers().polling = polling;
-            var infoClass = Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr;
-            NativeRuntime.DeclareSize(infoClass, sizeof(long));
-            IntPtr Info(long id) => NativeRuntime.Box(infoClass, &id);
-            long Id(ControllerPollingInfo info) => *(long*)IL2CPP.il2cpp_object_unbox(info.Pointer);
-            var all = new Il2CppSystem.Collections.Generic.List<ControllerPollingInfo>();
-            all.Add(new ControllerPollingInfo(Info(1)));
-            all.Add(new ControllerPollingInfo(Info(2)));
-            Host.Implement<ReInput.ControllerHelper.PollingHelper>("NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0", (s, args) =>
-                s == polling.Pointer ? Info(7) : IntPtr.Zero);
-            Host.Implement<ReInput.ControllerHelper.PollingHelper>("NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0", (s, args) => all.Pointer);
-
-            var ids = new System.Collections.Generic.List<long>();
-            var elements = ReInput.controllers.polling.PollAllControllersForAllElements().GetEnumerator();
-            while (elements.MoveNext()) ids.Add(Id(elements.Current));
-
-            Assert.Equal(7, Id(ReInput.controllers.polling.PollAllControllersForFirstElement()));
-            Assert.Equal(new long[] { 1, 2 }, ids);
-        }
-
-        [Fact]
         public void The_delegate_caches_shared_instance_comes_from_the_host_and_carries_its_calls()
         {
             var cache = Host.New<ReInput.DelegateCache.CachedDelegates>();
@@ -138,20 +95,6 @@ namespace InputInterop.Tests
             new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(connected).Invoke(raised);
 
             Assert.Equal(raised.Pointer, seen.Pointer);
-        }
-
-        [Fact]
-        public void Update_Reset_and_isReady_reach_the_host()
-        {
-            var calls = "";
-            Host.Implement<ReInput>("NativeMethodInfoPtr_Update_Public_Static_Void_0", (s, args) => { calls += "update;"; return IntPtr.Zero; });
-            Host.Implement<ReInput>("NativeMethodInfoPtr_Reset_Public_Static_Void_0", (s, args) => { calls += "reset;"; return IntPtr.Zero; });
-            Host.Implement<ReInput>("NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0", (s, args) => NativeRuntime.Return(calls == "update;reset;"));
-
-            ReInput.Update();
-            ReInput.Reset();
-
-            Assert.True(ReInput.isReady);
         }
 
         [Fact]

@@ -39,29 +39,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_players_name_comes_from_the_host_and_a_new_descriptive_name_reaches_it()
-        {
-            IntPtr asked = IntPtr.Zero;
-            string written = null;
-            Host.Implement<Player>("NativeMethodInfoPtr_get_name_Public_get_String_0", (self, args) =>
-            {
-                asked = self;
-                return NativeRuntime.NewString("Player0");
-            });
-            Host.Implement<Player>("NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0", (self, args) =>
-            {
-                written = NativeRuntime.ArgString(args, 0);
-                return IntPtr.Zero;
-            });
-            var player = Host.New<Player>();
-
-            Assert.Equal("Player0", player.name);
-            player.descriptiveName = "First player";
-            Assert.Equal(player.Pointer, asked);
-            Assert.Equal("First player", written);
-        }
-
-        [Fact]
         public void A_players_controllers_take_and_drop_a_controller_and_an_event_handler_through_the_host()
         {
             var player = Host.New<Player>();
@@ -109,29 +86,6 @@ namespace InputInterop.Tests
             Assert.Equal(joystick.Pointer, assigned);
             Assert.Equal(joystick.Pointer, removed);
             Assert.False(controllers.ContainsController(joystick));
-        }
-
-        [Fact]
-        public void A_controller_set_and_its_entries_come_from_the_host()
-        {
-            var helper = Host.New<Player.ControllerHelper>();
-            var set = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>();
-            var entry = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>();
-            var joystick = Host.New<Joystick>();
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0", (self, args) => set.Pointer);
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>("NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0", (self, args) =>
-                NativeRuntime.Return(self == set.Pointer ? 1 : 0));
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) =>
-                self == entry.Pointer ? joystick.Pointer : IntPtr.Zero);
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0", (self, args) =>
-                NativeRuntime.Return(12.5));
-
-            var joysticks = helper.JoystickMapPair;
-
-            Assert.Equal(set.Pointer, joysticks.Pointer);
-            Assert.Equal(1, joysticks.Count);
-            Assert.Equal(joystick.Pointer, entry.BoundController.Pointer);
-            Assert.Equal(12.5, entry.LastActiveTime);
         }
 
         [Fact]

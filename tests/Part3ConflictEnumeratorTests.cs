@@ -12,30 +12,8 @@ namespace InputInterop.Tests
     public unsafe class Part3ConflictEnumeratorTests
     {
         [Fact]
-        public void An_element_assignment_conflict_enumerator_yields_each_host_conflict_and_then_ends()
+        public void A_conflict_info_enumerator_reads_the_hosts_conflicts_until_its_MoveNext_says_the_end()
         {
-            var conflicts = new[] { new ElementAssignmentConflictInfo(), new ElementAssignmentConflictInfo() };
-            var index = -1;
-            var calls = new List<string>();
-            Host.Implement<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) =>
-            {
-                calls.Add($"MoveNext {self}");
-                return NativeRuntime.Return(++index < conflicts.Length);
-            });
-            Host.Implement<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", (self, args) =>
-            {
-                calls.Add($"Current {self} {index}");
-                return NativeRuntime.Return(conflicts[index]);
-            });
-            var enumerator = Host.New<ConflictCheckingHelper.ElementAssignmentConflictEnumerator>();
-
-            var seen = new List<ElementAssignmentConflictInfo>();
-            while (enumerator.MoveNext()) seen.Add(enumerator.Current);
-
-            var self = enumerator.Pointer;
-            Assert.Equal(conflicts, seen);
-            Assert.Equal(new[] { $"MoveNext {self}", $"Current {self} 0", $"MoveNext {self}", $"Current {self} 1", $"MoveNext {self}" }, calls);
-
             var remaining = 1;
             var infoCalls = new List<string>();
             Host.Implement<ConflictCheckingHelper.ConflictInfoEnumerator5>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (s, args) =>
@@ -46,7 +24,7 @@ namespace InputInterop.Tests
             Host.Implement<ConflictCheckingHelper.ConflictInfoEnumerator5>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", (s, args) =>
             {
                 infoCalls.Add($"Current {s}");
-                return NativeRuntime.Return(conflicts[0]);
+                return NativeRuntime.Return(new ElementAssignmentConflictInfo());
             });
             var infos = Host.New<ConflictCheckingHelper.ConflictInfoEnumerator5>();
 

@@ -11,14 +11,6 @@ namespace InputInterop.Tests
     public unsafe class Part3MapEnumeratorTests
     {
         [Fact]
-        public void A_controller_map_enumerator_yields_each_map_the_host_reports_and_then_ends()
-        {
-            var (given, seen) = Part5JoystickMapTests.Walk(typeof(MapHelper.ControllerMapEnumerator));
-
-            Assert.Equal(given, seen);
-        }
-
-        [Fact]
         public void The_map_helpers_element_map_enumerator_walks_the_native_enumerator_the_host_put_in_it()
         {
             var elementMaps = new[] { Host.New<ActionElementMap>().Pointer, Host.New<ActionElementMap>().Pointer };

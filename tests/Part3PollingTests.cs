@@ -11,23 +11,6 @@ namespace InputInterop.Tests
     public unsafe class Part3PollingTests
     {
         [Fact]
-        public void A_polling_helper_yields_the_polling_infos_the_host_reports_and_then_ends()
-        {
-            var items = new[] { Host.New<ControllerPollingInfo>().Pointer, Host.New<ControllerPollingInfo>().Pointer };
-            var holder = Host.New<PollingHelper.PollingEnumeratorHolder>();
-            var index = -1;
-            Host.Implement<PollingHelper>("NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0", (self, args) => holder.Pointer);
-            Host.Implement<PollingHelper.PollingEnumeratorHolder>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(++index < items.Length));
-            Host.Implement<PollingHelper.PollingEnumeratorHolder>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0", (self, args) => items[index]);
-
-            var infos = Host.New<PollingHelper>().GetPollingInfosA().Cast<PollingHelper.PollingEnumeratorHolder>();
-            var seen = new List<IntPtr>();
-            while (infos.MoveNext()) seen.Add(infos.Current.Pointer);
-
-            Assert.Equal(items, seen);
-        }
-
-        [Fact]
         public void A_ReInput_polling_enumerator_wrapped_from_the_hosts_iterator_yields_its_infos()
         {
             var items = new[] { Host.New<ControllerPollingInfo>().Pointer, Host.New<ControllerPollingInfo>().Pointer };

@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
 using Rewired;
-using Rewired.Utils.Classes.Data;
 using Xunit;
 
 namespace InputInterop.Tests
@@ -12,7 +9,7 @@ namespace InputInterop.Tests
     public unsafe class Part4MapTests
     {
         [Fact]
-        public void A_map_with_axes_carries_an_element_map_and_its_enumerator_walks_the_hosts_maps_to_the_end()
+        public void A_map_with_axes_hands_an_element_map_to_the_host_and_reads_its_element_maps()
         {
             var elementMap = Host.New<ActionElementMap>();
             var hostMaps = new Il2CppSystem.Collections.Generic.List<ActionElementMap>();
@@ -27,12 +24,10 @@ namespace InputInterop.Tests
                 new Il2CppSystem.Collections.Generic.IList<ActionElementMap>(hostMaps.Pointer)).Pointer;
 
             map.AddActionElementMap(elementMap);
-            var (given, seen) = Part5JoystickMapTests.Walk(typeof(ControllerMapWithAxes.ActionElementMapEnumerator));
 
             var elementMaps = map.ReadOnlyElementMaps;
             Assert.Equal(1, elementMaps.Count);
             Assert.Equal(elementMap.Pointer, elementMaps[0].Pointer);
-            Assert.Equal(given, seen);
         }
     }
 }

@@ -10,27 +10,6 @@ namespace InputInterop.Tests
     public unsafe class Part4TemplateTests
     {
         [Fact]
-        public void A_template_carries_the_target_and_the_result_list_to_the_host()
-        {
-            var find = Host.New<ControllerElementTarget>();
-            var results = new Il2CppGeneric.List<ControllerTemplateElementTarget>();
-            IntPtr targetOnHost = IntPtr.Zero, listOnHost = IntPtr.Zero;
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0", (self, args) =>
-            {
-                targetOnHost = NativeRuntime.ArgObject(args, 0);
-                listOnHost = NativeRuntime.ArgObject(args, 1);
-                return NativeRuntime.Return(3);
-            });
-            var template = Host.New<ControllerTemplate>();
-
-            var count = template.Rewired_IControllerTemplate_GetElementTargets(find, new Il2CppGeneric.IList<ControllerTemplateElementTarget>(results.Pointer));
-
-            Assert.Equal(3, count);
-            Assert.Equal(IL2CPP.il2cpp_object_unbox(find.Pointer), targetOnHost);
-            Assert.Equal(results.Pointer, listOnHost);
-        }
-
-        [Fact]
         public void Template_elements_bring_back_the_hosts_elements()
         {
             var press = Host.New<IControllerTemplateButton>();

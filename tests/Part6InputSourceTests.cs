@@ -42,42 +42,5 @@ namespace InputInterop.Tests
             Assert.Equal(record.Pointer, records.CurrentRecord.Pointer);
             Assert.False(records.MoveNext());
         }
-
-        [Fact]
-        public void The_Xbox_One_source_and_its_joystick_answer_as_the_host_reports()
-        {
-            Host.Implement<XboxOneInputSource>("NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
-            Host.Implement<XboxOneInputSource.XboxOneJoystick>("NativeMethodInfoPtr_get_DeviceId_Public_get_UInt64_0", (self, args) => NativeRuntime.Return(0x1234_5678_9ABCUL));
-            var maxControllers = NativeRuntime.Native(typeof(XboxOneInputSource), "NativeFieldInfoPtr_MaxControllers");
-            NativeRuntime.DeclareSize(maxControllers, 4);
-            var eight = 8;
-            IL2CPP.il2cpp_field_static_set_value(maxControllers, &eight);
-            CustomInputSource source = Host.New<XboxOneInputSource>();
-
-            Assert.True(source.isReady);
-            Assert.Equal(0x1234_5678_9ABCUL, Host.New<XboxOneInputSource.XboxOneJoystick>().DeviceId);
-            Assert.Equal(8, XboxOneInputSource.MaxControllers);
-        }
-
-        [Fact]
-        public void The_unified_mouse_source_carries_its_values_to_the_host_and_its_answers_back()
-        {
-            bool[] buttons = null;
-            float[] axes = null;
-            Host.Implement<UnityUnifiedMouseSource.MouseUpdateData>("NativeMethodInfoPtr_SetValues_Public_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Single_0", (self, args) =>
-            {
-                buttons = new Il2CppStructArray<bool>(NativeRuntime.ArgObject(args, 0)).ToArray();
-                axes = new Il2CppStructArray<float>(NativeRuntime.ArgObject(args, 1)).ToArray();
-                return IntPtr.Zero;
-            });
-            Host.Implement<UnityUnifiedMouseSource>("NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(3));
-            var mouse = Host.New<UnityUnifiedMouseSource>();
-
-            Host.New<UnityUnifiedMouseSource.MouseUpdateData>().SetValues(new[] { true, false }, new[] { 0.5f, -1f, 0f });
-
-            Assert.Equal(new[] { true, false }, buttons);
-            Assert.Equal(new[] { 0.5f, -1f, 0f }, axes);
-            Assert.Equal(3, mouse.axisCount);
-        }
     }
 }

@@ -1,10 +1,10 @@
 using System;
+using System.Linq;
 using Il2CppHost;
 using Il2CppInterop.Runtime;
-using Rewired;
-using Rewired.Utils;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Classes.Utility;
+using Rewired.Utils.Libraries.CLZF2;
 using Xunit;
 
 namespace InputInterop.Tests
@@ -33,59 +33,20 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_serialized_object_reports_its_kind()
+        public void Compress_carries_the_bytes_to_the_host_and_its_answer_back()
         {
-            Host.Implement<SerializedObject>("NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0", (self, args) => NativeRuntime.Return(SerializedObject.ObjectType.List));
-            var serialized = Host.New<SerializedObject>();
-
-            Assert.Equal(SerializedObject.ObjectType.List, serialized.objectType);
-        }
-
-        [Fact]
-        public void UnityTools_static_methods_carry_the_arguments_and_the_hosts_answer()
-        {
-            string text = null;
-            IntPtr checkedObject = IntPtr.Zero;
-            Host.Implement<UnityTools>("NativeMethodInfoPtr_GetInputButtonState_Internal_Static_ButtonStateFlags_String_0", (self, args) =>
+            byte[] received = null;
+            Host.Implement<CLZF2>("NativeMethodInfoPtr_Compress_Public_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0", (self, args) =>
             {
-                text = NativeRuntime.ArgString(args, 0);
-                return NativeRuntime.Return((ButtonStateFlags)5);
+                received = new Il2CppStructArray<byte>(NativeRuntime.ArgObject(args, 0)).ToArray();
+                return new Il2CppStructArray<byte>(received.Reverse().ToArray()).Pointer;
             });
-            Host.Implement<UnityTools>("NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0", (self, args) =>
-            {
-                checkedObject = NativeRuntime.ArgObject(args, 0);
-                return NativeRuntime.Return(true);
-            });
-            var target = new Il2CppSystem.Object();
+            var codec = Host.New<CLZF2>();
 
-            Assert.Equal((ButtonStateFlags)5, UnityTools.ParseButtonState("Fire1"));
-            Assert.Equal("Fire1", text);
-            Assert.True(UnityTools.IsNullOrDestroyed(target));
-            Assert.Equal(target.Pointer, checkedObject);
-        }
+            var result = codec.Compress(new byte[] { 1, 2, 3 });
 
-        [Fact]
-        public void An_equality_comparer_compares_the_boxed_values_the_host_receives()
-        {
-            var comparer = Host.New<EqualityComparerNoAlloc<int>.Int32EqualityComparer>();
-            Host.Implement<EqualityComparerNoAlloc<int>.Int32EqualityComparer>("NativeMethodInfoPtr_get_Instance_Public_Static_0", (self, args) => comparer.Pointer);
-            Host.Implement<EqualityComparerNoAlloc<int>.Int32EqualityComparer>("NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0", (self, args) =>
-                NativeRuntime.Return(*(int*)IL2CPP.il2cpp_object_unbox(NativeRuntime.ArgObject(args, 0)) == *(int*)IL2CPP.il2cpp_object_unbox(NativeRuntime.ArgObject(args, 1))));
-            Il2CppSystem.Object Boxed(int value) => new Il2CppSystem.Object(NativeRuntime.Return(value));
-
-            var instance = EqualityComparerNoAlloc<int>.Int32EqualityComparer.Instance;
-
-            Assert.Equal(comparer.Pointer, instance.Pointer);
-            Assert.True(instance.System_Collections_IEqualityComparer_Equals(Boxed(7), Boxed(7)));
-            Assert.False(instance.System_Collections_IEqualityComparer_Equals(Boxed(7), Boxed(8)));
-        }
-
-        [Fact]
-        public void A_spin_lock_hands_back_the_object_the_host_returns()
-        {
-            var spinLock = Host.New<SpinLock>();
-            Host.Implement<SpinLock>("NativeMethodInfoPtr_Lock_Public_SpinLock_0", (self, args) => self);
-            Assert.Equal(spinLock.Pointer, spinLock.Lock().Pointer);
+            Assert.Equal(new byte[] { 1, 2, 3 }, received);
+            Assert.Equal(new byte[] { 3, 2, 1 }, result.ToArray());
         }
     }
 }

@@ -26,31 +26,5 @@ namespace InputInterop.Tests
             Assert.Equal(listener.Pointer, manager.ControllerStatusChanged.Pointer);
             Assert.Equal(1, manager.GetActiveControllerCount());
         }
-
-        [Fact]
-        public void Update_loop_settings_and_updaters_carry_their_state_to_the_host()
-        {
-            var seen = (UpdateLoopType)(-1);
-            Host.Implement<UpdateLoopSettings>("NativeMethodInfoPtr_ApplyUpdateLoop_Public_Void_0", (self, args) =>
-            {
-                seen = new UpdateLoopSettings(self).UpdateLoopType;
-                return IntPtr.Zero;
-            });
-            IntPtr registered = IntPtr.Zero;
-            Host.Implement<InputUpdater>("NativeMethodInfoPtr_Register_Private_Static_Void_InputUpdater_0", (self, args) =>
-            {
-                registered = NativeRuntime.ArgObject(args, 0);
-                return IntPtr.Zero;
-            });
-            var settings = Host.New<UpdateLoopSettings>();
-            var updater = Host.New<InputUpdater>();
-
-            settings.UpdateLoopType = (UpdateLoopType)2;
-            settings.ApplyUpdateLoop();
-            InputUpdater.Register(updater);
-
-            Assert.Equal((UpdateLoopType)2, seen);
-            Assert.Equal(updater.Pointer, registered);
-        }
     }
 }

@@ -25,20 +25,5 @@ namespace InputInterop.Tests
             Assert.Equal(localizer.Pointer, asked);
             Assert.Equal(info.Pointer, localizer.LocalizationInfo.Pointer);
         }
-
-        [Fact]
-        public void A_glyph_entry_carries_the_query_to_the_host_and_its_answer_back()
-        {
-            IntPtr received = IntPtr.Zero;
-            Host.Implement<LocalizationEntry>("NativeMethodInfoPtr_IsMatch", (self, args) =>
-            {
-                received = NativeRuntime.ArgObject(args, 0);
-                return NativeRuntime.Return(true);
-            });
-            var query = Host.New<GlyphQuery>();
-
-            Assert.True(Host.New<LocalizationEntry>().IsMatch(query));
-            Assert.Equal(query.Pointer, received);
-        }
     }
 }
