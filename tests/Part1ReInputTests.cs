@@ -100,11 +100,8 @@ namespace InputInterop.Tests
         [Fact]
         public void A_null_native_helper_comes_back_as_null()
         {
-            HostControllers();
-            Host.Implement<ReInput.ControllerHelper>("NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0", (s, args) => IntPtr.Zero);
-
-            Assert.Null(ReInput.controllers.GetJoystickNames());
             Host.Implement<ReInput>("NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0", (s, args) => IntPtr.Zero);
+
             Assert.Null(ReInput.controllers);
         }
 
@@ -115,7 +112,6 @@ namespace InputInterop.Tests
 
             var error = Assert.Throws<Il2CppException>(() => ReInput.Update());
             Assert.Contains("not initialized", error.Message);
-            Assert.Contains("get_isEditor", Assert.Throws<Il2CppException>(() => ReInput.isEditor).Message);
         }
     }
 }

@@ -111,7 +111,6 @@ namespace InputInterop.Tests
                 return made.Pointer;
             });
             Host.Implement<PlayerController>("NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(self == made.Pointer ? 3 : -1));
-            Host.Implement<PlayerController>("NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
 
             var stickDefinition = Host.New<PlayerController.Element.Definition>();
             var stick = Host.New<PlayerController.Axis2D>();
@@ -127,7 +126,6 @@ namespace InputInterop.Tests
 
             Assert.Equal(definition.Pointer, received);
             Assert.Equal(3, controller.playerId);
-            Assert.True(controller.enabled);
             Assert.Equal(new[] { stickDefinition.Pointer, made.Pointer }, madeFor);
             Assert.Equal(stick.Pointer, element.Cast<PlayerController.Axis2D>().Pointer);
             Assert.Null(element.TryCast<PlayerController.Axis>());

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
 using MapHelper = Rewired.Player.ControllerHelper.MapHelper;

@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
-using MapHelper = Rewired.Player.ControllerHelper.MapHelper;
 using ConflictCheckingHelper = Rewired.Player.ControllerHelper.ConflictCheckingHelper;
 
 namespace InputInterop.Tests

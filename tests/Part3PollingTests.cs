@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
-using PollingHelper = Rewired.Player.ControllerHelper.PollingHelper;
 
 namespace InputInterop.Tests
 {

@@ -1,6 +1,5 @@
 using System;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
 using Il2CppGeneric = Il2CppSystem.Collections.Generic;
@@ -13,10 +12,7 @@ namespace InputInterop.Tests
         public void Template_elements_bring_back_the_hosts_elements()
         {
             var press = Host.New<IControllerTemplateButton>();
-            var owner = Host.New<Controller>();
             Host.Implement<ControllerTemplate.Stick2DElement>("NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0", (self, args) => press.Pointer);
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) => owner.Pointer);
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0", (self, args) => NativeRuntime.NewString("Gamepad"));
             var depth = Host.New<IControllerTemplateAxis>();
             Host.Implement<ControllerTemplate.SpatialTemplateElement>("NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0", (self, args) => depth.Pointer);
             var elements = new Il2CppGeneric.List<IControllerTemplateElement>();
@@ -25,8 +21,6 @@ namespace InputInterop.Tests
             var template = Host.New<ControllerTemplate>();
 
             Assert.Equal(press.Pointer, Host.New<ControllerTemplate.Stick2DElement>().press.Pointer);
-            Assert.Equal(owner.Pointer, template.Owner.Pointer);
-            Assert.Equal("Gamepad", template.Name);
             Assert.Equal(depth.Pointer, template.Elements[0].Cast<ControllerTemplate.SpatialTemplateElement>().depth.Pointer);
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;

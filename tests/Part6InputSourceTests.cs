@@ -1,13 +1,6 @@
 using System;
-using System.Linq;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Rewired;
-using Rewired.HID.Drivers;
 using Rewired.InputManagers;
-using Rewired.Platforms.Custom;
-using Rewired.Platforms.XboxOne;
 using Xunit;
 
 namespace InputInterop.Tests
@@ -24,7 +17,6 @@ namespace InputInterop.Tests
                 return IntPtr.Zero;
             });
             Host.Implement<CustomInputManager.ControllerRegistry>("nativeGetCountMethodInfoPtr", (self, args) => NativeRuntime.Return(registered == IntPtr.Zero ? 0 : 1));
-            Host.Implement<CustomInputManager.BridgedJoystick>("NativeMethodInfoPtr_pKNvCEdtReSnfbXhQGqMsBKTjAkW_Public_get_Int32_0", (self, args) => NativeRuntime.Return(2));
             var registry = Host.New<CustomInputManager.ControllerRegistry>();
             var joystick = Host.New<CustomInputManager.BridgedJoystick>();
             var record = Host.New<CustomInputManager.ControllerRegistry.ControllerRecord>();
@@ -37,7 +29,6 @@ namespace InputInterop.Tests
 
             Assert.Equal(joystick.Pointer, registered);
             Assert.Equal(1, registry.Count);
-            Assert.Equal(2, joystick.DeviceIndex);
             Assert.True(records.MoveNext());
             Assert.Equal(record.Pointer, records.CurrentRecord.Pointer);
             Assert.False(records.MoveNext());

@@ -1,6 +1,5 @@
 using System;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired.ComponentControls;
 using Xunit;
 

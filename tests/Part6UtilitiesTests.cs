@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Libraries.CLZF2;
