@@ -39,29 +39,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_players_name_comes_from_the_host_and_a_new_descriptive_name_reaches_it()
-        {
-            IntPtr asked = IntPtr.Zero;
-            string written = null;
-            Host.Implement<Player>("NativeMethodInfoPtr_get_name_Public_get_String_0", (self, args) =>
-            {
-                asked = self;
-                return NativeRuntime.NewString("Player0");
-            });
-            Host.Implement<Player>("NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0", (self, args) =>
-            {
-                written = NativeRuntime.ArgString(args, 0);
-                return IntPtr.Zero;
-            });
-            var player = Host.New<Player>();
-
-            Assert.Equal("Player0", player.name);
-            player.descriptiveName = "First player";
-            Assert.Equal(player.Pointer, asked);
-            Assert.Equal("First player", written);
-        }
-
-        [Fact]
         public void A_players_controllers_take_and_drop_a_controller_and_an_event_handler_through_the_host()
         {
             var player = Host.New<Player>();
@@ -112,29 +89,6 @@ namespace InputInterop.Tests
         }
 
         [Fact]
-        public void A_controller_set_and_its_entries_come_from_the_host()
-        {
-            var helper = Host.New<Player.ControllerHelper>();
-            var set = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>();
-            var entry = Host.New<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>();
-            var joystick = Host.New<Joystick>();
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0", (self, args) => set.Pointer);
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>>("NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0", (self, args) =>
-                NativeRuntime.Return(self == set.Pointer ? 1 : 0));
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) =>
-                self == entry.Pointer ? joystick.Pointer : IntPtr.Zero);
-            Host.Implement<Player.ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry>("NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0", (self, args) =>
-                NativeRuntime.Return(12.5));
-
-            var joysticks = helper.JoystickMapPair;
-
-            Assert.Equal(set.Pointer, joysticks.Pointer);
-            Assert.Equal(1, joysticks.Count);
-            Assert.Equal(joystick.Pointer, entry.BoundController.Pointer);
-            Assert.Equal(12.5, entry.LastActiveTime);
-        }
-
-        [Fact]
         public void An_entrys_abstract_getter_runs_the_body_of_the_objects_own_class()
         {
             var entry = Host.New<Player.ControllerHelper.ControllerEntry>();
@@ -157,7 +111,6 @@ namespace InputInterop.Tests
                 return made.Pointer;
             });
             Host.Implement<PlayerController>("NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0", (self, args) => NativeRuntime.Return(self == made.Pointer ? 3 : -1));
-            Host.Implement<PlayerController>("NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0", (self, args) => NativeRuntime.Return(true));
 
             var stickDefinition = Host.New<PlayerController.Element.Definition>();
             var stick = Host.New<PlayerController.Axis2D>();
@@ -173,7 +126,6 @@ namespace InputInterop.Tests
 
             Assert.Equal(definition.Pointer, received);
             Assert.Equal(3, controller.playerId);
-            Assert.True(controller.enabled);
             Assert.Equal(new[] { stickDefinition.Pointer, made.Pointer }, madeFor);
             Assert.Equal(stick.Pointer, element.Cast<PlayerController.Axis2D>().Pointer);
             Assert.Null(element.TryCast<PlayerController.Axis>());

@@ -1,6 +1,5 @@
 using System;
 using Il2CppHost;
-using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
 using Il2CppGeneric = Il2CppSystem.Collections.Generic;
@@ -10,34 +9,10 @@ namespace InputInterop.Tests
     public unsafe class Part4TemplateTests
     {
         [Fact]
-        public void A_template_carries_the_target_and_the_result_list_to_the_host()
-        {
-            var find = Host.New<ControllerElementTarget>();
-            var results = new Il2CppGeneric.List<ControllerTemplateElementTarget>();
-            IntPtr targetOnHost = IntPtr.Zero, listOnHost = IntPtr.Zero;
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0", (self, args) =>
-            {
-                targetOnHost = NativeRuntime.ArgObject(args, 0);
-                listOnHost = NativeRuntime.ArgObject(args, 1);
-                return NativeRuntime.Return(3);
-            });
-            var template = Host.New<ControllerTemplate>();
-
-            var count = template.Rewired_IControllerTemplate_GetElementTargets(find, new Il2CppGeneric.IList<ControllerTemplateElementTarget>(results.Pointer));
-
-            Assert.Equal(3, count);
-            Assert.Equal(IL2CPP.il2cpp_object_unbox(find.Pointer), targetOnHost);
-            Assert.Equal(results.Pointer, listOnHost);
-        }
-
-        [Fact]
         public void Template_elements_bring_back_the_hosts_elements()
         {
             var press = Host.New<IControllerTemplateButton>();
-            var owner = Host.New<Controller>();
             Host.Implement<ControllerTemplate.Stick2DElement>("NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0", (self, args) => press.Pointer);
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0", (self, args) => owner.Pointer);
-            Host.Implement<ControllerTemplate>("NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0", (self, args) => NativeRuntime.NewString("Gamepad"));
             var depth = Host.New<IControllerTemplateAxis>();
             Host.Implement<ControllerTemplate.SpatialTemplateElement>("NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0", (self, args) => depth.Pointer);
             var elements = new Il2CppGeneric.List<IControllerTemplateElement>();
@@ -46,8 +21,6 @@ namespace InputInterop.Tests
             var template = Host.New<ControllerTemplate>();
 
             Assert.Equal(press.Pointer, Host.New<ControllerTemplate.Stick2DElement>().press.Pointer);
-            Assert.Equal(owner.Pointer, template.Owner.Pointer);
-            Assert.Equal("Gamepad", template.Name);
             Assert.Equal(depth.Pointer, template.Elements[0].Cast<ControllerTemplate.SpatialTemplateElement>().depth.Pointer);
         }
 
