@@ -25,5 +25,19 @@ namespace InputInterop.Tests
             Assert.Equal(listener.Pointer, manager.ControllerStatusChanged.Pointer);
             Assert.Equal(1, manager.GetActiveControllerCount());
         }
+
+        [Fact]
+        public void An_interop_input_managers_joystick_records_come_from_the_host()
+        {
+            var record = Host.New<InteropInputManager.InputSourceHandle.JoystickRecord>();
+            var remaining = 1;
+            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(remaining-- > 0));
+            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0", (self, args) => record.Pointer);
+            var records = Host.New<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>();
+
+            Assert.True(records.MoveNext());
+            Assert.Equal(record.Pointer, records.CurrentRecord.Pointer);
+            Assert.False(records.MoveNext());
+        }
     }
 }
