@@ -53,6 +53,7 @@ public class InputUpdater : Il2CppSystem.Object
         // The class pointer has to be resolved first, because every field and method lookup below
         // is made against it. The nested types also resolve themselves through this pointer.
         Il2CppClassPointerStore<InputUpdater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "HNbuaxOcxbtQeHyWnIaXFvuJUjIo");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputUpdater>.NativeClassPtr);
         nint classPtr = Il2CppClassPointerStore<InputUpdater>.NativeClassPtr;
         NativeFieldInfoPtr_UpdateCount = IL2CPP.GetIl2CppField(classPtr, "iatrkQaVNUAdTXwzGsRgLGYzZJql");
         NativeFieldInfoPtr_ActiveCount = IL2CPP.GetIl2CppField(classPtr, "NuSGOOcLYwHkpxuTWkqiXCVGDcjWA");
