@@ -35,6 +35,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		// empty namespace and the type name must match the loaded assembly exactly for any lookup
 		// below to find its target.
 		Il2CppClassPointerStore<ControllerLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "DIvVNWsiYWcoicbLEEEFmnovzUPp");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerLayout>.NativeClassPtr);
 		// Fields are matched by their stored names. Each handle is resolved once here and kept in
 		// a static readonly field. The properties below ask the runtime for the field's offset
 		// again on every access.
