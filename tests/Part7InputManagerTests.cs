@@ -39,5 +39,21 @@ namespace InputInterop.Tests
             Assert.Equal(record.Pointer, records.CurrentRecord.Pointer);
             Assert.False(records.MoveNext());
         }
+
+        [Fact]
+        public void An_input_updaters_default_priority_is_the_one_its_native_static_constructor_sets()
+        {
+            var klass = NativeRuntime.GetClass("Rewired_Core.dll", "", "HNbuaxOcxbtQeHyWnIaXFvuJUjIo");
+            var field = NativeRuntime.GetField(klass, "bTgdEjZtJmDTAxcSsmFNwSCZuEUS");
+            NativeRuntime.DeclareSize(field, sizeof(int));
+            NativeRuntime.SetBody(NativeRuntime.GetMethodByName(klass, ".cctor", "System.Void()"), (self, args) =>
+            {
+                var priority = 5;
+                NativeRuntime.SetStaticValue(field, &priority);
+                return IntPtr.Zero;
+            });
+
+            Assert.Equal(5, InputUpdater.DefaultPriority);
+        }
     }
 }

@@ -27,6 +27,7 @@ namespace Il2CppHost
             public string Name;
             public Type Proxy;
             public int ValueSize = -1, NextLocalOffset = HeaderSize;
+            public bool Initialized;
             public readonly List<FieldInfo> Fields = new List<FieldInfo>();
         }
 
@@ -110,6 +111,19 @@ namespace Il2CppHost
         }
 
         public static string GetClassName(IntPtr klass) => Class(klass).Name;
+
+        /// <summary>Runs a class's static constructor, the body given for its ".cctor", once, as the native class initializer does.</summary>
+        public static void InitializeClass(IntPtr klass)
+        {
+            var info = Class(klass);
+            NativeBody body;
+            lock (Gate)
+            {
+                if (info.Initialized || !MethodsByName.TryGetValue($"{klass}|.cctor|System.Void()", out var constructor) || (body = Method(constructor).Body) == null) return;
+                info.Initialized = true;
+            }
+            body(IntPtr.Zero, null);
+        }
 
         /// <summary>Called when a proxy type binds its native class: tells value types and their sizes.</summary>
         public static void BindProxy(IntPtr klass, Type proxy)

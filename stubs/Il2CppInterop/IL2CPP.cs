@@ -48,7 +48,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             NativeRuntime.Invoke(method, obj, param, ref exc);
 
-        public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.GetClassName(klass);
+        public static void il2cpp_runtime_class_init(IntPtr klass) => NativeRuntime.InitializeClass(klass);
 
         public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeRuntime.GetFieldOffset(field);
 
