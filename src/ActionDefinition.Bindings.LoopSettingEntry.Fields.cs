@@ -25,12 +25,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// The pointer type must match the native field's width exactly. Reading a
 					// 4-byte float slot as a double would pull in the bytes of the next field.
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer03));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer03)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor)) = value;
 				}
 			}
 
@@ -43,12 +43,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jQLWFMYjoMERHExFytZKLdiQGmblA));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jQLWFMYjoMERHExFytZKLdiQGmblA)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize)) = value;
 				}
 			}
 
@@ -61,12 +61,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DQJVgecNFhgNzzdhpHuAnPJRhoVEA));
+					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DQJVgecNFhgNzzdhpHuAnPJRhoVEA)) = value;
+					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode)) = value;
 				}
 			}
 
@@ -75,12 +75,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer06));
+					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer06)) = value;
+					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode)) = value;
 				}
 			}
 
@@ -93,12 +93,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BdiazioBNJWUGGGQDNVmDBXCOvdT));
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BdiazioBNJWUGGGQDNVmDBXCOvdT)) = value;
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags)) = value;
 				}
 			}
 
@@ -107,12 +107,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNwuPAFwrImzBUCQECHpdQrhphsWA));
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FNwuPAFwrImzBUCQECHpdQrhphsWA)) = value;
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags)) = value;
 				}
 			}
 
@@ -121,12 +121,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVquHCuDlJeBqElAlKIoJlKhXJWx));
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVquHCuDlJeBqElAlKIoJlKhXJWx)) = value;
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags)) = value;
 				}
 			}
 
@@ -135,12 +135,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pUFbQDfAuflxXdkDbHiXaEpLKzXWb));
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pUFbQDfAuflxXdkDbHiXaEpLKzXWb)) = value;
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags)) = value;
 				}
 			}
 
@@ -153,12 +153,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gchrKbDNALcffQJmKIpvNicrYhjd));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gchrKbDNALcffQJmKIpvNicrYhjd)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration)) = value;
 				}
 			}
 
@@ -167,12 +167,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftIJOMuqrguMtBApWCwAZobBwUog));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftIJOMuqrguMtBApWCwAZobBwUog)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay)) = value;
 				}
 			}
 
@@ -181,12 +181,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qxiezfUrTtLQyMRiuFvFkJtmcEVf));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qxiezfUrTtLQyMRiuFvFkJtmcEVf)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale)) = value;
 				}
 			}
 
@@ -195,12 +195,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer14));
+					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer14)) = value;
+					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset)) = value;
 				}
 			}
 
@@ -213,12 +213,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer15));
+					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer15)) = value;
+					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp)) = value;
 				}
 			}
 
@@ -227,12 +227,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer16));
+					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer16)) = value;
+					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp)) = value;
 				}
 			}
 
@@ -241,12 +241,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer17));
+					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer17)) = value;
+					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime)) = value;
 				}
 			}
 
@@ -255,12 +255,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoKbnlwTohBpsBtrvcEqyEoTCtEr));
+					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime));
 				}
 				set
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoKbnlwTohBpsBtrvcEqyEoTCtEr)) = value;
+					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime)) = value;
 				}
 			}
 
@@ -275,7 +275,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// A zero pointer means the native field holds null. It must return null here
 					// rather than being handed to the pool.
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WOweKVzLYjSXendAmoOKpLyYWIAl));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement));
 					ControllerState result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -297,7 +297,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					// collector could then miss the new reference and free the object while it is
 					// still in use. Assigning null stores a zero pointer, and the getter then
 					// returns null.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WOweKVzLYjSXendAmoOKpLyYWIAl)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -310,7 +310,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// A zero pointer means the native field holds null.
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer20));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement));
 					ControllerState result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -327,7 +327,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// Goes through the write barrier for the same reason as ActiveElement. Null
 					// clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer20)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -339,7 +339,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNqluLPoOxQquaXEThpjTfVuVvEQ));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder));
 					Rewired.ButtonStateRecorder result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -356,7 +356,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// The write barrier keeps the recorder reachable for the garbage collector.
 					// Null clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNqluLPoOxQquaXEThpjTfVuVvEQ)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -368,7 +368,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				get
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PPIBhajdOYyBUgumGjnbItcsGXGGb));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder));
 					Rewired.ButtonStateRecorder result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -385,7 +385,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					// The write barrier is needed here for the same reason as the other reference
 					// setters.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PPIBhajdOYyBUgumGjnbItcsGXGGb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 		}

@@ -23,7 +23,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OZtGIyssaAKMxpbjqrjvcnsTpQqR_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonRepeatDelay_Internal_get_Double_0, __this, __args, ref __exception);
                     // This check must run before unboxing. When the native getter throws, __result
                     // holds no boxed value, and reading through it would dereference an invalid
                     // pointer. A native exception reaches the caller here as a managed exception.
@@ -39,7 +39,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uECtZUvMWsMINoHjfuIWEbebONKb_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonRepeatRate_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -50,7 +50,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qYKahTWXQFckLqQximTkWKpJjpTL_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonDoublePressThreshold_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -61,7 +61,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zAHBtmFhRDmVIDaEkpLCPeInXgNEb_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoystickSensitivity_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -72,7 +72,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WixonkLJDdeZRfzSkcYokTEILPIDb_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoystickDeadZone_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -83,7 +83,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fszekbDLJIbczCsigPlVfwWxiJaz_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisSensitivity_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -94,7 +94,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CiQfwYhLBArSAarmWeuGXMujMRYUA_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisDeadZone_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -105,7 +105,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mHQUikhRameoBhBmLADZElUHhuHF_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseSensitivity_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -116,7 +116,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tqBeJJbFQyLcyherFETrKKXCTVAkd_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseDeadZone_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -127,7 +127,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IrjRRRCOowfOkbLzxtVcLZxqweIQ_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TouchSensitivity_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -138,7 +138,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OcbIlXEbrRyCwFEiwopOgJAJHHrYb_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GestureThreshold_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -149,7 +149,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                     IntPtr __exception = default;
                     void** __args = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_liaGfKSVIcpHGZNNEeFqWCVVnRqT_Internal_get_Double_0, __this, __args, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScrollSensitivity_Internal_get_Double_0, __this, __args, ref __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -186,7 +186,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ULSnQOwvFVbbXBXvVYHoudtHVFHH_Internal_Void_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Internal_Void_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(0)]
@@ -196,7 +196,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gsZnWmXORZbbFZILZhqtURLTvBKq_Internal_Void_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             /// <summary>
@@ -210,7 +210,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZSjNaJBfdLuocmOZwKVBmqzoCjkJA_Internal_Boolean_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Internal_Boolean_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -220,7 +220,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PnFEjlnNvqkyXfEvFLuqWjnCHMEHA_Internal_Void_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Internal_Void_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(2)]
@@ -230,7 +230,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QpyoUUinMTMwCfhlatotPxXvexYu_Internal_Void_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Internal_Void_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(2)]
@@ -240,7 +240,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr __exception = default;
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gyRuVPGInYNCsgEozYszcDPZdiNHA_Internal_Void_0, __this, __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Internal_Void_0, __this, __args, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -259,7 +259,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 get
                 {
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                    var __fieldValue = (double *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer01));
+                    var __fieldValue = (double *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor2));
                     return *__fieldValue;
                 }
 
@@ -268,7 +268,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 set
                 {
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                    var __fieldValue = (double *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer01));
+                    var __fieldValue = (double *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor2));
                     *__fieldValue = value;
                 }
             }
@@ -278,7 +278,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 get
                 {
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                    var __fieldValue = (IntPtr *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer02));
+                    var __fieldValue = (IntPtr *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentBehavior));
                     var __result = *__fieldValue;
                     // A zero field maps to null rather than to a wrapper around a null pointer.
                     if (__result == IntPtr.Zero)
@@ -291,7 +291,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
                 set
                 {
                     var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                    var __fieldValue = (IntPtr *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer02));
+                    var __fieldValue = (IntPtr *)((byte *)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentBehavior));
                     // The store goes through il2cpp_gc_wbarrier_set_field rather than a plain
                     // pointer write so the native garbage collector records the new reference. A
                     // plain store could let the collector miss it and free the object. Passing

@@ -15,7 +15,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			// to this object's native address. No managed copy is kept, so reads always see the
 			// current native value. Il2CppObjectBaseToPtrNotNull throws if this wrapper has no
 			// native object behind it.
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 		}
 		set
@@ -24,7 +24,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			// Reference fields are stored through the GC write barrier instead of a plain pointer
 			// store, so the collector sees the new reference. A fresh native string is allocated
 			// on every set.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -32,7 +32,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
 			// Value-type fields hold no references, so they are read and written in place with no
 			// write barrier. A write takes effect immediately in native memory, and no range check
 			// is made.
@@ -40,7 +40,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 		}
 	}
 
@@ -48,12 +48,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 			return *(int*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 		}
 	}
 
@@ -61,12 +61,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
 			return *(int*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag)) = value;
 		}
 	}
 
@@ -74,7 +74,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultBehavior));
 			IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 			// A zero native pointer maps to null, so callers must handle a missing behavior.
 			if (valuePtr == (IntPtr)0L)
@@ -90,7 +90,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// Il2CppObjectBaseToPtr, unlike the NotNull variant used for this, accepts null.
 			// Assigning null stores a zero pointer, and the getter then returns null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultBehavior)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -98,7 +98,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child));
 			IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 			if (valuePtr == (IntPtr)0L)
 			{
@@ -109,7 +109,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -120,7 +120,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr value;
 			// The runtime copies the static field's bytes into this local, so the local must be
 			// exactly as large as the native field. Here that is one pointer-sized slot.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedConfig, &value);
 			IntPtr valuePtr = value;
 			if (valuePtr == (IntPtr)0L)
 			{
@@ -131,7 +131,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		set
 		{
 			// A null value stores a zero pointer, which SharedConfig then reads back as null.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedConfig, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -140,7 +140,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedState, &value);
 			IntPtr valuePtr = value;
 			if (valuePtr == (IntPtr)0L)
 			{
@@ -150,7 +150,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedState, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -165,7 +165,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			UpdateLoopType value;
 			// The same copy rule applies: UpdateLoopType must have the same underlying size as the
 			// native enum, or the copied bytes will not line up with the value.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZwiriUDeRfWWpsdvZytkxiwUPLjm, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UpdateLoop, &value);
 			return value;
 		}
 	}
@@ -177,7 +177,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			double value;
 			// The copy is 8 bytes here, so the native field must be a double too. Declaring it as
 			// float would take only part of the data.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_dWvbrqJSCiHpsIPGxVCLaYohkbECc, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Duration, &value);
 			return value;
 		}
 	}
@@ -187,7 +187,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RORzLSgLHRdFpcDEKcmVVkdvbkkbb, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Threshold, &value);
 			return value;
 		}
 	}
@@ -197,7 +197,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			uint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_osgZtfocOOeplOjslcETEcoTCDxh, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Mask, &value);
 			return value;
 		}
 	}
@@ -206,12 +206,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
 			return *(float*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value)) = value;
 		}
 	}
 
@@ -219,12 +219,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity));
 			return *(float*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity)) = value;
 		}
 	}
 
@@ -232,12 +232,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
 			return *(float*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
 		}
 	}
 
@@ -245,12 +245,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 			return *(float*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 		}
 	}
 
@@ -258,14 +258,14 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonState));
 			// The flags value is reinterpreted in place. The setter stores any bit pattern as
 			// given, including combinations the enum does not define.
 			return *(ButtonStateFlags*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP)) = value;
+			*(ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonState)) = value;
 		}
 	}
 
@@ -273,12 +273,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonState));
 			return *(ButtonStateFlags*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb)) = value;
+			*(ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonState)) = value;
 		}
 	}
 
@@ -286,12 +286,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gravity));
 			return *(float*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gravity)) = value;
 		}
 	}
 
@@ -299,13 +299,13 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled3));
 			// This reads a single byte, so the native field must be a one-byte boolean.
 			return *(bool*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled3)) = value;
 		}
 	}
 
@@ -313,14 +313,14 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisMode));
 			// The enum is read with the width of its underlying type, which must match the native
 			// field.
 			return *(AxisCoordinateMode*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw)) = value;
+			*(AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisMode)) = value;
 		}
 	}
 
@@ -328,12 +328,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode));
 			return *(AxisCoordinateMode*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA)) = value;
+			*(AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode)) = value;
 		}
 	}
 
@@ -341,7 +341,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 			IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 			if (valuePtr == (IntPtr)0L)
 			{
@@ -352,7 +352,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -360,14 +360,14 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
 			// This is a raw unsigned 32-bit read. Nothing here limits the value or handles
 			// wraparound.
 			return *(uint*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
 		}
 	}
 
@@ -375,12 +375,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence));
 			return *(uint*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence)) = value;
 		}
 	}
 
@@ -388,12 +388,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
 			return *(bool*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = value;
 		}
 	}
 
@@ -401,12 +401,12 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl));
+			IntPtr fieldPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Phase));
 			return *(ActivityState*)(void*)fieldPtr;
 		}
 		set
 		{
-			*(ActivityState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl)) = value;
+			*(ActivityState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Phase)) = value;
 		}
 	}
 
@@ -417,7 +417,7 @@ public sealed unsafe partial class ActionDefinition : Il2CppSystem.Object
 			int value;
 			// This counter is copied out as four bytes on each call, so two calls may return
 			// different values if the native side changes it in between.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lUhTnRJfHByQAXOBxYoMZQDWFpoj, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GlobalCounter, &value);
 			return value;
 		}
 	}

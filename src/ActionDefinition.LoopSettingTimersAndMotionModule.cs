@@ -18,7 +18,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					// Reads the raw object pointer stored at the field's offset inside the native
 					// instance; the offset is looked up at run time, not fixed.
-					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swBXbhmKglNJXfIDBEbaOJMpxZhm));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
 					ControllerAxis result;
 					// A zero pointer means the native field holds no object, so callers get null
@@ -40,7 +40,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Goes through the GC write barrier so the native collector sees the new
 					// reference; a raw pointer store would bypass it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swBXbhmKglNJXfIDBEbaOJMpxZhm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -48,7 +48,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZyVrtPcRdJzRVwAyBnnBAUyHRJNI));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
 					ControllerAxis result;
 					if (intPtr == IntPtr.Zero)
@@ -64,7 +64,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZyVrtPcRdJzRVwAyBnnBAUyHRJNI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -72,7 +72,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KveXlMQCbKFvowtuodHUHEAbhEDx));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
 					TimerAbs result;
 					if (intPtr == IntPtr.Zero)
@@ -88,7 +88,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KveXlMQCbKFvowtuodHUHEAbhEDx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -96,7 +96,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDkAWoaNawomnbWccNwAuETQhwYpB));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
 					TimerAbs result;
 					if (intPtr == IntPtr.Zero)
@@ -112,7 +112,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LDkAWoaNawomnbWccNwAuETQhwYpB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -120,7 +120,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer27));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
 					TimerConfig result;
 					if (intPtr == IntPtr.Zero)
@@ -136,7 +136,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer27)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}
@@ -296,15 +296,15 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 
 		public partial class MotionState : Il2CppSystem.Object
 		{
-			private static readonly IntPtr nativeFieldPtrFirst;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstVector;
 
-			private static readonly IntPtr NativeFieldInfoPtr_aSmHMizDOgwbeqpYfXHIzpXVpYZj;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondVector;
 
-			private static readonly IntPtr nativeFieldPtrThird;
+			private static readonly IntPtr NativeFieldInfoPtr_ThirdVector;
 
-			private static readonly IntPtr NativeMethodInfoPtr_FfVKPZicmaDIMHbOtvjhjknrGWzjA_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_RunUpdate_Internal_Void_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_WSQXOeAbHNvjffBsSBKOoCywqJqw_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_RunLateUpdate_Internal_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		}

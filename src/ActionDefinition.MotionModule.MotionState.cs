@@ -22,13 +22,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				// Runs the native static initializer so field offsets and method calls below see
 				// an initialized class.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr);
-				ActionDefinition.MotionModule.MotionState.nativeFieldPtrFirst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "QTRAaaGlnJTNqOfuUUnJwddVrbpgb");
-				ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_aSmHMizDOgwbeqpYfXHIzpXVpYZj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "aSmHMizDOgwbeqpYfXHIzpXVpYZj");
-				ActionDefinition.MotionModule.MotionState.nativeFieldPtrThird = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "EJjzQiDuanDZVZsvQyJmpeAZDPkO");
+				ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "QTRAaaGlnJTNqOfuUUnJwddVrbpgb");
+				ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "aSmHMizDOgwbeqpYfXHIzpXVpYZj");
+				ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, "EJjzQiDuanDZVZsvQyJmpeAZDPkO");
 				// Methods are resolved by metadata token rather than name; the tokens must match
 				// the loaded game build or these handles point at the wrong method.
-				ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_FfVKPZicmaDIMHbOtvjhjknrGWzjA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, 100665495);
-				ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_WSQXOeAbHNvjffBsSBKOoCywqJqw_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, 100665496);
+				ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunUpdate_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, 100665495);
+				ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunLateUpdate_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, 100665496);
 				ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionDefinition.MotionModule.MotionState>.NativeClassPtr, 100665497);
 			}
 
@@ -43,7 +43,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				IntPtr* intPtr = default(IntPtr*);
 				// No arguments are passed, so the argument array stays null; any native exception
 				// comes back through arg rather than being thrown.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_FfVKPZicmaDIMHbOtvjhjknrGWzjA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
 				// Rethrows a native exception as a managed one, so callers see failures from the
 				// update routine.
 				Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -55,7 +55,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 				nint arg = default(IntPtr);
 				IntPtr* intPtr = default(IntPtr*);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_WSQXOeAbHNvjffBsSBKOoCywqJqw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunLateUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 
@@ -88,14 +88,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					// The field lives at the object address plus its native offset; the Vector3 is
 					// read in place, so the value returned is a copy.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.nativeFieldPtrFirst);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector);
 					return *(Vector3*)(void*)intPtr;
 				}
 				// Writes straight into native memory, with no native setter or change notification
 				// run.
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.nativeFieldPtrFirst)) = value;
+					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector)) = value;
 				}
 			}
 
@@ -103,12 +103,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_aSmHMizDOgwbeqpYfXHIzpXVpYZj);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector);
 					return *(Vector3*)(void*)intPtr;
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_aSmHMizDOgwbeqpYfXHIzpXVpYZj)) = value;
+					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector)) = value;
 				}
 			}
 
@@ -116,12 +116,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.nativeFieldPtrThird);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector);
 					return *(Vector3*)(void*)intPtr;
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.nativeFieldPtrThird)) = value;
+					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector)) = value;
 				}
 			}
 		}

@@ -17,14 +17,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			// Value-type fields are read and written in place at the runtime-reported field
 			// offset, with no barrier since no reference is stored.
 			return *(int*)(void*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			*(int*)(void*)fieldPtr = value;
 		}
 	}
@@ -36,7 +36,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources);
 			// The field holds a native object pointer; zero maps to null, otherwise the pool
 			// returns a managed wrapper for that pointer.
 			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
@@ -57,7 +57,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			// Reference fields are written through the GC write barrier rather than a raw store,
 			// so the native collector sees the new reference; a null value stores a null
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -65,7 +65,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList);
 			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
 			List<InputActionSourceData> objectT;
 			if (fieldPtrValue == IntPtr.Zero)
@@ -81,7 +81,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -93,7 +93,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData);
 			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
 			ReadOnlyCollection<InputActionSourceData> objectT;
 			if (fieldPtrValue == IntPtr.Zero)
@@ -109,7 +109,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,12 +117,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
 			return *(bool*)(void*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
 			*(bool*)(void*)fieldPtr = value;
 		}
 	}
@@ -131,12 +131,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
 			return *(bool*)(void*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
 			*(bool*)(void*)fieldPtr = value;
 		}
 	}
@@ -145,14 +145,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 			// Stored as the enum's underlying integer at the same width, so any integer value
 			// written here lands in the native field unchecked.
 			return *(ActivityState*)(void*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 			*(ActivityState*)(void*)fieldPtr = value;
 		}
 	}
@@ -164,7 +164,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr fieldPtrValue;
 			// Static fields have no instance base, so the value is copied out by the runtime into
 			// a local pointer instead of read at an offset.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt, &fieldPtrValue);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Registry, &fieldPtrValue);
 			InputSourceRegistry objectT;
 			if (fieldPtrValue == IntPtr.Zero)
 			{
@@ -180,7 +180,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		{
 			// A null value clears the shared registry for every instance, since the field is
 			// static.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Registry, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

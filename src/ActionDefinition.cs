@@ -314,42 +314,42 @@ public sealed partial class ActionDefinition : Object
 	{
 		Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ActionDefinition");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr);
-		ActionDefinition.NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "kvulDlgzvBdJhDEKnczlxcQoZQGe");
-		ActionDefinition.NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "slguueDBdOOzfMyfagipHrNBwAKq");
-		ActionDefinition.NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "jYECJSNBiiWocKQmlxitgMxwezSGA");
-		ActionDefinition.NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "rUsrjYYHmHDcxixRIaMKwEEyRMkQA");
-		ActionDefinition.NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ymAYuPUHWffFwjXxVrdDMOYnPmQR");
-		ActionDefinition.NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RTuQuvnnjmFoKQSHLovtLRxuBJEb");
-		ActionDefinition.NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "oytvXPYFoQiVXFkAlgbiMFApQwXO");
-		ActionDefinition.NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "stDVwTGkPqESUMoaWFOngvppMMssA");
-		ActionDefinition.NativeFieldInfoPtr_ZwiriUDeRfWWpsdvZytkxiwUPLjm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ZwiriUDeRfWWpsdvZytkxiwUPLjm");
-		ActionDefinition.NativeFieldInfoPtr_dWvbrqJSCiHpsIPGxVCLaYohkbECc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "dWvbrqJSCiHpsIPGxVCLaYohkbECc");
-		ActionDefinition.NativeFieldInfoPtr_RORzLSgLHRdFpcDEKcmVVkdvbkkbb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RORzLSgLHRdFpcDEKcmVVkdvbkkbb");
-		ActionDefinition.NativeFieldInfoPtr_osgZtfocOOeplOjslcETEcoTCDxh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "osgZtfocOOeplOjslcETEcoTCDxh");
-		ActionDefinition.NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OjCOgphvStOEcDkhmITYOLKnisTY");
-		ActionDefinition.NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ijGGNmFxplEudUAlLFaCAqIacCiSb");
-		ActionDefinition.NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "qsOcowxHdkAuJoXnKqxYjxNgEJuT");
-		ActionDefinition.NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VshscXIuYvowOkuEWpxDCyWRBoJW");
-		ActionDefinition.NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VmfQdORCvTSxdRXEyDReTKFWgjIP");
-		ActionDefinition.NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aKLZOhkMwlKPcqIJGFoLGhFHHqOAb");
-		ActionDefinition.NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HTIlPfnMdCRPLNimEjZHsvmrfVCF");
-		ActionDefinition.NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "twuzVrtLXHytLSAmVIOhesWEOIhYA");
-		ActionDefinition.NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "QSOLDiTZkJqEhSvooBuqGcRyktw");
-		ActionDefinition.NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UJgDLAEHxgAIQWoZKkykABMrsgRpA");
-		ActionDefinition.NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "meCVcrOLCwhnKAvBPPUFGRhXaQxEA");
-		ActionDefinition.NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "XZuKMGrIfWrgcTCyRTEjhzINBxwG");
-		ActionDefinition.NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tMKnAmmnCePRIIJQuxZfbQDgxIuj");
-		ActionDefinition.NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "mCIFagoDIFDapkVSmZirBiQNdMSk");
-		ActionDefinition.NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ecisVNdDYWQpuaRSXrtdsoFUPLHl");
-		ActionDefinition.NativeFieldInfoPtr_lUhTnRJfHByQAXOBxYoMZQDWFpoj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "lUhTnRJfHByQAXOBxYoMZQDWFpoj");
-		ActionDefinition.NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "AjyJfegvaJgALbGqrMyooaVKofyB");
-		ActionDefinition.NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "uDIXMtxxrDitkxNyASQucBoxpMAP");
-		ActionDefinition.NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tSVjoKoMKVFuLrTnwpLIXCkBAnuv");
-		ActionDefinition.NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aQzMtwKYPgnpUvQipROHPxMfuNwi");
-		ActionDefinition.NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "nKeyriBKTFtSvOhVJUnjzLuiCpfIA");
-		ActionDefinition.NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UwHEooeYJzQeLkeziirXtCGzjUpI");
-		ActionDefinition.NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HStQCDmGbKGyKqDnBLuoigISRcOt");
-		ActionDefinition.NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OLgyrIlLINZysIjIrBMigxYtBGRt");
+		ActionDefinition.NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "kvulDlgzvBdJhDEKnczlxcQoZQGe");
+		ActionDefinition.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "slguueDBdOOzfMyfagipHrNBwAKq");
+		ActionDefinition.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "jYECJSNBiiWocKQmlxitgMxwezSGA");
+		ActionDefinition.NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "rUsrjYYHmHDcxixRIaMKwEEyRMkQA");
+		ActionDefinition.NativeFieldInfoPtr_DefaultBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ymAYuPUHWffFwjXxVrdDMOYnPmQR");
+		ActionDefinition.NativeFieldInfoPtr_Child = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RTuQuvnnjmFoKQSHLovtLRxuBJEb");
+		ActionDefinition.NativeFieldInfoPtr_SharedConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "oytvXPYFoQiVXFkAlgbiMFApQwXO");
+		ActionDefinition.NativeFieldInfoPtr_SharedState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "stDVwTGkPqESUMoaWFOngvppMMssA");
+		ActionDefinition.NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ZwiriUDeRfWWpsdvZytkxiwUPLjm");
+		ActionDefinition.NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "dWvbrqJSCiHpsIPGxVCLaYohkbECc");
+		ActionDefinition.NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "RORzLSgLHRdFpcDEKcmVVkdvbkkbb");
+		ActionDefinition.NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "osgZtfocOOeplOjslcETEcoTCDxh");
+		ActionDefinition.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OjCOgphvStOEcDkhmITYOLKnisTY");
+		ActionDefinition.NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ijGGNmFxplEudUAlLFaCAqIacCiSb");
+		ActionDefinition.NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "qsOcowxHdkAuJoXnKqxYjxNgEJuT");
+		ActionDefinition.NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VshscXIuYvowOkuEWpxDCyWRBoJW");
+		ActionDefinition.NativeFieldInfoPtr_ButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "VmfQdORCvTSxdRXEyDReTKFWgjIP");
+		ActionDefinition.NativeFieldInfoPtr_PreviousButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aKLZOhkMwlKPcqIJGFoLGhFHHqOAb");
+		ActionDefinition.NativeFieldInfoPtr_Gravity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HTIlPfnMdCRPLNimEjZHsvmrfVCF");
+		ActionDefinition.NativeFieldInfoPtr_IsEnabled3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "twuzVrtLXHytLSAmVIOhesWEOIhYA");
+		ActionDefinition.NativeFieldInfoPtr_AxisMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "QSOLDiTZkJqEhSvooBuqGcRyktw");
+		ActionDefinition.NativeFieldInfoPtr_SecondaryAxisMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UJgDLAEHxgAIQWoZKkykABMrsgRpA");
+		ActionDefinition.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "meCVcrOLCwhnKAvBPPUFGRhXaQxEA");
+		ActionDefinition.NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "XZuKMGrIfWrgcTCyRTEjhzINBxwG");
+		ActionDefinition.NativeFieldInfoPtr_Sequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tMKnAmmnCePRIIJQuxZfbQDgxIuj");
+		ActionDefinition.NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "mCIFagoDIFDapkVSmZirBiQNdMSk");
+		ActionDefinition.NativeFieldInfoPtr_Phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "ecisVNdDYWQpuaRSXrtdsoFUPLHl");
+		ActionDefinition.NativeFieldInfoPtr_GlobalCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "lUhTnRJfHByQAXOBxYoMZQDWFpoj");
+		ActionDefinition.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "AjyJfegvaJgALbGqrMyooaVKofyB");
+		ActionDefinition.NativeFieldInfoPtr_Sources = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "uDIXMtxxrDitkxNyASQucBoxpMAP");
+		ActionDefinition.NativeFieldInfoPtr_SourceDataList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "tSVjoKoMKVFuLrTnwpLIXCkBAnuv");
+		ActionDefinition.NativeFieldInfoPtr_ReadOnlySourceData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "aQzMtwKYPgnpUvQipROHPxMfuNwi");
+		ActionDefinition.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "nKeyriBKTFtSvOhVJUnjzLuiCpfIA");
+		ActionDefinition.NativeFieldInfoPtr_AllowDuplicates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "UwHEooeYJzQeLkeziirXtCGzjUpI");
+		ActionDefinition.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "HStQCDmGbKGyKqDnBLuoigISRcOt");
+		ActionDefinition.NativeFieldInfoPtr_Registry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, "OLgyrIlLINZysIjIrBMigxYtBGRt");
 		ActionDefinition.NativeMethodInfoPtr_IsInitialized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsInitialized", "System.Boolean");
 		ActionDefinition.NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsEnabled2", "System.Boolean");
 		ActionDefinition.NativeMethodInfoPtr_IsReady_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "IsReady", "System.Boolean");
@@ -375,77 +375,77 @@ public sealed partial class ActionDefinition : Object
 		ActionDefinition.NativeMethodInfoPtr_HandleDeviceDisconnected_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionDefinition>.NativeClassPtr, false, "HandleDeviceDisconnected", "System.Void");
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_kvulDlgzvBdJhDEKnczlxcQoZQGe;
+	private static readonly IntPtr NativeFieldInfoPtr_Label;
 
-	private static readonly IntPtr NativeFieldInfoPtr_slguueDBdOOzfMyfagipHrNBwAKq;
+	private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-	private static readonly IntPtr NativeFieldInfoPtr_jYECJSNBiiWocKQmlxitgMxwezSGA;
+	private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-	private static readonly IntPtr NativeFieldInfoPtr_rUsrjYYHmHDcxixRIaMKwEEyRMkQA;
+	private static readonly IntPtr NativeFieldInfoPtr_Tag;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ymAYuPUHWffFwjXxVrdDMOYnPmQR;
+	private static readonly IntPtr NativeFieldInfoPtr_DefaultBehavior;
 
-	private static readonly IntPtr NativeFieldInfoPtr_RTuQuvnnjmFoKQSHLovtLRxuBJEb;
+	private static readonly IntPtr NativeFieldInfoPtr_Child;
 
-	private static readonly IntPtr NativeFieldInfoPtr_oytvXPYFoQiVXFkAlgbiMFApQwXO;
+	private static readonly IntPtr NativeFieldInfoPtr_SharedConfig;
 
-	private static readonly IntPtr NativeFieldInfoPtr_stDVwTGkPqESUMoaWFOngvppMMssA;
+	private static readonly IntPtr NativeFieldInfoPtr_SharedState;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ZwiriUDeRfWWpsdvZytkxiwUPLjm;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
 
-	private static readonly IntPtr NativeFieldInfoPtr_dWvbrqJSCiHpsIPGxVCLaYohkbECc;
+	private static readonly IntPtr NativeFieldInfoPtr_Duration;
 
-	private static readonly IntPtr NativeFieldInfoPtr_RORzLSgLHRdFpcDEKcmVVkdvbkkbb;
+	private static readonly IntPtr NativeFieldInfoPtr_Threshold;
 
-	private static readonly IntPtr NativeFieldInfoPtr_osgZtfocOOeplOjslcETEcoTCDxh;
+	private static readonly IntPtr NativeFieldInfoPtr_Mask;
 
-	private static readonly IntPtr NativeFieldInfoPtr_OjCOgphvStOEcDkhmITYOLKnisTY;
+	private static readonly IntPtr NativeFieldInfoPtr_Value;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ijGGNmFxplEudUAlLFaCAqIacCiSb;
+	private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
 
-	private static readonly IntPtr NativeFieldInfoPtr_qsOcowxHdkAuJoXnKqxYjxNgEJuT;
+	private static readonly IntPtr NativeFieldInfoPtr_Scale;
 
-	private static readonly IntPtr NativeFieldInfoPtr_VshscXIuYvowOkuEWpxDCyWRBoJW;
+	private static readonly IntPtr NativeFieldInfoPtr_Offset;
 
-	private static readonly IntPtr NativeFieldInfoPtr_VmfQdORCvTSxdRXEyDReTKFWgjIP;
+	private static readonly IntPtr NativeFieldInfoPtr_ButtonState;
 
-	private static readonly IntPtr NativeFieldInfoPtr_aKLZOhkMwlKPcqIJGFoLGhFHHqOAb;
+	private static readonly IntPtr NativeFieldInfoPtr_PreviousButtonState;
 
-	private static readonly IntPtr NativeFieldInfoPtr_HTIlPfnMdCRPLNimEjZHsvmrfVCF;
+	private static readonly IntPtr NativeFieldInfoPtr_Gravity;
 
-	private static readonly IntPtr NativeFieldInfoPtr_twuzVrtLXHytLSAmVIOhesWEOIhYA;
+	private static readonly IntPtr NativeFieldInfoPtr_IsEnabled3;
 
-	private static readonly IntPtr NativeFieldInfoPtr_QSOLDiTZkJqEhSvooBuqGcRyktw;
+	private static readonly IntPtr NativeFieldInfoPtr_AxisMode;
 
-	private static readonly IntPtr NativeFieldInfoPtr_UJgDLAEHxgAIQWoZKkykABMrsgRpA;
+	private static readonly IntPtr NativeFieldInfoPtr_SecondaryAxisMode;
 
-	private static readonly IntPtr NativeFieldInfoPtr_meCVcrOLCwhnKAvBPPUFGRhXaQxEA;
+	private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-	private static readonly IntPtr NativeFieldInfoPtr_XZuKMGrIfWrgcTCyRTEjhzINBxwG;
+	private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
 
-	private static readonly IntPtr NativeFieldInfoPtr_tMKnAmmnCePRIIJQuxZfbQDgxIuj;
+	private static readonly IntPtr NativeFieldInfoPtr_Sequence;
 
-	private static readonly IntPtr NativeFieldInfoPtr_mCIFagoDIFDapkVSmZirBiQNdMSk;
+	private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ecisVNdDYWQpuaRSXrtdsoFUPLHl;
+	private static readonly IntPtr NativeFieldInfoPtr_Phase;
 
-	private static readonly IntPtr NativeFieldInfoPtr_lUhTnRJfHByQAXOBxYoMZQDWFpoj;
+	private static readonly IntPtr NativeFieldInfoPtr_GlobalCounter;
 
-	private static readonly IntPtr NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB;
+	private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-	private static readonly IntPtr NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP;
+	private static readonly IntPtr NativeFieldInfoPtr_Sources;
 
-	private static readonly IntPtr NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv;
+	private static readonly IntPtr NativeFieldInfoPtr_SourceDataList;
 
-	private static readonly IntPtr NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadOnlySourceData;
 
-	private static readonly IntPtr NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA;
+	private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-	private static readonly IntPtr NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI;
+	private static readonly IntPtr NativeFieldInfoPtr_AllowDuplicates;
 
-	private static readonly IntPtr NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt;
+	private static readonly IntPtr NativeFieldInfoPtr_State;
 
-	private static readonly IntPtr NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt;
+	private static readonly IntPtr NativeFieldInfoPtr_Registry;
 
 	private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0;
 
