@@ -19,7 +19,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// native object fails here rather than inside the runtime call.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		// A native exception is written into ptr and rethrown here as a managed exception. This
 		// happens before the result is used, so a failed call never returns a value.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -37,7 +37,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The method info is looked up per T, so each closed form such as GetController<Joystick>
 		// invokes its own native instantiation.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetController_Public___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Converts the returned native pointer into a T.
 		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
@@ -49,7 +49,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pYLDJOAdqXcoeHwHbrNitanbCSCj_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Value-type results come back boxed. Unboxing yields the payload's address, which is read
 		// here as a ControllerType.
@@ -65,7 +65,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// The runtime takes its arguments as an array of pointers, one slot here. A null handler
 		// goes in as a zero pointer, so the native side receives null.
 		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)handler).Pointer) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tDZaGRsaWIiHQQJqyHidalLxUdxk_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -78,7 +78,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// Passes the handler the same way as AddActiveControllerChangedHandler, with null sent as
 		// a zero pointer.
 		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)handler).Pointer) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SfyzTycxaYBIcHcnijkYaIjbYdyvA_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -88,7 +88,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zSDYNKOenmIgOfvfssrNYrwOKrqyA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -98,7 +98,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SYWBmQWGbESXFkiROrySDlnMiiZT_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -109,7 +109,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		// Uses per-T method info, as in GetController<T>. A zero result maps to null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllers_Public_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(intPtr2);
@@ -122,7 +122,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fnwueQKxixhfMDZUnrVbWQSXhwBH_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerCount2_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The Int32 result arrives boxed and is read through the unboxed payload address.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -138,7 +138,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr* value = stackalloc IntPtr[1] { (behaviors == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)behaviors).Pointer) };
 		// The list is passed as the single pointer argument. A null list goes in as a zero
 		// pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HsZGKyJOKfcUcWwkisGbzAVtFkKE_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -151,7 +151,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// The bridged controller is passed as the single pointer argument, and null is sent as
 		// zero.
 		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_guSdkZjivxdnFPPrYshMEYUfYNmR_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -161,7 +161,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sqGDKheYfKoIVaijjUVlayeZxhdGA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPendingChanges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -174,7 +174,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// The controller is passed as the single pointer argument, and null is sent as zero. The
 		// Boolean answer comes back boxed.
 		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VMVYflhDRHwpkUGCEXGxaIzdewCR_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The Boolean result arrives boxed and is read through the unboxed payload address.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -188,7 +188,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// Argument and result are handled the same way as in HasCustomController.
 		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XJxVERbCTebDFewIMenVdcSCttch_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerRegistered_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -209,7 +209,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// Forwards finalization to the native object's own finalizer.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PMjnTVjNSDbQbJSjAIpgmniGpsVTA_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -227,7 +227,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			// The field's address is the object's base pointer plus the runtime-reported field
 			// offset. The stored reference is read directly, with no method call.
-			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC));
+			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
 			// A zero reference comes back as null. Otherwise the pool returns a wrapper for that
 			// native list.
@@ -239,7 +239,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			// Stores through the runtime's write barrier so the garbage collector records the new
 			// reference. Il2CppObjectBaseToPtr turns a null value into a zero pointer, which
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -247,7 +247,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA));
+			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AvailableJoysticks));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
 			// A zero reference comes back as null, as with Joysticks.
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Joystick>>(intPtr);
@@ -256,7 +256,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the same write-barrier store as Joysticks, with null clearing the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AvailableJoysticks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -264,7 +264,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK));
+			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomController>>(intPtr);
 		}
@@ -272,7 +272,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the same write-barrier store as Joysticks, with null clearing the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -280,7 +280,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA));
+			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Controller>>(intPtr);
 		}
@@ -288,7 +288,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the same write-barrier store as Joysticks, with null clearing the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +296,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl));
+			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyControllers));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
 			// A zero reference comes back as null. Otherwise the result is a wrapper over the
 			// stored native collection.
@@ -306,7 +306,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the same write-barrier store as Joysticks, with null clearing the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, new IntPtr((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyControllers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -159,14 +159,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerManager.NativeMethodInfoPtr_AtpErXHLfiStGhmIdUjUENJmMLmO_Private_Boolean_IList_1___0, Il2CppClassPointerStore<ControllerManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)) })));
 	}
 
-	private sealed class MethodInfoStoreGeneric_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0<@_>
+	private sealed class MethodInfoStoreGeneric_GetController_Public___0<@_>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerManager.NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0, Il2CppClassPointerStore<ControllerManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)) })));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerManager.NativeMethodInfoPtr_GetController_Public___0, Il2CppClassPointerStore<ControllerManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)) })));
 	}
 
-	private sealed class MethodInfoStoreGeneric_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0<@_>
+	private sealed class MethodInfoStoreGeneric_GetControllers_Public_IList_1___0<@_>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerManager.NativeMethodInfoPtr_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0, Il2CppClassPointerStore<ControllerManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)) })));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerManager.NativeMethodInfoPtr_GetControllers_Public_IList_1___0, Il2CppClassPointerStore<ControllerManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)) })));
 	}
 
 	/// <summary>

@@ -48,7 +48,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mouse));
 			global::Rewired.Mouse result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -64,7 +64,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -100,7 +100,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotArray));
 			Il2CppReferenceArray<ActionDefinition> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -116,7 +116,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -156,7 +156,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawObject));
 			Il2CppObjectBase result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -172,7 +172,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -204,7 +204,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layout));
 			ControllerLayout result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -220,7 +220,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layout)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -228,7 +228,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutArray));
 			Il2CppReferenceArray<ControllerLayout> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -244,7 +244,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -256,7 +256,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerChangedHandlers));
 			ControllerSlots<global::Rewired.ActiveControllerChangedDelegate> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -272,7 +272,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerChangedHandlers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -283,7 +283,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerControllerChangedHandlers));
 			ControllerSlots<global::Rewired.PlayerActiveControllerChangedDelegate> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -299,7 +299,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerControllerChangedHandlers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -311,7 +311,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerHandlersArray));
 			Il2CppReferenceArray<ControllerSlots<global::Rewired.PlayerActiveControllerChangedDelegate>> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -327,7 +327,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerHandlersArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -339,7 +339,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerRecords));
 			global::Rewired.Utils.Classes.Data.ADictionary<int, global::ControllerManager.InputBehaviorHolder> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -355,7 +355,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerRecords)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -363,7 +363,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings));
 			ControllerRegistry result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -379,7 +379,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -391,7 +391,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks3));
 			Il2CppSystem.Collections.Generic.IList<global::Rewired.Joystick> result;
 			if (*(nint*)fieldAddress != (nint)0)
 			{
@@ -407,7 +407,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		set
 		{
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks3)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -446,14 +446,14 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
 			return *(int*)fieldAddress;
 		}
 		// Revision is an int stored inline in the object, so it is written straight into memory
 		// with no write barrier and no wrapper. Only reference fields need the barrier.
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) = value;
 		}
 	}
 }

@@ -27,7 +27,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		// this array.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_AddControllerStatusChangedListener_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Rethrows a native exception as a managed one. It must run before any return value is
 		// used, because after a failed call that value means nothing.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_zOkvKygoMMauCAxxQImYhIWJVpijA_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_RemoveControllerStatusChangedListener_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -61,7 +61,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_uDvHqqCimNbJtmjKatsVWSJgWoVn_Public_add_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_AddControllerConnectionListener_Public_add_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_LPDgtIiavLfRdrOwwMkoiVBhJinC_Public_rem_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_RemoveControllerConnectionListener_Public_rem_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -111,7 +111,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The getter takes no arguments, so the argument array is null.
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_xZElsPecOhCRVRZXFLhLrfmpoLWW_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_JoystickCollection_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			IList<Joystick> result;
@@ -140,7 +140,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_YTvnIYWChvJbJDmIgOKTNRnicZUN_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_Joysticks2_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			List<Joystick> result;
@@ -167,7 +167,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_imvGqkKyoNnuXLxyibsreAtEnubOA_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_JoystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result is read only after the exception check, because the boxed pointer is not
 			// valid after a failed call.
@@ -187,7 +187,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_fNSDLNncRPZIPNJbVwbXgnDdXmCA_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_MouseDevice_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			Mouse result;
@@ -215,7 +215,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_daobWAQvmodOkleCEOSNxIGrmERm_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_KeyboardDevice_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			Keyboard result;
@@ -239,7 +239,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_REoToDJAmqtwjwsFvFtTFzRlFQAp_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_CustomControllerCollection_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			IList<CustomController> result;
@@ -264,7 +264,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_BMtgBnEyBUiLsLnvCPHZDtwiuecmc_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_CustomControllers3_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = value;
 			List<CustomController> result;
@@ -292,7 +292,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_VwxuZXXvDslNfrjOynCFgKKxPEUb_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_ControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -311,7 +311,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(updateAction);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inputBehaviors);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_vlQLiqEqAYgDvmfaLjAmblLbCeUDA_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_RegisterInputBehaviors_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -327,7 +327,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_FtmXOPHeDucpTJAXvzBvKipxevqUA_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_OnUpdateControllerInfo_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -343,7 +343,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_jbvknSaUCYFkpbMPmNDLZkMayhgA_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_HandleBridgedController2_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -356,7 +356,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetActiveControllerCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -371,7 +371,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_tRocomcAdzSwRUKyhsFHEqbiBRSY_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetJoystickArray_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = value;
 		Il2CppReferenceArray<Joystick> result;
@@ -396,7 +396,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_uTUhaqGFxiJfTlIPMepSVJCtjepO_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetControllerNames2_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = value;
 		Il2CppStringArray result;
@@ -422,7 +422,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_EuYlOwGByGcjkhGZEjQpxtkdIAtYA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetCustomControllerArray_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = value;
 		Il2CppReferenceArray<CustomController> result;
@@ -441,227 +441,227 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<ControllerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr);
-		NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "JHjORbMvfbXchsmpsuhIjUKYHcKC");
-		NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "iCtdIVAtyFJWwflGKOHpfkmKfrBvA");
-		NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ToaAqXYbsnZFQEwIAiZKXxqwQzqK");
-		NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dXyRZfQdzqnGErXCGPNkZdeefYAEA");
-		NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rsOtFCRxsjrMooIjYrMvPogIvGZl");
+		NativeFieldInfoPtr_Joysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "JHjORbMvfbXchsmpsuhIjUKYHcKC");
+		NativeFieldInfoPtr_AvailableJoysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "iCtdIVAtyFJWwflGKOHpfkmKfrBvA");
+		NativeFieldInfoPtr_CustomControllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ToaAqXYbsnZFQEwIAiZKXxqwQzqK");
+		NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dXyRZfQdzqnGErXCGPNkZdeefYAEA");
+		NativeFieldInfoPtr_ReadOnlyControllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rsOtFCRxsjrMooIjYrMvPogIvGZl");
 		keyboardFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "keyboard");
-		NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ywekduFIUwFuiVbtuBCRoLCXikJP");
+		NativeFieldInfoPtr_Mouse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ywekduFIUwFuiVbtuBCRoLCXikJP");
 		configFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "config");
-		NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wwGMIdUfbnhuGHZnqLFykCJUYtgRA");
+		NativeFieldInfoPtr_SlotArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wwGMIdUfbnhuGHZnqLFykCJUYtgRA");
 		backupSlotArrayFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "backupSlotArray");
-		NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "CJCRlieEiWHwANLMCeuObknRwoMk");
+		NativeFieldInfoPtr_RawObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "CJCRlieEiWHwANLMCeuObknRwoMk");
 		activeSourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "activeSource");
-		NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "taXkafgPURYQrTgiqDtBFkXsgFoo");
-		NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rihOtrCqEjIrgWGYDJZupDtwtXSF");
-		NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UTgTALmyiitEFlkrCSFeCqtpwTvu");
-		NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "lFaPQxDlLYUTdbtDVgNATCabGaIe");
-		NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tnaPIZzfkQrXDvZHtpYSNyrfhdop");
-		NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "YoqapCHtSOmOFCThuxXEugiCpKQp");
-		NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tqCgvkEhshbXPlHenRHRgFutMiLS");
-		NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "oYfsZmCSCMwEgOIBACcwNighHnzdA");
+		NativeFieldInfoPtr_Layout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "taXkafgPURYQrTgiqDtBFkXsgFoo");
+		NativeFieldInfoPtr_LayoutArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "rihOtrCqEjIrgWGYDJZupDtwtXSF");
+		NativeFieldInfoPtr_ControllerChangedHandlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UTgTALmyiitEFlkrCSFeCqtpwTvu");
+		NativeFieldInfoPtr_PlayerControllerChangedHandlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "lFaPQxDlLYUTdbtDVgNATCabGaIe");
+		NativeFieldInfoPtr_PlayerHandlersArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tnaPIZzfkQrXDvZHtpYSNyrfhdop");
+		NativeFieldInfoPtr_PlayerRecords = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "YoqapCHtSOmOFCThuxXEugiCpKQp");
+		NativeFieldInfoPtr_Settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "tqCgvkEhshbXPlHenRHRgFutMiLS");
+		NativeFieldInfoPtr_Joysticks3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "oYfsZmCSCMwEgOIBACcwNighHnzdA");
 		customControllersFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "customControllers");
-		NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "hFbIJNjHxvkujOSTKLdRpwBMHEcNA");
-		NativeFieldInfoPtr_LopgiPxZDIMgGMSttNtzyxrbcYtJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "LopgiPxZDIMgGMSttNtzyxrbcYtJ");
+		NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "hFbIJNjHxvkujOSTKLdRpwBMHEcNA");
+		NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "LopgiPxZDIMgGMSttNtzyxrbcYtJ");
 		isConnectedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "isConnected");
-		NativeFieldInfoPtr_ITxOtkJjWBejXkEdzYBpTDQieAGM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ITxOtkJjWBejXkEdzYBpTDQieAGM");
-		NativeFieldInfoPtr_soQAbIYQhMJBEMeATYyuMUdkRnVl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "soQAbIYQhMJBEMeATYyuMUdkRnVl");
-		NativeFieldInfoPtr_uaKhKsPIHGidaBOBMqhbdGnDmHTS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "uaKhKsPIHGidaBOBMqhbdGnDmHTS");
-		NativeFieldInfoPtr_QOvIgWCrcTfKmoMgqAhjeCoYJjOqA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "QOvIgWCrcTfKmoMgqAhjeCoYJjOqA");
-		NativeFieldInfoPtr_wHBNfPQRKjOKUJCLnhxcRtWspiiv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wHBNfPQRKjOKUJCLnhxcRtWspiiv");
-		NativeFieldInfoPtr_trzWNAQXLPLiXPoHSQYyAvUPIgFK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "trzWNAQXLPLiXPoHSQYyAvUPIgFK");
+		NativeFieldInfoPtr_IsExclusive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "ITxOtkJjWBejXkEdzYBpTDQieAGM");
+		NativeFieldInfoPtr_KeyboardSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "soQAbIYQhMJBEMeATYyuMUdkRnVl");
+		NativeFieldInfoPtr_MouseSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "uaKhKsPIHGidaBOBMqhbdGnDmHTS");
+		NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "QOvIgWCrcTfKmoMgqAhjeCoYJjOqA");
+		NativeFieldInfoPtr_PrimaryController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "wHBNfPQRKjOKUJCLnhxcRtWspiiv");
+		NativeFieldInfoPtr_JoystickSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "trzWNAQXLPLiXPoHSQYyAvUPIgFK");
 		priorityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "priority");
-		NativeFieldInfoPtr_AtpwxCPeFJecKnDXEbapCZJyNMyvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "AtpwxCPeFJecKnDXEbapCZJyNMyvA");
-		NativeFieldInfoPtr_dxsjbBIAKsFUcFLXkHfPfoaNlyMBb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dxsjbBIAKsFUcFLXkHfPfoaNlyMBb");
+		NativeFieldInfoPtr_UpdateInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "AtpwxCPeFJecKnDXEbapCZJyNMyvA");
+		NativeFieldInfoPtr_ControllerDataUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "dxsjbBIAKsFUcFLXkHfPfoaNlyMBb");
 		bindingChangedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "bindingChanged");
 		controllerStatusChangedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "controllerStatusChanged");
-		NativeFieldInfoPtr_UMxxdsrwMdDovyunUkbNpocQdKZhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UMxxdsrwMdDovyunUkbNpocQdKZhA");
-		NativeFieldInfoPtr_aBfmtITHHHagkOXqQxthYRMctTJe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "aBfmtITHHHagkOXqQxthYRMctTJe");
-		NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "IVcfeyLraWTqJUGUOJNpIfxLmWpu", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
-		NativeMethodInfoPtr_zOkvKygoMMauCAxxQImYhIWJVpijA_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zOkvKygoMMauCAxxQImYhIWJVpijA", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
-		NativeMethodInfoPtr_uDvHqqCimNbJtmjKatsVWSJgWoVn_Public_add_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uDvHqqCimNbJtmjKatsVWSJgWoVn", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
-		NativeMethodInfoPtr_LPDgtIiavLfRdrOwwMkoiVBhJinC_Public_rem_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "LPDgtIiavLfRdrOwwMkoiVBhJinC", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
+		NativeFieldInfoPtr_ControllerTypeChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "UMxxdsrwMdDovyunUkbNpocQdKZhA");
+		NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "aBfmtITHHHagkOXqQxthYRMctTJe");
+		NativeMethodInfoPtr_AddControllerStatusChangedListener_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "IVcfeyLraWTqJUGUOJNpIfxLmWpu", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_RemoveControllerStatusChangedListener_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zOkvKygoMMauCAxxQImYhIWJVpijA", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		NativeMethodInfoPtr_AddControllerConnectionListener_Public_add_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uDvHqqCimNbJtmjKatsVWSJgWoVn", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
+		NativeMethodInfoPtr_RemoveControllerConnectionListener_Public_rem_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "LPDgtIiavLfRdrOwwMkoiVBhJinC", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
 		NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Data.ConfigVars", "Rewired.InputManagers.PlatformInputManager");
-		NativeMethodInfoPtr_xZElsPecOhCRVRZXFLhLrfmpoLWW_Public_get_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "xZElsPecOhCRVRZXFLhLrfmpoLWW", "System.Collections.Generic.IList<Rewired.Joystick>");
-		NativeMethodInfoPtr_YTvnIYWChvJbJDmIgOKTNRnicZUN_Public_get_List_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "YTvnIYWChvJbJDmIgOKTNRnicZUN", "System.Collections.Generic.List<Rewired.Joystick>");
-		NativeMethodInfoPtr_imvGqkKyoNnuXLxyibsreAtEnubOA_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "imvGqkKyoNnuXLxyibsreAtEnubOA", "System.Int32");
-		NativeMethodInfoPtr_fNSDLNncRPZIPNJbVwbXgnDdXmCA_Public_get_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fNSDLNncRPZIPNJbVwbXgnDdXmCA", "Rewired.Mouse");
-		NativeMethodInfoPtr_daobWAQvmodOkleCEOSNxIGrmERm_Public_get_Keyboard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "daobWAQvmodOkleCEOSNxIGrmERm", "Rewired.Keyboard");
-		NativeMethodInfoPtr_REoToDJAmqtwjwsFvFtTFzRlFQAp_Public_get_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "REoToDJAmqtwjwsFvFtTFzRlFQAp", "System.Collections.Generic.IList<Rewired.CustomController>");
-		NativeMethodInfoPtr_BMtgBnEyBUiLsLnvCPHZDtwiuecmc_Public_get_List_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "BMtgBnEyBUiLsLnvCPHZDtwiuecmc", "System.Collections.Generic.List<Rewired.CustomController>");
-		NativeMethodInfoPtr_VwxuZXXvDslNfrjOynCFgKKxPEUb_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VwxuZXXvDslNfrjOynCFgKKxPEUb", "System.Int32");
-		NativeMethodInfoPtr_vlQLiqEqAYgDvmfaLjAmblLbCeUDA_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "vlQLiqEqAYgDvmfaLjAmblLbCeUDA", "System.Void", "System.Action<System.Int32,Rewired.ControllerDataUpdater>", "System.Collections.Generic.List<Rewired.InputBehavior>");
-		NativeMethodInfoPtr_FtmXOPHeDucpTJAXvzBvKipxevqUA_Public_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "FtmXOPHeDucpTJAXvzBvKipxevqUA", "System.Void", "Rewired.UpdateControllerInfoEventArgs");
-		NativeMethodInfoPtr_jbvknSaUCYFkpbMPmNDLZkMayhgA_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "jbvknSaUCYFkpbMPmNDLZkMayhgA", "System.Void", "Rewired.BridgedController");
-		NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "NluFVZOmEdfIihsYSviuLVaHBSqQA", "System.Int32");
-		NativeMethodInfoPtr_tRocomcAdzSwRUKyhsFHEqbiBRSY_Public_Il2CppReferenceArray_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tRocomcAdzSwRUKyhsFHEqbiBRSY", "Rewired.Joystick[]");
-		NativeMethodInfoPtr_uTUhaqGFxiJfTlIPMepSVJCtjepO_Public_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uTUhaqGFxiJfTlIPMepSVJCtjepO", "System.String[]");
-		NativeMethodInfoPtr_EuYlOwGByGcjkhGZEjQpxtkdIAtYA_Public_Il2CppReferenceArray_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "EuYlOwGByGcjkhGZEjQpxtkdIAtYA", "Rewired.CustomController[]");
-		NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "Rewired.Controller");
-		NativeMethodInfoPtr_pYLDJOAdqXcoeHwHbrNitanbCSCj_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "pYLDJOAdqXcoeHwHbrNitanbCSCj", "Rewired.ControllerType");
-		NativeMethodInfoPtr_tDZaGRsaWIiHQQJqyHidalLxUdxk_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tDZaGRsaWIiHQQJqyHidalLxUdxk", "System.Void", "Rewired.ActiveControllerChangedDelegate");
-		NativeMethodInfoPtr_SfyzTycxaYBIcHcnijkYaIjbYdyvA_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SfyzTycxaYBIcHcnijkYaIjbYdyvA", "System.Void", "Rewired.ActiveControllerChangedDelegate");
-		NativeMethodInfoPtr_zSDYNKOenmIgOfvfssrNYrwOKrqyA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zSDYNKOenmIgOfvfssrNYrwOKrqyA", "System.Void");
-		NativeMethodInfoPtr_SYWBmQWGbESXFkiROrySDlnMiiZT_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SYWBmQWGbESXFkiROrySDlnMiiZT", "System.Void");
-		NativeMethodInfoPtr_fnwueQKxixhfMDZUnrVbWQSXhwBH_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fnwueQKxixhfMDZUnrVbWQSXhwBH", "System.Int32");
-		NativeMethodInfoPtr_HsZGKyJOKfcUcWwkisGbzAVtFkKE_Private_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "HsZGKyJOKfcUcWwkisGbzAVtFkKE", "System.Void", "System.Collections.Generic.List<Rewired.InputBehavior>");
-		NativeMethodInfoPtr_guSdkZjivxdnFPPrYshMEYUfYNmR_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "guSdkZjivxdnFPPrYshMEYUfYNmR", "System.Void", "Rewired.BridgedController");
-		NativeMethodInfoPtr_sqGDKheYfKoIVaijjUVlayeZxhdGA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "sqGDKheYfKoIVaijjUVlayeZxhdGA", "System.Void");
-		NativeMethodInfoPtr_VMVYflhDRHwpkUGCEXGxaIzdewCR_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VMVYflhDRHwpkUGCEXGxaIzdewCR", "System.Boolean", "Rewired.CustomController");
-		NativeMethodInfoPtr_XJxVERbCTebDFewIMenVdcSCttch_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "XJxVERbCTebDFewIMenVdcSCttch", "System.Boolean", "Rewired.CustomController");
+		NativeMethodInfoPtr_JoystickCollection_Public_get_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "xZElsPecOhCRVRZXFLhLrfmpoLWW", "System.Collections.Generic.IList<Rewired.Joystick>");
+		NativeMethodInfoPtr_Joysticks2_Public_get_List_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "YTvnIYWChvJbJDmIgOKTNRnicZUN", "System.Collections.Generic.List<Rewired.Joystick>");
+		NativeMethodInfoPtr_JoystickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "imvGqkKyoNnuXLxyibsreAtEnubOA", "System.Int32");
+		NativeMethodInfoPtr_MouseDevice_Public_get_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fNSDLNncRPZIPNJbVwbXgnDdXmCA", "Rewired.Mouse");
+		NativeMethodInfoPtr_KeyboardDevice_Public_get_Keyboard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "daobWAQvmodOkleCEOSNxIGrmERm", "Rewired.Keyboard");
+		NativeMethodInfoPtr_CustomControllerCollection_Public_get_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "REoToDJAmqtwjwsFvFtTFzRlFQAp", "System.Collections.Generic.IList<Rewired.CustomController>");
+		NativeMethodInfoPtr_CustomControllers3_Public_get_List_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "BMtgBnEyBUiLsLnvCPHZDtwiuecmc", "System.Collections.Generic.List<Rewired.CustomController>");
+		NativeMethodInfoPtr_ControllerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VwxuZXXvDslNfrjOynCFgKKxPEUb", "System.Int32");
+		NativeMethodInfoPtr_RegisterInputBehaviors_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "vlQLiqEqAYgDvmfaLjAmblLbCeUDA", "System.Void", "System.Action<System.Int32,Rewired.ControllerDataUpdater>", "System.Collections.Generic.List<Rewired.InputBehavior>");
+		NativeMethodInfoPtr_OnUpdateControllerInfo_Public_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "FtmXOPHeDucpTJAXvzBvKipxevqUA", "System.Void", "Rewired.UpdateControllerInfoEventArgs");
+		NativeMethodInfoPtr_HandleBridgedController2_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "jbvknSaUCYFkpbMPmNDLZkMayhgA", "System.Void", "Rewired.BridgedController");
+		NativeMethodInfoPtr_GetActiveControllerCount_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "NluFVZOmEdfIihsYSviuLVaHBSqQA", "System.Int32");
+		NativeMethodInfoPtr_GetJoystickArray_Public_Il2CppReferenceArray_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tRocomcAdzSwRUKyhsFHEqbiBRSY", "Rewired.Joystick[]");
+		NativeMethodInfoPtr_GetControllerNames2_Public_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "uTUhaqGFxiJfTlIPMepSVJCtjepO", "System.String[]");
+		NativeMethodInfoPtr_GetCustomControllerArray_Public_Il2CppReferenceArray_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "EuYlOwGByGcjkhGZEjQpxtkdIAtYA", "Rewired.CustomController[]");
+		NativeMethodInfoPtr_GetController_Public_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "Rewired.Controller");
+		NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "pYLDJOAdqXcoeHwHbrNitanbCSCj", "Rewired.ControllerType");
+		NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "tDZaGRsaWIiHQQJqyHidalLxUdxk", "System.Void", "Rewired.ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SfyzTycxaYBIcHcnijkYaIjbYdyvA", "System.Void", "Rewired.ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "zSDYNKOenmIgOfvfssrNYrwOKrqyA", "System.Void");
+		NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "SYWBmQWGbESXFkiROrySDlnMiiZT", "System.Void");
+		NativeMethodInfoPtr_ControllerCount2_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "fnwueQKxixhfMDZUnrVbWQSXhwBH", "System.Int32");
+		NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "HsZGKyJOKfcUcWwkisGbzAVtFkKE", "System.Void", "System.Collections.Generic.List<Rewired.InputBehavior>");
+		NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "guSdkZjivxdnFPPrYshMEYUfYNmR", "System.Void", "Rewired.BridgedController");
+		NativeMethodInfoPtr_ProcessPendingChanges_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "sqGDKheYfKoIVaijjUVlayeZxhdGA", "System.Void");
+		NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "VMVYflhDRHwpkUGCEXGxaIzdewCR", "System.Boolean", "Rewired.CustomController");
+		NativeMethodInfoPtr_IsCustomControllerRegistered_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "XJxVERbCTebDFewIMenVdcSCttch", "System.Boolean", "Rewired.CustomController");
 		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "Dispose", "System.Void");
-		NativeMethodInfoPtr_PMjnTVjNSDbQbJSjAIpgmniGpsVTA_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PMjnTVjNSDbQbJSjAIpgmniGpsVTA", "System.Void");
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, false, "PMjnTVjNSDbQbJSjAIpgmniGpsVTA", "System.Void");
 		NativeMethodInfoPtr_BxWuBPKKeRkhmWGLYVCBMADWxXu_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "BxWuBPKKeRkhmWGLYVCBMADWxXu", "System.Boolean", "System.Collections.Generic.IList<T>");
 		NativeMethodInfoPtr_rBiGDDjqzqveTxluROnOMwmzwIme_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "rBiGDDjqzqveTxluROnOMwmzwIme", "System.Boolean", "System.Collections.Generic.IList<T>");
 		NativeMethodInfoPtr_GvwyvlOsQoCesaQOXTZVytvFDfiT_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "GvwyvlOsQoCesaQOXTZVytvFDfiT", "System.Boolean", "System.Collections.Generic.IList<T>");
 		NativeMethodInfoPtr_jaSzMGSUULvcIhIhyPWeWuUmIKhB_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "jaSzMGSUULvcIhIhyPWeWuUmIKhB", "System.Boolean", "System.Collections.Generic.IList<T>");
 		NativeMethodInfoPtr_AtpErXHLfiStGhmIdUjUENJmMLmO_Private_Boolean_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "AtpErXHLfiStGhmIdUjUENJmMLmO", "System.Boolean", "System.Collections.Generic.IList<T>");
-		NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "T");
-		NativeMethodInfoPtr_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "NcvliTkPGGBGpogeMSIcGZFOsXIU", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_GetController_Public___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "PNpAqCfZGROmpVCQPJBFRBSTBJQc", "T");
+		NativeMethodInfoPtr_GetControllers_Public_IList_1___0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, true, "NcvliTkPGGBGpogeMSIcGZFOsXIU", "System.Collections.Generic.IList<T>");
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_JHjORbMvfbXchsmpsuhIjUKYHcKC;
+	private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
 
-	private static readonly IntPtr NativeFieldInfoPtr_iCtdIVAtyFJWwflGKOHpfkmKfrBvA;
+	private static readonly IntPtr NativeFieldInfoPtr_AvailableJoysticks;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ToaAqXYbsnZFQEwIAiZKXxqwQzqK;
+	private static readonly IntPtr NativeFieldInfoPtr_CustomControllers;
 
-	private static readonly IntPtr NativeFieldInfoPtr_dXyRZfQdzqnGErXCGPNkZdeefYAEA;
+	private static readonly IntPtr NativeFieldInfoPtr_Controllers;
 
-	private static readonly IntPtr NativeFieldInfoPtr_rsOtFCRxsjrMooIjYrMvPogIvGZl;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyControllers;
 
 	private static readonly IntPtr keyboardFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ywekduFIUwFuiVbtuBCRoLCXikJP;
+	private static readonly IntPtr NativeFieldInfoPtr_Mouse;
 
 	private static readonly IntPtr configFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_wwGMIdUfbnhuGHZnqLFykCJUYtgRA;
+	private static readonly IntPtr NativeFieldInfoPtr_SlotArray;
 
 	private static readonly IntPtr backupSlotArrayFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_CJCRlieEiWHwANLMCeuObknRwoMk;
+	private static readonly IntPtr NativeFieldInfoPtr_RawObject;
 
 	private static readonly IntPtr activeSourceFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_taXkafgPURYQrTgiqDtBFkXsgFoo;
+	private static readonly IntPtr NativeFieldInfoPtr_Layout;
 
-	private static readonly IntPtr NativeFieldInfoPtr_rihOtrCqEjIrgWGYDJZupDtwtXSF;
+	private static readonly IntPtr NativeFieldInfoPtr_LayoutArray;
 
-	private static readonly IntPtr NativeFieldInfoPtr_UTgTALmyiitEFlkrCSFeCqtpwTvu;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerChangedHandlers;
 
-	private static readonly IntPtr NativeFieldInfoPtr_lFaPQxDlLYUTdbtDVgNATCabGaIe;
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerControllerChangedHandlers;
 
-	private static readonly IntPtr NativeFieldInfoPtr_tnaPIZzfkQrXDvZHtpYSNyrfhdop;
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerHandlersArray;
 
-	private static readonly IntPtr NativeFieldInfoPtr_YoqapCHtSOmOFCThuxXEugiCpKQp;
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerRecords;
 
-	private static readonly IntPtr NativeFieldInfoPtr_tqCgvkEhshbXPlHenRHRgFutMiLS;
+	private static readonly IntPtr NativeFieldInfoPtr_Settings;
 
-	private static readonly IntPtr NativeFieldInfoPtr_oYfsZmCSCMwEgOIBACcwNighHnzdA;
+	private static readonly IntPtr NativeFieldInfoPtr_Joysticks3;
 
 	private static readonly IntPtr customControllersFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_hFbIJNjHxvkujOSTKLdRpwBMHEcNA;
+	private static readonly IntPtr NativeFieldInfoPtr_Revision;
 
-	private static readonly IntPtr NativeFieldInfoPtr_LopgiPxZDIMgGMSttNtzyxrbcYtJ;
+	private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
 	private static readonly IntPtr isConnectedFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ITxOtkJjWBejXkEdzYBpTDQieAGM;
+	private static readonly IntPtr NativeFieldInfoPtr_IsExclusive;
 
-	private static readonly IntPtr NativeFieldInfoPtr_soQAbIYQhMJBEMeATYyuMUdkRnVl;
+	private static readonly IntPtr NativeFieldInfoPtr_KeyboardSource;
 
-	private static readonly IntPtr NativeFieldInfoPtr_uaKhKsPIHGidaBOBMqhbdGnDmHTS;
+	private static readonly IntPtr NativeFieldInfoPtr_MouseSource;
 
-	private static readonly IntPtr NativeFieldInfoPtr_QOvIgWCrcTfKmoMgqAhjeCoYJjOqA;
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
 
-	private static readonly IntPtr NativeFieldInfoPtr_wHBNfPQRKjOKUJCLnhxcRtWspiiv;
+	private static readonly IntPtr NativeFieldInfoPtr_PrimaryController;
 
-	private static readonly IntPtr NativeFieldInfoPtr_trzWNAQXLPLiXPoHSQYyAvUPIgFK;
+	private static readonly IntPtr NativeFieldInfoPtr_JoystickSource;
 
 	private static readonly IntPtr priorityFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_AtpwxCPeFJecKnDXEbapCZJyNMyvA;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateInterval;
 
-	private static readonly IntPtr NativeFieldInfoPtr_dxsjbBIAKsFUcFLXkHfPfoaNlyMBb;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerDataUpdated;
 
 	private static readonly IntPtr bindingChangedFieldInfoPtr;
 
 	private static readonly IntPtr controllerStatusChangedFieldInfoPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_UMxxdsrwMdDovyunUkbNpocQdKZhA;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerTypeChanged;
 
-	private static readonly IntPtr NativeFieldInfoPtr_aBfmtITHHHagkOXqQxthYRMctTJe;
+	private static readonly IntPtr NativeFieldInfoPtr_IsPaused;
 
-	private static readonly IntPtr NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddControllerStatusChangedListener_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_zOkvKygoMMauCAxxQImYhIWJVpijA_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveControllerStatusChangedListener_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_uDvHqqCimNbJtmjKatsVWSJgWoVn_Public_add_Void_Action_2_ControllerType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddControllerConnectionListener_Public_add_Void_Action_2_ControllerType_Int32_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_LPDgtIiavLfRdrOwwMkoiVBhJinC_Public_rem_Void_Action_2_ControllerType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveControllerConnectionListener_Public_rem_Void_Action_2_ControllerType_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_xZElsPecOhCRVRZXFLhLrfmpoLWW_Public_get_IList_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_JoystickCollection_Public_get_IList_1_Joystick_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_YTvnIYWChvJbJDmIgOKTNRnicZUN_Public_get_List_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Joysticks2_Public_get_List_1_Joystick_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_imvGqkKyoNnuXLxyibsreAtEnubOA_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_JoystickCount_Public_get_Int32_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_fNSDLNncRPZIPNJbVwbXgnDdXmCA_Public_get_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MouseDevice_Public_get_Mouse_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_daobWAQvmodOkleCEOSNxIGrmERm_Public_get_Keyboard_0;
+	private static readonly IntPtr NativeMethodInfoPtr_KeyboardDevice_Public_get_Keyboard_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_REoToDJAmqtwjwsFvFtTFzRlFQAp_Public_get_IList_1_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CustomControllerCollection_Public_get_IList_1_CustomController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_BMtgBnEyBUiLsLnvCPHZDtwiuecmc_Public_get_List_1_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CustomControllers3_Public_get_List_1_CustomController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_VwxuZXXvDslNfrjOynCFgKKxPEUb_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ControllerCount_Public_get_Int32_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_vlQLiqEqAYgDvmfaLjAmblLbCeUDA_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterInputBehaviors_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_FtmXOPHeDucpTJAXvzBvKipxevqUA_Public_Void_UpdateControllerInfoEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateControllerInfo_Public_Void_UpdateControllerInfoEventArgs_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_jbvknSaUCYFkpbMPmNDLZkMayhgA_Public_Void_BridgedController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HandleBridgedController2_Public_Void_BridgedController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetActiveControllerCount_Public_Int32_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_tRocomcAdzSwRUKyhsFHEqbiBRSY_Public_Il2CppReferenceArray_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetJoystickArray_Public_Il2CppReferenceArray_1_Joystick_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_uTUhaqGFxiJfTlIPMepSVJCtjepO_Public_Il2CppStringArray_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetControllerNames2_Public_Il2CppStringArray_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_EuYlOwGByGcjkhGZEjQpxtkdIAtYA_Public_Il2CppReferenceArray_1_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerArray_Public_Il2CppReferenceArray_1_CustomController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_Controller_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_pYLDJOAdqXcoeHwHbrNitanbCSCj_Public_ControllerType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_tDZaGRsaWIiHQQJqyHidalLxUdxk_Public_Void_ActiveControllerChangedDelegate_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SfyzTycxaYBIcHcnijkYaIjbYdyvA_Public_Void_ActiveControllerChangedDelegate_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_zSDYNKOenmIgOfvfssrNYrwOKrqyA_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SYWBmQWGbESXFkiROrySDlnMiiZT_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_fnwueQKxixhfMDZUnrVbWQSXhwBH_Private_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ControllerCount2_Private_get_Int32_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_HsZGKyJOKfcUcWwkisGbzAVtFkKE_Private_Void_List_1_InputBehavior_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_guSdkZjivxdnFPPrYshMEYUfYNmR_Private_Void_BridgedController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_sqGDKheYfKoIVaijjUVlayeZxhdGA_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessPendingChanges_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_VMVYflhDRHwpkUGCEXGxaIzdewCR_Private_Boolean_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_XJxVERbCTebDFewIMenVdcSCttch_Private_Boolean_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCustomControllerRegistered_Private_Boolean_CustomController_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_PMjnTVjNSDbQbJSjAIpgmniGpsVTA_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_BxWuBPKKeRkhmWGLYVCBMADWxXu_Private_Boolean_IList_1___0;
 
@@ -673,7 +673,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_AtpErXHLfiStGhmIdUjUENJmMLmO_Private_Boolean_IList_1___0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_PNpAqCfZGROmpVCQPJBFRBSTBJQc_Public___0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetController_Public___0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_NcvliTkPGGBGpogeMSIcGZFOsXIU_Public_IList_1___0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetControllers_Public_IList_1___0;
 }
