@@ -29,9 +29,9 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
                 // Runs the native static initializer before fields and methods are used, so static
                 // state on the native side exists before the first call.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr);
-                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_kNcJmoaWFAArjxQBVbaJmWNswisL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "kNcJmoaWFAArjxQBVbaJmWNswisL");
-                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_XaIOPPlMOyAthHcDlAibjTDpKNjIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "XaIOPPlMOyAthHcDlAibjTDpKNjIA");
-                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_waLiovMIrTsAmrHPezfALZmWKMOP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "waLiovMIrTsAmrHPezfALZmWKMOP");
+                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "kNcJmoaWFAArjxQBVbaJmWNswisL");
+                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Record = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "XaIOPPlMOyAthHcDlAibjTDpKNjIA");
+                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "waLiovMIrTsAmrHPezfALZmWKMOP");
                 // The managed name differs from the native field name; only the string passed here
                 // decides which native field backs Index-related access.
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, "jipMEgLnbNihbgBTmKBnyPwdNVwg");
@@ -51,10 +51,10 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665748);
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665749);
-                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665750);
+                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665750);
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665751);
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665752);
-                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665753);
+                InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665753);
                 InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>.NativeClassPtr, 100665754);
             }
             [CallerCount(0)]
@@ -100,7 +100,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = default(IntPtr);
                     IntPtr* intPtr = null;
-                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     IntPtr obj = returnValue;
                     InputSourceHandle.JoystickRecord result;
@@ -168,7 +168,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr obj = returnValue;
                 Il2CppSystem.Collections.Generic.IEnumerator<InputSourceHandle.JoystickRecord> result;
@@ -225,12 +225,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
                     // Offset is looked up from the field handle on every access rather than
                     // cached, so the read follows the native class layout even if field order
                     // differs from what the names suggest. The value is read as a raw 4-byte int.
-                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_kNcJmoaWFAArjxQBVbaJmWNswisL);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Index);
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_kNcJmoaWFAArjxQBVbaJmWNswisL)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Index)) = value;
                 }
             }
             /// <summary>
@@ -240,7 +240,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_XaIOPPlMOyAthHcDlAibjTDpKNjIA);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Record);
                     IntPtr intPtr = *(IntPtr*)ptr;
                     InputSourceHandle.JoystickRecord result;
                     if (intPtr == IntPtr.Zero)
@@ -261,7 +261,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
                     // pointer write, so the native collector sees the new reference. Passing null
                     // stores a zero pointer, since Il2CppObjectBaseToPtr accepts null unlike the
                     // NotNull variant.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_XaIOPPlMOyAthHcDlAibjTDpKNjIA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Record), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -272,12 +272,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_waLiovMIrTsAmrHPezfALZmWKMOP);
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Version);
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_waLiovMIrTsAmrHPezfALZmWKMOP)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteropInputManager.InputSourceHandle.JoystickRecordEnumerator.NativeFieldInfoPtr_Version)) = value;
                 }
             }
         }

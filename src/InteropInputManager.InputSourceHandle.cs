@@ -27,13 +27,13 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 		{
 			private static readonly IntPtr indexFieldInfoPtr;
 
-			private static readonly IntPtr NativeFieldInfoPtr_cYyIFzRaiKAjBcObNqmPAHobcAVKB;
+			private static readonly IntPtr NativeFieldInfoPtr_Value;
 
-			private static readonly IntPtr NativeFieldInfoPtr_igFVldxtHAlzJvAcYGiCewOIKDYG;
+			private static readonly IntPtr NativeFieldInfoPtr_Label;
 
-			private static readonly IntPtr NativeFieldInfoPtr_nZEQyejpIdODEZFTOSYhGuNYePpI;
+			private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-			private static readonly IntPtr NativeFieldInfoPtr_AGrgJvTsrbHHpsaqqdFLQWMHToTc;
+			private static readonly IntPtr NativeFieldInfoPtr_Name;
 
 			private static readonly IntPtr NativeMethodInfoPtr_qTLewvlmCLqzgJvchTbWvFQjXDvj_Public_Boolean_hhDeAveYQHCURcwmzjBqFtuIOEwJA_HDtSFnJiolYFtvyfJRsJYBGSqBVy_0;
 
@@ -80,12 +80,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_cYyIFzRaiKAjBcObNqmPAHobcAVKB));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value));
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_cYyIFzRaiKAjBcObNqmPAHobcAVKB)) = value;
+					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value)) = value;
 				}
 			}
 
@@ -93,7 +93,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_igFVldxtHAlzJvAcYGiCewOIKDYG));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label));
 					// The field holds a native string pointer; it is read at the field's offset
 					// and converted to a new managed string on every get, so changes to the
 					// returned string never reach the native object.
@@ -105,7 +105,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 					// Reference fields are written through the GC write barrier rather than by a
 					// raw pointer store, so the native collector sees the new string and does not
 					// free it while the record still holds it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_igFVldxtHAlzJvAcYGiCewOIKDYG)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -113,12 +113,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_nZEQyejpIdODEZFTOSYhGuNYePpI));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags));
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_nZEQyejpIdODEZFTOSYhGuNYePpI)) = value;
+					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags)) = value;
 				}
 			}
 
@@ -126,7 +126,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_AGrgJvTsrbHHpsaqqdFLQWMHToTc));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name));
 					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 				}
 				set
@@ -134,7 +134,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 					IntPtr pointer = this.Pointer;
 					// Same barrier rule as Label: the managed string is converted to a native
 					// string and stored through the write barrier, never by a raw pointer store.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_AGrgJvTsrbHHpsaqqdFLQWMHToTc)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -148,10 +148,10 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 				// state on the native side is ready when the first instance is created.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr);
 				InputSourceHandle.JoystickRecord.indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "IibJCvDGfaXrvjVzQRjDVaMvYUhA");
-				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_cYyIFzRaiKAjBcObNqmPAHobcAVKB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "cYyIFzRaiKAjBcObNqmPAHobcAVKB");
-				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_igFVldxtHAlzJvAcYGiCewOIKDYG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "igFVldxtHAlzJvAcYGiCewOIKDYG");
-				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_nZEQyejpIdODEZFTOSYhGuNYePpI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "nZEQyejpIdODEZFTOSYhGuNYePpI");
-				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_AGrgJvTsrbHHpsaqqdFLQWMHToTc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "AGrgJvTsrbHHpsaqqdFLQWMHToTc");
+				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "cYyIFzRaiKAjBcObNqmPAHobcAVKB");
+				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "igFVldxtHAlzJvAcYGiCewOIKDYG");
+				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "nZEQyejpIdODEZFTOSYhGuNYePpI");
+				InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, "AGrgJvTsrbHHpsaqqdFLQWMHToTc");
 				// Methods are resolved by metadata token rather than by name, so these tokens must
 				// match the loaded native assembly.
 				InputSourceHandle.JoystickRecord.NativeMethodInfoPtr_qTLewvlmCLqzgJvchTbWvFQjXDvj_Public_Boolean_hhDeAveYQHCURcwmzjBqFtuIOEwJA_HDtSFnJiolYFtvyfJRsJYBGSqBVy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputSourceHandle.JoystickRecord>.NativeClassPtr, 100665745);
@@ -165,11 +165,11 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			/// Field and method pointers for the native enumerator over joystick records; each one
 			/// is resolved against the native class before use.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_kNcJmoaWFAArjxQBVbaJmWNswisL;
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-			private static readonly IntPtr NativeFieldInfoPtr_XaIOPPlMOyAthHcDlAibjTDpKNjIA;
+			private static readonly IntPtr NativeFieldInfoPtr_Record;
 
-			private static readonly IntPtr NativeFieldInfoPtr_waLiovMIrTsAmrHPezfALZmWKMOP;
+			private static readonly IntPtr NativeFieldInfoPtr_Version;
 
 			private static readonly IntPtr indexFieldInfoPtr;
 
@@ -191,13 +191,13 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 		}

@@ -32,7 +32,7 @@ namespace InputInterop.Tests
             var record = Host.New<InteropInputManager.InputSourceHandle.JoystickRecord>();
             var remaining = 1;
             Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(remaining-- > 0));
-            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0", (self, args) => record.Pointer);
+            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0", (self, args) => record.Pointer);
             var records = Host.New<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>();
 
             Assert.True(records.MoveNext());
