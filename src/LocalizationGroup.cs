@@ -98,12 +98,12 @@ public class LocalizationGroup : Il2CppSystem.Object
     }
 
     /// <summary>The state value a component keeps (NativeComponentProxy.State).</summary>
-    public struct lyYnxgykwvOmykWBuGmMtGqjBdhI
+    public struct ComponentState
     {
     }
 
     /// <summary>The configuration value a component keeps (NativeComponentProxy.Config).</summary>
-    public struct EWxchajkJYNDVizpEuMvllCvRLYQ
+    public struct ComponentConfig
     {
     }
 }

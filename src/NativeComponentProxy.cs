@@ -57,7 +57,7 @@ public class NativeComponentProxy : GlyphQuery {
         NativeMethodInfoPtr_Teardown = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeComponentProxy>.NativeClassPtr, 100674779);
     }
 
-    public unsafe LocalizationGroup.lyYnxgykwvOmykWBuGmMtGqjBdhI CurrentState {
+    public unsafe LocalizationGroup.ComponentState CurrentState {
         [CallerCount(0)]
         get {
             // Fails early when the wrapper has no native object, before any native call is made.
@@ -70,11 +70,11 @@ public class NativeComponentProxy : GlyphQuery {
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native getter returns the struct boxed; unboxing yields a pointer into that box,
             // and dereferencing copies the value out before the box can be collected.
-            return *(LocalizationGroup.lyYnxgykwvOmykWBuGmMtGqjBdhI*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(LocalizationGroup.ComponentState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
-    public unsafe LocalizationGroup.EWxchajkJYNDVizpEuMvllCvRLYQ CurrentConfig {
+    public unsafe LocalizationGroup.ComponentConfig CurrentConfig {
         [CallerCount(0)]
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -82,7 +82,7 @@ public class NativeComponentProxy : GlyphQuery {
             IntPtr* intPtr = null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentConfig, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            return *(LocalizationGroup.EWxchajkJYNDVizpEuMvllCvRLYQ*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(LocalizationGroup.ComponentConfig*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -152,26 +152,26 @@ public class NativeComponentProxy : GlyphQuery {
         : base(pointer) {
     }
 
-    public unsafe LocalizationGroup.lyYnxgykwvOmykWBuGmMtGqjBdhI State {
+    public unsafe LocalizationGroup.ComponentState State {
         get {
             // The field offset is looked up at every access and added to the object's native
             // address, so this reads the struct in place without calling any native method or
             // getter.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-            return *(LocalizationGroup.lyYnxgykwvOmykWBuGmMtGqjBdhI*)(void*)intPtr;
+            return *(LocalizationGroup.ComponentState*)(void*)intPtr;
         }
         set {
-            *(LocalizationGroup.lyYnxgykwvOmykWBuGmMtGqjBdhI*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+            *(LocalizationGroup.ComponentState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
         }
     }
 
-    public unsafe LocalizationGroup.EWxchajkJYNDVizpEuMvllCvRLYQ Config {
+    public unsafe LocalizationGroup.ComponentConfig Config {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config));
-            return *(LocalizationGroup.EWxchajkJYNDVizpEuMvllCvRLYQ*)(void*)intPtr;
+            return *(LocalizationGroup.ComponentConfig*)(void*)intPtr;
         }
         set {
-            *(LocalizationGroup.EWxchajkJYNDVizpEuMvllCvRLYQ*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) = value;
+            *(LocalizationGroup.ComponentConfig*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) = value;
         }
     }
 }
