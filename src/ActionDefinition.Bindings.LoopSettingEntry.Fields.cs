@@ -22,15 +22,15 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					// This throws when the wrapper no longer has a native object, so the pointer
 					// arithmetic below never starts from a zero base.
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The pointer type must match the native field's width exactly. Reading a
 					// 4-byte float slot as a double would pull in the bytes of the next field.
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor));
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SmoothingFactor)) = value;
 				}
 			}
 
@@ -42,13 +42,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadZoneSize)) = value;
 				}
 			}
 
@@ -60,13 +60,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryAxisMode)) = value;
 				}
 			}
 
@@ -74,13 +74,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.AxisCoordinateMode*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.AxisCoordinateMode*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryAxisMode)) = value;
 				}
 			}
 
@@ -92,13 +92,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButtonFlags)) = value;
 				}
 			}
 
@@ -106,13 +106,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags)) = value;
 				}
 			}
 
@@ -120,13 +120,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PressedButtonFlags)) = value;
 				}
 			}
 
@@ -134,13 +134,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(Rewired.ButtonStateFlags*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(Rewired.ButtonStateFlags*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReleasedButtonFlags)) = value;
 				}
 			}
 
@@ -152,13 +152,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldDuration)) = value;
 				}
 			}
 
@@ -166,13 +166,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RepeatDelay)) = value;
 				}
 			}
 
@@ -180,13 +180,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScale)) = value;
 				}
 			}
 
@@ -194,13 +194,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(float*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(float*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisOffset)) = value;
 				}
 			}
 
@@ -212,13 +212,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTimestamp)) = value;
 				}
 			}
 
@@ -226,13 +226,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousTimestamp)) = value;
 				}
 			}
 
@@ -240,13 +240,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime)) = value;
 				}
 			}
 
@@ -254,13 +254,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					return *(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					return *(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime));
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					*(double*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime)) = value;
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(double*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime)) = value;
 				}
 			}
 
@@ -272,10 +272,10 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A zero pointer means the native field holds null. It must return null here
 					// rather than being handed to the pool.
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement));
 					ControllerState result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -292,12 +292,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A plain pointer store would skip the write barrier, and the garbage
 					// collector could then miss the new reference and free the object while it is
 					// still in use. Assigning null stores a zero pointer, and the getter then
 					// returns null.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveElement)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -308,9 +308,9 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A zero pointer means the native field holds null.
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement));
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement));
 					ControllerState result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -324,10 +324,10 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Goes through the write barrier for the same reason as ActiveElement. Null
 					// clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -338,8 +338,8 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder));
 					Rewired.ButtonStateRecorder result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -353,10 +353,10 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The write barrier keeps the recorder reachable for the garbage collector.
 					// Null clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -367,8 +367,8 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-					IntPtr val2 = *(IntPtr*)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder));
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder));
 					Rewired.ButtonStateRecorder result;
 					if (val2 == IntPtr.Zero)
 					{
@@ -382,10 +382,10 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				}
 				set
 				{
-					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The write barrier is needed here for the same reason as the other reference
 					// setters.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

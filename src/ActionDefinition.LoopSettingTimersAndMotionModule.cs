@@ -270,7 +270,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(loopTypeFieldPtr));
-				return *(UpdateLoopType*)(void*)ptr;
+				return *(UpdateLoopType*)ptr;
 			}
 			// No write barrier is needed here because the field holds a value, not an object
 			// reference.

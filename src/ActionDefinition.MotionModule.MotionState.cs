@@ -38,12 +38,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				// Throws on a collected or null native object before the invoke, instead of
 				// passing a zero pointer to native code.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = default(IntPtr);
 				IntPtr* intPtr = default(IntPtr*);
 				// No arguments are passed, so the argument array stays null; any native exception
 				// comes back through arg rather than being thrown.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
 				// Rethrows a native exception as a managed one, so callers see failures from the
 				// update routine.
 				Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -52,10 +52,10 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			[CallerCount(0)]
 			public unsafe void RunLateUpdate()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = default(IntPtr);
 				IntPtr* intPtr = default(IntPtr*);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunLateUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr_RunLateUpdate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 
@@ -69,7 +69,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				nint arg = default(IntPtr);
 				IntPtr* intPtr = default(IntPtr*);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref arg);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.MotionModule.MotionState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 
@@ -88,14 +88,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					// The field lives at the object address plus its native offset; the Vector3 is
 					// read in place, so the value returned is a copy.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector);
-					return *(Vector3*)(void*)intPtr;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector);
+					return *(Vector3*)intPtr;
 				}
 				// Writes straight into native memory, with no native setter or change notification
 				// run.
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector)) = value;
+					*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_FirstVector)) = value;
 				}
 			}
 
@@ -103,12 +103,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector);
-					return *(Vector3*)(void*)intPtr;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector);
+					return *(Vector3*)intPtr;
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector)) = value;
+					*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_SecondVector)) = value;
 				}
 			}
 
@@ -116,12 +116,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector);
-					return *(Vector3*)(void*)intPtr;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector);
+					return *(Vector3*)intPtr;
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector)) = value;
+					*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionDefinition.MotionModule.MotionState.NativeFieldInfoPtr_ThirdVector)) = value;
 				}
 			}
 		}

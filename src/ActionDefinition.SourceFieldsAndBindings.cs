@@ -20,12 +20,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			// Value-type fields are read and written in place at the runtime-reported field
 			// offset, with no barrier since no reference is stored.
-			return *(int*)(void*)fieldPtr;
+			return *(int*)fieldPtr;
 		}
 		set
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-			*(int*)(void*)fieldPtr = value;
+			*(int*)fieldPtr = value;
 		}
 	}
 
@@ -39,7 +39,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources);
 			// The field holds a native object pointer; zero maps to null, otherwise the pool
 			// returns a managed wrapper for that pointer.
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 			Il2CppReferenceArray<InputSourceItem> objectT;
 			if (fieldPtrValue == IntPtr.Zero)
 			{
@@ -66,7 +66,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList);
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 			List<InputActionSourceData> objectT;
 			if (fieldPtrValue == IntPtr.Zero)
 			{
@@ -94,7 +94,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData);
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 			ReadOnlyCollection<InputActionSourceData> objectT;
 			if (fieldPtrValue == IntPtr.Zero)
 			{
@@ -118,12 +118,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
-			return *(bool*)(void*)fieldPtr;
+			return *(bool*)fieldPtr;
 		}
 		set
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
-			*(bool*)(void*)fieldPtr = value;
+			*(bool*)fieldPtr = value;
 		}
 	}
 
@@ -132,12 +132,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
-			return *(bool*)(void*)fieldPtr;
+			return *(bool*)fieldPtr;
 		}
 		set
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
-			*(bool*)(void*)fieldPtr = value;
+			*(bool*)fieldPtr = value;
 		}
 	}
 
@@ -148,12 +148,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 			// Stored as the enum's underlying integer at the same width, so any integer value
 			// written here lands in the native field unchecked.
-			return *(ActivityState*)(void*)fieldPtr;
+			return *(ActivityState*)fieldPtr;
 		}
 		set
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
-			*(ActivityState*)(void*)fieldPtr = value;
+			*(ActivityState*)fieldPtr = value;
 		}
 	}
 
@@ -202,7 +202,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The runtime invoke returns a boxed value, so the bool is read by unboxing the
 				// returned object; a null return here would fault on unbox.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 		[CallerCount(0)]
@@ -258,7 +258,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 				Il2CppReferenceArray<LoopSettingEntry> objectT;
 				if (fieldPtrValue == IntPtr.Zero)
 				{
@@ -286,7 +286,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIndicesFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 				Il2CppStructArray<int> objectT;
 				if (fieldPtrValue == IntPtr.Zero)
 				{
@@ -313,12 +313,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePriorityFieldInfo);
-				return *(int*)(void*)fieldPtr;
+				return *(int*)fieldPtr;
 			}
 			set
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePriorityFieldInfo);
-				*(int*)(void*)fieldPtr = value;
+				*(int*)fieldPtr = value;
 			}
 		}
 
@@ -331,7 +331,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeActiveEntryFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
 				LoopSettingEntry objectT;
 				if (fieldPtrValue == IntPtr.Zero)
 				{

@@ -24,7 +24,7 @@ public sealed partial class ActionDefinition : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool comes back boxed as a native object. Unboxing gives a pointer to its payload,
 		// which is read directly.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -35,7 +35,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -47,7 +47,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsReady_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -59,7 +59,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_HasChanges_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -71,7 +71,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -83,7 +83,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsListening_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -95,7 +95,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -107,7 +107,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(1)]
@@ -119,7 +119,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_ShouldRefresh_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -130,7 +130,7 @@ public sealed partial class ActionDefinition : Object
 		void** intPtr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsVisible_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(3)]
@@ -144,7 +144,7 @@ public sealed partial class ActionDefinition : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed payload is read as an 8-byte double. It is returned exactly as the native side
 		// produced it.
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(3)]
@@ -158,7 +158,7 @@ public sealed partial class ActionDefinition : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// No clamping or range check happens here. Whatever progress value the native code
 		// computes, including negative or above-one values, reaches the caller unchanged.
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -171,7 +171,7 @@ public sealed partial class ActionDefinition : Object
 		// regardless of access, which is how this public wrapper exposes it.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_CheckInputConflicts_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -216,7 +216,7 @@ public sealed partial class ActionDefinition : Object
 		// the slots by position, so the count and order must match its signature.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

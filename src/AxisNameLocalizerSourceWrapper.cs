@@ -330,8 +330,8 @@ public class AxisNameLocalizerSourceWrapper : LocalizedNameEntry
         {
             // The field address is the object pointer plus the field offset, computed again on
             // each read. The value at that address is a native string pointer.
-            nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_PrimaryLabel));
-            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)ptr);
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_PrimaryLabel));
+            return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
         }
         set
         {
@@ -341,7 +341,7 @@ public class AxisNameLocalizerSourceWrapper : LocalizedNameEntry
             // The write goes through the garbage collector's write barrier, because the new string
             // is a managed reference stored inside a native object. A plain pointer store would
             // skip the barrier.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_PrimaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_PrimaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     /// <summary>
@@ -351,13 +351,13 @@ public class AxisNameLocalizerSourceWrapper : LocalizedNameEntry
     {
         get
         {
-            nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_SecondaryLabel));
-            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)ptr);
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_SecondaryLabel));
+            return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
         }
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_SecondaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_SecondaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     /// <summary>
@@ -367,13 +367,13 @@ public class AxisNameLocalizerSourceWrapper : LocalizedNameEntry
     {
         get
         {
-            nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_TertiaryLabel));
-            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)ptr);
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_TertiaryLabel));
+            return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
         }
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_TertiaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_TertiaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     /// <summary>
@@ -383,13 +383,13 @@ public class AxisNameLocalizerSourceWrapper : LocalizedNameEntry
     {
         get
         {
-            nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_QuaternaryLabel));
-            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)ptr);
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_QuaternaryLabel));
+            return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
         }
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_QuaternaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(AxisNameLocalizerSourceWrapper.NativeFieldInfoPtr_QuaternaryLabel)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -197,7 +197,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 				// Reference fields are read in place. The object address plus the field's offset
 				// gives the slot, and the slot holds the pointer of the referenced object.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				// An empty slot maps to null instead of to a wrapper around a zero pointer.
 				if (intPtr2 == IntPtr.Zero) {
@@ -224,7 +224,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -259,7 +259,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The bool result comes back boxed. Unboxing yields a pointer to the value inside the
 			// box, which is read here as a single bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -289,7 +289,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -312,18 +312,18 @@ public class ControllerLayout : Il2CppSystem.Object {
 				// Value fields are read directly at the offset. The unsigned offset is widened
 				// through ulong to long so the addition is done in 64 bits; for example, an object
 				// at 0x1000 with offset 24 reads at 0x1018.
-				return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
 			}
 			// Plain values hold no references, so they are written without a write barrier.
 			set {
-				*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -353,7 +353,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -383,7 +383,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -403,17 +403,17 @@ public class ControllerLayout : Il2CppSystem.Object {
 				// The enum value is reinterpreted in place, so UpdateLoopType must keep the same
 				// underlying size as the native field, or neighbouring bytes are read or
 				// overwritten.
-				return *(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
+				return *(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
 			}
 			set {
-				*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
+				*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -443,7 +443,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldInvoke_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -473,7 +473,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -492,17 +492,17 @@ public class ControllerLayout : Il2CppSystem.Object {
 			get {
 				// The value is reinterpreted in place, as with UpdateLoop; InputActionEventType
 				// must match the native field's size.
-				return *(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
+				return *(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
 			}
 			set {
-				*(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
+				*(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -532,7 +532,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAccepted_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -564,7 +564,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -583,26 +583,26 @@ public class ControllerLayout : Il2CppSystem.Object {
 			get {
 				// Reinterpreted in place, like every enum field here, so the managed and native
 				// sizes must agree.
-				return *(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
+				return *(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
 			}
 			set {
-				*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
+				*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
 			}
 		}
 
 		public unsafe int ActionId {
 			get {
-				return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
 			}
 			set {
-				*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -632,7 +632,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEligible_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -666,7 +666,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -685,35 +685,35 @@ public class ControllerLayout : Il2CppSystem.Object {
 			get {
 				// Same in-place enum read as the other filters; the managed enum size must match
 				// the native field.
-				return *(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
+				return *(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
 			}
 			set {
-				*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
+				*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
 			}
 		}
 
 		public unsafe int ActionId {
 			get {
-				return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
 			}
 			set {
-				*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
 			}
 		}
 
 		public unsafe InputActionEventType EventType {
 			get {
-				return *(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
+				return *(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
 			}
 			set {
-				*(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
+				*(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -743,7 +743,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allows_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -775,7 +775,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -792,26 +792,26 @@ public class ControllerLayout : Il2CppSystem.Object {
 
 		public unsafe UpdateLoopType UpdateLoop {
 			get {
-				return *(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
+				return *(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
 			}
 			set {
-				*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
+				*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
 			}
 		}
 
 		public unsafe InputActionEventType EventType {
 			get {
-				return *(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
+				return *(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
 			}
 			set {
-				*(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
+				*(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -841,7 +841,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Selects_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -873,7 +873,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -890,26 +890,26 @@ public class ControllerLayout : Il2CppSystem.Object {
 
 		public unsafe int ActionId {
 			get {
-				return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
 			}
 			set {
-				*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
 			}
 		}
 
 		public unsafe InputActionEventType EventType {
 			get {
-				return *(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
+				return *(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
 			}
 			set {
-				*(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
+				*(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
 			}
 		}
 
 		public unsafe Il2CppSystem.Predicate<Entry> CachedPredicate {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedPredicate);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Predicate<Entry> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -939,7 +939,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 			*array = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Permits_Internal_Boolean_Entry_0, this.Pointer, (void**)array, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -1020,10 +1020,10 @@ public class ControllerLayout : Il2CppSystem.Object {
 	/// </summary>
 	public unsafe bool IsDirty {
 		get {
-			return *(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)));
+			return *(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)));
 		}
 		set {
-			*(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty))) = value;
+			*(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty))) = value;
 		}
 	}
 
@@ -1034,7 +1034,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 	public unsafe Il2CppReferenceArray<AList<Entry>> EntryLists {
 		get {
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryLists);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppReferenceArray<AList<Entry>> o;
 			if (intPtr2 == IntPtr.Zero) {
 				o = null;
@@ -1055,7 +1055,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 	public unsafe Il2CppStructArray<int> ListIndices {
 		get {
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListIndices);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppStructArray<int> o;
 			if (intPtr2 == IntPtr.Zero) {
 				o = null;
@@ -1075,10 +1075,10 @@ public class ControllerLayout : Il2CppSystem.Object {
 	/// </summary>
 	public unsafe int EntryCount {
 		get {
-			return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryCount)));
+			return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryCount)));
 		}
 		set {
-			*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryCount))) = value;
+			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntryCount))) = value;
 		}
 	}
 
@@ -1087,10 +1087,10 @@ public class ControllerLayout : Il2CppSystem.Object {
 	/// </summary>
 	public unsafe int ListCount {
 		get {
-			return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListCount)));
+			return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListCount)));
 		}
 		set {
-			*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListCount))) = value;
+			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListCount))) = value;
 		}
 	}
 
@@ -1132,7 +1132,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppSystem.Action<InputActionEventData> Callback {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<InputActionEventData> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;
@@ -1152,28 +1152,28 @@ public class ControllerLayout : Il2CppSystem.Object {
 		/// </summary>
 		public unsafe UpdateLoopType UpdateLoop {
 			get {
-				return *(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
+				return *(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)));
 			}
 			set {
-				*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
+				*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop))) = value;
 			}
 		}
 
 		public unsafe InputActionEventType EventType {
 			get {
-				return *(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
+				return *(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType)));
 			}
 			set {
-				*(InputActionEventType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
+				*(InputActionEventType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventType))) = value;
 			}
 		}
 
 		public unsafe int ActionId {
 			get {
-				return *(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)));
 			}
 			set {
-				*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId))) = value;
 			}
 		}
 
@@ -1182,10 +1182,10 @@ public class ControllerLayout : Il2CppSystem.Object {
 		/// </summary>
 		public unsafe bool Enabled {
 			get {
-				return *(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled)));
+				return *(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled)));
 			}
 			set {
-				*(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled))) = value;
+				*(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enabled))) = value;
 			}
 		}
 
@@ -1195,7 +1195,7 @@ public class ControllerLayout : Il2CppSystem.Object {
 		public unsafe Il2CppStructArray<float> Values {
 			get {
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Values);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppStructArray<float> o;
 				if (intPtr2 == IntPtr.Zero) {
 					o = null;

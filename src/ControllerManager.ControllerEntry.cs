@@ -67,7 +67,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         [CallerCount(0)]
         public unsafe void System_IDisposable_Dispose()
         {
-            var __this = (Il2CppObjectBase)this;
+            var __this = this;
             void** __args = null;
             IntPtr exc;
             IntPtr ret;
@@ -89,7 +89,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17310, XrefRangeEnd = 17312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            var __this = (Il2CppObjectBase)this;
+            var __this = this;
             void** __args = null;
             IntPtr exc;
             IntPtr ret;
@@ -112,7 +112,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                var __this = (Il2CppObjectBase)this;
+                var __this = this;
                 void** __args = null;
                 IntPtr exc;
                 IntPtr ret;
@@ -134,7 +134,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 6241, RefRangeEnd = 6255, XrefRangeStart = 6241, XrefRangeEnd = 6255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            var __this = (Il2CppObjectBase)this;
+            var __this = this;
             void** __args = null;
             IntPtr exc;
             IntPtr ret;
@@ -154,7 +154,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                var __this = (Il2CppObjectBase)this;
+                var __this = this;
                 void** __args = null;
                 IntPtr exc;
                 IntPtr ret;
@@ -174,7 +174,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17312, XrefRangeEnd = 17317, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.CustomController> System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator()
         {
-            var __this = (Il2CppObjectBase)this;
+            var __this = this;
             void** __args = null;
             IntPtr exc;
             IntPtr ret;
@@ -192,7 +192,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
-            var __this = (Il2CppObjectBase)this;
+            var __this = this;
             void** __args = null;
             IntPtr exc;
             IntPtr ret;

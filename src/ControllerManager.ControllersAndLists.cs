@@ -53,7 +53,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Value-type results come back boxed. Unboxing yields the payload's address, which is read
 		// here as a ControllerType.
-		return *(ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(ControllerType*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -64,7 +64,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The runtime takes its arguments as an array of pointers, one slot here. A null handler
 		// goes in as a zero pointer, so the native side receives null.
-		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)handler).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : handler.Pointer };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
@@ -77,7 +77,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// Passes the handler the same way as AddActiveControllerChangedHandler, with null sent as
 		// a zero pointer.
-		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)handler).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (handler == null) ? IntPtr.Zero : handler.Pointer };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
@@ -125,7 +125,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerCount2_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The Int32 result arrives boxed and is read through the unboxed payload address.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -135,7 +135,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr* value = stackalloc IntPtr[1] { (behaviors == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)behaviors).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (behaviors == null) ? IntPtr.Zero : behaviors.Pointer };
 		// The list is passed as the single pointer argument. A null list goes in as a zero
 		// pointer.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
@@ -150,7 +150,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The bridged controller is passed as the single pointer argument, and null is sent as
 		// zero.
-		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : controller.Pointer };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
@@ -173,11 +173,11 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The controller is passed as the single pointer argument, and null is sent as zero. The
 		// Boolean answer comes back boxed.
-		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : controller.Pointer };
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The Boolean result arrives boxed and is read through the unboxed payload address.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -187,10 +187,10 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		// Argument and result are handled the same way as in HasCustomController.
-		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : ((IntPtr)((Il2CppObjectBase)controller).Pointer) };
+		IntPtr* value = stackalloc IntPtr[1] { (controller == null) ? IntPtr.Zero : controller.Pointer };
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerRegistered_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -228,7 +228,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			// The field's address is the object's base pointer plus the runtime-reported field
 			// offset. The stored reference is read directly, with no method call.
 			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero reference comes back as null. Otherwise the pool returns a wrapper for that
 			// native list.
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Joystick>>(intPtr);
@@ -248,7 +248,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AvailableJoysticks));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero reference comes back as null, as with Joysticks.
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Joystick>>(intPtr);
 		}
@@ -265,7 +265,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomController>>(intPtr);
 		}
 		set
@@ -281,7 +281,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Controller>>(intPtr);
 		}
 		set
@@ -297,7 +297,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyControllers));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero reference comes back as null. Otherwise the result is a wrapper over the
 			// stored native collection.
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Controller>>(intPtr);

@@ -29,7 +29,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				// The store goes through the IL2CPP write barrier so the native garbage collector
 				// sees the new reference. A raw pointer write would skip the barrier. A null value
 				// is stored as a zero pointer, which clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.currentFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.currentFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -38,7 +38,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.threadIdFieldInfoPtr));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			// The int field holds no object reference, so it is written in place without a write
 			// barrier.
@@ -59,7 +59,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.ownerFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.ownerFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -78,7 +78,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Each assignment allocates a new native string and stores it through the write
 				// barrier, like the object fields.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -93,7 +93,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameArgumentFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.nameArgumentFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -102,7 +102,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.indexFieldInfoPtr));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			set
 			{
@@ -115,7 +115,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerManager.CustomControllerEnumerator.countFieldInfoPtr));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			set
 			{

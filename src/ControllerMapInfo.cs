@@ -42,7 +42,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 			// The field offset is looked up on every access and added to this object's native base
 			// address.
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -55,7 +55,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -70,7 +70,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier);
 			// The Guid is copied out by value, so changing the returned copy leaves the native
 			// field unchanged.
-			return *(Il2CppSystem.Guid*)(void*)intPtr;
+			return *(Il2CppSystem.Guid*)intPtr;
 		}
 		set
 		{
@@ -83,7 +83,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source);
-			return *(InputSource*)(void*)intPtr;
+			return *(InputSource*)intPtr;
 		}
 		set
 		{
@@ -98,7 +98,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
 			// Each read builds a new managed string from the native one, so repeated reads
 			// allocate.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -115,7 +115,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -129,7 +129,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilePath);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -143,7 +143,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxSlots);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -156,7 +156,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -169,7 +169,7 @@ public class ControllerMapInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero field maps to null instead of a wrapper around a null pointer.
 			if (intPtr2 == IntPtr.Zero)
 			{

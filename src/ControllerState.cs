@@ -243,7 +243,7 @@ public unsafe class ControllerState : Il2CppSystem.Object {
             // Reference fields must be stored through the GC write barrier so the collector tracks
             // the new array; assigning null stores a zero pointer, since the non-NotNull
             // conversion is used for the value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public bool IsCollapsed {

@@ -185,7 +185,7 @@ public sealed class DeviceLocalizationBridge2 : KeyedGlyphHolder
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool; unboxing reads its payload directly, so a null
         // return here would fault rather than yield false.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
     
     /// <summary>

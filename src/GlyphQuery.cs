@@ -295,7 +295,7 @@ public class GlyphQuery : Il2CppSystem.Object
 			// Fields are read directly at their native offset, bypassing any native getter. The
 			// offset is fetched on every access.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Node));
-			IntPtr num = *(IntPtr*)(void*)intPtr;
+			IntPtr num = *(IntPtr*)intPtr;
 			// A zero pointer in the field yields null, never an empty wrapper.
 			if (num == IntPtr.Zero)
 			{
@@ -308,7 +308,7 @@ public class GlyphQuery : Il2CppSystem.Object
 			IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// sees the new reference. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)(void*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Node)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Node)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -317,7 +317,7 @@ public class GlyphQuery : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph));
-			IntPtr num = *(IntPtr*)(void*)intPtr;
+			IntPtr num = *(IntPtr*)intPtr;
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -327,7 +327,7 @@ public class GlyphQuery : Il2CppSystem.Object
 		set
 		{
 			IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)(void*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -338,14 +338,14 @@ public class GlyphQuery : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
 			// The Id is copied by value straight out of the object's memory, so the managed struct
 			// layout must match the native one.
-			return *(Rewired.Utils.Classes.Data.Id*)(void*)intPtr;
+			return *(Rewired.Utils.Classes.Data.Id*)intPtr;
 		}
 		set
 		{
 			// Written as plain bytes with no write barrier. The Id holds no managed references for
 			// the collector to track.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
-			*(Rewired.Utils.Classes.Data.Id*)(void*)intPtr = value;
+			*(Rewired.Utils.Classes.Data.Id*)intPtr = value;
 		}
 	}
 
@@ -358,7 +358,7 @@ public class GlyphQuery : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupsByIndex));
-			IntPtr num = *(IntPtr*)(void*)intPtr;
+			IntPtr num = *(IntPtr*)intPtr;
 			if (num == IntPtr.Zero)
 			{
 				return null;
@@ -368,7 +368,7 @@ public class GlyphQuery : Il2CppSystem.Object
 		set
 		{
 			IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)(void*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupsByIndex)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GroupsByIndex)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -378,12 +378,12 @@ public class GlyphQuery : Il2CppSystem.Object
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
 			// The flag is read as a single byte at the field offset.
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
-			*(bool*)(void*)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -504,7 +504,7 @@ public class GlyphQuery : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph));
-				IntPtr num = *(IntPtr*)(void*)intPtr;
+				IntPtr num = *(IntPtr*)intPtr;
 				if (num == IntPtr.Zero)
 				{
 					return null;
@@ -514,7 +514,7 @@ public class GlyphQuery : Il2CppSystem.Object
 			set
 			{
 				IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)(void*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (IntPtr)((byte*)nativeObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Glyph)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -524,12 +524,12 @@ public class GlyphQuery : Il2CppSystem.Object
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 				// Index is a plain int stored in the boxed copy's memory.
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-				*(int*)(void*)intPtr = value;
+				*(int*)intPtr = value;
 			}
 		}
 	}

@@ -145,7 +145,7 @@ public sealed class GuiTextBridge : Il2CppSystem.Object
 		{
 			// The field address is the object base plus the offset the runtime reports for this
 			// field.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_TextComponent));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_TextComponent));
 			// A zero field maps to null. Otherwise the pool supplies the managed wrapper for that
 			// native pointer.
 			GUIText result = ((*(IntPtr*)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GUIText>(*(IntPtr*)intPtr));
@@ -158,7 +158,7 @@ public sealed class GuiTextBridge : Il2CppSystem.Object
 
 			// The GC write barrier is required when storing a reference, so the native collector
 			// sees the new object. A raw pointer store could let it miss the reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_TextComponent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_TextComponent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -166,7 +166,7 @@ public sealed class GuiTextBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Label));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Label));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
@@ -178,7 +178,7 @@ public sealed class GuiTextBridge : Il2CppSystem.Object
 
 			// The string is a native reference too, so it is stored through the write barrier like
 			// the text element.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Label)), intPtr2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Label)), intPtr2);
 		}
 	}
 
@@ -186,12 +186,12 @@ public sealed class GuiTextBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Index));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Index));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Index)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GuiTextBridge.NativeFieldInfoPtr_Index)) = value;
 		}
 	}
 

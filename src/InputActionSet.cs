@@ -139,7 +139,7 @@ public class InputActionSet : Il2CppSystem.Object
             // The native call returns an int boxed as an object, so the value is unboxed and read
             // as 4 bytes. A native exception is raised before this point, so a null box is never
             // unboxed here.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
     
@@ -153,7 +153,7 @@ public class InputActionSet : Il2CppSystem.Object
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Revision_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
     
@@ -198,8 +198,8 @@ public class InputActionSet : Il2CppSystem.Object
             // that the runtime reports. The offset is looked up on every access instead of being
             // cached, so a field renamed in the native class fails back in the static constructor,
             // not here.
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionArray);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionArray);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<Rewired.InputAction> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -219,7 +219,7 @@ public class InputActionSet : Il2CppSystem.Object
             // Reference fields must be stored through the write barrier so the native garbage
             // collector sees the new reference. A plain pointer store here could let the collector
             // free the assigned object while the field still points to it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionArray), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionArray), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -227,8 +227,8 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntriesByName);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntriesByName);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Rewired.Utils.Classes.Data.ADictionary<string, InputActionEntry> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -243,7 +243,7 @@ public class InputActionSet : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntriesByName), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntriesByName), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -251,8 +251,8 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<InputActionEntry> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -267,7 +267,7 @@ public class InputActionSet : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -279,8 +279,8 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyActions);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyActions);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             ReadOnlyCollection<Rewired.InputAction> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -295,7 +295,7 @@ public class InputActionSet : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyActions), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyActions), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -303,14 +303,14 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
             // Value fields are read in place as 4-byte ints, and no barrier is needed because they
             // hold no references.
-            return *(int*)(void*)intPtr;
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
+            *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
         }
     }
     
@@ -318,12 +318,12 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode);
-            return *(int*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode);
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
+            *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
         }
     }
     
@@ -331,8 +331,8 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.List<string> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -347,7 +347,7 @@ public class InputActionSet : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -355,8 +355,8 @@ public class InputActionSet : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.List<int> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -371,7 +371,7 @@ public class InputActionSet : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -411,8 +411,8 @@ public class InputActionSet : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Rewired.InputAction result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -429,7 +429,7 @@ public class InputActionSet : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The same write-barrier rule applies as for the outer reference fields. An
                 // assigned action must be stored through the barrier to stay alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -437,12 +437,12 @@ public class InputActionSet : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
+                *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
             }
         }
         
@@ -450,12 +450,12 @@ public class InputActionSet : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+                *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
             }
         }
     }

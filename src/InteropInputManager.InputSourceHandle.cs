@@ -67,12 +67,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 				{
 					// The field offset is queried from the runtime on each access rather than
 					// cached, and the int is read directly from native memory at that offset.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.indexFieldInfoPtr));
-					return *(int*)(void*)intPtr;
+					IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.indexFieldInfoPtr));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.indexFieldInfoPtr)) = value;
+					*(int*)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.indexFieldInfoPtr)) = value;
 				}
 			}
 
@@ -80,12 +80,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value));
-					return *(int*)(void*)intPtr;
+					IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value)) = value;
+					*(int*)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Value)) = value;
 				}
 			}
 
@@ -93,11 +93,11 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label));
+					IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label));
 					// The field holds a native string pointer; it is read at the field's offset
 					// and converted to a new managed string on every get, so changes to the
 					// returned string never reach the native object.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
@@ -105,7 +105,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 					// Reference fields are written through the GC write barrier rather than by a
 					// raw pointer store, so the native collector sees the new string and does not
 					// free it while the record still holds it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -113,12 +113,12 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags));
-					return *(int*)(void*)intPtr;
+					IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags)) = value;
+					*(int*)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Flags)) = value;
 				}
 			}
 
@@ -126,15 +126,15 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name));
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name));
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
 					IntPtr pointer = this.Pointer;
 					// Same barrier rule as Label: the managed string is converted to a native
 					// string and stored through the write barrier, never by a raw pointer store.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(InputSourceHandle.JoystickRecord.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 

@@ -189,7 +189,7 @@ public partial class InteropInputManager : Rewired.PlatformInputManager
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns a boxed Int32, so the pointer must be unboxed and read as
 			// an int; the managed result is a copy of that value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
 

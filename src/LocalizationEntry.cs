@@ -44,7 +44,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token));
 			// The record is copied out by value, so changing the returned copy does not change the
 			// native object; assign Token to write it back.
-			return *(LocaleRecord*)(void*)intPtr;
+			return *(LocaleRecord*)intPtr;
 		}
 		set
 		{
@@ -57,7 +57,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		get
 		{
 			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-			return *(int*)(void*)value;
+			return *(int*)value;
 		}
 		set
 		{
@@ -70,7 +70,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		get
 		{
 			IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization));
-			IntPtr pointer = *(IntPtr*)(void*)o;
+			IntPtr pointer = *(IntPtr*)o;
 			// A zero field means no object is assigned, so null is returned instead of asking the
 			// pool to wrap a null pointer.
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<DeviceLocalizationInfo>(pointer);
@@ -145,7 +145,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, which is unboxed and read directly; this assumes
 		// the call always returns a boxed value once no exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]

@@ -226,7 +226,7 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Matches2 returns a boxed native bool. It is unboxed and read in place, so val must be
 		// non-null, which holds only when no exception was raised on the previous line.
-		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
 
 	public DeviceLocalizationRecord(nint pointer)
@@ -240,15 +240,15 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 		{
 			// The field offset is looked up on every access rather than cached. NotNull throws
 			// when this wrapper has no native object, which keeps reads off address zero.
-			IntPtr ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
+			IntPtr ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
 			// LocaleRecord is copied by value out of the object's memory at the field offset.
 			// Editing the returned copy does not change the native field, so assign through the
 			// setter instead.
-			return *(LocaleRecord*)(void*)ptr;
+			return *(LocaleRecord*)ptr;
 		}
 		set
 		{
-			*(LocaleRecord*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)) = value;
+			*(LocaleRecord*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)) = value;
 		}
 	}
 
@@ -256,12 +256,12 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 	{
 		get
 		{
-			IntPtr ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
+			*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 		}
 	}
 
@@ -269,10 +269,10 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 	{
 		get
 		{
-			IntPtr ptr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization));
+			IntPtr ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization));
 			// The field holds a native object pointer, not an inline struct. It is read as nint
 			// and wrapped through the object pool, and zero maps to null.
-			nint intPtr = *(nint*)(void*)ptr;
+			nint intPtr = *(nint*)ptr;
 			Rewired.Internal.Localization.DeviceLocalizationInfo deviceLocalizationInfo;
 			if (intPtr == 0)
 			{
@@ -290,7 +290,7 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 			// Reference fields are written through the GC write barrier rather than a raw pointer
 			// store, so the native collector sees the new reference. A null value stores a zero
 			// pointer and clears the field.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -200,7 +200,7 @@ public sealed unsafe class LocalizedDevice : LocalizedLabelHolder
 			// Storing a reference into a native object field goes through the GC write barrier so
 			// the collector sees the new reference; a plain pointer write here could let the
 			// stored object be collected or missed. A null value is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizationInfoValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizationInfoValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -74,7 +74,7 @@ public class LocalizedLabelHolder : LocalizationGroup
         {
             // The slot address is the object base plus the field offset read at runtime, so the
             // field layout is never fixed at compile time.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryLabel));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryLabel));
             IntPtr obj = *(IntPtr*)ptr;
             // A zero pointer in the field maps to null; otherwise the object pool returns a
             // wrapper for the same native object, so writes through it reach the live label.
@@ -87,14 +87,14 @@ public class LocalizedLabelHolder : LocalizationGroup
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a raw pointer write here could let the label be collected while still referenced.
             // Assigning null stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(source, (IntPtr)((byte*)(void*)source + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(source, (IntPtr)((byte*)source + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe Rewired.Internal.Localization.LocalizedString SecondaryLabel
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLabel));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLabel));
             IntPtr obj = *(IntPtr*)ptr;
             return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Internal.Localization.LocalizedString>(obj);
         }
@@ -103,7 +103,7 @@ public class LocalizedLabelHolder : LocalizationGroup
         {
             IntPtr source = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as PrimaryLabel; null clears the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(source, (IntPtr)((byte*)(void*)source + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(source, (IntPtr)((byte*)source + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -70,7 +70,7 @@ public class NativeComponentProxy : GlyphQuery {
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native getter returns the struct boxed; unboxing yields a pointer into that box,
             // and dereferencing copies the value out before the box can be collected.
-            return *(LocalizationGroup.ComponentState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(LocalizationGroup.ComponentState*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -82,7 +82,7 @@ public class NativeComponentProxy : GlyphQuery {
             IntPtr* intPtr = null;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentConfig, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            return *(LocalizationGroup.ComponentConfig*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(LocalizationGroup.ComponentConfig*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 
@@ -123,7 +123,7 @@ public class NativeComponentProxy : GlyphQuery {
         Il2CppException.RaiseExceptionIfNecessary(num);
         // The boolean comes back boxed like any value-type result and is unboxed the same way as
         // the getters above.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CachedScanResults(RefRangeStart = 68462, RefRangeEnd = 68464, XrefRangeStart = 68458, XrefRangeEnd = 68462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -158,7 +158,7 @@ public class NativeComponentProxy : GlyphQuery {
             // address, so this reads the struct in place without calling any native method or
             // getter.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-            return *(LocalizationGroup.ComponentState*)(void*)intPtr;
+            return *(LocalizationGroup.ComponentState*)intPtr;
         }
         set {
             *(LocalizationGroup.ComponentState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
@@ -168,7 +168,7 @@ public class NativeComponentProxy : GlyphQuery {
     public unsafe LocalizationGroup.ComponentConfig Config {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config));
-            return *(LocalizationGroup.ComponentConfig*)(void*)intPtr;
+            return *(LocalizationGroup.ComponentConfig*)intPtr;
         }
         set {
             *(LocalizationGroup.ComponentConfig*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) = value;

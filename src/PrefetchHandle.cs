@@ -37,7 +37,7 @@ public sealed class PrefetchHandle : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback);
             // A stored zero pointer means no callback, so the getter returns null instead of
             // wrapping address zero.
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 != (IntPtr)0) ? (Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2)) : null;
         }
         set
@@ -57,11 +57,11 @@ public sealed class PrefetchHandle : Il2CppSystem.Object
             // The value type is read in place at the field offset, so the Id layout must match the
             // native field exactly.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier);
-            return *(Id*)(void*)intPtr;
+            return *(Id*)intPtr;
         }
         set
         {
-            *(Id*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier)) = value;
+            *(Id*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier)) = value;
         }
     }
 
@@ -72,11 +72,11 @@ public sealed class PrefetchHandle : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
             // Read as one byte at the field offset; the native bool field is expected to have the
             // same size.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
         }
     }
 

@@ -44,8 +44,8 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 		// three.
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)assemblies);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)configVars);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(assemblies);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(configVars);
 		// Static native method, so the instance argument is IntPtr.Zero. The slots in ptr must
 		// match the native parameter order exactly: name, assemblies, configVars.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeConfigLoader, IntPtr.Zero, (void**)ptr, ref intPtr);
@@ -100,7 +100,7 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)platformType);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(platformType);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlatformInitializer, IntPtr.Zero, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
@@ -236,7 +236,7 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 		{
 			// Stores the native object behind value. Later changes to the same list are seen by
 			// native code because it is the same object.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ConfigAssemblies, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ConfigAssemblies, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -264,8 +264,8 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)destination);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
 			// Static call with no return value. Failure shows up only as a thrown exception on the
 			// next line.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyStream, IntPtr.Zero, (void**)ptr, ref intPtr);
@@ -313,7 +313,7 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 				ptr[1] = IL2CPP.ManagedStringToIl2Cpp(key);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformBytes, IntPtr.Zero, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -341,7 +341,7 @@ public abstract class RuntimeBridge : Il2CppSystem.Object
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
 				// The encoding object is forwarded to native code. A null encoding passes a zero
 				// pointer.
-				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)encoding);
+				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(encoding);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenTextStream, IntPtr.Zero, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;

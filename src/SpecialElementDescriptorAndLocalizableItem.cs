@@ -39,11 +39,11 @@ public class LocalizableItem : Il2CppObjectBase {
     [CallerCount(0)]
     public virtual unsafe void Localize() {
         // Throws before any native call if this wrapper holds no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var returnedException = IntPtr.Zero;
         // Resolves the override on the object's actual native class, so a subclass's Localize runs
         // rather than the abstract base slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Localize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Localize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
         // A native exception comes back through returnedException and is rethrown here as a
         // managed one.
         Il2CppException.RaiseExceptionIfNecessary(returnedException);

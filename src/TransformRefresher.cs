@@ -44,7 +44,7 @@ public class TransformRefresher : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native invoke returns a boxed bool, so the result is unboxed and read in place
 			// rather than cast from the returned pointer.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

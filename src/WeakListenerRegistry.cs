@@ -48,7 +48,7 @@ public sealed class WeakListenerRegistry<T> : Il2CppSystem.Object where T : clas
 			}
 			// The native getter hands back a boxed float, so the value is read through the unboxed
 			// pointer. Casting the returned pointer straight to float would read the box header.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
