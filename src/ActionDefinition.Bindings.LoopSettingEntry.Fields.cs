@@ -311,16 +311,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A zero pointer means the native field holds null.
 					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingElement));
-					ControllerState result;
-					if (val2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<ControllerState>(val2);
-					}
-					return result;
+					return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerState>(val2);
 				}
 				set
 				{
@@ -340,16 +331,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecorder));
-					Rewired.ButtonStateRecorder result;
-					if (val2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.ButtonStateRecorder>(val2);
-					}
-					return result;
+					return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.ButtonStateRecorder>(val2);
 				}
 				set
 				{
@@ -369,16 +351,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr val2 = *(IntPtr*)((nint)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousRecorder));
-					Rewired.ButtonStateRecorder result;
-					if (val2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.ButtonStateRecorder>(val2);
-					}
-					return result;
+					return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.ButtonStateRecorder>(val2);
 				}
 				set
 				{

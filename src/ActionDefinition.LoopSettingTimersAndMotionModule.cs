@@ -50,16 +50,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
-					ControllerAxis result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<ControllerAxis>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerAxis>(intPtr);
 				}
 				set
 				{
@@ -74,16 +65,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
-					TimerAbs result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<TimerAbs>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimerAbs>(intPtr);
 				}
 				set
 				{
@@ -98,16 +80,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
-					TimerAbs result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<TimerAbs>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimerAbs>(intPtr);
 				}
 				set
 				{
@@ -122,16 +95,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				{
 					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigTimer));
 					IntPtr intPtr = *(IntPtr*)ptr;
-					TimerConfig result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<TimerConfig>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimerConfig>(intPtr);
 				}
 				set
 				{
@@ -220,16 +184,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(statesFieldPtr));
 				IntPtr intPtr = *(IntPtr*)ptr;
-				ADictionary<int, MotionState> result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<ADictionary<int, MotionState>>(intPtr);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ADictionary<int, MotionState>>(intPtr);
 			}
 			set
 			{
@@ -244,16 +199,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(activeStateFieldPtr));
 				IntPtr intPtr = *(IntPtr*)ptr;
-				MotionState result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<MotionState>(intPtr);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<MotionState>(intPtr);
 			}
 			set
 			{

@@ -40,16 +40,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			// The field holds a native object pointer; zero maps to null, otherwise the pool
 			// returns a managed wrapper for that pointer.
 			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-			Il2CppReferenceArray<InputSourceItem> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<Il2CppReferenceArray<InputSourceItem>>(fieldPtrValue);
-			}
-			return objectT;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<InputSourceItem>>(fieldPtrValue);
 		}
 		set
 		{
@@ -67,16 +58,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList);
 			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-			List<InputActionSourceData> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<List<InputActionSourceData>>(fieldPtrValue);
-			}
-			return objectT;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<InputActionSourceData>>(fieldPtrValue);
 		}
 		set
 		{
@@ -95,16 +77,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData);
 			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-			ReadOnlyCollection<InputActionSourceData> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<ReadOnlyCollection<InputActionSourceData>>(fieldPtrValue);
-			}
-			return objectT;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReadOnlyCollection<InputActionSourceData>>(fieldPtrValue);
 		}
 		set
 		{
@@ -165,16 +138,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			// Static fields have no instance base, so the value is copied out by the runtime into
 			// a local pointer instead of read at an offset.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Registry, &fieldPtrValue);
-			InputSourceRegistry objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<InputSourceRegistry>(fieldPtrValue);
-			}
-			return objectT;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputSourceRegistry>(fieldPtrValue);
 		}
 		set
 		{
@@ -259,16 +223,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldInfo);
 				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-				Il2CppReferenceArray<LoopSettingEntry> objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<Il2CppReferenceArray<LoopSettingEntry>>(fieldPtrValue);
-				}
-				return objectT;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LoopSettingEntry>>(fieldPtrValue);
 			}
 			set
 			{
@@ -287,16 +242,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIndicesFieldInfo);
 				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-				Il2CppStructArray<int> objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<Il2CppStructArray<int>>(fieldPtrValue);
-				}
-				return objectT;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(fieldPtrValue);
 			}
 			set
 			{
@@ -332,16 +278,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeActiveEntryFieldInfo);
 				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
-				LoopSettingEntry objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<LoopSettingEntry>(fieldPtrValue);
-				}
-				return objectT;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<LoopSettingEntry>(fieldPtrValue);
 			}
 			set
 			{

@@ -175,16 +175,7 @@ public class ControllerElementState : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            ControllerMap result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<ControllerMap>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr2);
         }
         set
         {
@@ -200,16 +191,7 @@ public class ControllerElementState : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionMap));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            ActionElementMap result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<ActionElementMap>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(intPtr2);
         }
         set
         {

@@ -142,17 +142,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_Joysticks2_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			List<Joystick> result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<List<Joystick>>(intPtr2);
-			}
-			return result;
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<Joystick>>(value);
 		}
 	}
 
@@ -189,17 +179,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_MouseDevice_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			Mouse result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Mouse>(intPtr2);
-			}
-			return result;
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Mouse>(value);
 		}
 	}
 
@@ -217,17 +197,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_KeyboardDevice_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			Keyboard result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Keyboard>(intPtr2);
-			}
-			return result;
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Keyboard>(value);
 		}
 	}
 
@@ -241,17 +211,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_CustomControllerCollection_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			IList<CustomController> result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<IList<CustomController>>(intPtr2);
-			}
-			return result;
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<IList<CustomController>>(value);
 		}
 	}
 
@@ -266,17 +226,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_CustomControllers3_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			List<CustomController> result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<List<CustomController>>(intPtr2);
-			}
-			return result;
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<CustomController>>(value);
 		}
 	}
 
@@ -373,17 +323,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		void** ptr = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetJoystickArray_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = value;
-		Il2CppReferenceArray<Joystick> result;
-		if (value == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<Il2CppReferenceArray<Joystick>>(intPtr2);
-		}
-		return result;
+		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Joystick>>(value);
 	}
 
 	/// <summary>
@@ -398,17 +338,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		void** ptr = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetControllerNames2_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = value;
-		Il2CppStringArray result;
-		if (value == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
-		}
-		return result;
+		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
 	}
 
 	/// <summary>
@@ -424,17 +354,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		void** ptr = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerManager.NativeMethodInfoPtr_GetCustomControllerArray_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = value;
-		Il2CppReferenceArray<CustomController> result;
-		if (value == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<Il2CppReferenceArray<CustomController>>(intPtr2);
-		}
-		return result;
+		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CustomController>>(value);
 	}
 
 	static ControllerManager()

@@ -200,16 +200,7 @@ public class InputActionSet : Il2CppSystem.Object
             // not here.
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionArray);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppReferenceArray<Rewired.InputAction> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppReferenceArray<Rewired.InputAction>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Rewired.InputAction>>(intPtr2);
         }
         set
         {
@@ -229,16 +220,7 @@ public class InputActionSet : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EntriesByName);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Rewired.Utils.Classes.Data.ADictionary<string, InputActionEntry> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.ADictionary<string, InputActionEntry>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.ADictionary<string, InputActionEntry>>(intPtr2);
         }
         set
         {
@@ -253,16 +235,7 @@ public class InputActionSet : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppReferenceArray<InputActionEntry> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppReferenceArray<InputActionEntry>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<InputActionEntry>>(intPtr2);
         }
         set
         {
@@ -281,16 +254,7 @@ public class InputActionSet : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlyActions);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            ReadOnlyCollection<Rewired.InputAction> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<ReadOnlyCollection<Rewired.InputAction>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReadOnlyCollection<Rewired.InputAction>>(intPtr2);
         }
         set
         {
@@ -333,16 +297,7 @@ public class InputActionSet : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tags);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Collections.Generic.List<string> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr2);
         }
         set
         {
@@ -357,16 +312,7 @@ public class InputActionSet : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Indices);
             IntPtr intPtr2 = *(IntPtr*)intPtr;
-            Il2CppSystem.Collections.Generic.List<int> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr2);
         }
         set
         {
@@ -413,16 +359,7 @@ public class InputActionSet : Il2CppSystem.Object
             {
                 IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Rewired.InputAction result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Rewired.InputAction>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.InputAction>(intPtr2);
             }
             set
             {

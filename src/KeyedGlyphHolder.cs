@@ -280,16 +280,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
         {
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryGlyph));
             IntPtr ptr2 = *(IntPtr*)ptr;
-            Rewired.Internal.Glyphs.KeyedGlyph result;
-            if (ptr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Glyphs.KeyedGlyph>(ptr2);
-            }
-            return result;
+            return ptr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Glyphs.KeyedGlyph>(ptr2);
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -303,16 +294,7 @@ public class KeyedGlyphHolder : NativeComponentProxy
         {
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryGlyph));
             IntPtr ptr2 = *(IntPtr*)ptr;
-            Rewired.Internal.Glyphs.KeyedGlyph result;
-            if (ptr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Glyphs.KeyedGlyph>(ptr2);
-            }
-            return result;
+            return ptr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Glyphs.KeyedGlyph>(ptr2);
         }
         set {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

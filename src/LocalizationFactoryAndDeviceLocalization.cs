@@ -198,17 +198,7 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 			IntPtr* args = null;
 			IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceInfo_Public_Virtual_Final_New_DeviceLocalizationInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = ptr;
-			Rewired.Internal.Localization.DeviceLocalizationInfo deviceLocalizationInfo;
-			if (intPtr == 0)
-			{
-				deviceLocalizationInfo = null;
-			}
-			else
-			{
-				deviceLocalizationInfo = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr);
-			}
-			return deviceLocalizationInfo;
+			return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(ptr);
 		}
 	}
 
@@ -273,16 +263,7 @@ public sealed class DeviceLocalizationRecord : NativeComponentProxy
 			// The field holds a native object pointer, not an inline struct. It is read as nint
 			// and wrapped through the object pool, and zero maps to null.
 			nint intPtr = *(nint*)ptr;
-			Rewired.Internal.Localization.DeviceLocalizationInfo deviceLocalizationInfo;
-			if (intPtr == 0)
-			{
-				deviceLocalizationInfo = null;
-			}
-			else
-			{
-				deviceLocalizationInfo = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr);
-			}
-			return deviceLocalizationInfo;
+			return intPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr);
 		}
 		set
 		{
