@@ -214,7 +214,7 @@ public sealed partial class ActionDefinition : Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionSetController);
 		// The argument array has one slot per parameter in declared order. The native side reads
 		// the slots by position, so the count and order must match its signature.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_IsControllerSupported_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -284,7 +284,7 @@ public sealed partial class ActionDefinition : Object
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(elementMapToDelete);
 		// The native method returns void, so the invoke's return value is ignored. Only exc is
 		// inspected afterwards.
-		IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_AssignElementMap_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ActionDefinition.NativeMethodInfoPtr_AssignElementMap_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -156,7 +156,7 @@ public class LocalizationTable : Il2CppSystem.Object
             void** param = null;
             // A non-virtual call invokes the stored method handle directly, with no override
             // lookup.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Protected_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
             // A native exception comes back in il2cppException and is rethrown here as a managed
             // exception. The unboxing below only runs when the call succeeded.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -174,7 +174,7 @@ public class LocalizationTable : Il2CppSystem.Object
             void** param = null;
             // Virtual members first resolve the override for the object's actual native class and
             // then invoke it. This way a native subclass implementation runs, not the base one.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DisplayName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DisplayName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The native string is copied into a new managed string. Later changes on the native
             // side are not reflected in it.
@@ -191,7 +191,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67183, XrefRangeEnd = 67184, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -203,7 +203,7 @@ public class LocalizationTable : Il2CppSystem.Object
         // a zero pointer, and the native constructor decides what that means.
         void** param = stackalloc void*[1];
         *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(descriptor);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_LocalizedKeyDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_LocalizedKeyDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
@@ -216,7 +216,7 @@ public class LocalizationTable : Il2CppSystem.Object
         void** param = null;
         // Refresh takes no arguments, so the argument array is null, and it is invoked directly
         // without override lookup.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
@@ -228,7 +228,7 @@ public class LocalizationTable : Il2CppSystem.Object
         void** param = null;
         // OnInitialize dispatches through override lookup, so calling it from managed code runs
         // the native initializer of the object's actual class.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67205, XrefRangeEnd = 67206, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -237,7 +237,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67206, XrefRangeEnd = 67208, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -249,7 +249,7 @@ public class LocalizationTable : Il2CppSystem.Object
         *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(descriptor);
         // Attach goes through override lookup like the other virtual members. The descriptor is
         // passed as an object pointer and may be zero.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Attach_Public_Virtual_New_Void_LocalizedKeyDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Attach_Public_Virtual_New_Void_LocalizedKeyDescriptor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CallerCount(0)]
@@ -257,7 +257,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CallerCount(0)]
@@ -265,7 +265,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CallerCount(0)]
@@ -273,7 +273,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr_OnInitialize_Protected_Virtual_New_Void_0;
@@ -288,7 +288,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr_CompareTable_Public_Virtual_New_Boolean_LocalizationTable_Boolean_0;
@@ -299,7 +299,7 @@ public class LocalizationTable : Il2CppSystem.Object
         var il2cppException = default(IntPtr);
         void** param = null;
         // FindParent is non-virtual and is invoked directly on its handle.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindParent_Protected_LocalizedKeyDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindParent_Protected_LocalizedKeyDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // A zero result maps to null, so callers must handle a table that has no parent
         // descriptor.
@@ -312,7 +312,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnValidate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnValidate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     [CallerCount(0)]
@@ -322,7 +322,7 @@ public class LocalizationTable : Il2CppSystem.Object
         void** param = null;
         // This member is declared virtual here, yet it invokes its handle directly with no
         // override lookup. Overriding it in managed code does not change what native code runs.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Internal_Localization_ILocalizable_Localize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Internal_Localization_ILocalizable_Localize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr_OnValidate_Protected_Virtual_New_Void_0;
@@ -333,7 +333,7 @@ public class LocalizationTable : Il2CppSystem.Object
     {
         var il2cppException = default(IntPtr);
         void** param = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRebuild_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2cppException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRebuild_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     private static readonly nint NativeMethodInfoPtr_OnRebuild_Protected_Virtual_New_Void_0;
@@ -414,7 +414,7 @@ public class LocalizationTable : Il2CppSystem.Object
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Passes the unboxed address of this entry as the target, but passes obj as an object
             // pointer, since the native parameter is a reference type. A null obj is sent as zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals3_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals3_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -426,7 +426,7 @@ public class LocalizationTable : Il2CppSystem.Object
             void** param = null;
             // The hash code is computed natively over the unboxed value and returned boxed, then
             // unboxed to an int.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -440,7 +440,7 @@ public class LocalizationTable : Il2CppSystem.Object
             // before the native call, because the not-null conversion is used.
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Entry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Entry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -455,7 +455,7 @@ public class LocalizationTable : Il2CppSystem.Object
             *(param + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
             // IsEqual is static, so the target is a zero pointer and both operands travel in the
             // argument slots as unboxed value data.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEqual_Public_Static_Boolean_Entry_Entry_0, IntPtr.Zero, (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEqual_Public_Static_Boolean_Entry_Entry_0, IntPtr.Zero, param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -470,7 +470,7 @@ public class LocalizationTable : Il2CppSystem.Object
             *(param + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
             // IsNotEqual mirrors IsEqual. Its answer comes from the native method, not from
             // negating IsEqual here.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNotEqual_Public_Static_Boolean_Entry_Entry_0, IntPtr.Zero, (void**)param, ref il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNotEqual_Public_Static_Boolean_Entry_Entry_0, IntPtr.Zero, param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
         }
