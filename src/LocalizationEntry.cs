@@ -44,7 +44,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token));
 			// The record is copied out by value, so changing the returned copy does not change the
 			// native object; assign Token to write it back.
-			return *(LocaleRecord*)(void*)intPtr;
+			return *(LocaleRecord*)intPtr;
 		}
 		set
 		{
@@ -57,7 +57,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		get
 		{
 			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-			return *(int*)(void*)value;
+			return *(int*)value;
 		}
 		set
 		{
@@ -70,7 +70,7 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		get
 		{
 			IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Localization));
-			IntPtr pointer = *(IntPtr*)(void*)o;
+			IntPtr pointer = *(IntPtr*)o;
 			// A zero field means no object is assigned, so null is returned instead of asking the
 			// pool to wrap a null pointer.
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<DeviceLocalizationInfo>(pointer);
@@ -141,11 +141,11 @@ public sealed class LocalizationEntry : NativeWrapperBase
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(query);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, which is unboxed and read directly; this assumes
 		// the call always returns a boxed value once no exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]

@@ -10,12 +10,12 @@ namespace InputInterop.Tests
         [Fact]
         public void A_controller_manager_hands_a_listener_to_the_host_which_keeps_it_in_its_field()
         {
-            Host.Implement<ControllerManager>("NativeMethodInfoPtr_IVcfeyLraWTqJUGUOJNpIfxLmWpu_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0", (self, args) =>
+            Host.Implement<ControllerManager>("NativeMethodInfoPtr_AddControllerStatusChangedListener_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0", (self, args) =>
             {
                 new ControllerManager(self).ControllerStatusChanged = new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(NativeRuntime.ArgObject(args, 0));
                 return IntPtr.Zero;
             });
-            Host.Implement<ControllerManager>("NativeMethodInfoPtr_NluFVZOmEdfIihsYSviuLVaHBSqQA_Public_Int32_0", (self, args) =>
+            Host.Implement<ControllerManager>("NativeMethodInfoPtr_GetActiveControllerCount_Public_Int32_0", (self, args) =>
                 NativeRuntime.Return(new ControllerManager(self).ControllerStatusChanged == null ? 0 : 1));
             var manager = Host.New<ControllerManager>();
             var listener = Host.New<Il2CppSystem.Action<ControllerStatusChangedEventArgs>>();
@@ -32,7 +32,7 @@ namespace InputInterop.Tests
             var record = Host.New<InteropInputManager.InputSourceHandle.JoystickRecord>();
             var remaining = 1;
             Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0", (self, args) => NativeRuntime.Return(remaining-- > 0));
-            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ZpVTEzEsSJUkjbGFSAlDiTbInPlf_0", (self, args) => record.Pointer);
+            Host.Implement<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>("NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0", (self, args) => record.Pointer);
             var records = Host.New<InteropInputManager.InputSourceHandle.JoystickRecordEnumerator>();
 
             Assert.True(records.MoveNext());

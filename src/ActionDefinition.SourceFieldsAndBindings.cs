@@ -17,15 +17,15 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			// Value-type fields are read and written in place at the runtime-reported field
 			// offset, with no barrier since no reference is stored.
-			return *(int*)(void*)fieldPtr;
+			return *(int*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AjyJfegvaJgALbGqrMyooaVKofyB);
-			*(int*)(void*)fieldPtr = value;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+			*(int*)fieldPtr = value;
 		}
 	}
 
@@ -36,20 +36,11 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources);
 			// The field holds a native object pointer; zero maps to null, otherwise the pool
 			// returns a managed wrapper for that pointer.
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-			Il2CppReferenceArray<InputSourceItem> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<Il2CppReferenceArray<InputSourceItem>>(fieldPtrValue);
-			}
-			return objectT;
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<InputSourceItem>>(fieldPtrValue);
 		}
 		set
 		{
@@ -57,7 +48,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			// Reference fields are written through the GC write barrier rather than a raw store,
 			// so the native collector sees the new reference; a null value stores a null
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDIXMtxxrDitkxNyASQucBoxpMAP), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -65,23 +56,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv);
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-			List<InputActionSourceData> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<List<InputActionSourceData>>(fieldPtrValue);
-			}
-			return objectT;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList);
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<InputActionSourceData>>(fieldPtrValue);
 		}
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSVjoKoMKVFuLrTnwpLIXCkBAnuv), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceDataList), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -93,23 +75,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi);
-			IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-			ReadOnlyCollection<InputActionSourceData> objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<ReadOnlyCollection<InputActionSourceData>>(fieldPtrValue);
-			}
-			return objectT;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData);
+			IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReadOnlyCollection<InputActionSourceData>>(fieldPtrValue);
 		}
 		set
 		{
 			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQzMtwKYPgnpUvQipROHPxMfuNwi), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadOnlySourceData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,13 +90,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA);
-			return *(bool*)(void*)fieldPtr;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+			return *(bool*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKeyriBKTFtSvOhVJUnjzLuiCpfIA);
-			*(bool*)(void*)fieldPtr = value;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+			*(bool*)fieldPtr = value;
 		}
 	}
 
@@ -131,13 +104,13 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI);
-			return *(bool*)(void*)fieldPtr;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
+			return *(bool*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UwHEooeYJzQeLkeziirXtCGzjUpI);
-			*(bool*)(void*)fieldPtr = value;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates);
+			*(bool*)fieldPtr = value;
 		}
 	}
 
@@ -145,15 +118,15 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt);
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 			// Stored as the enum's underlying integer at the same width, so any integer value
 			// written here lands in the native field unchecked.
-			return *(ActivityState*)(void*)fieldPtr;
+			return *(ActivityState*)fieldPtr;
 		}
 		set
 		{
-			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HStQCDmGbKGyKqDnBLuoigISRcOt);
-			*(ActivityState*)(void*)fieldPtr = value;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
+			*(ActivityState*)fieldPtr = value;
 		}
 	}
 
@@ -164,23 +137,14 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			IntPtr fieldPtrValue;
 			// Static fields have no instance base, so the value is copied out by the runtime into
 			// a local pointer instead of read at an offset.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt, &fieldPtrValue);
-			InputSourceRegistry objectT;
-			if (fieldPtrValue == IntPtr.Zero)
-			{
-				objectT = null;
-			}
-			else
-			{
-				objectT = Il2CppObjectPool.Get<InputSourceRegistry>(fieldPtrValue);
-			}
-			return objectT;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Registry, &fieldPtrValue);
+			return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputSourceRegistry>(fieldPtrValue);
 		}
 		set
 		{
 			// A null value clears the shared registry for every instance, since the field is
 			// static.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OLgyrIlLINZysIjIrBMigxYtBGRt, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Registry, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -202,7 +166,7 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The runtime invoke returns a boxed value, so the bool is read by unboxing the
 				// returned object; a null return here would fault on unbox.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 		[CallerCount(0)]
@@ -258,17 +222,8 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-				Il2CppReferenceArray<LoopSettingEntry> objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<Il2CppReferenceArray<LoopSettingEntry>>(fieldPtrValue);
-				}
-				return objectT;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LoopSettingEntry>>(fieldPtrValue);
 			}
 			set
 			{
@@ -286,17 +241,8 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIndicesFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-				Il2CppStructArray<int> objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<Il2CppStructArray<int>>(fieldPtrValue);
-				}
-				return objectT;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(fieldPtrValue);
 			}
 			set
 			{
@@ -313,12 +259,12 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePriorityFieldInfo);
-				return *(int*)(void*)fieldPtr;
+				return *(int*)fieldPtr;
 			}
 			set
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePriorityFieldInfo);
-				*(int*)(void*)fieldPtr = value;
+				*(int*)fieldPtr = value;
 			}
 		}
 
@@ -331,17 +277,8 @@ public sealed partial class ActionDefinition : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeActiveEntryFieldInfo);
-				IntPtr fieldPtrValue = *(IntPtr*)(void*)fieldPtr;
-				LoopSettingEntry objectT;
-				if (fieldPtrValue == IntPtr.Zero)
-				{
-					objectT = null;
-				}
-				else
-				{
-					objectT = Il2CppObjectPool.Get<LoopSettingEntry>(fieldPtrValue);
-				}
-				return objectT;
+				IntPtr fieldPtrValue = *(IntPtr*)fieldPtr;
+				return fieldPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<LoopSettingEntry>(fieldPtrValue);
 			}
 			set
 			{
