@@ -41,7 +41,7 @@ namespace InputInterop.Tests
             var replacement = Host.New<ActionElementMap>();
             byte* Field(Il2CppSystem.Object holder, string handle) =>
                 (byte*)holder.Pointer + NativeRuntime.GetFieldOffset(NativeRuntime.Native(holder.GetType(), handle));
-            *(IntPtr*)Field(state, "NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb") = conflicts.Pointer;
+            *(IntPtr*)Field(state, "NativeFieldInfoPtr_ConflictInfos") = conflicts.Pointer;
             *(IntPtr*)Field(conflicts, "SecondaryJoystickMapFieldPtr") = map.Pointer;
             *(int*)Field(conflicts, "ConflictCountFieldPtr") = 2;
             *(bool*)Field(conflicts, "IsReplacingFieldPtr") = true;

@@ -340,7 +340,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // Reads the static field into a local pointer-sized slot. The runtime writes
                     // the object reference through the address given.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FkdwqqqvNAKPpnyjhoGgsPnaHhLi, &intPtr);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
                     IntPtr intPtr2 = intPtr;
                     // A zero pointer means no instance is stored yet, so callers must handle a
                     // null Instance.
@@ -357,7 +357,7 @@ namespace Rewired
                 {
                     // Writes the static field directly, with no native setter and no exception
                     // check. Assigning null stores a zero pointer.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_FkdwqqqvNAKPpnyjhoGgsPnaHhLi, (void*)Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -369,14 +369,14 @@ namespace Rewired
                     // offset the runtime reports, with no managed call in between. That means no
                     // exception check and no getter logic on the native side, and the offset is
                     // looked up again on every access.
-                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJoYcQJNkEHcTnlLfIuMtueUZgzN));
+                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor));
                 }
 
                 // Writes the native field directly, with no range check or validation. Any float,
                 // including NaN or a negative value, is stored as given.
                 set
                 {
-                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sJoYcQJNkEHcTnlLfIuMtueUZgzN)) = value;
+                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor)) = value;
                 }
             }
 
@@ -384,12 +384,12 @@ namespace Rewired
             {
                 get
                 {
-                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDExKftfoyHhHPFMGaJpEYDRPJuwA));
+                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor));
                 }
 
                 set
                 {
-                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDExKftfoyHhHPFMGaJpEYDRPJuwA)) = value;
+                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor)) = value;
                 }
             }
         }

@@ -32,21 +32,21 @@ namespace Rewired
 				// match character for character. A renamed or mistyped name gives an unresolved
 				// handle rather than a compile error. The three fields are resolved before the
 				// methods, but nothing here depends on that order between them.
-				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_FkdwqqqvNAKPpnyjhoGgsPnaHhLi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "FkdwqqqvNAKPpnyjhoGgsPnaHhLi");
+				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "FkdwqqqvNAKPpnyjhoGgsPnaHhLi");
 				// Resolved by name in the same way as the field above. A mismatch only shows up
 				// when the field is actually read or written.
-				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_sJoYcQJNkEHcTnlLfIuMtueUZgzN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "sJoYcQJNkEHcTnlLfIuMtueUZgzN");
+				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_AbsoluteAxisPollingFactor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "sJoYcQJNkEHcTnlLfIuMtueUZgzN");
 				// This is the last field handle. The method lookups that follow use metadata
 				// tokens instead of names, so from here on the two kinds of lookup fail in
 				// different ways.
-				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_sDExKftfoyHhHPFMGaJpEYDRPJuwA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "sDExKftfoyHhHPFMGaJpEYDRPJuwA");
+				global::Rewired.ReInput.ConfigHelper.NativeFieldInfoPtr_RelativeAxisPollingFactor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "sDExKftfoyHhHPFMGaJpEYDRPJuwA");
 				// From this point, methods are found by metadata token rather than by name. The
 				// token must belong to this class's native metadata. Tokens here run upward one
 				// step per line, 100668693 through 100668774, which is 82 consecutive values. If
 				// the native side gains or loses a member, every token after that spot can shift,
 				// even though the names stay the same. This first handle backs the static accessor
 				// that returns a ConfigHelper.
-				global::Rewired.ReInput.ConfigHelper.NativeMethodInfoPtr_dECTuXSpLsTFpppCJWBIXWCYCzGj_Internal_Static_get_ConfigHelper_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, 100668693);
+				global::Rewired.ReInput.ConfigHelper.NativeMethodInfoPtr_Instance2_Internal_Static_get_ConfigHelper_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, 100668693);
 				// The constructor is private on the native side. Keeping its handle lets the
 				// wrapper build or locate an instance through the runtime rather than through a
 				// managed constructor.

@@ -16,7 +16,7 @@ namespace Rewired {
             public static unsafe ReInput.ConfigHelper Instance2 {
                 get {
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dECTuXSpLsTFpppCJWBIXWCYCzGj_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance2_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero native pointer comes back as null. Otherwise the pooled managed
                     // wrapper for that pointer is returned.

@@ -18,31 +18,31 @@ namespace Rewired
 					/// handles are kept here. The field values live in the native object and are
 					/// reached through the offset each handle reports.
 					/// </summary>
-					private static readonly IntPtr NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA;
+					private static readonly IntPtr NativeFieldInfoPtr_ClearOnConflict;
 
-					private static readonly IntPtr NativeFieldInfoPtr_JoKFOjTjlPjMQZRUhVkEVlHNiQvm;
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-					private static readonly IntPtr NativeFieldInfoPtr_LaBgxupChkcWtpfKHMoNQxaaigwR;
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentConflict;
 
-					private static readonly IntPtr NativeFieldInfoPtr_OrCNzGhMNsiAnoipTtfylWhFdvkF;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictingPlayers;
 
-					private static readonly IntPtr NativeFieldInfoPtr_RzTjdHMFGvwqBYwISoIVoVPfOiuN;
+					private static readonly IntPtr NativeFieldInfoPtr_AllowDuplicates;
 
-					private static readonly IntPtr NativeFieldInfoPtr_VwvgFOfYoHmyShjRFkfMiSphEhpZB;
+					private static readonly IntPtr NativeFieldInfoPtr_IsStrictMode;
 
-					private static readonly IntPtr NativeFieldInfoPtr_WvtbFDBMbRvpwiIOihViVbHtdiKYA;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfos;
 
-					private static readonly IntPtr NativeFieldInfoPtr_ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB;
+					private static readonly IntPtr NativeFieldInfoPtr_Value;
 
-					private static readonly IntPtr NativeFieldInfoPtr_bLCfcSYnmOrobXNZHUqWNKNLWZLN;
+					private static readonly IntPtr NativeFieldInfoPtr_IsAutoResolveEnabled;
 
-					private static readonly IntPtr NativeFieldInfoPtr_bPYMljKvZfRoCsezOOtLIuyhGHtp;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
 
-					private static readonly IntPtr NativeFieldInfoPtr_byiiQatsNeCxpGZMbLEvAoLLrDqiA;
+					private static readonly IntPtr NativeFieldInfoPtr_ReplaceExisting;
 
-					private static readonly IntPtr NativeFieldInfoPtr_magznGYSQDSGbPaFBJBeEEqhDxAtA;
+					private static readonly IntPtr NativeFieldInfoPtr_PrimaryCheck;
 
-					private static readonly IntPtr NativeFieldInfoPtr_rAZuFWEKiYbIkYtCCzQiLQwFNJMo;
+					private static readonly IntPtr NativeFieldInfoPtr_ShowWarnings;
 
 					/// <summary>
 					/// Handles to the native methods of the enumerator, including its explicit
@@ -55,7 +55,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-					private static readonly IntPtr NativeFieldInfoPtr_zYBLSOpHUggfNcnhQrfXAzEBaaYK;
+					private static readonly IntPtr NativeFieldInfoPtr_SecondaryCheck;
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
 
@@ -88,14 +88,14 @@ namespace Rewired
 							// The offset is looked up on every access.
 							// Il2CppObjectBaseToPtrNotNull throws for a wrapper with no native
 							// object instead of reading at address zero plus the offset.
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictCount));
 						}
 						// A plain store without a write barrier is enough here, because an int
 						// holds no reference the collector has to track. The same applies to every
 						// int and bool setter in this class.
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -103,11 +103,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AssignmentIndex));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AssignmentIndex)) = value;
 						}
 					}
 
@@ -115,11 +115,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictLevel));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictLevel)) = value;
 						}
 					}
 
@@ -129,7 +129,7 @@ namespace Rewired
 						{
 							// The raw field holds a native object pointer. It is read as
 							// pointer-sized whatever the platform word size.
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingElementMap));
 							ActionElementMap result;
 							// Zero means no map is set, and it comes back as null rather than as a
 							// wrapper around address zero.
@@ -156,7 +156,7 @@ namespace Rewired
 							// Il2CppObjectBaseToPtr turns a null value into a zero pointer, so
 							// assigning null clears the field and the getter then returns null
 							// again.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -164,7 +164,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementElementMap));
 							ActionElementMap result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -179,7 +179,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -192,11 +192,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AllowsDuplicates));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AllowsDuplicates)) = value;
 						}
 					}
 
@@ -204,11 +204,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_HasConflicts));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_HasConflicts)) = value;
 						}
 					}
 
@@ -218,7 +218,7 @@ namespace Rewired
 						{
 							// The same zero check as the element maps applies here. No conflicting
 							// or replacing mouse map reads as null, never as an empty map.
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingMouseMap));
 							MouseMap result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -233,7 +233,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingMouseMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -241,7 +241,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementMouseMap));
 							MouseMap result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -256,7 +256,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementMouseMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -264,11 +264,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsReplacing));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsReplacing)) = value;
 						}
 					}
 
@@ -276,11 +276,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsAssigned));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsAssigned)) = value;
 						}
 					}
 
@@ -288,11 +288,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsCancelled));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_IsCancelled)) = value;
 						}
 					}
 
@@ -300,11 +300,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ShowWarnings));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ShowWarnings)) = value;
 						}
 					}
 
@@ -316,7 +316,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingPlayers));
 							Il2CppSystem.Collections.Generic.IList<Player> result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -334,7 +334,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingPlayers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -342,11 +342,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_PlayerIndex));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_PlayerIndex)) = value;
 						}
 					}
 
@@ -358,7 +358,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb));
+							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictInfos));
 							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 							if (intPtr == (IntPtr)0)
 							{
@@ -376,7 +376,7 @@ namespace Rewired
 							// Storing a new enumerator replaces the reference in the field. The
 							// write barrier keeps the new one reachable from this object for the
 							// collector.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictInfos)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

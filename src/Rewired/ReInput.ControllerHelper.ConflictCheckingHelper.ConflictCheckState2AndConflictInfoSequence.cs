@@ -55,8 +55,8 @@ namespace Rewired
                     public unsafe bool ReplaceExisting
                     {
                         // Each bool field is read and written as a single byte in place.
-                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV);
-                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV) = value;
+                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ReplaceExisting);
+                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ReplaceExisting) = value;
                     }
                     
                     public unsafe bool IsConflictIgnored
@@ -67,8 +67,8 @@ namespace Rewired
                     
                     public unsafe bool IsFirstAssignment
                     {
-                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg);
-                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg) = value;
+                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsFirstAssignment);
+                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsFirstAssignment) = value;
                     }
                     
                     public unsafe bool HasConflicts
@@ -79,8 +79,8 @@ namespace Rewired
                     
                     public unsafe bool ShowWarnings
                     {
-                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE);
-                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE) = value;
+                        get => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ShowWarnings);
+                        set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_ShowWarnings) = value;
                     }
                     
                     public unsafe bool IsCancelled
@@ -93,33 +93,33 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_AffectedPlayers);
                             // A zero field maps to null; otherwise the native list is wrapped
                             // through the object pool.
                             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(pointer);
                         }
-                        set => SetReferenceField(NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA, value);
+                        set => SetReferenceField(NativeFieldInfoPtr_AffectedPlayers, value);
                     }
                     
                     public unsafe int ConflictCount
                     {
                         // Nothing here keeps this count in step with HasConflicts or
                         // ConflictInfos; each setter writes only its own field.
-                        get => *(int*)GetFieldAddress(NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR);
-                        set => *(int*)GetFieldAddress(NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR) = value;
+                        get => *(int*)GetFieldAddress(NativeFieldInfoPtr_ConflictCount);
+                        set => *(int*)GetFieldAddress(NativeFieldInfoPtr_ConflictCount) = value;
                     }
                     
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictInfos
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_ConflictInfos);
                             // Same null mapping as AffectedPlayers. The enumerator carries its own
                             // position, so every reader of this property moves the same sequence
                             // forward.
                             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(pointer);
                         }
-                        set => SetReferenceField(NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb, value);
+                        set => SetReferenceField(NativeFieldInfoPtr_ConflictInfos, value);
                     }
                     
                 }

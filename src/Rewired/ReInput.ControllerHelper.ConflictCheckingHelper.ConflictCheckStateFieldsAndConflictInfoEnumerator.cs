@@ -31,7 +31,7 @@ namespace Rewired
 								// The field offset is asked of the runtime on every access rather
 								// than cached here. The read dereferences raw memory, so the
 								// wrapper must still point at a live native object.
-								value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc));
+								value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Players));
 							}
 							Il2CppSystem.Collections.Generic.IList<Rewired.Player> result;
 							// A zero pointer means the native field holds no list, and it maps to
@@ -59,7 +59,7 @@ namespace Rewired
 								// write could let the collector miss the new reference and free a
 								// list still in use. Il2CppObjectBaseToPtr turns a null value into
 								// a zero pointer, so assigning null clears the field.
-								Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+								Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Players)), IL2CPP.Il2CppObjectBaseToPtr(value));
 							}
 						}
 					}
@@ -76,11 +76,11 @@ namespace Rewired
 							// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
 							// pointer, so a detached wrapper fails here instead of reading from
 							// address zero plus the offset.
-							return *(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA));
+							return *(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount));
 						}
 						set
 						{
-							*(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA)) = value;
+							*(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -160,14 +160,14 @@ namespace Rewired
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669163);
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669164);
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr, 100669165);
-					    NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "NLOGeciWcYHAALnXVIUlGOtJnPgI");
-					    NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "SYWXbUjZDuUytGpwsoFznFENoiOD");
-					    NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "YpReuKkjGNqypdluusNkqKdLgzJiA");
-					    NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "ldkmkUscEMjZgCZReIGARLGucXEw");
-					    NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "nYzdkXKGtUyLtkshHbomqKZXsuSd");
-					    NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "sGZmqpQfZerKmEHaSBRCEmLVjtnJ");
-					    NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "wLSSacvOZcLqCyEufUSfgFQSevYj");
-					    NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "xnXUTHQXNkRRcCRDLrphoifUkMgI");
+					    NativeFieldInfoPtr_PlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "NLOGeciWcYHAALnXVIUlGOtJnPgI");
+					    NativeFieldInfoPtr_PlayerList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "SYWXbUjZDuUytGpwsoFznFENoiOD");
+					    NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "YpReuKkjGNqypdluusNkqKdLgzJiA");
+					    NativeFieldInfoPtr_IsSwapped = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "ldkmkUscEMjZgCZReIGARLGucXEw");
+					    NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "nYzdkXKGtUyLtkshHbomqKZXsuSd");
+					    NativeFieldInfoPtr_FirstCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "sGZmqpQfZerKmEHaSBRCEmLVjtnJ");
+					    NativeFieldInfoPtr_IsChecking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "wLSSacvOZcLqCyEufUSfgFQSevYj");
+					    NativeFieldInfoPtr_CurrentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "xnXUTHQXNkRRcCRDLrphoifUkMgI");
 					}
 
 					/// <summary>

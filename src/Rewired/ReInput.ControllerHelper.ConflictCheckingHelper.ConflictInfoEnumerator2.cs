@@ -26,11 +26,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
         				// Field access goes straight through the native object's memory at the
         				// runtime-reported offset, with no bounds or null check, so the wrapped
         				// pointer must refer to a live native instance.
-        				return *(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JqvcfubuiNoyIjlqEMETghTKzMyDc));
+        				return *(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
         			}
         			set
         			{
-        				*(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JqvcfubuiNoyIjlqEMETghTKzMyDc)) = value;
+        				*(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
         			}
         		}
 
@@ -40,11 +40,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
         			{
         				// The struct is copied out by value; changing the returned copy does not
         				// touch the native field until it is written back through the setter.
-        				return *(ElementAssignmentConflictInfo*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XUbYVNKKvqjTsKKIEzjjjbJUfufl));
+        				return *(ElementAssignmentConflictInfo*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info));
         			}
         			set
         			{
-        				*(ElementAssignmentConflictInfo*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XUbYVNKKvqjTsKKIEzjjjbJUfufl)) = value;
+        				*(ElementAssignmentConflictInfo*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info)) = value;
         			}
         		}
 
@@ -52,11 +52,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
         		{
         			get
         			{
-        				return *(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkGqHjeGJgHGlNiHgsRfOItsfLpkA));
+        				return *(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
         			}
         			set
         			{
-        				*(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DkGqHjeGJgHGlNiHgsRfOItsfLpkA)) = value;
+        				*(int*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
         			}
         		}
 
@@ -67,11 +67,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
         				// Read and written as a raw value at the field offset, so the managed
         				// layout of ElementAssignmentConflictCheck has to match the native one
         				// byte for byte.
-        				return *(ElementAssignmentConflictCheck*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptTjdeMIyIcubjsPUlkttHIrGFqZ));
+        				return *(ElementAssignmentConflictCheck*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck));
         			}
         			set
         			{
-        				*(ElementAssignmentConflictCheck*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ptTjdeMIyIcubjsPUlkttHIrGFqZ)) = value;
+        				*(ElementAssignmentConflictCheck*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck)) = value;
         			}
         		}
 
@@ -111,7 +111,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IntPtr exc = IntPtr.Zero;
                     // Runs the native private cleanup routine that the Cleanup wrapper is bound
                     // to, using no arguments.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IngTYyvzCDILNYjLbcZmjHPuqolL_Private_Void_0, base.Pointer, null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, base.Pointer, null, ref exc);
                     if (exc != IntPtr.Zero) throw new Il2CppException(exc);
                 }
 
@@ -211,10 +211,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Class initialization runs before any field or method handle is read so that
                     // native static state exists before the first invoke through this wrapper.
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr);
-                    NativeFieldInfoPtr_JqvcfubuiNoyIjlqEMETghTKzMyDc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "JqvcfubuiNoyIjlqEMETghTKzMyDc");
-                    NativeFieldInfoPtr_XUbYVNKKvqjTsKKIEzjjjbJUfufl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "XUbYVNKKvqjTsKKIEzjjjbJUfufl");
-                    NativeFieldInfoPtr_DkGqHjeGJgHGlNiHgsRfOItsfLpkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "DkGqHjeGJgHGlNiHgsRfOItsfLpkA");
-                    NativeFieldInfoPtr_ptTjdeMIyIcubjsPUlkttHIrGFqZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ptTjdeMIyIcubjsPUlkttHIrGFqZ");
+                    NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "JqvcfubuiNoyIjlqEMETghTKzMyDc");
+                    NativeFieldInfoPtr_Info = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "XUbYVNKKvqjTsKKIEzjjjbJUfufl");
+                    NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "DkGqHjeGJgHGlNiHgsRfOItsfLpkA");
+                    NativeFieldInfoPtr_ConflictCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ptTjdeMIyIcubjsPUlkttHIrGFqZ");
                     NativeFieldInfoPtr_VqdHbigbkTucbjptVQizcFxswLMg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "VqdHbigbkTucbjptVQizcFxswLMg");
                     NativeFieldInfoPtr_HjWyebjRcAFJlDTllfgeeAriiDUNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "HjWyebjRcAFJlDTllfgeeAriiDUNc");
                     NativeFieldInfoPtr_tUoEtlfgSycjiwEHAFxQzgDBlvUbb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "tUoEtlfgSycjiwEHAFxQzgDBlvUbb");
@@ -231,7 +231,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669175);
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669176);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669177);
-                    NativeMethodInfoPtr_IngTYyvzCDILNYjLbcZmjHPuqolL_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669178);
+                    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669178);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669179);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669180);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669181);

@@ -32,27 +32,27 @@ namespace Rewired
                         // The field handles are looked up once by name and cached. The properties
                         // below only ask for each field's offset at access time and never search
                         // by name again.
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_JoKFOjTjlPjMQZRUhVkEVlHNiQvm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "JoKFOjTjlPjMQZRUhVkEVlHNiQvm");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_LaBgxupChkcWtpfKHMoNQxaaigwR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "LaBgxupChkcWtpfKHMoNQxaaigwR");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_magznGYSQDSGbPaFBJBeEEqhDxAtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "magznGYSQDSGbPaFBJBeEEqhDxAtA");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_zYBLSOpHUggfNcnhQrfXAzEBaaYK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "zYBLSOpHUggfNcnhQrfXAzEBaaYK");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_bLCfcSYnmOrobXNZHUqWNKNLWZLN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "bLCfcSYnmOrobXNZHUqWNKNLWZLN");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_RzTjdHMFGvwqBYwISoIVoVPfOiuN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "RzTjdHMFGvwqBYwISoIVoVPfOiuN");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_rAZuFWEKiYbIkYtCCzQiLQwFNJMo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "rAZuFWEKiYbIkYtCCzQiLQwFNJMo");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_byiiQatsNeCxpGZMbLEvAoLLrDqiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "byiiQatsNeCxpGZMbLEvAoLLrDqiA");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_HpUEZDvfLHFoHFLhQHDFzRYAmnXDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "HpUEZDvfLHFoHFLhQHDFzRYAmnXDA");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_VwvgFOfYoHmyShjRFkfMiSphEhpZB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "VwvgFOfYoHmyShjRFkfMiSphEhpZB");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_OrCNzGhMNsiAnoipTtfylWhFdvkF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "OrCNzGhMNsiAnoipTtfylWhFdvkF");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_bPYMljKvZfRoCsezOOtLIuyhGHtp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "bPYMljKvZfRoCsezOOtLIuyhGHtp");
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_WvtbFDBMbRvpwiIOihViVbHtdiKYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "WvtbFDBMbRvpwiIOihViVbHtdiKYA");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "JoKFOjTjlPjMQZRUhVkEVlHNiQvm");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "LaBgxupChkcWtpfKHMoNQxaaigwR");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_PrimaryCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "magznGYSQDSGbPaFBJBeEEqhDxAtA");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_SecondaryCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "zYBLSOpHUggfNcnhQrfXAzEBaaYK");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_IsAutoResolveEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "bLCfcSYnmOrobXNZHUqWNKNLWZLN");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_AllowDuplicates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "RzTjdHMFGvwqBYwISoIVoVPfOiuN");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ShowWarnings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "rAZuFWEKiYbIkYtCCzQiLQwFNJMo");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ReplaceExisting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "byiiQatsNeCxpGZMbLEvAoLLrDqiA");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ClearOnConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "HpUEZDvfLHFoHFLhQHDFzRYAmnXDA");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_IsStrictMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "VwvgFOfYoHmyShjRFkfMiSphEhpZB");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ConflictingPlayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "OrCNzGhMNsiAnoipTtfylWhFdvkF");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "bPYMljKvZfRoCsezOOtLIuyhGHtp");
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ConflictInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "WvtbFDBMbRvpwiIOihViVbHtdiKYA");
                         // Methods are resolved by metadata token instead of by name. The tokens
                         // must match the loaded game assembly exactly, or the wrong method, or
                         // none, is bound.
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669211);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669212);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669213);
-                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_OBQKPonbgveKDhYsrcprJPMxDTTx_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669214);
+                        ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_ExecuteNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669214);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669215);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669216);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100669217);
@@ -114,7 +114,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_OBQKPonbgveKDhYsrcprJPMxDTTx_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_ExecuteNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -262,12 +262,12 @@ namespace Rewired
                             // The field offset is added to the object's base address. The offset
                             // comes from the cached field handle, so it follows the loaded class
                             // layout instead of a hard-coded number.
-                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_JoKFOjTjlPjMQZRUhVkEVlHNiQvm)));
+                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Index)));
                             return *(int*)((IntPtr)value);
                         }
                         set
                         {
-                            *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_JoKFOjTjlPjMQZRUhVkEVlHNiQvm)))) = value;
+                            *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Index)))) = value;
                         }
 
                     }
@@ -284,12 +284,12 @@ namespace Rewired
                             // The read assumes the native field holds exactly an
                             // ElementAssignmentConflictInfo. If the managed struct layout differs,
                             // the copy reads the wrong bytes.
-                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_LaBgxupChkcWtpfKHMoNQxaaigwR)));
+                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_CurrentConflict)));
                             return *(ElementAssignmentConflictInfo*)value;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_LaBgxupChkcWtpfKHMoNQxaaigwR)))) = value;
+                            *(ElementAssignmentConflictInfo*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_CurrentConflict)))) = value;
                         }
                     }
 
@@ -301,14 +301,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB)));
+                            IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Value)));
                             // The value is read fresh on each access, so it reflects any change
                             // the native enumerator made since the last read.
                             return *(int*)value;
                         }
                         set
                         {
-                            *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_ZGqFFfLlvRCPvhFSGGSIGKEFSXNQB)))) = value;
+                            *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)(IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeFieldInfoPtr_Value)))) = value;
                         }
                     }
                 }

@@ -33,14 +33,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The field offset is looked up from its handle on every access and added
                         // to the object's base address, so no offset is hard-coded. The int is
                         // then read in place with no bounds or state check.
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
                         return *(int*)(void*)num;
                     }
                     // The value goes straight into native memory with no range check. Every setter
                     // in this class behaves the same way.
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
                         *(int*)(void*)num = value;
                     }
                 }
@@ -49,7 +49,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
                         // ElementAssignmentConflictInfo is read by value from native memory, so
                         // the caller gets a copy. Changing its fields does not affect the
                         // enumerator until the whole value is assigned back through the setter.
@@ -57,7 +57,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
                         *(ElementAssignmentConflictInfo*)(void*)num = value;
                     }
                 }
@@ -80,14 +80,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCheck);
                         // As with CurrentConflict, the caller gets a copy. Edits to it only take
                         // effect once it is written back through this setter.
                         return *(ElementAssignmentConflictCheck*)(void*)num;
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCheck);
                         *(ElementAssignmentConflictCheck*)(void*)num = value;
                     }
                 }
@@ -126,12 +126,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking);
                         return *(sbyte*)(void*)num != 0;
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking);
                         *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
@@ -168,12 +168,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwapped);
                         return *(sbyte*)(void*)num != 0;
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwapped);
                         *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
@@ -196,7 +196,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerList);
                         nint num2 = *(nint*)(void*)num;
                         // A zero pointer means no list is stored. It yields null rather than a
                         // wrapper around address zero.
@@ -204,7 +204,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerList);
                         // The reference is stored through the IL2CPP write barrier so the native
                         // garbage collector sees the new value. A plain pointer write here would
                         // skip that notification.
@@ -216,12 +216,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
                         return *(int*)(void*)num;
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
                         *(int*)(void*)num = value;
                     }
                 }
@@ -230,7 +230,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
                         nint num2 = *(nint*)(void*)num;
                         // This uses the same zero-to-null rule as PlayerList, so callers must
                         // handle a missing inner enumerator.
@@ -238,7 +238,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     }
                     set
                     {
-                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA);
+                        nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, num, IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }

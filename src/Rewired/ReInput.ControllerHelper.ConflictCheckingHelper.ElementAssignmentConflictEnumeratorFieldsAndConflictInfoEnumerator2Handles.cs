@@ -18,10 +18,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Dereferencing copies the struct out of native memory, so changing a member
                     // of the returned value leaves the stored state untouched. To change it, read
                     // it, modify the copy, and assign the whole struct back through the setter.
-                    get => *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo));
+                    get => *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementConflictInfo));
                     // Overwrites the whole struct in place at the field's offset; no part of the
                     // previous value is kept.
-                    set => *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo)) = value;
+                    set => *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementConflictInfo)) = value;
                 }
 
                 /// <summary>
@@ -30,20 +30,20 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 /// </summary>
                 public unsafe int ElementIndex
                 {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
                 }
 
                 public unsafe int SourceIndex
                 {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceIndex));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceIndex)) = value;
                 }
 
                 public unsafe int TargetIndex
                 {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetIndex));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetIndex)) = value;
                 }
 
                 public unsafe ActionElementMap PrimaryMap
@@ -52,7 +52,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // The field offset is asked of the runtime on every access and added to
                         // this object's native base address. Nothing here caches it.
-                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV);
+                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMap);
                         // A zero pointer means the native field holds no map. Only non-zero
                         // pointers are handed to the object pool for wrapping, so the getter
                         // yields null instead of a wrapper around nothing.
@@ -73,7 +73,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // the map. The value goes through Il2CppObjectBaseToPtr rather than the
                         // NotNull form, so assigning null stores a zero pointer and clears the
                         // field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -104,8 +104,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 }
                 public unsafe bool IsAssigned
                 {
-                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA));
-                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA)) = value;
+                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned));
+                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = value;
                 }
                 public unsafe int ConflictCount
                 {
@@ -114,15 +114,15 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 }
                 public unsafe int ElementId
                 {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)) = value;
                 }
 
                 public unsafe JoystickMap PrimaryJoystickMap
                 {
                     get
                     {
-                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz);
+                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystickMap);
                         nint objPtr = *(nint*)fieldPtr;
                         return objPtr == 0
                             ? null
@@ -133,7 +133,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Barrier store as for the other reference fields; null clears the
                         // joystick map.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystickMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -155,13 +155,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 }
                 public unsafe bool IsKeyboardConflict
                 {
-                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg));
-                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg)) = value;
+                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsKeyboardConflict));
+                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsKeyboardConflict)) = value;
                 }
                 public unsafe bool IsMouseConflict
                 {
-                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ));
-                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ)) = value;
+                    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMouseConflict));
+                    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMouseConflict)) = value;
                 }
                 public unsafe bool AllowReplace
                 {
@@ -182,7 +182,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP);
+                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players3);
                         nint objPtr = *(nint*)fieldPtr;
                         return objPtr == 0
                             ? null
@@ -193,13 +193,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Replaces the stored list reference only. The list previously stored is
                         // not cleared or copied here.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players3), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 public unsafe int RequiredCount
                 {
-                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU));
-                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU)) = value;
+                    get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RequiredCount));
+                    set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RequiredCount)) = value;
                 }
                 /// <summary>
                 /// Holds a native enumerator of ElementAssignmentConflictInfo, or null when none is
@@ -209,7 +209,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic);
+                        byte* fieldPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
                         nint objPtr = *(nint*)fieldPtr;
                         return objPtr == 0
                             ? null
@@ -220,23 +220,23 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Setting swaps the reference through the write barrier. The previously
                         // stored enumerator is not disposed by this setter.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }
             public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
             {
                 // Fields
-                private static readonly nint NativeFieldInfoPtr_DkGqHjeGJgHGlNiHgsRfOItsfLpkA;
+                private static readonly nint NativeFieldInfoPtr_Version;
                 private static readonly nint NativeFieldInfoPtr_GeAkDCCNIwKVNJeuIwQJzJuhdXtK;
                 private static readonly nint NativeFieldInfoPtr_HjWyebjRcAFJlDTllfgeeAriiDUNc;
-                private static readonly nint NativeFieldInfoPtr_JqvcfubuiNoyIjlqEMETghTKzMyDc;
+                private static readonly nint NativeFieldInfoPtr_Position;
                 private static readonly nint NativeFieldInfoPtr_MhNlCvICMHHYxNOfMhWDbqMqpRdd;
                 private static readonly nint NativeFieldInfoPtr_NWfZgrZSZTPasieClAEehDbXXOwn;
                 private static readonly nint NativeFieldInfoPtr_VqdHbigbkTucbjptVQizcFxswLMg;
-                private static readonly nint NativeFieldInfoPtr_XUbYVNKKvqjTsKKIEzjjjbJUfufl;
+                private static readonly nint NativeFieldInfoPtr_Info;
                 private static readonly nint NativeFieldInfoPtr_bhrPNHfLsmTbBzEJnIpNhcjJStYH;
-                private static readonly nint NativeFieldInfoPtr_ptTjdeMIyIcubjsPUlkttHIrGFqZ;
+                private static readonly nint NativeFieldInfoPtr_ConflictCheck;
                 private static readonly nint NativeFieldInfoPtr_qRNalbNjcYimIJyxGCefMZpmAEMV;
                 private static readonly nint NativeFieldInfoPtr_tUoEtlfgSycjiwEHAFxQzgDBlvUbb;
                 private static readonly nint NativeFieldInfoPtr_xsgZBGTuzfnpjuZefeyAIUyMAJuh;
@@ -255,7 +255,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 /// members of this class.
                 /// </summary>
                 private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                private static readonly nint NativeMethodInfoPtr_IngTYyvzCDILNYjLbcZmjHPuqolL_Private_Void_0;
+                private static readonly nint NativeMethodInfoPtr_Cleanup_Private_Void_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                 private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

@@ -21,14 +21,14 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 						// The field offset is looked up from the native field handle on every
 						// access, so the address follows the native class layout rather than any
 						// managed layout.
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rmlIXFXNhIXCuLCTQxmhDmwZsApF));
+						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 						// The read goes straight to native memory, so the value is only valid
 						// while the wrapped native object is still alive.
 						return *(int*)(void*)(nint)intPtr;
 					}
 					set
 					{
-						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rmlIXFXNhIXCuLCTQxmhDmwZsApF)) = value;
+						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 					}
 				}
 
@@ -36,14 +36,14 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWEGXKJxHbUyycNPUfxOqJLELPiK));
+						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
 						// The struct is copied out of native memory, so edits to the returned
 						// value need to go back through the setter to reach the iterator.
 						return *(ElementAssignmentConflictInfo*)(void*)(nint)intPtr;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWEGXKJxHbUyycNPUfxOqJLELPiK)) = value;
+						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict)) = value;
 					}
 				}
 
@@ -108,8 +108,8 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					// set.
 					Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "QUjuilLLzVYzcECTVRcXiOaiElGEA");
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr);
-					NativeFieldInfoPtr_rmlIXFXNhIXCuLCTQxmhDmwZsApF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "rmlIXFXNhIXCuLCTQxmhDmwZsApF");
-					NativeFieldInfoPtr_cWEGXKJxHbUyycNPUfxOqJLELPiK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "cWEGXKJxHbUyycNPUfxOqJLELPiK");
+					NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "rmlIXFXNhIXCuLCTQxmhDmwZsApF");
+					NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "cWEGXKJxHbUyycNPUfxOqJLELPiK");
 					NativeFieldInfoPtr_QndbcBgetCvkSZqbIJBOsMOPAklCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "QndbcBgetCvkSZqbIJBOsMOPAklCA");
 					NativeFieldInfoPtr_vqUUpzzOkHyhwkLiNIkMkZDmAmguA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "vqUUpzzOkHyhwkLiNIkMkZDmAmguA");
 					NativeFieldInfoPtr_ZacMDYnJDdxWfJuAjATHlPKEwNsJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, "ZacMDYnJDdxWfJuAjATHlPKEwNsJ");
@@ -131,7 +131,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669184);
 					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669185);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669186);
-					NativeMethodInfoPtr_aXkenpuUoJuJmQKoQVYCYlIgkdwA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669187);
+					NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669187);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669188);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669189);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictIterator>.NativeClassPtr, 100669190);
@@ -180,7 +180,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = null;
-					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aXkenpuUoJuJmQKoQVYCYlIgkdwA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 

@@ -93,8 +93,8 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669154);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669155);
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, 100669156);
-					    NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "NZkBQxVvCgvEKZaNNDBaJWeuzeDkA");
-					    NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "vupbxaemIgNFKchcFoQIUdflGeZIc");
+					    NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "NZkBQxVvCgvEKZaNNDBaJWeuzeDkA");
+					    NativeFieldInfoPtr_Players = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "vupbxaemIgNFKchcFoQIUdflGeZIc");
 					}
 
 					// Methods
@@ -184,7 +184,7 @@ namespace Rewired
 					IntPtr exc = default; IntPtr* args = null;
 					// The static native accessor is called with IntPtr.Zero in place of a receiver
 					// object.
-					IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OitZzihKoIklMleSMBHKaMCJciCiA_Internal_Static_get_ConflictCheckingHelper_0, IntPtr.Zero, (void**)args, ref exc);
+					IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_ConflictCheckingHelper_0, IntPtr.Zero, (void**)args, ref exc);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A null native result maps to null. Otherwise the object pool returns the
 					// managed wrapper for that pointer.
@@ -199,13 +199,13 @@ namespace Rewired
 					IntPtr ret;
 					// The field's value is copied into ret, a local the size of a pointer, which
 					// holds the object reference.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC, &ret);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHelper, &ret);
 					// An unset field, read as zero, maps to null.
 					return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper>(ret);
 				} set {
 					// Il2CppObjectBaseToPtr maps a null value to a zero pointer, so assigning null
 					// clears the native field.
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SharedHelper, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				} }
 
 				// Methods

@@ -32,20 +32,20 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Fields are resolved by their native names. Position, PollingInfo, Counter
                     // and Owner each add the runtime's offset for one of these to the object
                     // address on every access.
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_xSlCCLVtTslMXJvByLupsjNLQQOJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "xSlCCLVtTslMXJvByLupsjNLQQOJ");
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_YBsoKsXohGtMrwzCjOQrclaEjuoD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "YBsoKsXohGtMrwzCjOQrclaEjuoD");
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_qJOXNOQDDeuaxFppKTWrTfQSJFqh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "qJOXNOQDDeuaxFppKTWrTfQSJFqh");
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_vYQBrqsqooJfJIKjzSdiKzXcOFGd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "vYQBrqsqooJfJIKjzSdiKzXcOFGd");
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_JAWHTNCUzmAHRcvTEXQrGpLChzVjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "JAWHTNCUzmAHRcvTEXQrGpLChzVjA");
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "xSlCCLVtTslMXJvByLupsjNLQQOJ");
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "YBsoKsXohGtMrwzCjOQrclaEjuoD");
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Counter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "qJOXNOQDDeuaxFppKTWrTfQSJFqh");
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "vYQBrqsqooJfJIKjzSdiKzXcOFGd");
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, "JAWHTNCUzmAHRcvTEXQrGpLChzVjA");
                     // Methods are resolved by metadata token, not by name, so these numbers only
                     // match the native assembly they were taken from.
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668964);
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668965);
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668966);
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_tiStmNLJUkbnENCjhaIbCiAOxnOpA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668967);
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_szUtrKyTzcWsKAsEhkqYSbRMhJbS_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668968);
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_lyatNgXoVEImYSfforyUlanpeyTf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668969);
-                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ZsQPCCsTjXiCkhvXkndsYZbPIwRS_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668970);
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668967);
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668968);
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668969);
+                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668970);
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668971);
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668972);
                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator>.NativeClassPtr, 100668973);
@@ -95,7 +95,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IntPtr* ptr = null;
                     // Same invoke pattern as Dispose: no arguments, no result, and exceptions are
                     // raised after the call.
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_tiStmNLJUkbnENCjhaIbCiAOxnOpA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr9);
+                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr9);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr9);
                 }
 
@@ -106,7 +106,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr8 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_szUtrKyTzcWsKAsEhkqYSbRMhJbS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr8);
+                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr8);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr8);
                 }
 
@@ -117,7 +117,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr6 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_lyatNgXoVEImYSfforyUlanpeyTf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr6);
+                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr6);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr6);
                 }
 
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr5 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ZsQPCCsTjXiCkhvXkndsYZbPIwRS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr5);
+                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr5);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr5);
                 }
 
@@ -233,7 +233,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // stored inline in the native object. The offset is looked up again on
                         // every access.
                         var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_xSlCCLVtTslMXJvByLupsjNLQQOJ));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Position));
                         return *(int*)(void*)intPtr;
                     }
                     set
@@ -241,7 +241,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // A plain store is enough here. The field holds an int, not an object
                         // reference, so the garbage collector has nothing to track.
                         var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_xSlCCLVtTslMXJvByLupsjNLQQOJ));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Position));
                         *(int*)(void*)intPtr = value;
                     }
                 }
@@ -256,7 +256,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         return new ControllerPollingInfo(
                             IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr,
                                 (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_YBsoKsXohGtMrwzCjOQrclaEjuoD))));
+                                    ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_PollingInfo))));
                     }
                 }
 
@@ -267,14 +267,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Same layout rule as Position: an int read straight from the object's
                         // memory at the runtime-reported offset.
                         var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_qJOXNOQDDeuaxFppKTWrTfQSJFqh));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Counter));
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
                         // A plain store, as in Position, because the field is not a reference.
                         var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_qJOXNOQDDeuaxFppKTWrTfQSJFqh));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Counter));
                         *(int*)(void*)intPtr = value;
                     }
                 }
@@ -286,7 +286,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The field holds a reference, so the slot at this offset contains a
                         // native object pointer rather than the object itself.
                         var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_vYQBrqsqooJfJIKjzSdiKzXcOFGd));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Owner));
                         var intPtr2 = *(IntPtr*)(void*)intPtr;
                         // A zero slot gives null. Otherwise the pooled managed wrapper for that
                         // native object is returned.
@@ -301,7 +301,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // raw pointer write, so the native collector records the new reference
                         // held by this object.
                         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(
-                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_vYQBrqsqooJfJIKjzSdiKzXcOFGd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

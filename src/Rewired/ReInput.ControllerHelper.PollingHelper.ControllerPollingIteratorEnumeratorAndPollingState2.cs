@@ -26,7 +26,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The field address is the native object pointer plus the field's offset.
 						// The offset is read from the runtime on every access, so no layout is
 						// assumed here.
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAWHTNCUzmAHRcvTEXQrGpLChzVjA));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 						IntPtr intPtr = *(IntPtr*)num;
 						// A zero slot maps to null. Otherwise the object pool supplies the managed
 						// wrapper for that native object.
@@ -38,7 +38,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The store goes through the runtime's GC write barrier so the native
 						// collector sees the new reference. A plain pointer write would skip it.
 						// Null is stored as a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAWHTNCUzmAHRcvTEXQrGpLChzVjA)), (!(value == null)) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), (!(value == null)) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 					}
 				}
 			}
@@ -111,8 +111,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668985);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668986);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingState2>.NativeClassPtr, 100668987);
-				    NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "KBRDBONmLeBEQaFpcJaMElVXGuGXA");
-				    NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "hvtgOIoEAcRPHMlUgbXVjadHBVgR");
+				    NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "KBRDBONmLeBEQaFpcJaMElVXGuGXA");
+				    NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "hvtgOIoEAcRPHMlUgbXVjadHBVgR");
 				}
 
 				[CallerCount(0)]

@@ -51,7 +51,7 @@ namespace Rewired
                         void** args = null;
                         // A static getter has no receiver, so the instance pointer passed is
                         // IntPtr.Zero.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_gvPSNnYWmrDdzneEwvfhGDCIGShc_Internal_Static_get_PollingHelper_0, IntPtr.Zero, args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_Instance2_Internal_Static_get_PollingHelper_0, IntPtr.Zero, args, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Returns null when no native instance exists. Otherwise the object pool
                         // supplies a managed wrapper for the returned pointer.
@@ -184,7 +184,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo1()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_RSilUwXjiQarzaVsuXWbRNdMGaSs_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo1_Private_ControllerPollingInfo_0);
                 }
 
                 [CachedScanResults(RefRangeStart = 41397, RefRangeEnd = 41398, XrefRangeStart = 41390, XrefRangeEnd = 41397, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -192,7 +192,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo2()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_fDfiHbstGkNjhbVlvOeGpdFvZtnX_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo2_Private_ControllerPollingInfo_0);
                 }
 
                 [CachedScanResults(RefRangeStart = 41405, RefRangeEnd = 41406, XrefRangeStart = 41398, XrefRangeEnd = 41405, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -200,7 +200,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo3()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_EOgDbPaVbAMIMoLyJzATHBHwmmOOA_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo3_Private_ControllerPollingInfo_0);
                 }
                 
                 [CachedScanResults(RefRangeStart = 41413, RefRangeEnd = 41414, XrefRangeStart = 41406, XrefRangeEnd = 41413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -208,7 +208,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo4()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_dKxqUQjqsYccJJhbnXHjGAnQccJp_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo4_Private_ControllerPollingInfo_0);
                 }
                 
                 [CachedScanResults(RefRangeStart = 41422, RefRangeEnd = 41423, XrefRangeStart = 41414, XrefRangeEnd = 41422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -216,7 +216,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo5()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_sDjjVsXeSKtpOKRvodEsGkyZkmXG_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo5_Private_ControllerPollingInfo_0);
                 }
                 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41434, XrefRangeEnd = 41437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -224,7 +224,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo6()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_tpEsFHVGrpRonjOPmwLYzbzlsUJl_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo6_Private_ControllerPollingInfo_0);
                 }
 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41437, XrefRangeEnd = 41440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -232,7 +232,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo7()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_RsRCztwAJYRSoXXcVQylslIvHYeS_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo7_Private_ControllerPollingInfo_0);
                 }
                 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41440, XrefRangeEnd = 41442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -240,7 +240,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo8()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_vbfdLujfpSIGyrEviOchSQooyifEA_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo8_Private_ControllerPollingInfo_0);
                 }
 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41442, XrefRangeEnd = 41444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -248,7 +248,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo9()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_fVvEzspJpHqgRqdVUdcBSOiSWilg_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo9_Private_ControllerPollingInfo_0);
                 }
 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41444, XrefRangeEnd = 41446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -256,7 +256,7 @@ namespace Rewired
                 public unsafe ControllerPollingInfo ReadPollingInfo10()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_OlpbSoNfMOarkecdraYquEpXScbsA_Private_ControllerPollingInfo_0);
+                    return InvokePollingInfo(PollingHelper.NativeMethodInfoPtr_ReadPollingInfo10_Private_ControllerPollingInfo_0);
                 }
 
                 /// <summary>

@@ -200,7 +200,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
 				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XDdrFqcGKNLoLsoBMthnxodgYXym_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				IntPtr value2 = intPtr;
 				// A zero native result maps to null, so callers must check for null before
@@ -224,7 +224,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
 				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DBwAFsOoFQjgCiYbIdCOddeDmNXvb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
@@ -244,7 +244,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
 				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yVXBwmyadfoqXFJHhaDXyOGmHSGFA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
@@ -264,7 +264,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
 				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gefLgdfqkHLRwnacLnmyrJkBYmBJ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
@@ -284,7 +284,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
 				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QwUlmJsFiMavebNeClWsezTbSWOXb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
@@ -310,7 +310,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr obj;
 					// The native static field is copied into a local. The field pointer must
 					// already be resolved when this getter runs.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD, (void*)(&obj));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&obj));
 					IntPtr value = obj;
 					// An unset native field maps to null rather than to a wrapper around a zero
 					// pointer.
@@ -324,7 +324,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					// A null value is passed as a zero pointer, so assigning null clears the
 					// native static field.
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -102,12 +102,12 @@ namespace Rewired
                 }
                 public sealed partial class PollingInfoEnumerable : Il2CppSystem.Object
                 {
-                    private static readonly System.IntPtr NativeFieldInfoPtr_ZxpacKykjhsJzZXUiRzCRvniMSBK;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index2;
                     private static readonly System.IntPtr nativeFieldInfoPtrPollingInfo;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_jLSPYZMwEpSRuJSTtChSCJqSSbNO;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_zZCSuXxUdQSMXIZaeaZKzluTqxvO;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_RRXGGlYcLEhYBfZeSgGDbfCETFMnc;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_nkPoWqHUllJexEXKqscxfeYpaLzcA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Count;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Joysticks;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Source;
                     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -126,14 +126,14 @@ namespace Rewired
                         // Running the native class initializer first ensures static state exists
                         // before any field or method handle is used.
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr);
-                        NativeFieldInfoPtr_ZxpacKykjhsJzZXUiRzCRvniMSBK = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ZxpacKykjhsJzZXUiRzCRvniMSBK");
+                        NativeFieldInfoPtr_Index2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "ZxpacKykjhsJzZXUiRzCRvniMSBK");
                         // The managed name PollingInfo is mapped to the native field name here;
                         // renaming the managed member does not change which field is read.
                         nativeFieldInfoPtrPollingInfo = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "VXdtGnNEADHtBcPZlgxmuSxjpsLV");
-                        NativeFieldInfoPtr_jLSPYZMwEpSRuJSTtChSCJqSSbNO = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "jLSPYZMwEpSRuJSTtChSCJqSSbNO");
-                        NativeFieldInfoPtr_zZCSuXxUdQSMXIZaeaZKzluTqxvO = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "zZCSuXxUdQSMXIZaeaZKzluTqxvO");
-                        NativeFieldInfoPtr_RRXGGlYcLEhYBfZeSgGDbfCETFMnc = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "RRXGGlYcLEhYBfZeSgGDbfCETFMnc");
-                        NativeFieldInfoPtr_nkPoWqHUllJexEXKqscxfeYpaLzcA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "nkPoWqHUllJexEXKqscxfeYpaLzcA");
+                        NativeFieldInfoPtr_Count = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "jLSPYZMwEpSRuJSTtChSCJqSSbNO");
+                        NativeFieldInfoPtr_Joysticks = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "zZCSuXxUdQSMXIZaeaZKzluTqxvO");
+                        NativeFieldInfoPtr_Index = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "RRXGGlYcLEhYBfZeSgGDbfCETFMnc");
+                        NativeFieldInfoPtr_Source = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "nkPoWqHUllJexEXKqscxfeYpaLzcA");
                         // Methods are resolved by metadata token, so these numbers must match the
                         // game build exactly; a mismatch resolves the wrong method or none at all.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, 100669060);

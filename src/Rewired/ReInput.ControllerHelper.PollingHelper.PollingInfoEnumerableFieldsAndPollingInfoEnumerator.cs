@@ -56,12 +56,12 @@ namespace Rewired
 						{
 							// The field address is the object base plus the native field offset;
 							// reading it as an int assumes the native field is a 32-bit integer.
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_ZxpacKykjhsJzZXUiRzCRvniMSBK));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index2));
 							return *(int*)((void*)value);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_ZxpacKykjhsJzZXUiRzCRvniMSBK)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index2)) = value;
 						}
 					}
 
@@ -80,12 +80,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_jLSPYZMwEpSRuJSTtChSCJqSSbNO));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Count));
 							return *(int*)((void*)value);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_jLSPYZMwEpSRuJSTtChSCJqSSbNO)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Count)) = value;
 						}
 					}
 
@@ -93,7 +93,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_zZCSuXxUdQSMXIZaeaZKzluTqxvO));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Joysticks));
 							// A zero pointer in the native field comes back as null rather than a
 							// wrapper; callers must handle a missing list.
 							IntPtr intPtr = *(IntPtr*)((void*)value);
@@ -107,7 +107,7 @@ namespace Rewired
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Assigning null stores a zero pointer, because the non-throwing
 							// pointer conversion is used for the value.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_zZCSuXxUdQSMXIZaeaZKzluTqxvO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -115,12 +115,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_RRXGGlYcLEhYBfZeSgGDbfCETFMnc));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index));
 							return *(int*)((void*)value);
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_RRXGGlYcLEhYBfZeSgGDbfCETFMnc)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -128,7 +128,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_nkPoWqHUllJexEXKqscxfeYpaLzcA));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Source));
 							// A zero pointer in the native field comes back as null rather than a
 							// wrapper.
 							IntPtr intPtr = *(IntPtr*)((void*)value);
@@ -139,7 +139,7 @@ namespace Rewired
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// As with Joysticks, the store goes through the write barrier, and a
 							// null value clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_nkPoWqHUllJexEXKqscxfeYpaLzcA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}
@@ -169,7 +169,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-					private static readonly IntPtr NativeMethodInfoPtr_iBNkLAUFvwPgihFLRDYodXJuaqSB_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
 
@@ -207,7 +207,7 @@ namespace Rewired
 						PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669069);
 						PollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669070);
 						PollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669071);
-						PollingInfoEnumerator.NativeMethodInfoPtr_iBNkLAUFvwPgihFLRDYodXJuaqSB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669072);
+						PollingInfoEnumerator.NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669072);
 						PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669073);
 						PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669074);
 						PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100669075);
@@ -248,7 +248,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// Cleanup invokes a native private method with no arguments, distinct from
 						// Dispose; the two are separate native entry points.
-						IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerator.NativeMethodInfoPtr_iBNkLAUFvwPgihFLRDYodXJuaqSB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerator.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 

@@ -77,11 +77,11 @@ namespace Rewired
                         {
                             // Address math: object pointer plus field offset. For example, with an
                             // object at 0x1000 and an offset of 0x10, the int is read at 0x1010.
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO)));
+                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO)) = value;
+                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)) = value;
                         }
                     }
 
@@ -94,7 +94,7 @@ namespace Rewired
                     {
                         get
                         {
-                            return new global::Rewired.ControllerPollingInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ControllerPollingInfo>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_skYqifYHvcBQUmypebupTpbvBPNX)));
+                            return new global::Rewired.ControllerPollingInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ControllerPollingInfo>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Info)));
                         }
                     }
 
@@ -102,11 +102,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA)));
+                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA)) = value;
+                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)) = value;
                         }
                     }
 
@@ -138,11 +138,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE)));
+                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE)) = value;
+                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)) = value;
                         }
                     }
 

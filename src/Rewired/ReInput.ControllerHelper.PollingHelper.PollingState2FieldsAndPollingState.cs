@@ -28,14 +28,14 @@ namespace Rewired
                             // The object's base address plus the field offset gives the field's
                             // address. Il2CppObjectBaseToPtrNotNull rejects a wrapper whose native
                             // pointer is null.
-                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA);
+                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                             return *(int*)address;
                         }
                         // A plain store is enough here because the field holds a value type, not a
                         // reference, so no GC write barrier is involved.
                         set
                         {
-                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA);
+                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                             *(int*)address = value;
                         }
                     }
@@ -102,26 +102,26 @@ namespace Rewired
                     {
                         get
                         {
-                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR);
+                            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
                             nint pointer = *(nint*)address;
                             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
                         }
                         set
                         {
                             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
 
                 public sealed partial class PollingState : Il2CppSystem.Object
                 {
-                    private static readonly nint NativeFieldInfoPtr_iBplUkHfeYaCInnZvuzVMlnbCZZl;
+                    private static readonly nint NativeFieldInfoPtr_PollCount;
                     private static readonly nint nativeLastInfoOffset;
-                    private static readonly nint NativeFieldInfoPtr_UPusdkGSayecgMpLeroZhhGWevnHA;
-                    private static readonly nint NativeFieldInfoPtr_NsymxVSfetlbjAGiMGtnuxiDIGTx;
-                    private static readonly nint NativeFieldInfoPtr_NUVtVfarevfumCeVymMrBqjsNNEmA;
-                    private static readonly nint NativeFieldInfoPtr_ShwAawjZwwEohGFyumzOOPCeIzMG;
+                    private static readonly nint NativeFieldInfoPtr_TimeStamp;
+                    private static readonly nint NativeFieldInfoPtr_ControllerList;
+                    private static readonly nint NativeFieldInfoPtr_RetryCount;
+                    private static readonly nint NativeFieldInfoPtr_InfoEnumerator;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -143,15 +143,15 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PtJRxoIpFXvjtsKTlFyrEXMoYaHOA");
                         nint classPtr = Il2CppClassPointerStore<PollingState>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_iBplUkHfeYaCInnZvuzVMlnbCZZl = IL2CPP.GetIl2CppField(classPtr, "iBplUkHfeYaCInnZvuzVMlnbCZZl");
+                        NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(classPtr, "iBplUkHfeYaCInnZvuzVMlnbCZZl");
                         // This stores the result of GetIl2CppField, which is a field handle like
                         // the others, not a byte offset. Pass it through il2cpp_field_get_offset
                         // before adding it to an object address.
                         nativeLastInfoOffset = IL2CPP.GetIl2CppField(classPtr, "AfJaLGJPJWVfGFYrGHNDNkgmDbfz");
-                        NativeFieldInfoPtr_UPusdkGSayecgMpLeroZhhGWevnHA = IL2CPP.GetIl2CppField(classPtr, "UPusdkGSayecgMpLeroZhhGWevnHA");
-                        NativeFieldInfoPtr_NsymxVSfetlbjAGiMGtnuxiDIGTx = IL2CPP.GetIl2CppField(classPtr, "NsymxVSfetlbjAGiMGtnuxiDIGTx");
-                        NativeFieldInfoPtr_NUVtVfarevfumCeVymMrBqjsNNEmA = IL2CPP.GetIl2CppField(classPtr, "NUVtVfarevfumCeVymMrBqjsNNEmA");
-                        NativeFieldInfoPtr_ShwAawjZwwEohGFyumzOOPCeIzMG = IL2CPP.GetIl2CppField(classPtr, "ShwAawjZwwEohGFyumzOOPCeIzMG");
+                        NativeFieldInfoPtr_TimeStamp = IL2CPP.GetIl2CppField(classPtr, "UPusdkGSayecgMpLeroZhhGWevnHA");
+                        NativeFieldInfoPtr_ControllerList = IL2CPP.GetIl2CppField(classPtr, "NsymxVSfetlbjAGiMGtnuxiDIGTx");
+                        NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(classPtr, "NUVtVfarevfumCeVymMrBqjsNNEmA");
+                        NativeFieldInfoPtr_InfoEnumerator = IL2CPP.GetIl2CppField(classPtr, "ShwAawjZwwEohGFyumzOOPCeIzMG");
                         // Methods are resolved by metadata token rather than by name. Each token
                         // has to match the loaded game metadata, or the handle will point at the
                         // wrong method or at nothing.

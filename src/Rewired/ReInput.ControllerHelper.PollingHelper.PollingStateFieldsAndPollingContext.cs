@@ -19,7 +19,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The offset is looked up on every access rather than cached, and the int
                         // is read straight out of the native object's memory with no bounds or
                         // type check.
-                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iBplUkHfeYaCInnZvuzVMlnbCZZl);
+                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
                         return *(int*)num;
                     }
                     set
@@ -27,7 +27,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Writes directly into native memory. Nothing on the native side is
                         // notified of the change, so any logic that normally runs when this count
                         // is updated is skipped.
-                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iBplUkHfeYaCInnZvuzVMlnbCZZl);
+                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
                         *(int*)ptr = value;
                     }
                 }
@@ -48,12 +48,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UPusdkGSayecgMpLeroZhhGWevnHA);
+                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeStamp);
                         return *(int*)num;
                     }
                     set
                     {
-                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UPusdkGSayecgMpLeroZhhGWevnHA);
+                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeStamp);
                         *(int*)ptr = value;
                     }
                 }
@@ -64,7 +64,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IntPtr pointer = base.Pointer;
                         // Reads the raw object reference stored in the field.
-                        IntPtr num = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsymxVSfetlbjAGiMGtnuxiDIGTx);
+                        IntPtr num = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerList);
                         IntPtr intPtr = *(IntPtr*)num;
                         Il2CppSystem.Collections.Generic.IList<CustomController> result;
                         // A zero pointer means the native field holds no list, and it is surfaced
@@ -89,7 +89,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // pointer store could let the collector miss the new reference and free
                         // the list while the field still points to it. Assigning null stores a
                         // zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsymxVSfetlbjAGiMGtnuxiDIGTx), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerList), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -97,12 +97,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NUVtVfarevfumCeVymMrBqjsNNEmA);
+                        IntPtr num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount);
                         return *(int*)num;
                     }
                     set
                     {
-                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NUVtVfarevfumCeVymMrBqjsNNEmA);
+                        IntPtr ptr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount);
                         *(int*)ptr = value;
                     }
                 }
@@ -114,7 +114,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         IntPtr pointer = base.Pointer;
                         // Same pattern as ControllerList: read the stored reference, and map zero
                         // to null.
-                        IntPtr num = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShwAawjZwwEohGFyumzOOPCeIzMG);
+                        IntPtr num = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoEnumerator);
                         IntPtr intPtr = *(IntPtr*)num;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         if (intPtr == (IntPtr)0)
@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IntPtr pointer = base.Pointer;
                         // Uses the write barrier for the same reason as the ControllerList setter.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShwAawjZwwEohGFyumzOOPCeIzMG), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

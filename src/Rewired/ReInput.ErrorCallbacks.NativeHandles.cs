@@ -26,24 +26,24 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		/// Each of these slots points to a separate native method that takes one exception and
 		/// returns nothing; the numbers only tell them apart.
 		/// </summary>
-		private static readonly nint NativeMethodInfoPtr_rOFiSaSWgTvCjCMpkUitSenjeFqaA_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException1_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_nekhYgAZVOztgMKyaPDnuNOgNoIY_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException2_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_YYEldstquKhecetaYiQpbRItflAR_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException3_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_cOeUJjrXTCoVsnPmNiKoagEYBJFIA_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException4_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_BYKaufevzockaNEEzKnENgDippmDA_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException5_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_hHyBoyrEjxbGAAiZKOTZgymwuOYBb_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException6_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_IjFwloCkixWgyJgDcfZKLjXkIDig_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException7_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_WuUJEkuxeUhsWUezzegZqisKNNVP_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException8_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_wkosEqCVLoOzNuLPpBvsQNoooEIB_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_HandleException9_Internal_Void_Exception_0;
 
-		private static readonly nint NativeMethodInfoPtr_sgIrCvmlHwKjzBXgugyaiQOhGspk_Internal_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_IsEnabled_Internal_Boolean_0;
 	}
 }

@@ -59,16 +59,16 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// Method tokens are fixed metadata identifiers. A wrong token either fails the lookup
 			// or binds a wrapper to a different native routine.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669393);
-			NativeMethodInfoPtr_rOFiSaSWgTvCjCMpkUitSenjeFqaA_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669394);
-			NativeMethodInfoPtr_nekhYgAZVOztgMKyaPDnuNOgNoIY_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669395);
-			NativeMethodInfoPtr_YYEldstquKhecetaYiQpbRItflAR_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669396);
-			NativeMethodInfoPtr_cOeUJjrXTCoVsnPmNiKoagEYBJFIA_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669397);
-			NativeMethodInfoPtr_BYKaufevzockaNEEzKnENgDippmDA_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669398);
-			NativeMethodInfoPtr_hHyBoyrEjxbGAAiZKOTZgymwuOYBb_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669399);
-			NativeMethodInfoPtr_IjFwloCkixWgyJgDcfZKLjXkIDig_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669400);
-			NativeMethodInfoPtr_WuUJEkuxeUhsWUezzegZqisKNNVP_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669401);
-			NativeMethodInfoPtr_wkosEqCVLoOzNuLPpBvsQNoooEIB_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669402);
-			NativeMethodInfoPtr_sgIrCvmlHwKjzBXgugyaiQOhGspk_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669403);
+			NativeMethodInfoPtr_HandleException1_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669394);
+			NativeMethodInfoPtr_HandleException2_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669395);
+			NativeMethodInfoPtr_HandleException3_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669396);
+			NativeMethodInfoPtr_HandleException4_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669397);
+			NativeMethodInfoPtr_HandleException5_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669398);
+			NativeMethodInfoPtr_HandleException6_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669399);
+			NativeMethodInfoPtr_HandleException7_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669400);
+			NativeMethodInfoPtr_HandleException8_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669401);
+			NativeMethodInfoPtr_HandleException9_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669402);
+			NativeMethodInfoPtr_IsEnabled_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr, 100669403);
 		}
 
         /// <summary>
@@ -102,7 +102,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// rather than rejected.
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rOFiSaSWgTvCjCMpkUitSenjeFqaA_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException1_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			// An exception raised by the native routine surfaces here as a managed exception, so
 			// callers see it as an ordinary throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -116,7 +116,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nekhYgAZVOztgMKyaPDnuNOgNoIY_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException2_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YYEldstquKhecetaYiQpbRItflAR_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException3_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -140,7 +140,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cOeUJjrXTCoVsnPmNiKoagEYBJFIA_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException4_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -152,7 +152,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BYKaufevzockaNEEzKnENgDippmDA_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException5_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -164,7 +164,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hHyBoyrEjxbGAAiZKOTZgymwuOYBb_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException6_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -176,7 +176,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IjFwloCkixWgyJgDcfZKLjXkIDig_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException7_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -188,7 +188,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WuUJEkuxeUhsWUezzegZqisKNNVP_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException8_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -200,7 +200,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wkosEqCVLoOzNuLPpBvsQNoooEIB_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException9_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -211,7 +211,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// The routine takes no arguments, so a null argument array is passed.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sgIrCvmlHwKjzBXgugyaiQOhGspk_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed. Unboxing gives a pointer to the value, which is
 			// read directly, so the native return type must stay bool.

@@ -110,16 +110,16 @@ namespace Rewired
             /// Handles for native static fields of this helper. Accessors use them to read or write
             /// the field directly instead of calling a method.
             /// </summary>
-            private static readonly global::System.IntPtr NativeFieldInfoPtr_FkdwqqqvNAKPpnyjhoGgsPnaHhLi;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_Instance;
 
-            private static readonly global::System.IntPtr NativeFieldInfoPtr_sJoYcQJNkEHcTnlLfIuMtueUZgzN;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_AbsoluteAxisPollingFactor;
 
-            private static readonly global::System.IntPtr NativeFieldInfoPtr_sDExKftfoyHhHPFMGaJpEYDRPJuwA;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_RelativeAxisPollingFactor;
 
             /// <summary>
             /// Handle for an internal static method that returns a ConfigHelper.
             /// </summary>
-            private static readonly global::System.IntPtr NativeMethodInfoPtr_dECTuXSpLsTFpppCJWBIXWCYCzGj_Internal_Static_get_ConfigHelper_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_Instance2_Internal_Static_get_ConfigHelper_0;
 
             /// <summary>
             /// The native constructor is private, so instances come from the native side and are

@@ -30,29 +30,29 @@ namespace Rewired
 	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr);
 	// Each field pointer is looked up by its exact native name; a renamed field yields a null
 	// handle, and every later offset read for that property then fails.
-	NativeFieldInfoPtr_MDmHTCGVRkNgDdFScoJcFpHoejwFb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "MDmHTCGVRkNgDdFScoJcFpHoejwFb");
-	NativeFieldInfoPtr_ZcveJMDUdgTbGeQEtUQjwpsIvCIK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "ZcveJMDUdgTbGeQEtUQjwpsIvCIK");
-	NativeFieldInfoPtr_RsxEZOOnIylWQQYWzFBsUXYFgLLu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "RsxEZOOnIylWQQYWzFBsUXYFgLLu");
-	NativeFieldInfoPtr_YDFyURLWtTAEYcjloDsZdvEhPAvZA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "YDFyURLWtTAEYcjloDsZdvEhPAvZA");
-	NativeFieldInfoPtr_VomgfUPPCuEbgTuBEoUtjkDtBvUD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "VomgfUPPCuEbgTuBEoUtjkDtBvUD");
+	NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "MDmHTCGVRkNgDdFScoJcFpHoejwFb");
+	NativeFieldInfoPtr_Gain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "ZcveJMDUdgTbGeQEtUQjwpsIvCIK");
+	NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "RsxEZOOnIylWQQYWzFBsUXYFgLLu");
+	NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "YDFyURLWtTAEYcjloDsZdvEhPAvZA");
+	NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "VomgfUPPCuEbgTuBEoUtjkDtBvUD");
 	NativeFieldInfoPtr_TbwuMfWjruVouGdjXIbciuRomUxxA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "TbwuMfWjruVouGdjXIbciuRomUxxA");
-	NativeFieldInfoPtr_ouRbtveiKQITyGtXgRfJEAmfLfCpC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "ouRbtveiKQITyGtXgRfJEAmfLfCpC");
-	NativeFieldInfoPtr_pQJaBRjTJyxXtwhqdnSlbjSEPtaq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "pQJaBRjTJyxXtwhqdnSlbjSEPtaq");
-	NativeFieldInfoPtr_kHeMeuuvLWtBktwYoCwCPKWblWNt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "kHeMeuuvLWtBktwYoCwCPKWblWNt");
+	NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "ouRbtveiKQITyGtXgRfJEAmfLfCpC");
+	NativeFieldInfoPtr_PrimaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "pQJaBRjTJyxXtwhqdnSlbjSEPtaq");
+	NativeFieldInfoPtr_SecondaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, "kHeMeuuvLWtBktwYoCwCPKWblWNt");
 	// Methods are resolved by metadata token, not by name, so these numbers are tied to one exact
 	// build of the game assembly and must be regenerated together when it changes.
-	NativeMethodInfoPtr_EPxRCvIqsqTubsopOvKMyjRnDOjc_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669359);
-	NativeMethodInfoPtr_VgkfagivaXImwPFOqORLTolcLaQmA_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669360);
-	NativeMethodInfoPtr_ellWhDBISojoOVLnnRQdbclghABH_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669361);
-	NativeMethodInfoPtr_lDYSfSJAeFocdQFHcAQcnpopcWRdA_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669362);
-	NativeMethodInfoPtr_cldKRimXWvMRwISYnfmrekIgaVcJ_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669363);
-	NativeMethodInfoPtr_OGhCuJsLHInMmjYXrTGsQJBPKpGq_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669364);
-	NativeMethodInfoPtr_cAZixtAfcJIjudIkujgIDlCRTMLEb_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669365);
+	NativeMethodInfoPtr_InitialDelay_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669359);
+	NativeMethodInfoPtr_RepeatDelay_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669360);
+	NativeMethodInfoPtr_SampleInterval_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669361);
+	NativeMethodInfoPtr_BufferSize_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669362);
+	NativeMethodInfoPtr_MaxRetries_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669363);
+	NativeMethodInfoPtr_Sensitivity_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669364);
+	NativeMethodInfoPtr_Smoothing_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669365);
 	// The constructor taking an UpdateLoopType is resolved here, but no managed wrapper for it is
 	// shown; objects are only wrapped from existing native pointers through the IntPtr
 	// constructor.
 	NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669366);
-	NativeMethodInfoPtr_nNrxsXNDXWKudIJhNLgMpJkbOyyK_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669367);
+	NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming.TimingSettings>.NativeClassPtr, 100669367);
 }
 
 public unsafe UpdateLoopType UpdateLoop
@@ -62,7 +62,7 @@ public unsafe UpdateLoopType UpdateLoop
 		// The field offset is fetched on every access rather than cached; the address is the
 		// object base plus that offset, and Il2CppObjectBaseToPtrNotNull throws when the wrapper
 		// has no native object.
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MDmHTCGVRkNgDdFScoJcFpHoejwFb));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop));
 		// Reads the enum in place, so the managed UpdateLoopType must have the same underlying
 		// size as the native field or neighbouring bytes are read.
 		return *(UpdateLoopType*)(void*)intPtr;
@@ -71,7 +71,7 @@ public unsafe UpdateLoopType UpdateLoop
 	// only reflect the change if the native getters recompute from these fields, or after Refresh.
 	set
 	{
-		*(UpdateLoopType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MDmHTCGVRkNgDdFScoJcFpHoejwFb)) = value;
+		*(UpdateLoopType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop)) = value;
 	}
 }
 
@@ -79,12 +79,12 @@ public unsafe double Gain
 {
 	get
 	{
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZcveJMDUdgTbGeQEtUQjwpsIvCIK));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gain));
 		return *(double*)(void*)intPtr;
 	}
 	set
 	{
-		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZcveJMDUdgTbGeQEtUQjwpsIvCIK)) = value;
+		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gain)) = value;
 	}
 }
 
@@ -92,12 +92,12 @@ public unsafe double Threshold
 {
 	get
 	{
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsxEZOOnIylWQQYWzFBsUXYFgLLu));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold));
 		return *(double*)(void*)intPtr;
 	}
 	set
 	{
-		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsxEZOOnIylWQQYWzFBsUXYFgLLu)) = value;
+		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)) = value;
 	}
 }
 
@@ -105,12 +105,12 @@ public unsafe double Offset
 {
 	get
 	{
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YDFyURLWtTAEYcjloDsZdvEhPAvZA));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 		return *(double*)(void*)intPtr;
 	}
 	set
 	{
-		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YDFyURLWtTAEYcjloDsZdvEhPAvZA)) = value;
+		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 	}
 }
 
@@ -118,12 +118,12 @@ public unsafe double Scale
 {
 	get
 	{
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VomgfUPPCuEbgTuBEoUtjkDtBvUD));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
 		return *(double*)(void*)intPtr;
 	}
 	set
 	{
-		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VomgfUPPCuEbgTuBEoUtjkDtBvUD)) = value;
+		*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
 	}
 }
 
@@ -148,12 +148,12 @@ public unsafe uint Count
 {
 	get
 	{
-		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ouRbtveiKQITyGtXgRfJEAmfLfCpC));
+		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 		return *(uint*)(void*)intPtr;
 	}
 	set
 	{
-		*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ouRbtveiKQITyGtXgRfJEAmfLfCpC)) = value;
+		*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 	}
 }
 
@@ -168,7 +168,7 @@ public unsafe double InitialDelay
 		IntPtr exc = default(IntPtr);
 		// Null parameter array because the native getter takes no arguments.
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EPxRCvIqsqTubsopOvKMyjRnDOjc_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitialDelay_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		// A managed exception thrown on the native side comes back through exc and is rethrown
 		// here as a managed exception, before the result pointer is touched.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -186,7 +186,7 @@ public unsafe double RepeatDelay
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VgkfagivaXImwPFOqORLTolcLaQmA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RepeatDelay_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -200,7 +200,7 @@ public unsafe double SampleInterval
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ellWhDBISojoOVLnnRQdbclghABH_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleInterval_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -218,7 +218,7 @@ public unsafe uint BufferSize
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lDYSfSJAeFocdQFHcAQcnpopcWRdA_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BufferSize_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -232,7 +232,7 @@ public unsafe uint MaxRetries
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cldKRimXWvMRwISYnfmrekIgaVcJ_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxRetries_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -250,7 +250,7 @@ public unsafe float Sensitivity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OGhCuJsLHInMmjYXrTGsQJBPKpGq_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sensitivity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -264,7 +264,7 @@ public unsafe float Smoothing
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cAZixtAfcJIjudIkujgIDlCRTMLEb_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Smoothing_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -277,7 +277,7 @@ public unsafe void Refresh()
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	IntPtr exc = default(IntPtr);
 	IntPtr* parameters = null;
-	IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nNrxsXNDXWKudIJhNLgMpJkbOyyK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+	IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

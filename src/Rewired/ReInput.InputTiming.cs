@@ -197,13 +197,13 @@ namespace Rewired
                     // A value field is read straight from native memory at its offset. No native
                     // code runs, so reading or writing it has none of the side effects Update3 or
                     // Reset3 might have.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds));
                     return *(double*)(void*)intPtr;
                 }
                 // Value stores need no write barrier, since the field holds no reference.
                 set
                 {
-                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd)) = value;
+                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds)) = value;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     TimingSettings result;
                     if (intPtr2 == (IntPtr)0)
@@ -230,7 +230,7 @@ namespace Rewired
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
                 }
             }
 
@@ -242,7 +242,7 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ADictionary<int, TimingSettings> result;
                     if (intPtr2 == (IntPtr)0)
@@ -258,7 +258,7 @@ namespace Rewired
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
                 }
             }
 
@@ -284,44 +284,44 @@ namespace Rewired
                 /// the native member it stands for, because accessors use the handle directly to
                 /// find offsets or call methods.
                 /// </summary>
-                private static readonly nint NativeFieldInfoPtr_MDmHTCGVRkNgDdFScoJcFpHoejwFb;
+                private static readonly nint NativeFieldInfoPtr_UpdateLoop;
 
-                private static readonly nint NativeFieldInfoPtr_RsxEZOOnIylWQQYWzFBsUXYFgLLu;
+                private static readonly nint NativeFieldInfoPtr_Threshold;
 
                 private static readonly nint NativeFieldInfoPtr_TbwuMfWjruVouGdjXIbciuRomUxxA;
 
-                private static readonly nint NativeFieldInfoPtr_VomgfUPPCuEbgTuBEoUtjkDtBvUD;
+                private static readonly nint NativeFieldInfoPtr_Scale;
 
-                private static readonly nint NativeFieldInfoPtr_YDFyURLWtTAEYcjloDsZdvEhPAvZA;
+                private static readonly nint NativeFieldInfoPtr_Offset;
 
-                private static readonly nint NativeFieldInfoPtr_ZcveJMDUdgTbGeQEtUQjwpsIvCIK;
+                private static readonly nint NativeFieldInfoPtr_Gain;
 
-                private static readonly nint NativeFieldInfoPtr_kHeMeuuvLWtBktwYoCwCPKWblWNt;
+                private static readonly nint NativeFieldInfoPtr_SecondaryValue;
 
-                private static readonly nint NativeFieldInfoPtr_ouRbtveiKQITyGtXgRfJEAmfLfCpC;
+                private static readonly nint NativeFieldInfoPtr_Count;
 
-                private static readonly nint NativeFieldInfoPtr_pQJaBRjTJyxXtwhqdnSlbjSEPtaq;
+                private static readonly nint NativeFieldInfoPtr_PrimaryValue;
 
-                private static readonly nint NativeMethodInfoPtr_EPxRCvIqsqTubsopOvKMyjRnDOjc_Public_get_Double_0;
+                private static readonly nint NativeMethodInfoPtr_InitialDelay_Public_get_Double_0;
 
-                private static readonly nint NativeMethodInfoPtr_OGhCuJsLHInMmjYXrTGsQJBPKpGq_Public_get_Single_0;
+                private static readonly nint NativeMethodInfoPtr_Sensitivity_Public_get_Single_0;
 
-                private static readonly nint NativeMethodInfoPtr_VgkfagivaXImwPFOqORLTolcLaQmA_Public_get_Double_0;
+                private static readonly nint NativeMethodInfoPtr_RepeatDelay_Public_get_Double_0;
 
-                private static readonly nint NativeMethodInfoPtr_cAZixtAfcJIjudIkujgIDlCRTMLEb_Public_get_Single_0;
+                private static readonly nint NativeMethodInfoPtr_Smoothing_Public_get_Single_0;
 
-                private static readonly nint NativeMethodInfoPtr_cldKRimXWvMRwISYnfmrekIgaVcJ_Public_get_UInt32_0;
+                private static readonly nint NativeMethodInfoPtr_MaxRetries_Public_get_UInt32_0;
 
-                private static readonly nint NativeMethodInfoPtr_ellWhDBISojoOVLnnRQdbclghABH_Public_get_Double_0;
+                private static readonly nint NativeMethodInfoPtr_SampleInterval_Public_get_Double_0;
 
-                private static readonly nint NativeMethodInfoPtr_lDYSfSJAeFocdQFHcAQcnpopcWRdA_Public_get_UInt32_0;
+                private static readonly nint NativeMethodInfoPtr_BufferSize_Public_get_UInt32_0;
 
                 /// <summary>
                 /// Handle of the native constructor that takes an update loop type.
                 /// </summary>
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
 
-                private static readonly nint NativeMethodInfoPtr_nNrxsXNDXWKudIJhNLgMpJkbOyyK_Public_Void_0;
+                private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
             }
         }
     }

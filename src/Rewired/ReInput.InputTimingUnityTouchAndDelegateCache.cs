@@ -25,11 +25,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pQJaBRjTJyxXtwhqdnSlbjSEPtaq));
+					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryValue));
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pQJaBRjTJyxXtwhqdnSlbjSEPtaq)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryValue)) = value;
 				}
 			}
 
@@ -41,11 +41,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kHeMeuuvLWtBktwYoCwCPKWblWNt));
+					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryValue));
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kHeMeuuvLWtBktwYoCwCPKWblWNt)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryValue)) = value;
 				}
 			}
 		}

@@ -109,7 +109,7 @@ namespace Rewired
         public static unsafe void ResetInputManager()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WRYxDoybeNxDegfvnLpnRRYPVuxJ_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             // There is no argument and no result, so the only thing that can reach the caller is a
             // rethrown native exception.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -138,7 +138,7 @@ namespace Rewired
             ptr[7] = IL2CPP.Il2CppObjectBaseToPtr(initializedCallback);
             // The instance pointer is zero because the target is static. The slot array lives only
             // for the duration of this call.
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWmsiVIRDYnRBWLlQSSnUnvrLMg_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_LpYYlrQWsVFMrljjfmaCuXMaWQj_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0, (IntPtr)0, (void**)ptr, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0, (IntPtr)0, (void**)ptr, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -147,7 +147,7 @@ namespace Rewired
         public static unsafe void ShutdownInputSystem()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IjrFcUefpNwdFKqVVcJZZhGUyiBIA_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -156,7 +156,7 @@ namespace Rewired
         public static unsafe void OnQuit()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dRngZflnnxusSdQyUWhiVxwmTSXS_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -165,7 +165,7 @@ namespace Rewired
         public static unsafe void ReloadConfiguration()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GRvFeysFOLyZWozMHTXrZPMzQlJD_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -183,7 +183,7 @@ namespace Rewired
         public static unsafe void ClearSavedState()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ckAyPNIOtiKYvoUFYvqEPjRWTsBX_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -192,7 +192,7 @@ namespace Rewired
         public static unsafe void LoadControllerMaps()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OJtJLzgKypMGcDMgfWgYgSLNSEgq_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -201,7 +201,7 @@ namespace Rewired
         public static unsafe void SaveUserData()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SUdZpUZiRLDRGliCEPPrjAhYasNs_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -282,7 +282,7 @@ namespace Rewired
         public static unsafe void RegisterPlatformHooks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xBWsdzFAlpwhjexRVemPNYEBpYlh_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -300,7 +300,7 @@ namespace Rewired
         public static unsafe float GetTimeScale()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fLMTVvBEmViEAQByPYyTgnoCPvgd_Internal_Static_Single_0, IntPtr.Zero, null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeScale_Internal_Static_Single_0, IntPtr.Zero, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The boxed Single is unboxed and read as a float.
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -322,7 +322,7 @@ namespace Rewired
         public static unsafe void HandleApplicationPause()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FAOSbNZMLAnegRgLDSNXPUNXIFrB_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -331,7 +331,7 @@ namespace Rewired
         public static unsafe void HandleApplicationFocus()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICeByAadsGdJDMFitoDSDCHhDWxac_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -344,7 +344,7 @@ namespace Rewired
             // slot.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GpsPLTXXZhQfdNAzGhqAoNqRjvLi_Private_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteLog_Private_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -353,7 +353,7 @@ namespace Rewired
         public static unsafe void ReleaseJoysticks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_derxjMOLUAQDLgrBWMSBJxIBoTlV_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -362,7 +362,7 @@ namespace Rewired
         public static unsafe void ClearCallbacks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bybcRINryihFPYMXycISWPjsWxVe_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }

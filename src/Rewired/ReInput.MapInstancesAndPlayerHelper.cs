@@ -18,7 +18,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr il2CppObjectBase = default(IntPtr);
                 // The static field is copied into a local. A zero value means it is unset, and the
                 // getter then returns null instead of wrapping a zero pointer.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx, &il2CppObjectBase);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance2, &il2CppObjectBase);
                 if (il2CppObjectBase != IntPtr.Zero)
                 {
                     return Il2CppObjectPool.Get<MappingHelper>(il2CppObjectBase);
@@ -29,7 +29,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 // The value is stored straight into the native static field, replacing what the
                 // getter reads.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -192,7 +192,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         /// Each handle below is filled once by the static constructor and read by the members that
         /// use it.
         /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_qzrGEZVaeCzNTvblPtSFmMqGsRAW;
+        private static readonly IntPtr NativeFieldInfoPtr_Instance;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetSingleton_Internal_Static_get_PlayerHelper_0;
 
@@ -346,7 +346,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr);
             // The field is looked up by its exact native name, which must stay spelled as it
             // stands for the lookup to succeed.
-            NativeFieldInfoPtr_qzrGEZVaeCzNTvblPtSFmMqGsRAW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "qzrGEZVaeCzNTvblPtSFmMqGsRAW");
+            NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr, "qzrGEZVaeCzNTvblPtSFmMqGsRAW");
             // Methods are resolved by metadata token rather than by name. Each token must match
             // the loaded game's metadata, or the pointer will refer to a different method or to
             // none.

@@ -273,7 +273,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			// Unlike GetSystemPlayerInputBehavior, this invokes an internal native method that
 			// also takes a single string and returns an InputBehavior.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AHWgWrYXYOqaamHWWnvWNfTQCZxM_Internal_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref stackPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref stackPtr);
 			Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<InputBehavior>(intPtr) : null;
 		}

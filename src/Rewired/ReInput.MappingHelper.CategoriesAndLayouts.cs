@@ -40,7 +40,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 // A static native getter, so the instance argument is IntPtr.Zero and no argument
                 // array is passed.
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GmUGSSScJCHRCfuvmHNnblResvgcB_Internal_Static_get_MappingHelper_0, IntPtr.Zero, (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, (void**)null, ref intPtr));
                 // If the native getter threw, its exception pointer is filled in and rethrown here
                 // as a managed exception, before the return pointer is read.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);

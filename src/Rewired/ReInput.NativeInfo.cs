@@ -5,8 +5,8 @@ namespace Rewired
 {
     partial class ReInput
     {
-        private static readonly IntPtr NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB;
-        private static readonly IntPtr NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticActionCallback;
+        private static readonly IntPtr NativeFieldInfoPtr_BoolChangedCallback;
         private static readonly IntPtr NativeFieldInfoPtr_absFrame;
         private static readonly IntPtr NativeFieldInfoPtr_currentFrame;
         private static readonly IntPtr NativeFieldInfoPtr_previousFrame;
@@ -16,25 +16,25 @@ namespace Rewired
         private static readonly IntPtr NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_FAOSbNZMLAnegRgLDSNXPUNXIFrB_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GRvFeysFOLyZWozMHTXrZPMzQlJD_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GpsPLTXXZhQfdNAzGhqAoNqRjvLi_Private_Static_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WriteLog_Private_Static_Void_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0;
         private static readonly IntPtr NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0;
         private static readonly IntPtr NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ICeByAadsGdJDMFitoDSDCHhDWxac_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IjrFcUefpNwdFKqVVcJZZhGUyiBIA_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IsWmsiVIRDYnRBWLlQSSnUnvrLMg_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_LpYYlrQWsVFMrljjfmaCuXMaWQj_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OJtJLzgKypMGcDMgfWgYgSLNSEgq_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OUctvpAwxEoEZnqqHsGwaRRvxmcB_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsInputSystemActive_Private_Static_get_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_SUdZpUZiRLDRGliCEPPrjAhYasNs_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update2_Private_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_WRYxDoybeNxDegfvnLpnRRYPVuxJ_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
@@ -56,12 +56,12 @@ namespace Rewired
         private static readonly IntPtr NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0;
         private static readonly IntPtr NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0;
-        private static readonly IntPtr NativeMethodInfoPtr_bybcRINryihFPYMXycISWPjsWxVe_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ckAyPNIOtiKYvoUFYvqEPjRWTsBX_Internal_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_dRngZflnnxusSdQyUWhiVxwmTSXS_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_derxjMOLUAQDLgrBWMSBJxIBoTlV_Private_Static_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_eaxqmHtHUkdjqfqlhgfCRsJgDvwK_Private_Static_get_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_fLMTVvBEmViEAQByPYyTgnoCPvgd_Internal_Static_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnQuit_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsPlatformSupported_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetTimeScale_Internal_Static_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0;
@@ -106,8 +106,8 @@ namespace Rewired
         private static readonly IntPtr NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0;
-        private static readonly IntPtr NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0;
@@ -130,7 +130,7 @@ namespace Rewired
         private static readonly IntPtr NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
         private static readonly IntPtr NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0;
-        private static readonly IntPtr NativeMethodInfoPtr_xBWsdzFAlpwhjexRVemPNYEBpYlh_Internal_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0;
         private static readonly IntPtr activeStateCallbackInfoPtr;
         private static readonly IntPtr fullScreenModeChangedCallbackInfoPtr;
 
@@ -138,8 +138,8 @@ namespace Rewired
         {
             Il2CppClassPointerStore<ReInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ReInput");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput>.NativeClassPtr);
-            NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ORvhdAACbRgVSiHcsiSPcWkeoesLB");
-            NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XJRLKAlSpnYXLHdDXiHAFCoBTndjA");
+            NativeFieldInfoPtr_StaticActionCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ORvhdAACbRgVSiHcsiSPcWkeoesLB");
+            NativeFieldInfoPtr_BoolChangedCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XJRLKAlSpnYXLHdDXiHAFCoBTndjA");
             NativeFieldInfoPtr_absFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "absFrame");
             NativeFieldInfoPtr_currentFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "currentFrame");
             NativeFieldInfoPtr_previousFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "previousFrame");
@@ -149,25 +149,25 @@ namespace Rewired
             NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "CheckInitialized", "System.Boolean");
             NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "CheckRewiredVersionCompatibility", "System.Void");
             NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "EditorUpdate", "System.Void");
-            NativeMethodInfoPtr_FAOSbNZMLAnegRgLDSNXPUNXIFrB_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "FAOSbNZMLAnegRgLDSNXPUNXIFrB", "System.Void");
-            NativeMethodInfoPtr_GRvFeysFOLyZWozMHTXrZPMzQlJD_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GRvFeysFOLyZWozMHTXrZPMzQlJD", "System.Void");
-            NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GdghRWpjepbudLEmSLEfZyykKDjq", "Rewired.ReInput+fIDBlwaEffvZlKwGsbfYddhFcgaWA");
+            NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "FAOSbNZMLAnegRgLDSNXPUNXIFrB", "System.Void");
+            NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GRvFeysFOLyZWozMHTXrZPMzQlJD", "System.Void");
+            NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GdghRWpjepbudLEmSLEfZyykKDjq", "Rewired.ReInput+fIDBlwaEffvZlKwGsbfYddhFcgaWA");
             NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GetHardwareJoystickMap_InputManager", "Rewired.HardwareJoystickMap_InputManager", "Rewired.BridgedControllerHWInfo");
             NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GetNewJoystickId", "System.Int32");
-            NativeMethodInfoPtr_GpsPLTXXZhQfdNAzGhqAoNqRjvLi_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GpsPLTXXZhQfdNAzGhqAoNqRjvLi", "System.Void", "System.String");
+            NativeMethodInfoPtr_WriteLog_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GpsPLTXXZhQfdNAzGhqAoNqRjvLi", "System.Void", "System.String");
             NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleCallbackException", "System.Void", "System.String", "System.Exception");
             NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleExternException", "System.Void", "System.String", "System.Exception");
             NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HandleExternalInterfaceException", "System.Void", "System.String", "System.Exception");
-            NativeMethodInfoPtr_ICeByAadsGdJDMFitoDSDCHhDWxac_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ICeByAadsGdJDMFitoDSDCHhDWxac", "System.Void");
-            NativeMethodInfoPtr_IjrFcUefpNwdFKqVVcJZZhGUyiBIA_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IjrFcUefpNwdFKqVVcJZZhGUyiBIA", "System.Void");
-            NativeMethodInfoPtr_IsWmsiVIRDYnRBWLlQSSnUnvrLMg_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_LpYYlrQWsVFMrljjfmaCuXMaWQj_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IsWmsiVIRDYnRBWLlQSSnUnvrLMg", "System.Void", "Rewired.InputManager_Base", "System.Func<Rewired.Data.ConfigVars,System.Object>", "Rewired.Data.ConfigVars", "Rewired.Data.ControllerDataFiles", "Rewired.Data.UserData", "System.Func<Rewired.Utils.UnityTools+LpYYlrQWsVFMrljjfmaCuXMaWQj>", "System.Action<Rewired.Platforms.Platform>", "System.Action<Rewired.InputManager_Base+bNLQCfEdFBnhyaWgEhnweLQGFlVK>");
-            NativeMethodInfoPtr_OJtJLzgKypMGcDMgfWgYgSLNSEgq_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OJtJLzgKypMGcDMgfWgYgSLNSEgq", "System.Void");
-            NativeMethodInfoPtr_OUctvpAwxEoEZnqqHsGwaRRvxmcB_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OUctvpAwxEoEZnqqHsGwaRRvxmcB", "System.Boolean");
+            NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ICeByAadsGdJDMFitoDSDCHhDWxac", "System.Void");
+            NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IjrFcUefpNwdFKqVVcJZZhGUyiBIA", "System.Void");
+            NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "IsWmsiVIRDYnRBWLlQSSnUnvrLMg", "System.Void", "Rewired.InputManager_Base", "System.Func<Rewired.Data.ConfigVars,System.Object>", "Rewired.Data.ConfigVars", "Rewired.Data.ControllerDataFiles", "Rewired.Data.UserData", "System.Func<Rewired.Utils.UnityTools+LpYYlrQWsVFMrljjfmaCuXMaWQj>", "System.Action<Rewired.Platforms.Platform>", "System.Action<Rewired.InputManager_Base+bNLQCfEdFBnhyaWgEhnweLQGFlVK>");
+            NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OJtJLzgKypMGcDMgfWgYgSLNSEgq", "System.Void");
+            NativeMethodInfoPtr_IsInputSystemActive_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "OUctvpAwxEoEZnqqHsGwaRRvxmcB", "System.Boolean");
             NativeMethodInfoPtr_Reset_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Reset", "System.Void");
-            NativeMethodInfoPtr_SUdZpUZiRLDRGliCEPPrjAhYasNs_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SUdZpUZiRLDRGliCEPPrjAhYasNs", "System.Void");
-            NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "UOgLcJJJwBpnoOCWXeAwbQITRfXA", "System.Void");
+            NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SUdZpUZiRLDRGliCEPPrjAhYasNs", "System.Void");
+            NativeMethodInfoPtr_Update2_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "UOgLcJJJwBpnoOCWXeAwbQITRfXA", "System.Void");
             NativeMethodInfoPtr_Update_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Update", "System.Void");
-            NativeMethodInfoPtr_WRYxDoybeNxDegfvnLpnRRYPVuxJ_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "WRYxDoybeNxDegfvnLpnRRYPVuxJ", "System.Void");
+            NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "WRYxDoybeNxDegfvnLpnRRYPVuxJ", "System.Void");
             NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationFocusChangedEvent", "System.Void", "System.Action<System.Boolean>");
             NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationFullScreenModeChangedEvent", "System.Void", "System.Action<UnityEngine.FullScreenMode>");
             NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_ApplicationIsFullScreenChangedEvent", "System.Void", "System.Action<System.Boolean>");
@@ -189,12 +189,12 @@ namespace Rewired
             NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_TimeScalePauseChangedEvent", "System.Void", "System.Action<System.Boolean>");
             NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_UpdateEndedEvent", "System.Void", "System.Action<Rewired.UpdateLoopType>");
             NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "add_UpdateStartedEvent", "System.Void", "System.Action<Rewired.UpdateLoopType>");
-            NativeMethodInfoPtr_bybcRINryihFPYMXycISWPjsWxVe_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "bybcRINryihFPYMXycISWPjsWxVe", "System.Void");
-            NativeMethodInfoPtr_ckAyPNIOtiKYvoUFYvqEPjRWTsBX_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ckAyPNIOtiKYvoUFYvqEPjRWTsBX", "System.Void");
-            NativeMethodInfoPtr_dRngZflnnxusSdQyUWhiVxwmTSXS_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "dRngZflnnxusSdQyUWhiVxwmTSXS", "System.Void");
-            NativeMethodInfoPtr_derxjMOLUAQDLgrBWMSBJxIBoTlV_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "derxjMOLUAQDLgrBWMSBJxIBoTlV", "System.Void");
-            NativeMethodInfoPtr_eaxqmHtHUkdjqfqlhgfCRsJgDvwK_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "eaxqmHtHUkdjqfqlhgfCRsJgDvwK", "System.Boolean");
-            NativeMethodInfoPtr_fLMTVvBEmViEAQByPYyTgnoCPvgd_Internal_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "fLMTVvBEmViEAQByPYyTgnoCPvgd", "System.Single");
+            NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "bybcRINryihFPYMXycISWPjsWxVe", "System.Void");
+            NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ckAyPNIOtiKYvoUFYvqEPjRWTsBX", "System.Void");
+            NativeMethodInfoPtr_OnQuit_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "dRngZflnnxusSdQyUWhiVxwmTSXS", "System.Void");
+            NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "derxjMOLUAQDLgrBWMSBJxIBoTlV", "System.Void");
+            NativeMethodInfoPtr_IsPlatformSupported_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "eaxqmHtHUkdjqfqlhgfCRsJgDvwK", "System.Boolean");
+            NativeMethodInfoPtr_GetTimeScale_Internal_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "fLMTVvBEmViEAQByPYyTgnoCPvgd", "System.Single");
             NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_UserData", "Rewired.Data.UserData");
             NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationIsFocused", "System.Boolean");
             NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_applicationIsFullScreen", "System.Boolean");
@@ -239,8 +239,8 @@ namespace Rewired
             NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_userDataStore", "Rewired.Interfaces.IUserDataStore");
             NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_usingUnityInput", "System.Boolean");
             NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_webplayerPlatform", "Rewired.Platforms.WebplayerPlatform");
-            NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "kWyACXidDvwBHQqJxORNJaMmyqJy", "System.Boolean");
-            NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "mCTOwKLWWSpeGpvPwrlCPVIpEFkE", "System.Void");
+            NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "kWyACXidDvwBHQqJxORNJaMmyqJy", "System.Boolean");
+            NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "mCTOwKLWWSpeGpvPwrlCPVIpEFkE", "System.Void");
             NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationFocusChangedEvent", "System.Void", "System.Action<System.Boolean>");
             NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationFullScreenModeChangedEvent", "System.Void", "System.Action<UnityEngine.FullScreenMode>");
             NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_ApplicationIsFullScreenChangedEvent", "System.Void", "System.Action<System.Boolean>");
@@ -263,7 +263,7 @@ namespace Rewired
             NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_UpdateEndedEvent", "System.Void", "System.Action<Rewired.UpdateLoopType>");
             NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "remove_UpdateStartedEvent", "System.Void", "System.Action<Rewired.UpdateLoopType>");
             NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "set_controllerAssigner", "System.Void", "Rewired.Interfaces.IControllerAssigner");
-            NativeMethodInfoPtr_xBWsdzFAlpwhjexRVemPNYEBpYlh_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "xBWsdzFAlpwhjexRVemPNYEBpYlh", "System.Void");
+            NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "xBWsdzFAlpwhjexRVemPNYEBpYlh", "System.Void");
             activeStateCallbackInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "activeStateCallback");
             fullScreenModeChangedCallbackInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "fullScreenModeChangedCallback");
         }
@@ -348,28 +348,28 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_set_keyboardEnabled_Public_set_Void_Boolean_0;
             partial class ConflictCheckingHelper
             {
-                private static readonly IntPtr NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC;
+                private static readonly IntPtr NativeFieldInfoPtr_SharedHelper;
                 private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0;
-                private static readonly IntPtr NativeMethodInfoPtr_OitZzihKoIklMleSMBHKaMCJciCiA_Internal_Static_get_ConflictCheckingHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Instance_Internal_Static_get_ConflictCheckingHelper_0;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
                 static ConflictCheckingHelper()
                 {
                     Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr);
-                    NativeFieldInfoPtr_TIpwMppXiFhOlfLtXMEZprrgZSDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "TIpwMppXiFhOlfLtXMEZprrgZSDC");
+                    NativeFieldInfoPtr_SharedHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "TIpwMppXiFhOlfLtXMEZprrgZSDC");
                     NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesAnyElementAssignmentConflict", "System.Boolean");
-                    NativeMethodInfoPtr_OitZzihKoIklMleSMBHKaMCJciCiA_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "OitZzihKoIklMleSMBHKaMCJciCiA", "Rewired.ReInput+ControllerHelper+ConflictCheckingHelper");
+                    NativeMethodInfoPtr_Instance_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "OitZzihKoIklMleSMBHKaMCJciCiA", "Rewired.ReInput+ControllerHelper+ConflictCheckingHelper");
                     NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
                 }
                 partial class ConflictCheckState2
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA;
-                    private static readonly IntPtr NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb;
-                    private static readonly IntPtr NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg;
-                    private static readonly IntPtr NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE;
-                    private static readonly IntPtr NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV;
-                    private static readonly IntPtr NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR;
+                    private static readonly IntPtr NativeFieldInfoPtr_AffectedPlayers;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfos;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsFirstAssignment;
+                    private static readonly IntPtr NativeFieldInfoPtr_ShowWarnings;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReplaceExisting;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
                     private static readonly IntPtr enumeratorField05InfoPtr;
                     private static readonly IntPtr enumeratorField07InfoPtr;
                     private static readonly IntPtr enumeratorField09InfoPtr;
@@ -379,12 +379,12 @@ namespace Rewired
                     {
                         Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckState2");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr);
-                        NativeFieldInfoPtr_GXTevbADMBNUYIDHRnWpXyVqSVmoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "GXTevbADMBNUYIDHRnWpXyVqSVmoA");
-                        NativeFieldInfoPtr_PsbAQwhThJCbzaruhqcrTdktTmWGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "PsbAQwhThJCbzaruhqcrTdktTmWGb");
-                        NativeFieldInfoPtr_icQtfCSjYVRYGSoOSgecjdoclAeg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "icQtfCSjYVRYGSoOSgecjdoclAeg");
-                        NativeFieldInfoPtr_ntznvpfpIogkbdWHAfrYDXdAmJtE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "ntznvpfpIogkbdWHAfrYDXdAmJtE");
-                        NativeFieldInfoPtr_rTExUhWxeUCATVgwjknxofMOBaOV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "rTExUhWxeUCATVgwjknxofMOBaOV");
-                        NativeFieldInfoPtr_tiNdpngLMDITDxckaPUuISBMMHxR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "tiNdpngLMDITDxckaPUuISBMMHxR");
+                        NativeFieldInfoPtr_AffectedPlayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "GXTevbADMBNUYIDHRnWpXyVqSVmoA");
+                        NativeFieldInfoPtr_ConflictInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "PsbAQwhThJCbzaruhqcrTdktTmWGb");
+                        NativeFieldInfoPtr_IsFirstAssignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "icQtfCSjYVRYGSoOSgecjdoclAeg");
+                        NativeFieldInfoPtr_ShowWarnings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "ntznvpfpIogkbdWHAfrYDXdAmJtE");
+                        NativeFieldInfoPtr_ReplaceExisting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "rTExUhWxeUCATVgwjknxofMOBaOV");
+                        NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "tiNdpngLMDITDxckaPUuISBMMHxR");
                         enumeratorField05InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField05");
                         enumeratorField07InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField07");
                         enumeratorField09InfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckState2>.NativeClassPtr, "enumeratorField09");
@@ -393,57 +393,57 @@ namespace Rewired
                 }
                 partial class ConflictCheckState
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_NZkBQxVvCgvEKZaNNDBaJWeuzeDkA;
-                    private static readonly IntPtr NativeFieldInfoPtr_vupbxaemIgNFKchcFoQIUdflGeZIc;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Players;
                 }
                 partial class ConflictInfoEnumerator3
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_OBQKPonbgveKDhYsrcprJPMxDTTx_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ExecuteNative_Private_Void_0;
                 }
                 partial class ConflictInfoEnumerator
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_NLOGeciWcYHAALnXVIUlGOtJnPgI;
-                    private static readonly IntPtr NativeFieldInfoPtr_SYWXbUjZDuUytGpwsoFznFENoiOD;
-                    private static readonly IntPtr NativeFieldInfoPtr_YpReuKkjGNqypdluusNkqKdLgzJiA;
-                    private static readonly IntPtr NativeFieldInfoPtr_ldkmkUscEMjZgCZReIGARLGucXEw;
-                    private static readonly IntPtr NativeFieldInfoPtr_nYzdkXKGtUyLtkshHbomqKZXsuSd;
-                    private static readonly IntPtr NativeFieldInfoPtr_sGZmqpQfZerKmEHaSBRCEmLVjtnJ;
-                    private static readonly IntPtr NativeFieldInfoPtr_wLSSacvOZcLqCyEufUSfgFQSevYj;
-                    private static readonly IntPtr NativeFieldInfoPtr_xnXUTHQXNkRRcCRDLrphoifUkMgI;
+                    private static readonly IntPtr NativeFieldInfoPtr_PlayerIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_PlayerList;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsSwapped;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_FirstCheck;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsChecking;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentIndex;
                 }
                 partial class ElementAssignmentConflictEnumerator
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA;
-                    private static readonly IntPtr NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo;
-                    private static readonly IntPtr NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA;
-                    private static readonly IntPtr NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg;
-                    private static readonly IntPtr NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ;
-                    private static readonly IntPtr NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU;
-                    private static readonly IntPtr NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP;
-                    private static readonly IntPtr NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo;
-                    private static readonly IntPtr NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV;
-                    private static readonly IntPtr NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic;
-                    private static readonly IntPtr NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp;
-                    private static readonly IntPtr NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI;
-                    private static readonly IntPtr NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz;
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementId;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsAssigned;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsKeyboardConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsMouseConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_RequiredCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Players3;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementConflictInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryJoystickMap;
 
                     static ElementAssignmentConflictEnumerator()
                     {
                         Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ElementAssignmentConflictEnumerator");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr);
-                        NativeFieldInfoPtr_DhmoZDAnlMClyDlLTflLfcyfHFUZA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "DhmoZDAnlMClyDlLTflLfcyfHFUZA");
-                        NativeFieldInfoPtr_FJefNIHRUgaBBSDNcZjuRmRJuRIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FJefNIHRUgaBBSDNcZjuRmRJuRIo");
-                        NativeFieldInfoPtr_FljcDMEXpFNxYeVykFWrIDVHDcdYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FljcDMEXpFNxYeVykFWrIDVHDcdYA");
-                        NativeFieldInfoPtr_KcoavfOBZlcOMXSxGQpLuTrOOrdg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "KcoavfOBZlcOMXSxGQpLuTrOOrdg");
-                        NativeFieldInfoPtr_PkbVFxLcGoGQMAiDWlTiZyKvWuPZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "PkbVFxLcGoGQMAiDWlTiZyKvWuPZ");
-                        NativeFieldInfoPtr_SfbMtthItdAfLTpYPnuvGMqgNKZU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SfbMtthItdAfLTpYPnuvGMqgNKZU");
-                        NativeFieldInfoPtr_SjHHWBoPWNFmTRMkmLBLgTlqqvAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SjHHWBoPWNFmTRMkmLBLgTlqqvAP");
-                        NativeFieldInfoPtr_bjGItQRzSncTgGskrnezarJnAQzo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "bjGItQRzSncTgGskrnezarJnAQzo");
-                        NativeFieldInfoPtr_embHbWDRYbsPdoAeIfDwPvUrXQXV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "embHbWDRYbsPdoAeIfDwPvUrXQXV");
-                        NativeFieldInfoPtr_gmXaZNFvaOwgKkFhxEjKAsOKfic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "gmXaZNFvaOwgKkFhxEjKAsOKfic");
-                        NativeFieldInfoPtr_nEPCvbgkthgroPgxoxzMOrejWywp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "nEPCvbgkthgroPgxoxzMOrejWywp");
-                        NativeFieldInfoPtr_qhrzRBjRyLqlpmfhNOIsitOxlLwI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "qhrzRBjRyLqlpmfhNOIsitOxlLwI");
-                        NativeFieldInfoPtr_xemjoHwFbaAdgmIdGbARbWrcIMfz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "xemjoHwFbaAdgmIdGbARbWrcIMfz");
+                        NativeFieldInfoPtr_TargetIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "DhmoZDAnlMClyDlLTflLfcyfHFUZA");
+                        NativeFieldInfoPtr_ElementId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FJefNIHRUgaBBSDNcZjuRmRJuRIo");
+                        NativeFieldInfoPtr_IsAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "FljcDMEXpFNxYeVykFWrIDVHDcdYA");
+                        NativeFieldInfoPtr_IsKeyboardConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "KcoavfOBZlcOMXSxGQpLuTrOOrdg");
+                        NativeFieldInfoPtr_IsMouseConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "PkbVFxLcGoGQMAiDWlTiZyKvWuPZ");
+                        NativeFieldInfoPtr_RequiredCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SfbMtthItdAfLTpYPnuvGMqgNKZU");
+                        NativeFieldInfoPtr_Players3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "SjHHWBoPWNFmTRMkmLBLgTlqqvAP");
+                        NativeFieldInfoPtr_ElementConflictInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "bjGItQRzSncTgGskrnezarJnAQzo");
+                        NativeFieldInfoPtr_PrimaryMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "embHbWDRYbsPdoAeIfDwPvUrXQXV");
+                        NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "gmXaZNFvaOwgKkFhxEjKAsOKfic");
+                        NativeFieldInfoPtr_SourceIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "nEPCvbgkthgroPgxoxzMOrejWywp");
+                        NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "qhrzRBjRyLqlpmfhNOIsitOxlLwI");
+                        NativeFieldInfoPtr_PrimaryJoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "xemjoHwFbaAdgmIdGbARbWrcIMfz");
                         StateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "State");
                         CurrentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Current");
                         InitialThreadIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "InitialThreadId");
@@ -477,43 +477,43 @@ namespace Rewired
                 }
                 partial class ConflictCheckData
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb;
-                    private static readonly IntPtr NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs;
-                    private static readonly IntPtr NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA;
-                    private static readonly IntPtr NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB;
-                    private static readonly IntPtr NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj;
-                    private static readonly IntPtr NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs;
-                    private static readonly IntPtr NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA;
-                    private static readonly IntPtr NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr;
-                    private static readonly IntPtr NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF;
-                    private static readonly IntPtr NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV;
-                    private static readonly IntPtr NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt;
-                    private static readonly IntPtr NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA;
-                    private static readonly IntPtr NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS;
-                    private static readonly IntPtr NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA;
-                    private static readonly IntPtr NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH;
-                    private static readonly IntPtr NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfos;
+                    private static readonly IntPtr NativeFieldInfoPtr_AssignmentIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictingElementMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReplacementMouseMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_ShowWarnings;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReplacementElementMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_PlayerIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsAssigned;
+                    private static readonly IntPtr NativeFieldInfoPtr_HasConflicts;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsReplacing;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictLevel;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictingPlayers;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsCancelled;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictingMouseMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_AllowsDuplicates;
 
                     static ConflictCheckData()
                     {
                         Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckData");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr);
-                        NativeFieldInfoPtr_BbAFoTaeJPeHCZpjPIEMMtooJdXgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "BbAFoTaeJPeHCZpjPIEMMtooJdXgb");
-                        NativeFieldInfoPtr_EKoLULWsIgCKgHoEzInmrxjlyeCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "EKoLULWsIgCKgHoEzInmrxjlyeCs");
-                        NativeFieldInfoPtr_FEZFbVTxlhUdHLwcdCTJFFATDqiBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "FEZFbVTxlhUdHLwcdCTJFFATDqiBA");
-                        NativeFieldInfoPtr_PTsLPieHgKCMZyUKKyOVoKDwHduB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "PTsLPieHgKCMZyUKKyOVoKDwHduB");
-                        NativeFieldInfoPtr_SphrgAepTtBAjBcbTWZxQIapXGwj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "SphrgAepTtBAjBcbTWZxQIapXGwj");
-                        NativeFieldInfoPtr_TphQuOwZUJiZHkXhhDYXUCHHcOrs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "TphQuOwZUJiZHkXhhDYXUCHHcOrs");
-                        NativeFieldInfoPtr_UjkLoVgScMitVgHoRfGMBOYErwWQA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "UjkLoVgScMitVgHoRfGMBOYErwWQA");
-                        NativeFieldInfoPtr_aGLgJZdFVzCdkuuxtSNbuExmWUkr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "aGLgJZdFVzCdkuuxtSNbuExmWUkr");
-                        NativeFieldInfoPtr_fHBYgLCWtSJtuTMFzbHTFZfCWEPF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "fHBYgLCWtSJtuTMFzbHTFZfCWEPF");
-                        NativeFieldInfoPtr_gTPkLDohmFzHpLCTOSANuVLNIibV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gTPkLDohmFzHpLCTOSANuVLNIibV");
-                        NativeFieldInfoPtr_gYaUPICTgOdKNxRGSAqCZWYWiHwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gYaUPICTgOdKNxRGSAqCZWYWiHwt");
-                        NativeFieldInfoPtr_iViDVWIxDzhjvaLhjQKxPKctBoJfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iViDVWIxDzhjvaLhjQKxPKctBoJfA");
-                        NativeFieldInfoPtr_iWjkMobRSbOgylMJPbDOAuErpwZS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iWjkMobRSbOgylMJPbDOAuErpwZS");
-                        NativeFieldInfoPtr_pcQRMYTFzqGmHCnBTqENHWKFVFSvA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "pcQRMYTFzqGmHCnBTqENHWKFVFSvA");
-                        NativeFieldInfoPtr_qklAhjNgPGiLozZphICdhUUJfalH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "qklAhjNgPGiLozZphICdhUUJfalH");
-                        NativeFieldInfoPtr_rwsYIzHPSVSjWRKNBbfGkXsAeclwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "rwsYIzHPSVSjWRKNBbfGkXsAeclwA");
+                        NativeFieldInfoPtr_ConflictInfos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "BbAFoTaeJPeHCZpjPIEMMtooJdXgb");
+                        NativeFieldInfoPtr_AssignmentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "EKoLULWsIgCKgHoEzInmrxjlyeCs");
+                        NativeFieldInfoPtr_ConflictingElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "FEZFbVTxlhUdHLwcdCTJFFATDqiBA");
+                        NativeFieldInfoPtr_ReplacementMouseMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "PTsLPieHgKCMZyUKKyOVoKDwHduB");
+                        NativeFieldInfoPtr_ShowWarnings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "SphrgAepTtBAjBcbTWZxQIapXGwj");
+                        NativeFieldInfoPtr_ReplacementElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "TphQuOwZUJiZHkXhhDYXUCHHcOrs");
+                        NativeFieldInfoPtr_PlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "UjkLoVgScMitVgHoRfGMBOYErwWQA");
+                        NativeFieldInfoPtr_IsAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "aGLgJZdFVzCdkuuxtSNbuExmWUkr");
+                        NativeFieldInfoPtr_HasConflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "fHBYgLCWtSJtuTMFzbHTFZfCWEPF");
+                        NativeFieldInfoPtr_IsReplacing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gTPkLDohmFzHpLCTOSANuVLNIibV");
+                        NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "gYaUPICTgOdKNxRGSAqCZWYWiHwt");
+                        NativeFieldInfoPtr_ConflictLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iViDVWIxDzhjvaLhjQKxPKctBoJfA");
+                        NativeFieldInfoPtr_ConflictingPlayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "iWjkMobRSbOgylMJPbDOAuErpwZS");
+                        NativeFieldInfoPtr_IsCancelled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "pcQRMYTFzqGmHCnBTqENHWKFVFSvA");
+                        NativeFieldInfoPtr_ConflictingMouseMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "qklAhjNgPGiLozZphICdhUUJfalH");
+                        NativeFieldInfoPtr_AllowsDuplicates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "rwsYIzHPSVSjWRKNBbfGkXsAeclwA");
                     }
                 }
                 partial class ElementAssignmentConflictIterator
@@ -528,12 +528,12 @@ namespace Rewired
                     private static readonly IntPtr NativeFieldInfoPtr_ZacMDYnJDdxWfJuAjATHlPKEwNsJ;
                     private static readonly IntPtr NativeFieldInfoPtr_ZdYGPVKLoaFuvVZFNxObGOXrLVorA;
                     private static readonly IntPtr NativeFieldInfoPtr_bswYOvIQrCMaTyahVsfXCIFEHFHA;
-                    private static readonly IntPtr NativeFieldInfoPtr_cWEGXKJxHbUyycNPUfxOqJLELPiK;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentConflict;
                     private static readonly IntPtr NativeFieldInfoPtr_gWSRwljxMNeXdoNlRlgHkGXLCYGEA;
                     private static readonly IntPtr NativeFieldInfoPtr_kQKgTQhxaNPbElORRVAjDQCVqQjZ;
                     private static readonly IntPtr NativeFieldInfoPtr_ogjOqubKZaqryKPdLdFUXnqpTVJo;
                     private static readonly IntPtr NativeFieldInfoPtr_qniakZNcVCXeFDVzqPZJuhlFDlAF;
-                    private static readonly IntPtr NativeFieldInfoPtr_rmlIXFXNhIXCuLCTQxmhDmwZsApF;
+                    private static readonly IntPtr NativeFieldInfoPtr_Position;
                     private static readonly IntPtr NativeFieldInfoPtr_vPGySjqlRhXKABULfYEfwhrmBRXi;
                     private static readonly IntPtr NativeFieldInfoPtr_vqUUpzzOkHyhwkLiNIkMkZDmAmguA;
                     private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -544,23 +544,23 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_aXkenpuUoJuJmQKoQVYCYlIgkdwA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                 }
             }
             partial class PollingHelper
             {
-                private static readonly IntPtr NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD;
-                private static readonly IntPtr NativeMethodInfoPtr_AjyNxuqRFAucLFPzzLrmfOwPEXXz_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_BDwuNFIAiaWvOzDTZOYAmQacghNk_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_BXJPDsKVWEhsFnHWNfrCHInpccgIA_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_DBwAFsOoFQjgCiYbIdCOddeDmNXvb_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_EOgDbPaVbAMIMoLyJzATHBHwmmOOA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_HDaOIIIrqQmHGCxAeFiLTGfcrmaD_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_HvXBvteceowZslDqojhddwuwtATN_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_LXPJcVkAQSATKMcuxeZtHjwCjlARA_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_LkMoPCgXxBxsbusmtDarXIucThYB_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_McfYRMZcDqYCbytIEgpXMHodDqXHA_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_OlpbSoNfMOarkecdraYquEpXScbsA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeFieldInfoPtr_Instance;
+                private static readonly IntPtr NativeMethodInfoPtr_PeekPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PeekPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo3_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FetchPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_BuildPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_QueryPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GatherPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo10_Private_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
@@ -571,48 +571,48 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_QwUlmJsFiMavebNeClWsezTbSWOXb_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_RSilUwXjiQarzaVsuXWbRNdMGaSs_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_RsRCztwAJYRSoXXcVQylslIvHYeS_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_XDdrFqcGKNLoLsoBMthnxodgYXym_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo1_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo7_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
-                private static readonly IntPtr NativeMethodInfoPtr_dAPanMinjltuhhFsrxeWTulclBxT_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_dKxqUQjqsYccJJhbnXHjGAnQccJp_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_dvOAwgmOqqeXrWSoJjyOJMSvbiNo_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_fDfiHbstGkNjhbVlvOeGpdFvZtnX_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_fKyGKCjolJTuplulELbvPbmfBZnWA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_fVvEzspJpHqgRqdVUdcBSOiSWilg_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_gefLgdfqkHLRwnacLnmyrJkBYmBJ_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_gvPSNnYWmrDdzneEwvfhGDCIGShc_Internal_Static_get_PollingHelper_0;
-                private static readonly IntPtr NativeMethodInfoPtr_hHjstZXcPLiHcvkXYAZeqrUHiwQN_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_jBFoFYmBnLeydBcplWROERkCucOU_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_kKDCGhViLAtZwnCAZYcuPxDDuBMR_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_kMiRUPsPcGwpSQQXdBJNAyqkeikv_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_pBVDTsrvQDnwWCvfYWMtbduGMEaL_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_qofyUJoFXxspfjlrPmwQPEcmwSjJ_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_sDjjVsXeSKtpOKRvodEsGkyZkmXG_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_tpEsFHVGrpRonjOPmwLYzbzlsUJl_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_uJwPcGwKgjDHZWbdWVxekvUdctKv_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_vbfdLujfpSIGyrEviOchSQooyifEA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_xRBJirDcCzynytBvkUOABluJogH_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_yVXBwmyadfoqXFJHhaDXyOGmHSGFA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ListPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo4_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CollectPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo2_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo9_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Instance2_Internal_Static_get_PollingHelper_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ListPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SnapshotPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FetchPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ListPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_QueryPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SamplePollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo5_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo6_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ReadPollingInfo8_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SamplePollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0;
 
                 static PollingHelper()
                 {
                     Il2CppClassPointerStore<PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "PollingHelper");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr);
-                    NativeFieldInfoPtr_cmkSnfsnhnChoUHOwoSJRbsMEblD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "cmkSnfsnhnChoUHOwoSJRbsMEblD");
-                    NativeMethodInfoPtr_AjyNxuqRFAucLFPzzLrmfOwPEXXz_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "AjyNxuqRFAucLFPzzLrmfOwPEXXz", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_BDwuNFIAiaWvOzDTZOYAmQacghNk_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BDwuNFIAiaWvOzDTZOYAmQacghNk", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_BXJPDsKVWEhsFnHWNfrCHInpccgIA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BXJPDsKVWEhsFnHWNfrCHInpccgIA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_DBwAFsOoFQjgCiYbIdCOddeDmNXvb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "DBwAFsOoFQjgCiYbIdCOddeDmNXvb", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_EOgDbPaVbAMIMoLyJzATHBHwmmOOA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EOgDbPaVbAMIMoLyJzATHBHwmmOOA", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_HDaOIIIrqQmHGCxAeFiLTGfcrmaD_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HDaOIIIrqQmHGCxAeFiLTGfcrmaD", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_HvXBvteceowZslDqojhddwuwtATN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HvXBvteceowZslDqojhddwuwtATN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_LXPJcVkAQSATKMcuxeZtHjwCjlARA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LXPJcVkAQSATKMcuxeZtHjwCjlARA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_LkMoPCgXxBxsbusmtDarXIucThYB_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LkMoPCgXxBxsbusmtDarXIucThYB", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_McfYRMZcDqYCbytIEgpXMHodDqXHA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "McfYRMZcDqYCbytIEgpXMHodDqXHA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_OlpbSoNfMOarkecdraYquEpXScbsA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "OlpbSoNfMOarkecdraYquEpXScbsA", "Rewired.ControllerPollingInfo");
+                    NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "cmkSnfsnhnChoUHOwoSJRbsMEblD");
+                    NativeMethodInfoPtr_PeekPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "AjyNxuqRFAucLFPzzLrmfOwPEXXz", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PeekPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BDwuNFIAiaWvOzDTZOYAmQacghNk", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BXJPDsKVWEhsFnHWNfrCHInpccgIA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "DBwAFsOoFQjgCiYbIdCOddeDmNXvb", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo3_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EOgDbPaVbAMIMoLyJzATHBHwmmOOA", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HDaOIIIrqQmHGCxAeFiLTGfcrmaD", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_FetchPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HvXBvteceowZslDqojhddwuwtATN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_BuildPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LXPJcVkAQSATKMcuxeZtHjwCjlARA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_QueryPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "LkMoPCgXxBxsbusmtDarXIucThYB", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_GatherPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "McfYRMZcDqYCbytIEgpXMHodDqXHA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo10_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "OlpbSoNfMOarkecdraYquEpXScbsA", "Rewired.ControllerPollingInfo");
                     NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllAxes", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
                     NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllButtonsDown", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
                     NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForAllButtons", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
@@ -623,44 +623,44 @@ namespace Rewired
                     NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstButton", "Rewired.ControllerPollingInfo");
                     NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstElementDown", "Rewired.ControllerPollingInfo");
                     NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllControllersForFirstElement", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_QwUlmJsFiMavebNeClWsezTbSWOXb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "QwUlmJsFiMavebNeClWsezTbSWOXb", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_RSilUwXjiQarzaVsuXWbRNdMGaSs_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RSilUwXjiQarzaVsuXWbRNdMGaSs", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_RsRCztwAJYRSoXXcVQylslIvHYeS_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RsRCztwAJYRSoXXcVQylslIvHYeS", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_XDdrFqcGKNLoLsoBMthnxodgYXym_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XDdrFqcGKNLoLsoBMthnxodgYXym", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "QwUlmJsFiMavebNeClWsezTbSWOXb", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo1_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RSilUwXjiQarzaVsuXWbRNdMGaSs", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfo7_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RsRCztwAJYRSoXXcVQylslIvHYeS", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XDdrFqcGKNLoLsoBMthnxodgYXym", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
                     NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
-                    NativeMethodInfoPtr_dAPanMinjltuhhFsrxeWTulclBxT_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dAPanMinjltuhhFsrxeWTulclBxT", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_dKxqUQjqsYccJJhbnXHjGAnQccJp_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dKxqUQjqsYccJJhbnXHjGAnQccJp", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_dvOAwgmOqqeXrWSoJjyOJMSvbiNo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dvOAwgmOqqeXrWSoJjyOJMSvbiNo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_fDfiHbstGkNjhbVlvOeGpdFvZtnX_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fDfiHbstGkNjhbVlvOeGpdFvZtnX", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_fKyGKCjolJTuplulELbvPbmfBZnWA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fKyGKCjolJTuplulELbvPbmfBZnWA", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_fVvEzspJpHqgRqdVUdcBSOiSWilg_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fVvEzspJpHqgRqdVUdcBSOiSWilg", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_gefLgdfqkHLRwnacLnmyrJkBYmBJ_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gefLgdfqkHLRwnacLnmyrJkBYmBJ", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_gvPSNnYWmrDdzneEwvfhGDCIGShc_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gvPSNnYWmrDdzneEwvfhGDCIGShc", "Rewired.ReInput+ControllerHelper+PollingHelper");
-                    NativeMethodInfoPtr_hHjstZXcPLiHcvkXYAZeqrUHiwQN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "hHjstZXcPLiHcvkXYAZeqrUHiwQN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_jBFoFYmBnLeydBcplWROERkCucOU_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jBFoFYmBnLeydBcplWROERkCucOU", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_kKDCGhViLAtZwnCAZYcuPxDDuBMR_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kKDCGhViLAtZwnCAZYcuPxDDuBMR", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_kMiRUPsPcGwpSQQXdBJNAyqkeikv_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kMiRUPsPcGwpSQQXdBJNAyqkeikv", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_pBVDTsrvQDnwWCvfYWMtbduGMEaL_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "pBVDTsrvQDnwWCvfYWMtbduGMEaL", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_qofyUJoFXxspfjlrPmwQPEcmwSjJ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qofyUJoFXxspfjlrPmwQPEcmwSjJ", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_sDjjVsXeSKtpOKRvodEsGkyZkmXG_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "sDjjVsXeSKtpOKRvodEsGkyZkmXG", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_tpEsFHVGrpRonjOPmwLYzbzlsUJl_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tpEsFHVGrpRonjOPmwLYzbzlsUJl", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_uJwPcGwKgjDHZWbdWVxekvUdctKv_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "uJwPcGwKgjDHZWbdWVxekvUdctKv", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_vbfdLujfpSIGyrEviOchSQooyifEA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "vbfdLujfpSIGyrEviOchSQooyifEA", "Rewired.ControllerPollingInfo");
-                    NativeMethodInfoPtr_xRBJirDcCzynytBvkUOABluJogH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "xRBJirDcCzynytBvkUOABluJogH", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
-                    NativeMethodInfoPtr_yVXBwmyadfoqXFJHhaDXyOGmHSGFA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yVXBwmyadfoqXFJHhaDXyOGmHSGFA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ListPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dAPanMinjltuhhFsrxeWTulclBxT", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo4_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dKxqUQjqsYccJJhbnXHjGAnQccJp", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_CollectPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "dvOAwgmOqqeXrWSoJjyOJMSvbiNo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo2_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fDfiHbstGkNjhbVlvOeGpdFvZtnX", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fKyGKCjolJTuplulELbvPbmfBZnWA", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfo9_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fVvEzspJpHqgRqdVUdcBSOiSWilg", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gefLgdfqkHLRwnacLnmyrJkBYmBJ", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_Instance2_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "gvPSNnYWmrDdzneEwvfhGDCIGShc", "Rewired.ReInput+ControllerHelper+PollingHelper");
+                    NativeMethodInfoPtr_ListPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "hHjstZXcPLiHcvkXYAZeqrUHiwQN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_SnapshotPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "jBFoFYmBnLeydBcplWROERkCucOU", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_FetchPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kKDCGhViLAtZwnCAZYcuPxDDuBMR", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ListPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "kMiRUPsPcGwpSQQXdBJNAyqkeikv", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_QueryPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "pBVDTsrvQDnwWCvfYWMtbduGMEaL", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_SamplePollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qofyUJoFXxspfjlrPmwQPEcmwSjJ", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfo5_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "sDjjVsXeSKtpOKRvodEsGkyZkmXG", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_ReadPollingInfo6_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tpEsFHVGrpRonjOPmwLYzbzlsUJl", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "uJwPcGwKgjDHZWbdWVxekvUdctKv", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_ReadPollingInfo8_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "vbfdLujfpSIGyrEviOchSQooyifEA", "Rewired.ControllerPollingInfo");
+                    NativeMethodInfoPtr_SamplePollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "xRBJirDcCzynytBvkUOABluJogH", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+                    NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yVXBwmyadfoqXFJHhaDXyOGmHSGFA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
                 }
                 partial class PollingState2
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_KBRDBONmLeBEQaFpcJaMElVXGuGXA;
-                    private static readonly IntPtr NativeFieldInfoPtr_hvtgOIoEAcRPHMlUgbXVjadHBVgR;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
                 }
                 partial class PollingInfoEnumerator2
                 {
                     private static readonly IntPtr CurrentFieldPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA;
-                    private static readonly IntPtr NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE;
-                    private static readonly IntPtr NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO;
-                    private static readonly IntPtr NativeFieldInfoPtr_skYqifYHvcBQUmypebupTpbvBPNX;
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Info;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly IntPtr SourceFieldPtr;
@@ -670,10 +670,10 @@ namespace Rewired
                         Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr);
                         CurrentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Current");
-                        NativeFieldInfoPtr_lzyDyEnKWvKNsIfomEGEexiiFeoPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "lzyDyEnKWvKNsIfomEGEexiiFeoPA");
-                        NativeFieldInfoPtr_mLIppjxRjhUsSuaHMKVvPGHAYCkE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "mLIppjxRjhUsSuaHMKVvPGHAYCkE");
-                        NativeFieldInfoPtr_sdgFRYHqmyUbOocKPrMCttxBEmiO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "sdgFRYHqmyUbOocKPrMCttxBEmiO");
-                        NativeFieldInfoPtr_skYqifYHvcBQUmypebupTpbvBPNX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "skYqifYHvcBQUmypebupTpbvBPNX");
+                        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "lzyDyEnKWvKNsIfomEGEexiiFeoPA");
+                        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "mLIppjxRjhUsSuaHMKVvPGHAYCkE");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "sdgFRYHqmyUbOocKPrMCttxBEmiO");
+                        NativeFieldInfoPtr_Info = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "skYqifYHvcBQUmypebupTpbvBPNX");
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
                         SourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Source");
@@ -681,16 +681,16 @@ namespace Rewired
                 }
                 partial class ControllerPollingEnumerator
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_KxxdSaiPGKMlamHcMcGEuVtLRgUIA;
-                    private static readonly IntPtr NativeFieldInfoPtr_exNTFOKKgZoFvjoMYUOemDdtWacd;
-                    private static readonly IntPtr NativeFieldInfoPtr_uVffbxeSjDDIsEAFfMZsgLQjfbjKd;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_auboiMExERaYwZZmlgdiKOtEiBzw_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_qLGWqYdQfHTSKlxRCKgHAkqdkchq_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                     private static readonly IntPtr nativeCurrentFieldInfoPtr;
                     private static readonly IntPtr nativeSourceFieldInfoPtr;
 
@@ -698,27 +698,27 @@ namespace Rewired
                     {
                         Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
-                        NativeFieldInfoPtr_KxxdSaiPGKMlamHcMcGEuVtLRgUIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "KxxdSaiPGKMlamHcMcGEuVtLRgUIA");
-                        NativeFieldInfoPtr_exNTFOKKgZoFvjoMYUOemDdtWacd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "exNTFOKKgZoFvjoMYUOemDdtWacd");
-                        NativeFieldInfoPtr_uVffbxeSjDDIsEAFfMZsgLQjfbjKd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "uVffbxeSjDDIsEAFfMZsgLQjfbjKd");
+                        NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "KxxdSaiPGKMlamHcMcGEuVtLRgUIA");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "exNTFOKKgZoFvjoMYUOemDdtWacd");
+                        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "uVffbxeSjDDIsEAFfMZsgLQjfbjKd");
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>.get_Current", "Rewired.ControllerPollingInfo");
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
-                        NativeMethodInfoPtr_auboiMExERaYwZZmlgdiKOtEiBzw_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "auboiMExERaYwZZmlgdiKOtEiBzw", "System.Void");
-                        NativeMethodInfoPtr_qLGWqYdQfHTSKlxRCKgHAkqdkchq_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "qLGWqYdQfHTSKlxRCKgHAkqdkchq", "System.Void");
+                        NativeMethodInfoPtr_RefreshState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "auboiMExERaYwZZmlgdiKOtEiBzw", "System.Void");
+                        NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "qLGWqYdQfHTSKlxRCKgHAkqdkchq", "System.Void");
                         nativeCurrentFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "nativeCurrent");
                         nativeSourceFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "nativeSource");
                     }
                 }
                 partial class ControllerPollingIterator
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_JAWHTNCUzmAHRcvTEXQrGpLChzVjA;
-                    private static readonly IntPtr NativeFieldInfoPtr_YBsoKsXohGtMrwzCjOQrclaEjuoD;
-                    private static readonly IntPtr NativeFieldInfoPtr_qJOXNOQDDeuaxFppKTWrTfQSJFqh;
-                    private static readonly IntPtr NativeFieldInfoPtr_vYQBrqsqooJfJIKjzSdiKzXcOFGd;
-                    private static readonly IntPtr NativeFieldInfoPtr_xSlCCLVtTslMXJvByLupsjNLQQOJ;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_Counter;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Position;
                     private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
@@ -726,11 +726,11 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_ZsQPCCsTjXiCkhvXkndsYZbPIwRS_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ValidateState_Private_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_lyatNgXoVEImYSfforyUlanpeyTf_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_szUtrKyTzcWsKAsEhkqYSbRMhJbS_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_tiStmNLJUkbnENCjhaIbCiAOxnOpA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_FinishIteration_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearPollingState_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_AdvanceState_Private_Void_0;
                 }
                 partial class PollingInfoEnumerable2
                 {
@@ -744,9 +744,9 @@ namespace Rewired
                 {
                     private static readonly IntPtr ControllerListFieldInfoPtr;
                     private static readonly IntPtr CurrentInfoFieldInfoPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb;
-                    private static readonly IntPtr NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN;
-                    private static readonly IntPtr NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly IntPtr PollingIndexFieldInfoPtr;
@@ -757,9 +757,9 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr);
                         ControllerListFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "ControllerList");
                         CurrentInfoFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "CurrentInfo");
-                        NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "EfPtyGJLJVSEkenEDLCdpaKruvb");
-                        NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "IMHTbJgywvDkUHLguibkPlbUighN");
-                        NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "QAQYAWiJltYwOPEQJINJXGvnbuzFA");
+                        NativeFieldInfoPtr_ControllerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "EfPtyGJLJVSEkenEDLCdpaKruvb");
+                        NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "IMHTbJgywvDkUHLguibkPlbUighN");
+                        NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "QAQYAWiJltYwOPEQJINJXGvnbuzFA");
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
                         PollingIndexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoCollection2>.NativeClassPtr, "PollingIndex");
@@ -769,14 +769,14 @@ namespace Rewired
         }
         partial class InputTiming
         {
-            private static readonly IntPtr NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA;
-            private static readonly IntPtr NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd;
-            private static readonly IntPtr NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw;
+            private static readonly IntPtr NativeFieldInfoPtr_State;
+            private static readonly IntPtr NativeFieldInfoPtr_ElapsedSeconds;
+            private static readonly IntPtr NativeFieldInfoPtr_Handlers;
         }
         partial class MappingHelper
         {
-            private static readonly IntPtr NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx;
-            private static readonly IntPtr NativeMethodInfoPtr_AHWgWrYXYOqaamHWWnvWNfTQCZxM_Internal_InputBehavior_String_0;
+            private static readonly IntPtr NativeFieldInfoPtr_Instance2;
+            private static readonly IntPtr NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_ActionsInCategoriesWithTag_Public_IEnumerable_1_InputAction_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0;
@@ -807,7 +807,7 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_GetMouseMapInstance_Public_MouseMap_String_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0;
-            private static readonly IntPtr NativeMethodInfoPtr_GmUGSSScJCHRCfuvmHNnblResvgcB_Internal_Static_get_MappingHelper_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0;
             private static readonly IntPtr NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
             private static readonly IntPtr NativeMethodInfoPtr_UserAssignableActionsInCategory_Public_IEnumerable_1_InputAction_String_0;
@@ -828,8 +828,8 @@ namespace Rewired
             {
                 Il2CppClassPointerStore<MappingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MappingHelper");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr);
-                NativeFieldInfoPtr_IGfGdFAvEEsPSpjyXrWIREEsZMEx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "IGfGdFAvEEsPSpjyXrWIREEsZMEx");
-                NativeMethodInfoPtr_AHWgWrYXYOqaamHWWnvWNfTQCZxM_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "AHWgWrYXYOqaamHWWnvWNfTQCZxM", "Rewired.InputBehavior", "System.String");
+                NativeFieldInfoPtr_Instance2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "IGfGdFAvEEsPSpjyXrWIREEsZMEx");
+                NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "AHWgWrYXYOqaamHWWnvWNfTQCZxM", "Rewired.InputBehavior", "System.String");
                 NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionCategoriesWithTag", "System.Collections.Generic.IEnumerable<Rewired.InputCategory>", "System.String");
                 NativeMethodInfoPtr_ActionsInCategoriesWithTag_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionsInCategoriesWithTag", "System.Collections.Generic.IEnumerable<Rewired.InputAction>", "System.String");
                 NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "ActionsInCategory", "System.Collections.Generic.IEnumerable<Rewired.InputAction>", "System.String");
@@ -860,7 +860,7 @@ namespace Rewired
                 NativeMethodInfoPtr_GetMouseMapInstance_Public_MouseMap_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetMouseMapInstance", "Rewired.MouseMap", "System.String", "System.String");
                 NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetSystemPlayerInputBehavior", "Rewired.InputBehavior", "System.String");
                 NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetSystemPlayerInputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
-                NativeMethodInfoPtr_GmUGSSScJCHRCfuvmHNnblResvgcB_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GmUGSSScJCHRCfuvmHNnblResvgcB", "Rewired.ReInput+MappingHelper");
+                NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GmUGSSScJCHRCfuvmHNnblResvgcB", "Rewired.ReInput+MappingHelper");
                 NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "MapCategoriesWithTag", "System.Collections.Generic.IEnumerable<Rewired.InputMapCategory>", "System.String");
                 NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableActionCategoriesWithTag", "System.Collections.Generic.IEnumerable<Rewired.InputCategory>", "System.String");
                 NativeMethodInfoPtr_UserAssignableActionsInCategory_Public_IEnumerable_1_InputAction_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "UserAssignableActionsInCategory", "System.Collections.Generic.IEnumerable<Rewired.InputAction>", "System.String");
@@ -880,20 +880,20 @@ namespace Rewired
         }
         partial class ValueWatcherIterator
         {
-            private static readonly IntPtr NativeFieldInfoPtr_IHFNWINwrdgrKPpAMiIZeRxOelJmA;
-            private static readonly IntPtr NativeFieldInfoPtr_MAWBzZoGuJMubcIyCxHzVyifeAbn;
-            private static readonly IntPtr NativeFieldInfoPtr_TRfyGdcpqZUzfjqzmRbNdEMluwrf;
-            private static readonly IntPtr NativeFieldInfoPtr_TxybpqirvJHIglUXUgLPzZJhggUh;
-            private static readonly IntPtr NativeFieldInfoPtr_UxOOKPKNENjPZAokJXiAvKtdhbFfA;
-            private static readonly IntPtr NativeFieldInfoPtr_gZEkztAXRvQmNROrjONipllGxcsM;
-            private static readonly IntPtr NativeFieldInfoPtr_gfZgmrDdTpvAHmwOIjMNKgFmIiiJA;
-            private static readonly IntPtr NativeFieldInfoPtr_opJJgPZalNkvlcusdkXzYbTLDsvGA;
-            private static readonly IntPtr NativeFieldInfoPtr_peKTtKflALflBZfzFFqzdGOfJFRc;
-            private static readonly IntPtr NativeFieldInfoPtr_woeEpdLsOujnZRntIWUxXfElglchA;
-            private static readonly IntPtr NativeMethodInfoPtr_CBRjXVAosQMxLuezGpwlWCUbfeXf_Public_get_Int32_0;
-            private static readonly IntPtr NativeMethodInfoPtr_ZlZuMxBnYXhmUaKEoectFLhnmlLoA_Public_Void_0;
+            private static readonly IntPtr NativeFieldInfoPtr_WatcherArray;
+            private static readonly IntPtr NativeFieldInfoPtr_ThirdBoolWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_StringWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_FloatWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_FifthBoolWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondBoolWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_FourthBoolWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_IntWatcher;
+            private static readonly IntPtr NativeFieldInfoPtr_StateCode;
+            private static readonly IntPtr NativeFieldInfoPtr_FirstBoolWatcher;
+            private static readonly IntPtr NativeMethodInfoPtr_Index_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_wjYRSNeagdGhyfvySgADgRNASWPDA_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
         }
         partial class GlyphHelper
         {

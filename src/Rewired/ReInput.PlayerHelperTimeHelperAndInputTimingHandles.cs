@@ -80,13 +80,13 @@ namespace Rewired {
                     nint value;
                     // Reads the native static field directly with no invoke, so no native
                     // exception is raised here and a zero value yields null.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qzrGEZVaeCzNTvblPtSFmMqGsRAW, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
                     return value == 0 ? null : Il2CppObjectPool.Get<PlayerHelper>(value);
                 }
                 set {
                     // Writes the native pointer of value into the static field; assigning null
                     // stores a zero pointer.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_qzrGEZVaeCzNTvblPtSFmMqGsRAW, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -241,9 +241,9 @@ namespace Rewired {
                 nativeVoidMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669356);
                 nativeVoidMethod2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669357);
                 nativeUpdateLoopMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669358);
-                NativeFieldInfoPtr_IxPvwVpxUzgSEeoLBAuBEhdANNFlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "IxPvwVpxUzgSEeoLBAuBEhdANNFlA");
-                NativeFieldInfoPtr_mpkNvlawGdblasGGurwQmChNDkAd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "mpkNvlawGdblasGGurwQmChNDkAd");
-                NativeFieldInfoPtr_xqObJTIRLcsUrfNKNZuNOQGoxXsw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "xqObJTIRLcsUrfNKNZuNOQGoxXsw");
+                NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "IxPvwVpxUzgSEeoLBAuBEhdANNFlA");
+                NativeFieldInfoPtr_ElapsedSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "mpkNvlawGdblasGGurwQmChNDkAd");
+                NativeFieldInfoPtr_Handlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "xqObJTIRLcsUrfNKNZuNOQGoxXsw");
             }
 
             public unsafe double TotalSeconds {

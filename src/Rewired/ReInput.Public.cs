@@ -145,7 +145,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
     /// </summary>
     public static unsafe int currentUnityFrame { [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46050, XrefRangeEnd = 46053, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(int*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0)); }
 
-    public static unsafe bool IsInputSystemActive { [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 46059, RefRangeEnd = 46060, XrefRangeStart = 46053, XrefRangeEnd = 46059, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_OUctvpAwxEoEZnqqHsGwaRRvxmcB_Private_Static_get_Boolean_0)); }
+    public static unsafe bool IsInputSystemActive { [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 46059, RefRangeEnd = 46060, XrefRangeStart = 46053, XrefRangeEnd = 46059, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_IsInputSystemActive_Private_Static_get_Boolean_0)); }
 
     /// <summary>
     /// These focus and platform flags are snapshots taken at the moment of the call. They are not
@@ -157,7 +157,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
     public static unsafe bool isWindowsStandaloneWebplayerOrEditorPlatform { [CallerCount(3), CachedScanResultsAttribute(RefRangeStart = 46082, RefRangeEnd = 46085, XrefRangeStart = 46079, XrefRangeEnd = 46082, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0)); }
 
-    public static unsafe bool IsPlatformSupported { [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46085, XrefRangeEnd = 46099, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_eaxqmHtHUkdjqfqlhgfCRsJgDvwK_Private_Static_get_Boolean_0)); }
+    public static unsafe bool IsPlatformSupported { [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46085, XrefRangeEnd = 46099, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeStaticMethod(NativeMethodInfoPtr_IsPlatformSupported_Private_Static_get_Boolean_0)); }
 
     /// <summary>
     /// The application-state flags below all use the same invoke-and-unbox path, so each one costs

@@ -18,14 +18,14 @@ namespace Rewired
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BoolChangedCallback, &pointer);
                 // A zero pointer means the native field is empty and maps to null. Otherwise the
                 // pool hands back a managed wrapper for the native delegate.
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_XJRLKAlSpnYXLHdDXiHAFCoBTndjA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_BoolChangedCallback, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -48,12 +48,12 @@ namespace Rewired
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticActionCallback, &pointer);
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ORvhdAACbRgVSiHcsiSPcWkeoesLB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_StaticActionCallback, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -18,7 +18,7 @@ namespace Rewired
                     // Reads the reference slot at this field's runtime offset in the native
                     // object. A zero slot becomes null; any other value goes through the object
                     // pool, which maps the native pointer to a managed wrapper.
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_woeEpdLsOujnZRntIWUxXfElglchA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstBoolWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<bool>>(value);
                 }
@@ -31,7 +31,7 @@ namespace Rewired
                     // Reference stores go through the GC write barrier rather than a raw pointer
                     // write, so the native collector sees the new reference. Assigning null stores
                     // a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_woeEpdLsOujnZRntIWUxXfElglchA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstBoolWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -39,7 +39,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZEkztAXRvQmNROrjONipllGxcsM);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondBoolWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<bool>>(value);
                 }
@@ -47,7 +47,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZEkztAXRvQmNROrjONipllGxcsM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondBoolWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -55,7 +55,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MAWBzZoGuJMubcIyCxHzVyifeAbn);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdBoolWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<bool>>(value);
                 }
@@ -63,7 +63,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MAWBzZoGuJMubcIyCxHzVyifeAbn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdBoolWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -71,7 +71,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gfZgmrDdTpvAHmwOIjMNKgFmIiiJA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthBoolWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<bool>>(value);
                 }
@@ -79,7 +79,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gfZgmrDdTpvAHmwOIjMNKgFmIiiJA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthBoolWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -87,7 +87,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opJJgPZalNkvlcusdkXzYbTLDsvGA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<int>>(value);
                 }
@@ -95,7 +95,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opJJgPZalNkvlcusdkXzYbTLDsvGA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -103,7 +103,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TxybpqirvJHIglUXUgLPzZJhggUh);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FloatWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<float>>(value);
                 }
@@ -111,7 +111,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TxybpqirvJHIglUXUgLPzZJhggUh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FloatWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -119,7 +119,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TRfyGdcpqZUzfjqzmRbNdEMluwrf);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StringWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<string>>(value);
                 }
@@ -127,7 +127,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TRfyGdcpqZUzfjqzmRbNdEMluwrf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StringWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UxOOKPKNENjPZAokJXiAvKtdhbFfA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FifthBoolWatcher);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<bool>>(value);
                 }
@@ -143,7 +143,7 @@ namespace Rewired
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UxOOKPKNENjPZAokJXiAvKtdhbFfA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FifthBoolWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -153,14 +153,14 @@ namespace Rewired
                 {
                     // Value-type field, so it is read and written directly in place with no null
                     // check and no write barrier.
-                    return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peKTtKflALflBZfzFFqzdGOfJFRc));
+                    return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode));
                 }
                 
                 // Plain unmanaged write of the int; no runtime validation is done, so any value is
                 // stored as given.
                 set
                 {
-                    *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peKTtKflALflBZfzFFqzdGOfJFRc)) = value;
+                    *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateCode)) = value;
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Rewired
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IHFNWINwrdgrKPpAMiIZeRxOelJmA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WatcherArray);
                     var value = *(IntPtr*) ptr;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>>(value);
                 }
@@ -182,7 +182,7 @@ namespace Rewired
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Replaces the array reference itself; the elements of the old array are not
                     // touched.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IHFNWINwrdgrKPpAMiIZeRxOelJmA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WatcherArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CBRjXVAosQMxLuezGpwlWCUbfeXf_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                     // A native exception is rethrown here as a managed exception before the result
                     // is touched, so a failed call never reaches the unbox.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -232,7 +232,7 @@ namespace Rewired
             public void Refresh()
             {
                 IntPtr exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wjYRSNeagdGhyfvySgADgRNASWPDA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -245,7 +245,7 @@ namespace Rewired
             public void Reset()
             {
                 IntPtr exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlZuMxBnYXhmUaKEoectFLhnmlLoA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -272,22 +272,22 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr);
                 // Field handles are resolved by name; each property reads its offset from the
                 // handle at access time.
-                NativeFieldInfoPtr_woeEpdLsOujnZRntIWUxXfElglchA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "woeEpdLsOujnZRntIWUxXfElglchA");
-                NativeFieldInfoPtr_gZEkztAXRvQmNROrjONipllGxcsM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "gZEkztAXRvQmNROrjONipllGxcsM");
-                NativeFieldInfoPtr_MAWBzZoGuJMubcIyCxHzVyifeAbn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "MAWBzZoGuJMubcIyCxHzVyifeAbn");
-                NativeFieldInfoPtr_gfZgmrDdTpvAHmwOIjMNKgFmIiiJA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "gfZgmrDdTpvAHmwOIjMNKgFmIiiJA");
-                NativeFieldInfoPtr_opJJgPZalNkvlcusdkXzYbTLDsvGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "opJJgPZalNkvlcusdkXzYbTLDsvGA");
-                NativeFieldInfoPtr_TxybpqirvJHIglUXUgLPzZJhggUh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "TxybpqirvJHIglUXUgLPzZJhggUh");
-                NativeFieldInfoPtr_TRfyGdcpqZUzfjqzmRbNdEMluwrf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "TRfyGdcpqZUzfjqzmRbNdEMluwrf");
-                NativeFieldInfoPtr_UxOOKPKNENjPZAokJXiAvKtdhbFfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "UxOOKPKNENjPZAokJXiAvKtdhbFfA");
-                NativeFieldInfoPtr_peKTtKflALflBZfzFFqzdGOfJFRc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "peKTtKflALflBZfzFFqzdGOfJFRc");
-                NativeFieldInfoPtr_IHFNWINwrdgrKPpAMiIZeRxOelJmA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "IHFNWINwrdgrKPpAMiIZeRxOelJmA");
+                NativeFieldInfoPtr_FirstBoolWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "woeEpdLsOujnZRntIWUxXfElglchA");
+                NativeFieldInfoPtr_SecondBoolWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "gZEkztAXRvQmNROrjONipllGxcsM");
+                NativeFieldInfoPtr_ThirdBoolWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "MAWBzZoGuJMubcIyCxHzVyifeAbn");
+                NativeFieldInfoPtr_FourthBoolWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "gfZgmrDdTpvAHmwOIjMNKgFmIiiJA");
+                NativeFieldInfoPtr_IntWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "opJJgPZalNkvlcusdkXzYbTLDsvGA");
+                NativeFieldInfoPtr_FloatWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "TxybpqirvJHIglUXUgLPzZJhggUh");
+                NativeFieldInfoPtr_StringWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "TRfyGdcpqZUzfjqzmRbNdEMluwrf");
+                NativeFieldInfoPtr_FifthBoolWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "UxOOKPKNENjPZAokJXiAvKtdhbFfA");
+                NativeFieldInfoPtr_StateCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "peKTtKflALflBZfzFFqzdGOfJFRc");
+                NativeFieldInfoPtr_WatcherArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, "IHFNWINwrdgrKPpAMiIZeRxOelJmA");
                 // Method handles are resolved by metadata token, not by name, so a token that no
                 // longer matches the native method breaks these calls.
-                NativeMethodInfoPtr_CBRjXVAosQMxLuezGpwlWCUbfeXf_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669380);
+                NativeMethodInfoPtr_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669380);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669381);
-                NativeMethodInfoPtr_wjYRSNeagdGhyfvySgADgRNASWPDA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669382);
-                NativeMethodInfoPtr_ZlZuMxBnYXhmUaKEoectFLhnmlLoA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669383);
+                NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669382);
+                NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ValueWatcherIterator>.NativeClassPtr, 100669383);
             }
         }
     }

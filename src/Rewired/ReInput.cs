@@ -22,7 +22,7 @@ namespace Rewired
                 IntPtr exc = default;
                 // The getter takes no arguments, so a null argument array is passed.
                 IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0, IntPtr.Zero, (void**)param, ref exc);
                 // Must come before reading __result, because the result is meaningless when the
                 // call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,7 +44,7 @@ namespace Rewired
             get {
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value types boxed, so the bool is read from the
                 // unboxed payload rather than from __result itself.
@@ -62,7 +62,7 @@ namespace Rewired
         {
             IntPtr exc = default;
             IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -76,7 +76,7 @@ namespace Rewired
         {
             IntPtr exc = default;
             IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
