@@ -37,7 +37,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The unbox yields a pointer into the boxed object. The bool is copied out
                     // here, so later changes on the native side do not affect the returned value.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -53,7 +53,7 @@ namespace Rewired
                     // The enum is read through a pointer of its managed type. The managed enum's
                     // underlying size must match the native one, or the read takes the wrong
                     // number of bytes.
-                    return *(DeadZone2DType*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(DeadZone2DType*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -66,7 +66,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(AxisSensitivity2DType*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(AxisSensitivity2DType*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -79,7 +79,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(AxisSensitivityType*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(AxisSensitivityType*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -92,7 +92,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -109,7 +109,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same unboxing pattern as the bool getters, but four bytes are read as a
                     // float.
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -122,7 +122,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -135,7 +135,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -148,7 +148,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(Config.ThrottleCalibrationMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(Config.ThrottleCalibrationMode*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -161,7 +161,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -174,7 +174,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyCombinationOverrideMode_Public_get_KeyCombinationOverrideMode_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(Config.KeyCombinationOverrideMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(Config.KeyCombinationOverrideMode*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -187,7 +187,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_generateKeyEventsOnKeyCombinationOverride_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -200,7 +200,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -215,7 +215,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The int comes straight from the runtime, with no range check here, so zero
                     // or negative values pass through unchanged.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -228,7 +228,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -241,7 +241,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -254,7 +254,7 @@ namespace Rewired
                     void** ptr = null;
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The result is a flags enum, so the returned value may combine several
                     // levels. Test it with bitwise checks rather than equality.
-                    return *(Config.LogLevelFlags*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                    return *(Config.LogLevelFlags*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
             }
 
@@ -369,14 +369,14 @@ namespace Rewired
                     // offset the runtime reports, with no managed call in between. That means no
                     // exception check and no getter logic on the native side, and the offset is
                     // looked up again on every access.
-                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor));
+                    return *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor));
                 }
 
                 // Writes the native field directly, with no range check or validation. Any float,
                 // including NaN or a negative value, is stored as given.
                 set
                 {
-                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor)) = value;
+                    *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbsoluteAxisPollingFactor)) = value;
                 }
             }
 
@@ -384,12 +384,12 @@ namespace Rewired
             {
                 get
                 {
-                    return *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor));
+                    return *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor));
                 }
 
                 set
                 {
-                    *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor)) = value;
+                    *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelativeAxisPollingFactor)) = value;
                 }
             }
         }

@@ -32,7 +32,7 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint ___exception = default;
                             // The argument array is null because the getter takes no parameters.
-                            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, (void**)null, ref ___exception);
+                            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, null, ref ___exception);
                             // Must run before ___ret is used, since the return pointer has no
                             // meaning when the native call threw. This raises the native exception
                             // as a managed one.
@@ -51,7 +51,7 @@ namespace Rewired
                         // the native enumerator keeps is the one that gets reset.
                         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ___exception = default;
-                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)null, ref ___exception);
+                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref ___exception);
                         Il2CppException.RaiseExceptionIfNecessary(___exception);
                     }
 
@@ -65,7 +65,7 @@ namespace Rewired
                             nint ___exception = default;
                             // The non-generic Current returns an object reference, so unlike
                             // Current there is no unboxing step.
-                            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, ref ___exception);
+                            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, null, ref ___exception);
                             Il2CppException.RaiseExceptionIfNecessary(___exception);
                             // A zero pointer means a null native reference. Any other value is
                             // mapped to a managed wrapper through the object pool.
@@ -81,7 +81,7 @@ namespace Rewired
                         nint ___exception = default;
                         // Forwards to the native generic GetEnumerator. The result is wrapped as
                         // an Il2Cpp enumerator, not a System.Collections one.
-                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, (void**)null, ref ___exception);
+                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, null, ref ___exception);
                         Il2CppException.RaiseExceptionIfNecessary(___exception);
                         return ___ret == 0 ? (Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>)null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(___ret);
                     }
@@ -94,7 +94,7 @@ namespace Rewired
                         nint ___exception = default;
                         // The non-generic enumerator from native code, wrapped the same way with
                         // null kept as null.
-                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, ref ___exception);
+                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, null, ref ___exception);
                         Il2CppException.RaiseExceptionIfNecessary(___exception);
                         return ___ret == 0 ? (Il2CppSystem.Collections.IEnumerator)null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___ret);
                     }

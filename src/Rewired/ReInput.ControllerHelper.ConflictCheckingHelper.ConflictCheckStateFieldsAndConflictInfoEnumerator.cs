@@ -31,7 +31,7 @@ namespace Rewired
 								// The field offset is asked of the runtime on every access rather
 								// than cached here. The read dereferences raw memory, so the
 								// wrapper must still point at a live native object.
-								value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Players));
+								value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Players));
 							}
 							Il2CppSystem.Collections.Generic.IList<Rewired.Player> result;
 							// A zero pointer means the native field holds no list, and it maps to
@@ -76,11 +76,11 @@ namespace Rewired
 							// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
 							// pointer, so a detached wrapper fails here instead of reading from
 							// address zero plus the offset.
-							return *(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount));
 						}
 						set
 						{
-							*(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -95,7 +95,7 @@ namespace Rewired
 							global::System.IntPtr value;
 							unsafe
 							{
-								value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.FieldInfoPtr20));
+								value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.FieldInfoPtr20));
 							}
 							Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> result;
 							if (value == global::System.IntPtr.Zero)
@@ -181,7 +181,7 @@ namespace Rewired
 						// line rethrows it as a managed exception. The order matters: the result
 						// must not be used before that check.
 						IntPtr exc = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -194,12 +194,12 @@ namespace Rewired
 					public unsafe bool MoveNext()
 					{
 						IntPtr exc = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// Runtime invoke returns value-type results boxed, so the bool is read
 						// from the unboxed payload. If the invoke threw, the line above has
 						// already raised and this line is never reached.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 					}
 
 					/// <summary>
@@ -210,7 +210,7 @@ namespace Rewired
 					public unsafe void ClearState()
 					{
 						IntPtr exc = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_ClearState_Private_Void_0, this.Pointer, (void**)null, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_ClearState_Private_Void_0, this.Pointer, null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -225,12 +225,12 @@ namespace Rewired
 						get
 						{
 							IntPtr exc = default(IntPtr);
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, this.Pointer, (void**)null, ref exc);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, this.Pointer, null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							// The boxed struct is dereferenced and copied into managed memory. The
 							// managed layout of ElementAssignmentConflictInfo must match the
 							// native one for this copy to hold.
-							return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+							return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr);
 						}
 					}
 
@@ -243,7 +243,7 @@ namespace Rewired
 					public unsafe void System_Collections_IEnumerator_Reset()
 					{
 						IntPtr exc = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -258,7 +258,7 @@ namespace Rewired
 						get
 						{
 							IntPtr exc = default(IntPtr);
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, ref exc);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							IntPtr value = intPtr;
 							Il2CppSystem.Object result;

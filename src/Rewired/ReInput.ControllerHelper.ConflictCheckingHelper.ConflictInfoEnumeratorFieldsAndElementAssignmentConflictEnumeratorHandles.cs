@@ -34,14 +34,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // to the object's base address, so no offset is hard-coded. The int is
                         // then read in place with no bounds or state check.
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     // The value goes straight into native memory with no range check. Every setter
                     // in this class behaves the same way.
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
-                        *(int*)(void*)num = value;
+                        *(int*)num = value;
                     }
                 }
 
@@ -53,12 +53,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // ElementAssignmentConflictInfo is read by value from native memory, so
                         // the caller gets a copy. Changing its fields does not affect the
                         // enumerator until the whole value is assigned back through the setter.
-                        return *(ElementAssignmentConflictInfo*)(void*)num;
+                        return *(ElementAssignmentConflictInfo*)num;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict);
-                        *(ElementAssignmentConflictInfo*)(void*)num = value;
+                        *(ElementAssignmentConflictInfo*)num = value;
                     }
                 }
 
@@ -67,12 +67,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(positionFieldInfoPtr);
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(positionFieldInfoPtr);
-                        *(int*)(void*)num = value;
+                        *(int*)num = value;
                     }
                 }
 
@@ -83,12 +83,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCheck);
                         // As with CurrentConflict, the caller gets a copy. Edits to it only take
                         // effect once it is written back through this setter.
-                        return *(ElementAssignmentConflictCheck*)(void*)num;
+                        return *(ElementAssignmentConflictCheck*)num;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCheck);
-                        *(ElementAssignmentConflictCheck*)(void*)num = value;
+                        *(ElementAssignmentConflictCheck*)num = value;
                     }
                 }
 
@@ -97,12 +97,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(secondCheckFieldInfoPtr);
-                        return *(ElementAssignmentConflictCheck*)(void*)num;
+                        return *(ElementAssignmentConflictCheck*)num;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(secondCheckFieldInfoPtr);
-                        *(ElementAssignmentConflictCheck*)(void*)num = value;
+                        *(ElementAssignmentConflictCheck*)num = value;
                     }
                 }
 
@@ -113,12 +113,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isFirstPassFieldInfoPtr);
                         // The native bool takes one byte. Any nonzero byte reads as true, and the
                         // setter always writes exactly 1 or 0.
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isFirstPassFieldInfoPtr);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -127,12 +127,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking);
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -141,12 +141,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isCompleteFieldInfoPtr);
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isCompleteFieldInfoPtr);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -155,12 +155,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(hasConflictFieldInfoPtr);
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(hasConflictFieldInfoPtr);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -169,12 +169,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwapped);
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSwapped);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -183,12 +183,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isDisposedFieldInfoPtr);
-                        return *(sbyte*)(void*)num != 0;
+                        return *(sbyte*)num != 0;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(isDisposedFieldInfoPtr);
-                        *(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
+                        *(sbyte*)num = (value ? ((sbyte)1) : ((sbyte)0));
                     }
                 }
 
@@ -197,7 +197,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerList);
-                        nint num2 = *(nint*)(void*)num;
+                        nint num2 = *(nint*)num;
                         // A zero pointer means no list is stored. It yields null rather than a
                         // wrapper around address zero.
                         return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(num2) : null;
@@ -217,12 +217,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     set
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerIndex);
-                        *(int*)(void*)num = value;
+                        *(int*)num = value;
                     }
                 }
 
@@ -231,7 +231,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         nint num = base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
-                        nint num2 = *(nint*)(void*)num;
+                        nint num2 = *(nint*)num;
                         // This uses the same zero-to-null rule as PlayerList, so callers must
                         // handle a missing inner enumerator.
                         return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(num2) : null;

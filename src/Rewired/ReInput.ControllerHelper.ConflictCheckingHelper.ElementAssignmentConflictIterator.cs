@@ -21,14 +21,14 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 						// The field offset is looked up from the native field handle on every
 						// access, so the address follows the native class layout rather than any
 						// managed layout.
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 						// The read goes straight to native memory, so the value is only valid
 						// while the wrapped native object is still alive.
-						return *(int*)(void*)(nint)intPtr;
+						return *(int*)(nint)intPtr;
 					}
 					set
 					{
-						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
+						*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 					}
 				}
 
@@ -36,14 +36,14 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
+						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
 						// The struct is copied out of native memory, so edits to the returned
 						// value need to go back through the setter to reach the iterator.
-						return *(ElementAssignmentConflictInfo*)(void*)(nint)intPtr;
+						return *(ElementAssignmentConflictInfo*)(nint)intPtr;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict)) = value;
+						*(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict)) = value;
 					}
 				}
 
@@ -59,9 +59,9 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					{
 						IntPtr intPtr = default(IntPtr);
 						void** intPtr2 = null;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+						return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr3);
 					}
 				}
 
@@ -77,7 +77,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					{
 						IntPtr intPtr = default(IntPtr);
 						void** intPtr2 = null;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr pointer = intPtr3;
 						object result;
@@ -155,7 +155,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					void** intPtr2 = null;
 					// Dispose takes no arguments, so a null argument array is passed, and any
 					// native exception is raised again as a managed exception.
-					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -167,11 +167,11 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					void** intPtr2 = null;
 					// MoveNext returns a boxed bool, which is unboxed here; if it returns false,
 					// Current should not be relied on.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					// A native exception is rethrown here before the result is unboxed, so a
 					// failing native step never yields a garbage return value.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 
 				[CallerCount(0)]
@@ -180,7 +180,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = null;
-					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -190,7 +190,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = null;
-					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -200,7 +200,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr pointer = intPtr3;
 					object result;
@@ -222,7 +222,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					IntPtr intPtr = default(IntPtr);
 					void** intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr pointer = intPtr3;
 					object result;

@@ -21,7 +21,7 @@ namespace Rewired
             {
                 // The static field is read into a local pointer. A zero pointer becomes null
                 // instead of a wrapper, so callers must handle null before the helper exists.
-                get { IntPtr unknown; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, (void*)&unknown); var returnValue = unknown == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper>(unknown); return returnValue; }
+                get { IntPtr unknown; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, &unknown); var returnValue = unknown == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper>(unknown); return returnValue; }
                 // The raw object pointer of the value is written straight into the static field,
                 // replacing whatever instance was stored before.
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }

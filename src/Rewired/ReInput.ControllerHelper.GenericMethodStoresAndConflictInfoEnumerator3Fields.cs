@@ -26,11 +26,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// Dereferencing the field address returns a copy of the struct, so
 						// changing a member of the returned value leaves native memory untouched.
 						// Assign the whole value through the setter instead.
-						return *(ElementAssignmentConflictCheck*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryCheck));
+						return *(ElementAssignmentConflictCheck*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryCheck));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryCheck)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryCheck)) = value;
 					}
 				}
 
@@ -38,11 +38,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ElementAssignmentConflictCheck*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryCheck));
+						return *(ElementAssignmentConflictCheck*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryCheck));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryCheck)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryCheck)) = value;
 					}
 				}
 
@@ -53,11 +53,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The offset comes from the runtime field metadata on every access, so no
 						// managed layout is assumed. Each flag is a single native bool at that
 						// offset.
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoResolveEnabled));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoResolveEnabled));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoResolveEnabled)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoResolveEnabled)) = value;
 					}
 				}
 
@@ -65,11 +65,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicates)) = value;
 					}
 				}
 
@@ -77,11 +77,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowWarnings));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowWarnings));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowWarnings)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowWarnings)) = value;
 					}
 				}
 
@@ -89,11 +89,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplaceExisting));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplaceExisting));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplaceExisting)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReplaceExisting)) = value;
 					}
 				}
 
@@ -101,11 +101,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClearOnConflict));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClearOnConflict));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClearOnConflict)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClearOnConflict)) = value;
 					}
 				}
 
@@ -113,11 +113,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsStrictMode));
+						return *(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsStrictMode));
 					}
 					set
 					{
-						*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsStrictMode)) = value;
+						*(bool*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsStrictMode)) = value;
 					}
 				}
 
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						// A zero pointer means the native field holds null. It maps to null here
 						// instead of being wrapped.
-						IntPtr pointer = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayers));
+						IntPtr pointer = *(IntPtr*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayers));
 						// The pool supplies a managed wrapper for the native object at this
 						// address.
 						return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(pointer);
@@ -136,7 +136,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					[param: AllowNull]
 					set
 					{
-						IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+						IntPtr pointer = Pointer;
 						// Reference fields are written through the garbage collector's write
 						// barrier so the collector sees the new reference. A null value is stored
 						// as a zero pointer.
@@ -150,11 +150,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						// This count is stored apart from ConflictingPlayers, and setting one
 						// never updates the other.
-						return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
+						return *(int*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 					}
 					set
 					{
-						*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
+						*(int*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 					}
 				}
 
@@ -163,13 +163,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr pointer = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfos));
+						IntPtr pointer = *(IntPtr*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfos));
 						return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(pointer);
 					}
 					[param: AllowNull]
 					set
 					{
-						IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+						IntPtr pointer = Pointer;
 						// This uses the same write barrier as ConflictingPlayers, and passing null
 						// clears the native field.
 						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfos)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);

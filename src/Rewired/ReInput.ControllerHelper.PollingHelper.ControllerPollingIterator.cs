@@ -83,7 +83,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     Il2CppException.RaiseExceptionIfNecessary(intPtr7);
                     // Reads the bool from inside the box. The read is only reached when no
                     // exception was raised, so the box is the real result.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(nativeObject);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(nativeObject);
                 }
 
                 [CallerCount(0)]
@@ -232,17 +232,17 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The object address plus the field offset gives the address of the int
                         // stored inline in the native object. The offset is looked up again on
                         // every access.
-                        var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                        var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Position));
-                        return *(int*)(void*)intPtr;
+                        return *(int*)intPtr;
                     }
                     set
                     {
                         // A plain store is enough here. The field holds an int, not an object
                         // reference, so the garbage collector has nothing to track.
-                        var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                        var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Position));
-                        *(int*)(void*)intPtr = value;
+                        *(int*)intPtr = value;
                     }
                 }
 
@@ -255,7 +255,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // no setter.
                         return new ControllerPollingInfo(
                             IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr,
-                                (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                                (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                                     ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_PollingInfo))));
                     }
                 }
@@ -266,16 +266,16 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // Same layout rule as Position: an int read straight from the object's
                         // memory at the runtime-reported offset.
-                        var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                        var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Counter));
-                        return *(int*)(void*)intPtr;
+                        return *(int*)intPtr;
                     }
                     set
                     {
                         // A plain store, as in Position, because the field is not a reference.
-                        var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                        var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Counter));
-                        *(int*)(void*)intPtr = value;
+                        *(int*)intPtr = value;
                     }
                 }
 
@@ -285,9 +285,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // The field holds a reference, so the slot at this offset contains a
                         // native object pointer rather than the object itself.
-                        var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
+                        var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Owner));
-                        var intPtr2 = *(IntPtr*)(void*)intPtr;
+                        var intPtr2 = *(IntPtr*)intPtr;
                         // A zero slot gives null. Otherwise the pooled managed wrapper for that
                         // native object is returned.
                         return (intPtr2 != IntPtr.Zero) ? (Il2CppObjectPool.Get<ReInput.ControllerHelper.PollingHelper>(intPtr2)) : ((ReInput.ControllerHelper.PollingHelper)null);
@@ -300,7 +300,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // Reference stores go through the runtime's GC write barrier rather than a
                         // raw pointer write, so the native collector records the new reference
                         // held by this object.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(
                             ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }

@@ -26,7 +26,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The field address is the native object pointer plus the field's offset.
 						// The offset is read from the runtime on every access, so no layout is
 						// assumed here.
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+						IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 						IntPtr intPtr = *(IntPtr*)num;
 						// A zero slot maps to null. Otherwise the object pool supplies the managed
 						// wrapper for that native object.
@@ -38,7 +38,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The store goes through the runtime's GC write barrier so the native
 						// collector sees the new reference. A plain pointer write would skip it.
 						// Null is stored as a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), (!(value == null)) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), (!(value == null)) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 					}
 				}
 			}

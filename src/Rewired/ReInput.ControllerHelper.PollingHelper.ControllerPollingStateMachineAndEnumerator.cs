@@ -295,7 +295,7 @@ namespace Rewired
                             // The field holds an object reference, so the pointer read at the
                             // offset is dereferenced once more to get the object's address. A zero
                             // address means the field is unset.
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ReInput.ControllerHelper.PollingHelper @object;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -329,7 +329,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_Enumerator));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> @object;
                             if (intPtr2 == IntPtr.Zero)
                             {

@@ -108,7 +108,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr exc = default;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
 
 				/// <summary>

@@ -67,7 +67,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// offset, so the field info pointer must be resolved before any instance
 						// is touched.
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PollingIndexFieldInfoPtr));
-						return *(int*)(void*)value;
+						return *(int*)value;
 					}
 					set
 					{
@@ -95,7 +95,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerCount));
-						return *(int*)(void*)value;
+						return *(int*)value;
 					}
 					set
 					{
@@ -112,7 +112,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr));
-						IntPtr value2 = *(IntPtr*)(void*)value;
+						IntPtr value2 = *(IntPtr*)value;
 						return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.CustomController>>(value2) : null;
 					}
 					set
@@ -121,7 +121,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// reference; a plain pointer store would skip that.
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value is stored as a zero pointer, clearing the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -130,7 +130,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
-						return *(int*)(void*)value;
+						return *(int*)value;
 					}
 					set
 					{
@@ -147,13 +147,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
-						IntPtr value2 = *(IntPtr*)(void*)value;
+						IntPtr value2 = *(IntPtr*)value;
 						return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(value2) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -310,7 +310,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr obj;
 					// The native static field is copied into a local. The field pointer must
 					// already be resolved when this getter runs.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&obj));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &obj);
 					IntPtr value = obj;
 					// An unset native field maps to null rather than to a wrapper around a zero
 					// pointer.

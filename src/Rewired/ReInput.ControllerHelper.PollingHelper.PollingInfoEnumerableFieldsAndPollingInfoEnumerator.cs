@@ -57,7 +57,7 @@ namespace Rewired
 							// The field address is the object base plus the native field offset;
 							// reading it as an int assumes the native field is a 32-bit integer.
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index2));
-							return *(int*)((void*)value);
+							return *(int*)value;
 						}
 						set
 						{
@@ -81,7 +81,7 @@ namespace Rewired
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Count));
-							return *(int*)((void*)value);
+							return *(int*)value;
 						}
 						set
 						{
@@ -96,7 +96,7 @@ namespace Rewired
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Joysticks));
 							// A zero pointer in the native field comes back as null rather than a
 							// wrapper; callers must handle a missing list.
-							IntPtr intPtr = *(IntPtr*)((void*)value);
+							IntPtr intPtr = *(IntPtr*)value;
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(intPtr);
 						}
 						set
@@ -116,7 +116,7 @@ namespace Rewired
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Index));
-							return *(int*)((void*)value);
+							return *(int*)value;
 						}
 						set
 						{
@@ -131,7 +131,7 @@ namespace Rewired
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerable.NativeFieldInfoPtr_Source));
 							// A zero pointer in the native field comes back as null rather than a
 							// wrapper.
-							IntPtr intPtr = *(IntPtr*)((void*)value);
+							IntPtr intPtr = *(IntPtr*)value;
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
 						}
 						set

@@ -37,7 +37,7 @@ namespace Rewired
                         // The native method takes no arguments, so a null argument array is
                         // passed. The object must still hold a native pointer, or the conversion
                         // of this fails before the call.
-                        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         // This must stay ahead of the return. After a native exception the
                         // returned pointer has no meaning and must not be wrapped.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ namespace Rewired
                     public unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         System.IntPtr exception = default;
-                        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return ___retval == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(___retval);
                     }
@@ -77,11 +77,11 @@ namespace Rewired
                         {
                             // Address math: object pointer plus field offset. For example, with an
                             // object at 0x1000 and an offset of 0x10, the int is read at 0x1010.
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)));
+                            return (*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)) = value;
+                            *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Index)) = value;
                         }
                     }
 
@@ -102,11 +102,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)));
+                            return (*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)) = value;
+                            *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_State)) = value;
                         }
                     }
 
@@ -118,7 +118,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var fieldValue = *(System.IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.CurrentFieldPtr));
+                            var fieldValue = *(System.IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.CurrentFieldPtr));
                             return fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.Joystick>>(fieldValue);
                         }
                         set
@@ -138,11 +138,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return (*(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)));
+                            return (*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)));
                         }
                         set
                         {
-                            *(int*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)) = value;
+                            *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.NativeFieldInfoPtr_Count)) = value;
                         }
                     }
 
@@ -154,7 +154,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var fieldValue = *(System.IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.SourceFieldPtr));
+                            var fieldValue = *(System.IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator2.SourceFieldPtr));
                             return fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(fieldValue);
                         }
                         set

@@ -45,7 +45,7 @@ namespace Rewired
                     IntPtr exc = default;
                     // The argument array is null because the native method takes no parameters.
                     // Passing arguments would need a void* array laid out to match its signature.
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // This must run before the return value is used. If the native side threw, ret
                     // is not a valid result, and this turns the native exception into a managed
                     // one.
@@ -69,7 +69,7 @@ namespace Rewired
                     // empty wrapper never reaches the runtime invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ret);
                 }
@@ -87,7 +87,7 @@ namespace Rewired
                     // This guard throws before the invoke if the wrapper's native pointer is zero.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // A native exception is rethrown here, before the returned pointer is wrapped.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ret);
@@ -105,7 +105,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SamplePollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SamplePollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // The rethrow comes before the wrap, so a failed call never yields a
                     // ControllerPollingInfo.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -124,7 +124,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ret);
                 }
@@ -141,7 +141,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ret);
                 }
@@ -158,7 +158,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnapshotPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnapshotPollingInfo_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ret);
                 }
@@ -175,7 +175,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer from the native method becomes null, so callers must check
                     // before enumerating. Il2CppObjectPool.Get returns a wrapper for a nonzero
@@ -195,7 +195,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A null return means the native method returned no object. An empty sequence
                     // comes back as a non-null enumerable.
@@ -214,7 +214,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumeratePollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -231,7 +231,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -248,7 +248,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -265,7 +265,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildPollingInfoSet_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -279,7 +279,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -295,7 +295,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -311,7 +311,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -327,7 +327,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SamplePollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SamplePollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -340,7 +340,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }
@@ -357,7 +357,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
                 }

@@ -208,7 +208,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // il2cpp_runtime_invoke returns value types boxed, so the bool is read from
                     // the unboxed payload.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr4);
                 }
 
                 [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -52,7 +52,7 @@ namespace Rewired
                 // the native constructor on that object with no arguments, and the order cannot be
                 // swapped because the native constructor needs the allocated pointer. If the
                 // native constructor throws, the exception surfaces from this managed constructor.
-                IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
                 // Rethrows a native constructor failure here. Otherwise the caller would receive a
                 // wrapper around a half-built native object.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,12 +68,12 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42522, XrefRangeEnd = 42529, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
                     void** args = null;
                     // Precondition: this wrapper must hold a native object. Otherwise converting
                     // this to a pointer throws before the native call is made.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref intPtr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
                     // Checked before unboxing. On a native exception result is not a boxed value,
                     // and unboxing it would read invalid memory.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -205,7 +205,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// returned pointer cannot be read as a value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native result is boxed, so the value is read from the unboxed data pointer.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -216,7 +216,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsActive_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -227,7 +227,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCount_Internal_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -238,7 +238,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Internal_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -248,7 +248,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsVisible_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			[CallerCount(0)]

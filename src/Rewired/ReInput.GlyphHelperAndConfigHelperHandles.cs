@@ -24,14 +24,14 @@ namespace Rewired
                 {
                     // Throws before any native call if this wrapper is null or no longer points at
                     // a native object, so the invoke below never receives a zero instance.
-                    global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Must start at zero: the invoke writes a native exception object here only
                     // when the call throws, so zero afterwards means success.
                     global::System.IntPtr intPtr = global::System.IntPtr.Zero;
                     // The getter takes no arguments, so the argument array passed to the invoke is
                     // null.
                     void* ptr = null;
-                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     // Must run before the unbox below. When the call threw, the returned pointer
                     // carries no boxed value, and this line turns the native exception into a
                     // managed one first.
@@ -52,11 +52,11 @@ namespace Rewired
             {
                 // Fails fast on a null or detached wrapper before anything reaches the native
                 // side.
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::System.IntPtr.Zero;
                 void* ptr = null;
                 // The invoke result is kept but not read, because the method returns void.
-                global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -79,7 +79,7 @@ namespace Rewired
                     global::System.IntPtr intPtr;
                     // The field holds an object reference, so its pointer-sized value is copied
                     // into a local.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ, (void*)(&intPtr));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ, &intPtr);
                     global::System.IntPtr intPtr2 = intPtr;
                     ReInput.GlyphHelper result;
                     // A zero pointer means the native field is empty. Returning null here avoids

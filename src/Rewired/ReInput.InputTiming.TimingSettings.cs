@@ -65,7 +65,7 @@ public unsafe UpdateLoopType UpdateLoop
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoop));
 		// Reads the enum in place, so the managed UpdateLoopType must have the same underlying
 		// size as the native field or neighbouring bytes are read.
-		return *(UpdateLoopType*)(void*)intPtr;
+		return *(UpdateLoopType*)intPtr;
 	}
 	// Writes straight into native memory with no validation or notification; derived values below
 	// only reflect the change if the native getters recompute from these fields, or after Refresh.
@@ -80,7 +80,7 @@ public unsafe double Gain
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gain));
-		return *(double*)(void*)intPtr;
+		return *(double*)intPtr;
 	}
 	set
 	{
@@ -93,7 +93,7 @@ public unsafe double Threshold
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold));
-		return *(double*)(void*)intPtr;
+		return *(double*)intPtr;
 	}
 	set
 	{
@@ -106,7 +106,7 @@ public unsafe double Offset
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
-		return *(double*)(void*)intPtr;
+		return *(double*)intPtr;
 	}
 	set
 	{
@@ -119,7 +119,7 @@ public unsafe double Scale
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
-		return *(double*)(void*)intPtr;
+		return *(double*)intPtr;
 	}
 	set
 	{
@@ -136,7 +136,7 @@ public unsafe uint Capacity
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TbwuMfWjruVouGdjXIbciuRomUxxA));
-		return *(uint*)(void*)intPtr;
+		return *(uint*)intPtr;
 	}
 	set
 	{
@@ -149,7 +149,7 @@ public unsafe uint Count
 	get
 	{
 		IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
-		return *(uint*)(void*)intPtr;
+		return *(uint*)intPtr;
 	}
 	set
 	{
@@ -174,7 +174,7 @@ public unsafe double InitialDelay
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native invoke returns the double boxed, so the result is unboxed and copied out;
 		// each read is a full native call, so cache it in tight loops.
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -188,7 +188,7 @@ public unsafe double RepeatDelay
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RepeatDelay_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -202,7 +202,7 @@ public unsafe double SampleInterval
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleInterval_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -220,7 +220,7 @@ public unsafe uint BufferSize
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BufferSize_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -234,7 +234,7 @@ public unsafe uint MaxRetries
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxRetries_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -252,7 +252,7 @@ public unsafe float Sensitivity
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sensitivity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 
@@ -266,7 +266,7 @@ public unsafe float Smoothing
 		IntPtr* parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Smoothing_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }
 

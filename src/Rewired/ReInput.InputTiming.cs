@@ -17,91 +17,91 @@ namespace Rewired
                 get {
                     // Fails early if this wrapper has no native object; the returned pointer is
                     // discarded and fetched again for the call.
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     // A null argument array, because the native getter takes no parameters.
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     // Turns a native exception into a managed throw. It must come before the
                     // unbox, because a failed call returns no usable boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native call returns a boxed value, and unboxing gives a pointer to its
                     // raw bytes. The cast must match the native return type exactly (double here,
                     // float or uint elsewhere), or the bytes are read wrongly.
-                    return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(double*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe float ThresholdSeconds {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe float SmoothingFactor {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe double LastUpdateTime {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
                     // Calls an internal native getter even though this property is public.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeInternalDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeInternalDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(double*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe uint UpdateCount {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe uint FrameCount2 {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
             public unsafe uint MaxCount {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                    return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
             }
 
@@ -114,7 +114,7 @@ namespace Rewired
                 // native constructor still has to run here to set up its state.
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeConstructorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeConstructorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -126,10 +126,10 @@ namespace Rewired
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44825, XrefRangeEnd = 44826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void Reset3()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -141,10 +141,10 @@ namespace Rewired
             [CachedScanResults(RefRangeStart = 44847, RefRangeEnd = 44848, XrefRangeStart = 44826, XrefRangeEnd = 44847, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void Update3()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethod2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethod2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -167,8 +167,8 @@ namespace Rewired
                     // The field holds a native object pointer, not the value, so it is read at
                     // this object's address plus the field's offset. A zero pointer becomes null;
                     // anything else is wrapped through the object pool.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchPtr));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchPtr));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == (IntPtr)0)
                     {
@@ -182,11 +182,11 @@ namespace Rewired
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference stores must go through the write barrier so the native garbage
                     // collector sees the new reference; a plain pointer write could let it free
                     // the target. A null value stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
                 }
             }
 
@@ -197,13 +197,13 @@ namespace Rewired
                     // A value field is read straight from native memory at its offset. No native
                     // code runs, so reading or writing it has none of the side effects Update3 or
                     // Reset3 might have.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds));
-                    return *(double*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds));
+                    return *(double*)intPtr;
                 }
                 // Value stores need no write barrier, since the field holds no reference.
                 set
                 {
-                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds)) = value;
+                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedSeconds)) = value;
                 }
             }
 
@@ -214,8 +214,8 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     TimingSettings result;
                     if (intPtr2 == (IntPtr)0)
                     {
@@ -229,8 +229,8 @@ namespace Rewired
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
                 }
             }
 
@@ -242,8 +242,8 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     ADictionary<int, TimingSettings> result;
                     if (intPtr2 == (IntPtr)0)
                     {
@@ -257,8 +257,8 @@ namespace Rewired
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
                 }
             }
 
@@ -267,13 +267,13 @@ namespace Rewired
                 get
                 {
                     // This reads a raw field, unlike FrameCount2, which calls a native getter.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFrameCountPtr));
-                    return *(uint*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFrameCountPtr));
+                    return *(uint*)intPtr;
                 }
                 // Writing this directly skips any checks the native code would apply.
                 set
                 {
-                    *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFrameCountPtr)) = value;
+                    *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFrameCountPtr)) = value;
                 }
             }
 

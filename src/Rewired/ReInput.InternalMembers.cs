@@ -99,7 +99,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // Value-type results come back boxed. The unboxed pointer is read as a 32-bit int
                 // and copied before returning.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
         
@@ -109,7 +109,7 @@ namespace Rewired
         public static unsafe void ResetInputManager()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             // There is no argument and no result, so the only thing that can reach the caller is a
             // rethrown native exception.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -147,7 +147,7 @@ namespace Rewired
         public static unsafe void ShutdownInputSystem()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -156,7 +156,7 @@ namespace Rewired
         public static unsafe void OnQuit()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -165,7 +165,7 @@ namespace Rewired
         public static unsafe void ReloadConfiguration()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -174,7 +174,7 @@ namespace Rewired
         public static unsafe void EditorUpdate()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -183,7 +183,7 @@ namespace Rewired
         public static unsafe void ClearSavedState()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -192,7 +192,7 @@ namespace Rewired
         public static unsafe void LoadControllerMaps()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -201,7 +201,7 @@ namespace Rewired
         public static unsafe void SaveUserData()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -227,7 +227,7 @@ namespace Rewired
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0, IntPtr.Zero, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The id is read from the boxed Int32 result.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(43)]
@@ -282,7 +282,7 @@ namespace Rewired
         public static unsafe void RegisterPlatformHooks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -291,7 +291,7 @@ namespace Rewired
         public static unsafe void CheckRewiredVersionCompatibility()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -303,7 +303,7 @@ namespace Rewired
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeScale_Internal_Static_Single_0, IntPtr.Zero, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The boxed Single is unboxed and read as a float.
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(5)]
@@ -314,7 +314,7 @@ namespace Rewired
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0, IntPtr.Zero, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The boxed Boolean is unboxed and read as a bool.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(1)]
@@ -322,7 +322,7 @@ namespace Rewired
         public static unsafe void HandleApplicationPause()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -331,7 +331,7 @@ namespace Rewired
         public static unsafe void HandleApplicationFocus()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -353,7 +353,7 @@ namespace Rewired
         public static unsafe void ReleaseJoysticks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -362,7 +362,7 @@ namespace Rewired
         public static unsafe void ClearCallbacks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0, (IntPtr)0, (void**)null, ref obj);
+            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }

@@ -272,7 +272,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result comes back boxed from the invoke, and unboxing yields a pointer
                 // to it. No zero check is made on the box before it is read.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -287,7 +287,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allPlayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

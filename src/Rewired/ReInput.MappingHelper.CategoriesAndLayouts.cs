@@ -40,7 +40,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 // A static native getter, so the instance argument is IntPtr.Zero and no argument
                 // array is passed.
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, null, ref intPtr));
                 // If the native getter threw, its exception pointer is filled in and rethrown here
                 // as a managed exception, before the return pointer is read.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             IntPtr intPtr = default(IntPtr);
             // The native constructor takes no arguments, so the argument array is null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // A throwing native constructor surfaces here, after allocation, so the wrapper may
             // already exist when the exception reaches the caller.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // pointer.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = intPtr3;
                 // The native list is wrapped as an Il2CppSystem IList, not a System one, so it
@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // The native method returns its Int32 boxed, so the value is read through the unboxed
             // pointer. A failed call has already thrown on the line above, so this read only runs
             // after a normal return.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr4);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = intPtr3;
                 var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr2))));
@@ -223,7 +223,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr4 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr4);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = intPtr3;
                 var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputCategory>>(intPtr2))));
@@ -274,7 +274,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr));
+                var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr2 = intPtr3;
                 var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr2))));
@@ -333,7 +333,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr4 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr4);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr4 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr4);
         }
 
         /// <summary>
@@ -401,7 +401,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr4 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr4);
         }
 
         /// <summary>
