@@ -115,12 +115,12 @@ namespace Rewired
                             // write memory at the object base plus that offset. No native method
                             // runs, so no exception check is needed.
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr01));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr01)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex)) = value;
                         }
                     }
 
@@ -132,7 +132,7 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(ElementAssignmentConflictInfo*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr02));
+                            return *(ElementAssignmentConflictInfo*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo));
                         }
                         set
                         {
@@ -140,7 +140,7 @@ namespace Rewired
                             // holds only while the struct itself contains no object references
                             // that the native GC must track.
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(ElementAssignmentConflictInfo*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr02)) = value;
+                            *(ElementAssignmentConflictInfo*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
                         }
                     }
 
@@ -149,12 +149,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr03));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr03)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
                         }
                     }
 
@@ -163,12 +163,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr04));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr04)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex)) = value;
                         }
                     }
 
@@ -177,12 +177,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr05));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIndex));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr05)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIndex)) = value;
                         }
                     }
 
@@ -193,7 +193,7 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Reads the raw reference pointer stored in the field. Zero is
                             // returned as null, not as an empty wrapper.
-                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr06));
+                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryActionMap));
                             return ___ret == 0 ? (ActionElementMap)null : Il2CppObjectPool.Get<ActionElementMap>(___ret);
                         }
                         set
@@ -203,7 +203,7 @@ namespace Rewired
                             // collector sees the new reference. A bare pointer store could let the
                             // referenced map be collected or missed. Assigning null stores a zero
                             // pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr06), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryActionMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -212,7 +212,7 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr07));
+                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryActionMap));
                             return ___ret == 0 ? (ActionElementMap)null : Il2CppObjectPool.Get<ActionElementMap>(___ret);
                         }
                         set
@@ -220,7 +220,7 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Same barrier rule as PrimaryActionMap. Each of the two map fields is
                             // set independently, with no check that they differ.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr07), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryActionMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -231,12 +231,12 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // The flag is read as a single byte at the field offset. Value-type
                             // fields like this need no write barrier.
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr08));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr08)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = value;
                         }
                     }
 
@@ -245,12 +245,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr09));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr09)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
                         }
                     }
 
@@ -261,12 +261,12 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Stored as a raw int with no range check. Any value written here goes
                             // straight into the native field.
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr10));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr10)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -276,12 +276,12 @@ namespace Rewired
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Raw int field with no bounds enforced on either get or set.
-                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11));
+                            return *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11)) = value;
+                            *(int*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence)) = value;
                         }
                     }
 
@@ -290,7 +290,7 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr12));
+                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomMap));
                             return ___ret == 0 ? (CustomControllerMap)null : Il2CppObjectPool.Get<CustomControllerMap>(___ret);
                         }
                         set
@@ -298,7 +298,7 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Reference store through the write barrier, like the action map
                             // fields.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr12), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -307,7 +307,7 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr13));
+                            var ___ret = *(nint*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCustomMap));
                             return ___ret == 0 ? (CustomControllerMap)null : Il2CppObjectPool.Get<CustomControllerMap>(___ret);
                         }
                         set
@@ -315,7 +315,7 @@ namespace Rewired
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Written independently of CustomMap. Nothing here keeps the two maps
                             // in step, so callers that swap them must set both.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr13), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCustomMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -324,12 +324,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr14));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr14)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing)) = value;
                         }
                     }
 
@@ -338,12 +338,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr15));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemovable));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr15)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemovable)) = value;
                         }
                     }
 
@@ -352,12 +352,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr16));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFixed));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr16)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFixed)) = value;
                         }
                     }
 
@@ -366,12 +366,12 @@ namespace Rewired
                         get
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr17));
+                            return *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified));
                         }
                         set
                         {
                             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr17)) = value;
+                            *(bool*)(ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModified)) = value;
                         }
                     }
                 }

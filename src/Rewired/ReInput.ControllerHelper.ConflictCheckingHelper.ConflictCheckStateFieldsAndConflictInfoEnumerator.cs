@@ -95,7 +95,7 @@ namespace Rewired
 							global::System.IntPtr value;
 							unsafe
 							{
-								value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.FieldInfoPtr20));
+								value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictEnumerator));
 							}
 							Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> result;
 							if (value == global::System.IntPtr.Zero)
@@ -115,7 +115,7 @@ namespace Rewired
 								IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 								// Storing through the write barrier keeps the enumerator reachable
 								// by the collector while the state refers to it.
-								Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.FieldInfoPtr20)), IL2CPP.Il2CppObjectBaseToPtr(value));
+								Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 							}
 						}
 					}

@@ -15,26 +15,26 @@ namespace Rewired
 			{
 				public sealed partial class ConflictCheckState : Il2CppSystem.Object
 				{
-					private static readonly nint FieldInfoPtr01;
-					private static readonly nint FieldInfoPtr02;
-					private static readonly nint FieldInfoPtr03;
-					private static readonly nint FieldInfoPtr04;
-					private static readonly nint FieldInfoPtr05;
-					private static readonly nint FieldInfoPtr06;
-					private static readonly nint FieldInfoPtr07;
-					private static readonly nint FieldInfoPtr08;
-					private static readonly nint FieldInfoPtr09;
-					private static readonly nint FieldInfoPtr10;
-					private static readonly nint FieldInfoPtr11;
-					private static readonly nint FieldInfoPtr12;
-					private static readonly nint FieldInfoPtr13;
-					private static readonly nint FieldInfoPtr14;
-					private static readonly nint FieldInfoPtr15;
-					private static readonly nint FieldInfoPtr16;
-					private static readonly nint FieldInfoPtr17;
+					private static readonly nint NativeFieldInfoPtr_ConflictIndex;
+					private static readonly nint NativeFieldInfoPtr_ConflictInfo;
+					private static readonly nint NativeFieldInfoPtr_ElementIndex;
+					private static readonly nint NativeFieldInfoPtr_ControllerIndex;
+					private static readonly nint NativeFieldInfoPtr_ActionIndex;
+					private static readonly nint NativeFieldInfoPtr_PrimaryActionMap;
+					private static readonly nint NativeFieldInfoPtr_SecondaryActionMap;
+					private static readonly nint NativeFieldInfoPtr_IsAssigned;
+					private static readonly nint NativeFieldInfoPtr_IsEnabled;
+					private static readonly nint NativeFieldInfoPtr_Priority;
+					private static readonly nint NativeFieldInfoPtr_Sequence;
+					private static readonly nint NativeFieldInfoPtr_CustomMap;
+					private static readonly nint NativeFieldInfoPtr_PendingCustomMap;
+					private static readonly nint NativeFieldInfoPtr_IsReplacing;
+					private static readonly nint NativeFieldInfoPtr_IsRemovable;
+					private static readonly nint NativeFieldInfoPtr_IsFixed;
+					private static readonly nint NativeFieldInfoPtr_IsModified;
 					private static readonly nint FieldInfoPtr18;
 					private static readonly nint FieldInfoPtr19;
-					private static readonly nint FieldInfoPtr20;
+					private static readonly nint NativeFieldInfoPtr_ConflictEnumerator;
 
 					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 					private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
@@ -59,26 +59,26 @@ namespace Rewired
 						// Each field handle is resolved by its exact runtime name. A renamed
 						// native field makes the lookup fail for that handle only, and the problem
 						// shows up later, when the handle is used.
-						FieldInfoPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "jqwyowWFHzxBngScdkjaWboFRYcj");
-						FieldInfoPtr02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ZBviBlVCCfUydGkpTyWqNTXHnoCd");
-						FieldInfoPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "bFXZXFQZOmcDGPJPGbrBvHwLOBtV");
-						FieldInfoPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "vTLKbCobhSBqrzCfVzkZPrAqpQMh");
-						FieldInfoPtr05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "jWvevHfqUrgiukmQpoZITbzpxcxI");
-						FieldInfoPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "wdXGJaMixlpYCsLfpaUJoazCmqfA");
-						FieldInfoPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "IjWBhucnnpBRAnbrLgfCWVLNdYdK");
-						FieldInfoPtr08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "NtfwxikpCONJaLWHeVWWxpXwwoob");
-						FieldInfoPtr09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "pVhqKEwCnebIGAHZUohLEbfLEorTA");
-						FieldInfoPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "QMjzYEqPZrNlJYlldpoNEuAAPtcR");
-						FieldInfoPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "EucWYVEvGJfSkvGexotcalBAeoXx");
-						FieldInfoPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "DwlcctXYlkEzrMrFkBlklYVqhsMV");
-						FieldInfoPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "grGoRKwOBcClgEoqPhFgCRvZFnuy");
-						FieldInfoPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "eFmdhDJbXmCrXEZCPRgEdMQhVsHJ");
-						FieldInfoPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "haxGIabCnhVckfyFEFWNgcFozZjqA");
-						FieldInfoPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "fczbiVmenlzFIubVvvajjmGWVsSg");
-						FieldInfoPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "KoYDzGPdGalyvufOVpqjvhGEVMMf");
+						NativeFieldInfoPtr_ConflictIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "jqwyowWFHzxBngScdkjaWboFRYcj");
+						NativeFieldInfoPtr_ConflictInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ZBviBlVCCfUydGkpTyWqNTXHnoCd");
+						NativeFieldInfoPtr_ElementIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "bFXZXFQZOmcDGPJPGbrBvHwLOBtV");
+						NativeFieldInfoPtr_ControllerIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "vTLKbCobhSBqrzCfVzkZPrAqpQMh");
+						NativeFieldInfoPtr_ActionIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "jWvevHfqUrgiukmQpoZITbzpxcxI");
+						NativeFieldInfoPtr_PrimaryActionMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "wdXGJaMixlpYCsLfpaUJoazCmqfA");
+						NativeFieldInfoPtr_SecondaryActionMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "IjWBhucnnpBRAnbrLgfCWVLNdYdK");
+						NativeFieldInfoPtr_IsAssigned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "NtfwxikpCONJaLWHeVWWxpXwwoob");
+						NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "pVhqKEwCnebIGAHZUohLEbfLEorTA");
+						NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "QMjzYEqPZrNlJYlldpoNEuAAPtcR");
+						NativeFieldInfoPtr_Sequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "EucWYVEvGJfSkvGexotcalBAeoXx");
+						NativeFieldInfoPtr_CustomMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "DwlcctXYlkEzrMrFkBlklYVqhsMV");
+						NativeFieldInfoPtr_PendingCustomMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "grGoRKwOBcClgEoqPhFgCRvZFnuy");
+						NativeFieldInfoPtr_IsReplacing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "eFmdhDJbXmCrXEZCPRgEdMQhVsHJ");
+						NativeFieldInfoPtr_IsRemovable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "haxGIabCnhVckfyFEFWNgcFozZjqA");
+						NativeFieldInfoPtr_IsFixed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "fczbiVmenlzFIubVvvajjmGWVsSg");
+						NativeFieldInfoPtr_IsModified = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "KoYDzGPdGalyvufOVpqjvhGEVMMf");
 						FieldInfoPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "vupbxaemIgNFKchcFoQIUdflGeZIc");
 						FieldInfoPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "NZkBQxVvCgvEKZaNNDBaJWeuzeDkA");
-						FieldInfoPtr20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "AzLaLFDzsAfVDxGmVSQlMrmZTzRh");
+						NativeFieldInfoPtr_ConflictEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "AzLaLFDzsAfVDxGmVSQlMrmZTzRh");
 
 						// Methods are resolved by metadata token rather than by name, so these
 						// numbers must match the native assembly the game loads. The tokens run

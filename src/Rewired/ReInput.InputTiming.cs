@@ -21,7 +21,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // A null argument array, because the native getter takes no parameters.
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeIntervalSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     // Turns a native exception into a managed throw. It must come before the
                     // unbox, because a failed call returns no usable boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,7 +38,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeThresholdSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -50,7 +50,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSingleGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSmoothingFactorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -63,7 +63,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
                     // Calls an internal native getter even though this property is public.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeInternalDoubleGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeLastUpdateTimePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(double*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -75,7 +75,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUpdateCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -87,7 +87,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeFrameCount2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -99,7 +99,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUIntGetter3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMaxCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -129,7 +129,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeReset3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -144,7 +144,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeVoidMethod2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUpdate3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

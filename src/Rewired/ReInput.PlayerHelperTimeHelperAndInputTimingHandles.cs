@@ -204,16 +204,16 @@ namespace Rewired {
             private static readonly nint nativeFrameCountPtr;
             private static readonly nint nativeGetTotalSecondsPtr;
             private static readonly nint nativeGetDeltaSecondsPtr;
-            private static readonly nint nativeDoubleGetterPtr;
-            private static readonly nint nativeSingleGetterPtr;
-            private static readonly nint nativeSingleGetter2Ptr;
-            private static readonly nint nativeInternalDoubleGetterPtr;
-            private static readonly nint nativeUIntGetterPtr;
-            private static readonly nint nativeUIntGetter2Ptr;
-            private static readonly nint nativeUIntGetter3Ptr;
+            private static readonly nint nativeIntervalSecondsPtr;
+            private static readonly nint nativeThresholdSecondsPtr;
+            private static readonly nint nativeSmoothingFactorPtr;
+            private static readonly nint nativeLastUpdateTimePtr;
+            private static readonly nint nativeUpdateCountPtr;
+            private static readonly nint nativeFrameCount2Ptr;
+            private static readonly nint nativeMaxCountPtr;
             private static readonly nint nativeConstructorPtr;
-            private static readonly nint nativeVoidMethodPtr;
-            private static readonly nint nativeVoidMethod2Ptr;
+            private static readonly nint nativeReset3Ptr;
+            private static readonly nint nativeUpdate3Ptr;
             private static readonly nint nativeUpdateLoopMethodPtr;
 
             static InputTiming() {
@@ -230,16 +230,16 @@ namespace Rewired {
                 // of the native assembly; a mismatched build yields wrong or missing methods.
                 nativeGetTotalSecondsPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669346);
                 nativeGetDeltaSecondsPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669347);
-                nativeDoubleGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669348);
-                nativeSingleGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669349);
-                nativeSingleGetter2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669350);
-                nativeInternalDoubleGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669351);
-                nativeUIntGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669352);
-                nativeUIntGetter2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669353);
-                nativeUIntGetter3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669354);
+                nativeIntervalSecondsPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669348);
+                nativeThresholdSecondsPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669349);
+                nativeSmoothingFactorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669350);
+                nativeLastUpdateTimePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669351);
+                nativeUpdateCountPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669352);
+                nativeFrameCount2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669353);
+                nativeMaxCountPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669354);
                 nativeConstructorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669355);
-                nativeVoidMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669356);
-                nativeVoidMethod2Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669357);
+                nativeReset3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669356);
+                nativeUpdate3Ptr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669357);
                 nativeUpdateLoopMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, 100669358);
                 NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "IxPvwVpxUzgSEeoLBAuBEhdANNFlA");
                 NativeFieldInfoPtr_ElapsedSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputTiming>.NativeClassPtr, "mpkNvlawGdblasGGurwQmChNDkAd");
