@@ -51,7 +51,7 @@ namespace Rewired
                         // the native enumerator keeps is the one that gets reset.
                         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ___exception = default;
-                        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref ___exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref ___exception);
                         Il2CppException.RaiseExceptionIfNecessary(___exception);
                     }
 
@@ -69,7 +69,7 @@ namespace Rewired
                             Il2CppException.RaiseExceptionIfNecessary(___exception);
                             // A zero pointer means a null native reference. Any other value is
                             // mapped to a managed wrapper through the object pool.
-                            return ___ret == 0 ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
+                            return ___ret == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
                         }
                     }
 

@@ -77,7 +77,7 @@ namespace Rewired
                         // The method takes no parameters, so a null argument array is passed to
                         // the runtime invoke.
                         IntPtr* ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         // A native exception comes back through exc rather than being thrown. It
                         // is rethrown here as a managed exception, so callers see failures right
                         // after the native call returns.
@@ -114,7 +114,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_ExecuteNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_ExecuteNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -151,7 +151,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 

@@ -108,7 +108,7 @@ namespace Rewired
 						// The method takes no arguments, so a null argument array is passed.
 						IntPtr exc = default; IntPtr* args = null;
 						// Dispose has no return value, so the result of the call is ignored.
-						IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 						// Any exception raised on the native side comes back through exc and is
 						// rethrown here as a managed exception.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -148,7 +148,7 @@ namespace Rewired
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default; IntPtr* args = null;
 						// ResetCursor returns nothing, so the result is discarded.
-						IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCursor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCursor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -161,7 +161,7 @@ namespace Rewired
 					// The chained constructor has already allocated the native object. This call
 					// then runs its parameterless native constructor on that fresh allocation.
 					IntPtr exc = default; IntPtr* args = null;
-					IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 					// When the native constructor throws, the allocated object stays behind, and
 					// the failure surfaces here as a managed exception.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -88,7 +88,7 @@ namespace Rewired
                 // passed as their object pointers, not boxed.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(callback);
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, thisPtr, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -101,7 +101,7 @@ namespace Rewired
                 *args = IL2CPP.Il2CppObjectBaseToPtr(callback);
                 // The callback is passed as an object pointer, the same way
                 // AddLastActiveControllerChangedDelegate passes it.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0, thisPtr, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -112,7 +112,7 @@ namespace Rewired
                 IntPtr exception = default(IntPtr);
                 var args = (IntPtr*)null;
                 // The call returns nothing useful, so only the exception check matters.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, thisPtr, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -198,7 +198,7 @@ namespace Rewired
                 var args = (IntPtr*)null;
                 // There is no argument array and the result is ignored. Failure is signalled only
                 // through the exception pointer.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, thisPtr, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

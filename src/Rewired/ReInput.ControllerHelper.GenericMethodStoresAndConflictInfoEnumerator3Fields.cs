@@ -140,7 +140,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// Reference fields are written through the garbage collector's write
 						// barrier so the collector sees the new reference. A null value is stored
 						// as a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayers)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayers)), value?.Pointer ?? IntPtr.Zero);
 					}
 				}
 
@@ -172,7 +172,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						IntPtr pointer = Pointer;
 						// This uses the same write barrier as ConflictingPlayers, and passing null
 						// clears the native field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfos)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfos)), value?.Pointer ?? IntPtr.Zero);
 					}
 				}
 			}

@@ -64,7 +64,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IntPtr intPtr10 = default;
                     // A null argument array, because the native method takes no parameters.
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr10);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr10);
                     // Turns a native exception stored in the out slot into a managed throw. Any
                     // return value is not read when this throws.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr10);
@@ -95,7 +95,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IntPtr* ptr = null;
                     // Same invoke pattern as Dispose: no arguments, no result, and exceptions are
                     // raised after the call.
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr9);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr9);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr9);
                 }
 
@@ -106,7 +106,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr8 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr8);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr8);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr8);
                 }
 
@@ -117,7 +117,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr6 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr6);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr6);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr6);
                 }
 
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr5 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr5);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr5);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr5);
                 }
 
@@ -164,7 +164,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr12 = default;
                     IntPtr* ptr = null;
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr12);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr12);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr12);
                 }
 
@@ -181,7 +181,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                         // A zero pointer means the native getter returned null. Any other pointer
                         // is mapped through the object pool to a managed wrapper.
-                        return (intPtr4 == IntPtr.Zero) ? ((Il2CppSystem.Object)null) :
+                        return (intPtr4 == IntPtr.Zero) ? null :
                             Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4);
                     }
                 }

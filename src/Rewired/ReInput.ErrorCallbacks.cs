@@ -80,7 +80,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorCallbacks>.NativeClassPtr))
         {
             nint exc = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // An exception thrown by the native constructor is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -102,7 +102,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// rather than rejected.
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException1_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException1_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			// An exception raised by the native routine surfaces here as a managed exception, so
 			// callers see it as an ordinary throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -116,7 +116,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException2_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException2_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException3_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException3_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -140,7 +140,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException4_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException4_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -152,7 +152,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException5_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException5_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -164,7 +164,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException6_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException6_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -176,7 +176,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException7_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException7_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -188,7 +188,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException8_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException8_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -200,7 +200,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** array = stackalloc void*[1];
 			((nint*)array)[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException9_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException9_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -55,8 +55,8 @@ namespace Rewired
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::System.IntPtr.Zero;
                 void* ptr = null;
-                // The invoke result is kept but not read, because the method returns void.
-                global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                // The invoke result is not read, because the method returns void.
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -100,7 +100,7 @@ namespace Rewired
                 {
                     // This uses the plain conversion rather than the NotNull one, so assigning
                     // null stores zero and clears the shared instance instead of throwing.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.GlyphHelper.NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ReInput.GlyphHelper.NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

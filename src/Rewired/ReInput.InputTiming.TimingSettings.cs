@@ -277,7 +277,7 @@ public unsafe void Refresh()
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	IntPtr exc = default(IntPtr);
 	IntPtr* parameters = null;
-	IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

@@ -68,9 +68,9 @@ namespace Rewired
                 // the assigned value. stackalloc is enough because the invoke is synchronous and
                 // reads the array only while it runs.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The setter's return pointer is ignored, so a failure shows up only through obj.
-                IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, (IntPtr)0, (void**)ptr, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, (IntPtr)0, (void**)ptr, ref obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -109,7 +109,7 @@ namespace Rewired
         public static unsafe void ResetInputManager()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputManager_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             // There is no argument and no result, so the only thing that can reach the caller is a
             // rethrown native exception.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -138,7 +138,7 @@ namespace Rewired
             ptr[7] = IL2CPP.Il2CppObjectBaseToPtr(initializedCallback);
             // The instance pointer is zero because the target is static. The slot array lives only
             // for the duration of this call.
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0, (IntPtr)0, (void**)ptr, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0, (IntPtr)0, (void**)ptr, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -147,7 +147,7 @@ namespace Rewired
         public static unsafe void ShutdownInputSystem()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInputSystem_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -156,7 +156,7 @@ namespace Rewired
         public static unsafe void OnQuit()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -165,7 +165,7 @@ namespace Rewired
         public static unsafe void ReloadConfiguration()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadConfiguration_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -174,7 +174,7 @@ namespace Rewired
         public static unsafe void EditorUpdate()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -183,7 +183,7 @@ namespace Rewired
         public static unsafe void ClearSavedState()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSavedState_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -192,7 +192,7 @@ namespace Rewired
         public static unsafe void LoadControllerMaps()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadControllerMaps_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -201,7 +201,7 @@ namespace Rewired
         public static unsafe void SaveUserData()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUserData_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -243,7 +243,7 @@ namespace Rewired
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // If the handler throws, that exception is raised here rather than being lost.
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
         }
 
@@ -258,7 +258,7 @@ namespace Rewired
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // A throw from inside the handler reaches the caller through exception2.
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
         }
 
@@ -273,7 +273,7 @@ namespace Rewired
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // A throw from inside the handler reaches the caller through exception2.
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
         }
 
@@ -282,7 +282,7 @@ namespace Rewired
         public static unsafe void RegisterPlatformHooks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPlatformHooks_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -291,7 +291,7 @@ namespace Rewired
         public static unsafe void CheckRewiredVersionCompatibility()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -322,7 +322,7 @@ namespace Rewired
         public static unsafe void HandleApplicationPause()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationPause_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -331,7 +331,7 @@ namespace Rewired
         public static unsafe void HandleApplicationFocus()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleApplicationFocus_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -344,7 +344,7 @@ namespace Rewired
             // slot.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteLog_Private_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteLog_Private_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -353,7 +353,7 @@ namespace Rewired
         public static unsafe void ReleaseJoysticks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoysticks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -362,7 +362,7 @@ namespace Rewired
         public static unsafe void ClearCallbacks()
         {
             IntPtr obj = IntPtr.Zero;
-            IntPtr num_Unsafe = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCallbacks_Private_Static_Void_0, (IntPtr)0, null, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }

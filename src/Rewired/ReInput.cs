@@ -62,7 +62,7 @@ namespace Rewired
         {
             IntPtr exc = default;
             IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -76,7 +76,7 @@ namespace Rewired
         {
             IntPtr exc = default;
             IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,7 +94,7 @@ namespace Rewired
             *param = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The instance pointer is IntPtr.Zero because all of these targets are static. The
             // return value is ignored because the target methods return void.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)param, ref exc);
             // A native exception comes back through exc rather than as a throw. This line turns it
             // into a managed exception, so any failure on the native side surfaces here to the
             // caller.
