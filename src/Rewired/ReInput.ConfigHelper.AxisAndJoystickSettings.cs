@@ -288,7 +288,6 @@ namespace Rewired
                     // unboxed, unlike the value-type getters above.
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enhancedDeviceSupportExcludedDeviceTypes_Public_get_List_1_EnhancedDeviceSupportDeviceType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
                     // A zero pointer means the native list is null. The caller gets null rather
                     // than a wrapper around nothing.
                     if (intPtr == IntPtr.Zero)
@@ -297,7 +296,7 @@ namespace Rewired
                     }
 
                     // Wraps the native list pointer in a managed List object via the object pool.
-                    return Il2CppObjectPool.Get<List<Config.EnhancedDeviceSupportDeviceType>>(intPtr2);
+                    return Il2CppObjectPool.Get<List<Config.EnhancedDeviceSupportDeviceType>>(intPtr);
                 }
 
                 // The value is converted with the non-throwing pointer conversion, so assigning
@@ -341,7 +340,6 @@ namespace Rewired
                     // Reads the static field into a local pointer-sized slot. The runtime writes
                     // the object reference through the address given.
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     // A zero pointer means no instance is stored yet, so callers must handle a
                     // null Instance.
                     if (intPtr == IntPtr.Zero)
@@ -350,7 +348,7 @@ namespace Rewired
                     }
 
                     // Wraps the stored pointer through the object pool.
-                    return Il2CppObjectPool.Get<ConfigHelper>(intPtr2);
+                    return Il2CppObjectPool.Get<ConfigHelper>(intPtr);
                 }
 
                 set

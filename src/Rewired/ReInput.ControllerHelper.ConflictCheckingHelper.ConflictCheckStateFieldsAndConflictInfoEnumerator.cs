@@ -260,7 +260,6 @@ namespace Rewired
 							IntPtr exc = default(IntPtr);
 							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
-							IntPtr value = intPtr;
 							Il2CppSystem.Object result;
 							if (intPtr == IntPtr.Zero)
 							{
@@ -268,7 +267,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
+								result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 							}
 							return result;
 						}

@@ -169,7 +169,6 @@ namespace Rewired
                             IntPtr* ptr = null;
                             IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr ex = value;
                             Il2CppSystem.Object result;
                             // A zero pointer from native code maps to null instead of a wrapper,
                             // so callers must handle null.
@@ -182,7 +181,7 @@ namespace Rewired
                                 // The object pool returns a managed wrapper for the native
                                 // pointer, so the same native object does not get a new wrapper on
                                 // every read.
-                                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ex);
+                                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                             }
                             return result;
                         }
@@ -202,7 +201,6 @@ namespace Rewired
                         IntPtr* ptr = null;
                         IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr ex = value;
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                         // Null is returned when the native call gives back no object.
                         if (value == IntPtr.Zero)
@@ -211,7 +209,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(ex);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value);
                         }
                         return result;
                     }
@@ -228,7 +226,6 @@ namespace Rewired
                         IntPtr* ptr = null;
                         IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr ex = value;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (value == IntPtr.Zero)
                         {
@@ -236,7 +233,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ex);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
                         }
                         return result;
                     }

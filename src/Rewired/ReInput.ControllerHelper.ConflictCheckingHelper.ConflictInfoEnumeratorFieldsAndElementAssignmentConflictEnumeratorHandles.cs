@@ -260,10 +260,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // This must run before value is used. If the native call threw, intPtr holds
                     // the exception and value means nothing.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    nint Il2CppObject = value;
                     // A zero native result becomes null. Otherwise the object pool returns a
                     // wrapper for the pointer.
-                    return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(Il2CppObject);
+                    return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value);
                 }
 
                 [CallerCount(0)]
@@ -277,8 +276,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // IEnumerator.
                     nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    nint Il2CppObject = value;
-                    return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(Il2CppObject);
+                    return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
                 }
             }
 

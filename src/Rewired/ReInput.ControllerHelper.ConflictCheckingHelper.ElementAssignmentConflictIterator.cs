@@ -202,11 +202,10 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					void** intPtr2 = null;
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr pointer = intPtr3;
 					object result;
 					if (!(intPtr3 == (IntPtr)0))
 					{
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(pointer);
+						result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(intPtr3);
 					}
 					else
 					{
@@ -224,11 +223,10 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 					void** intPtr2 = null;
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr pointer = intPtr3;
 					object result;
 					if (!(intPtr3 == (IntPtr)0))
 					{
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(pointer);
+						result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr3);
 					}
 					else
 					{

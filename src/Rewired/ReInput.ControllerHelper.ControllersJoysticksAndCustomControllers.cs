@@ -33,10 +33,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// exception. This must run before the result pointer is used, because that pointer
 				// has no meaning after a native throw.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A null native list becomes null. Otherwise the pool supplies the managed wrapper
 				// for that pointer.
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller>>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller>>(intPtr);
 			}
 		}
 
@@ -53,10 +52,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// A zero pointer means the native side returned no controller, and the caller gets
 			// null.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller>(intPtr2);
 		}
 
 		public unsafe Mouse Mouse
@@ -70,8 +68,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Mouse>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Mouse>(intPtr);
 			}
 		}
 
@@ -86,8 +83,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Keyboard>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Keyboard>(intPtr);
 			}
 		}
 
@@ -140,9 +136,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// Null native list maps to null; otherwise the wrapper comes from the pool.
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(intPtr);
 			}
 		}
 
@@ -155,8 +150,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Joystick>>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Joystick>>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -168,8 +162,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
 		}
 
 		[CallerCount(2)]
@@ -229,8 +222,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(intPtr);
 			}
 		}
 
@@ -243,8 +235,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CustomController>>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CustomController>>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -256,8 +247,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
 		}
 
 		[CallerCount(2)]
@@ -302,9 +292,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(tag);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// A zero pointer means no controller was returned, and the caller gets null.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomController>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomController>(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -319,10 +308,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(tag);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// The native enumerable is wrapped as returned. Iteration happens through the wrapper,
 			// not over a managed copy.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<CustomController>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<CustomController>>(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -336,8 +324,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// therefore invokes its own native instantiation, not one shared method.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TInterface>>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TInterface>>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -349,8 +336,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller>(intPtr);
 		}
 	}
 }

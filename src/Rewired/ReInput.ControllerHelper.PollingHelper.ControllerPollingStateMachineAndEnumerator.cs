@@ -126,7 +126,6 @@ namespace Rewired
                             IntPtr* ptr = null;
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
                             Il2CppException.RaiseExceptionIfNecessary(obj);
-                            IntPtr intPtr2 = intPtr;
                             Il2CppSystem.Object @object;
                             // A zero pointer from the native getter maps to null and is not
                             // wrapped, so callers must handle a null Current.
@@ -136,7 +135,7 @@ namespace Rewired
                             }
                             else
                             {
-                                @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                                @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                             }
                             return @object;
                         }
@@ -193,7 +192,6 @@ namespace Rewired
                         // back through the object pool.
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> @object;
                         // A null native result is returned as null rather than as a wrapper around
                         // a zero pointer.
@@ -203,7 +201,7 @@ namespace Rewired
                         }
                         else
                         {
-                            @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr2);
+                            @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
                         }
                         return @object;
                     }
@@ -219,7 +217,6 @@ namespace Rewired
                         // null mapping and pool lookup.
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.IEnumerator @object;
                         if (intPtr == IntPtr.Zero)
                         {
@@ -227,7 +224,7 @@ namespace Rewired
                         }
                         else
                         {
-                            @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+                            @object = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
                         }
                         return @object;
                     }

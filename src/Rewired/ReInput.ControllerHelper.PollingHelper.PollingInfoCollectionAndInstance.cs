@@ -202,7 +202,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* value = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
-				IntPtr value2 = intPtr;
 				// A zero native result maps to null, so callers must check for null before
 				// enumerating.
 				if (intPtr == IntPtr.Zero)
@@ -211,7 +210,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				}
 				// The pool returns a managed wrapper for this pointer and may hand back one
 				// already created for it.
-				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(value2);
+				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr);
 			}
 
 			/// <summary>
@@ -226,12 +225,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* value = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
-				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(value2);
+				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr);
 			}
 
 			/// <summary>
@@ -246,12 +244,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* value = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
-				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(value2);
+				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr);
 			}
 
 			/// <summary>
@@ -266,12 +263,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* value = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
-				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(value2);
+				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr);
 			}
 
 			/// <summary>
@@ -286,12 +282,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* value = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
-				IntPtr value2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(value2);
+				return Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr);
 			}
 
 			/// <summary>
@@ -311,14 +306,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					// The native static field is copied into a local. The field pointer must
 					// already be resolved when this getter runs.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &obj);
-					IntPtr value = obj;
 					// An unset native field maps to null rather than to a wrapper around a zero
 					// pointer.
 					if (obj == IntPtr.Zero)
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<PollingHelper>(value);
+					return Il2CppObjectPool.Get<PollingHelper>(obj);
 				}
 				set
 				{

@@ -27,10 +27,9 @@ namespace Rewired
 						// This must come before the result is used, since on failure the returned
 						// pointer is not meaningful.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						// A zero result becomes null; otherwise the pool supplies a wrapper for
 						// the native enumerator.
-						return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr3);
+						return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr2);
 					}
 
 					[CallerCount(0)]
@@ -41,9 +40,8 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						// A zero result becomes null, as in the generic overload.
-						return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+						return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 					}
 
 					public PollingInfoEnumerable(IntPtr pointer) : base(pointer)

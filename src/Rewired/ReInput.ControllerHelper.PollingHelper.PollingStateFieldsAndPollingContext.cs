@@ -264,7 +264,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         void* intPtr2 = null;
                         IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr3 = intPtr4;
                         object result;
                         // The native getter can return no object, and that case maps to null
                         // instead of a wrapper.
@@ -274,7 +273,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         }
                         else
                         {
-                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4);
                         }
 
                         return (Il2CppSystem.Object)result;
@@ -290,7 +289,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     void* intPtr2 = null;
                     IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr4;
                     Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                     // A zero result maps to null, so callers must check before iterating.
                     if (intPtr4 == (IntPtr)0)
@@ -299,7 +297,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     }
                     else
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr3);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr4);
                     }
 
                     return result;

@@ -17,8 +17,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// The native static field holds an object pointer. Zero is returned as null, and
 				// any other value is wrapped through the object pool.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &o);
-				nint num = o;
-				return (num != 0) ? Il2CppObjectPool.Get<ErrorCallbacks>(num) : null;
+				return (o != 0) ? Il2CppObjectPool.Get<ErrorCallbacks>(o) : null;
 			}
 			set
 			{
@@ -34,8 +33,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				nint o;
 				// Same read pattern as Instance: a zero pointer gives null.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__240_0, &o);
-				nint num = o;
-				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(num) : null;
+				return (o != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(o) : null;
 			}
 			set
 			{

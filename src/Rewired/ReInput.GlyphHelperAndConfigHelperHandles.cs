@@ -80,11 +80,10 @@ namespace Rewired
                     // The field holds an object reference, so its pointer-sized value is copied
                     // into a local.
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ReInput.GlyphHelper.NativeFieldInfoPtr_FqXbHRhVeOhiuOzrDiGsYctiwvIQ, &intPtr);
-                    global::System.IntPtr intPtr2 = intPtr;
                     ReInput.GlyphHelper result;
                     // A zero pointer means the native field is empty. Returning null here avoids
                     // building a wrapper around address zero, which would fail on first use.
-                    if (intPtr2 == global::System.IntPtr.Zero)
+                    if (intPtr == global::System.IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -92,7 +91,7 @@ namespace Rewired
                     {
                         // The pool maps a native pointer to a managed wrapper, so repeated reads
                         // of the same native object may return the same wrapper.
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReInput.GlyphHelper>(intPtr2);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReInput.GlyphHelper>(intPtr);
                     }
                     return result;
                 }

@@ -70,9 +70,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					// This check must come before the result is used. When the native call throws,
 					// the returned pointer means nothing and is replaced by a managed exception.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr4 = intPtr3;
 					// A zero pointer becomes null instead of a wrapper around address zero.
-					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr4);
+					return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr3);
 				}
 			}
 
@@ -84,8 +83,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* intPtr2 = null;
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr3);
 			}
 
 			[CallerCount(0)]
@@ -96,8 +94,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* intPtr2 = null;
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr3);
 			}
 
 			/// <summary>
@@ -150,8 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* intPtr2 = null;
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityTouch>(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityTouch>(intPtr3);
 			}
 		}
 
@@ -194,9 +190,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IntPtr* intPtr2 = null;
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_Il2CppStructArray_1_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				// A null native array maps to null, so callers must check for it before indexing.
-				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Touch>>(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Touch>>(intPtr3);
 			}
 		}
 
@@ -284,8 +279,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// The runtime copies the static field's pointer into the local. A zero value
 				// yields null.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedInstance, &value);
-				IntPtr intPtr = value;
-				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityTouch>(intPtr);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityTouch>(value);
 			}
 			set
 			{

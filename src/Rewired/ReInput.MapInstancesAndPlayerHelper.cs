@@ -52,12 +52,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // A native exception is rethrown as a managed one here, before the result pointer is
             // looked at. On that path nothing is returned.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             // A zero result means the native method returned null. Callers get null rather than a
             // wrapper, so an unknown category or layout name has to be handled by them.
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<JoystickMap>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<JoystickMap>(intPtr2);
             }
             return null;
         }
@@ -73,10 +72,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)((byte*)intPtr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardMapInstance_Public_KeyboardMap_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<KeyboardMap>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<KeyboardMap>(intPtr2);
             }
             return null;
         }
@@ -92,10 +90,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)((byte*)intPtr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMouseMapInstance_Public_MouseMap_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<MouseMap>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<MouseMap>(intPtr2);
             }
             return null;
         }
@@ -112,10 +109,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)((byte*)intPtr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_CustomController_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<CustomControllerMap>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<CustomControllerMap>(intPtr2);
             }
             return null;
         }
@@ -132,10 +128,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)((byte*)intPtr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_ControllerIdentifier_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<CustomControllerMap>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<CustomControllerMap>(intPtr2);
             }
             return null;
         }
@@ -150,10 +145,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<ControllerMapLayoutManager.RuleSet>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<ControllerMapLayoutManager.RuleSet>(intPtr2);
             }
             return null;
         }
@@ -168,10 +162,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr il2CppObjectBase = intPtr2;
             if (intPtr2 != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<ControllerMapEnabler.RuleSet>(il2CppObjectBase);
+                return Il2CppObjectPool.Get<ControllerMapEnabler.RuleSet>(intPtr2);
             }
             return null;
         }
@@ -236,10 +229,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // argument array is null because it takes no parameters.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSingleton_Internal_Static_get_PlayerHelper_0, IntPtr.Zero, (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr il2CppObjectBase = intPtr2;
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    return Il2CppObjectPool.Get<PlayerHelper>(il2CppObjectBase);
+                    return Il2CppObjectPool.Get<PlayerHelper>(intPtr2);
                 }
                 return null;
             }
@@ -305,10 +297,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Players_Public_get_IList_1_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr il2CppObjectBase = intPtr2;
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(il2CppObjectBase);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(intPtr2);
                 }
                 return null;
             }
@@ -328,10 +319,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr il2CppObjectBase = intPtr2;
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(il2CppObjectBase);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(intPtr2);
                 }
                 return null;
             }

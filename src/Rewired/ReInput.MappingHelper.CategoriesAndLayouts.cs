@@ -44,10 +44,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // If the native getter threw, its exception pointer is filled in and rethrown here
                 // as a managed exception, before the return pointer is read.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr3;
                 // A zero native pointer becomes null rather than a wrapper, so callers must check
                 // for null before use.
-                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<MappingHelper>(intPtr2))));
+                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<MappingHelper>(intPtr3))));
                 return result;
             }
         }
@@ -86,10 +85,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr3;
                 // The native list is wrapped as an Il2CppSystem IList, not a System one, so it
                 // must be used through the interop collection types.
-                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputMapCategory>>(intPtr2))));
+                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputMapCategory>>(intPtr3))));
                 return result;
             }
         }
@@ -110,8 +108,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputMapCategory>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputMapCategory>(intPtr5))));
             return result;
         }
 
@@ -149,8 +146,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(tag);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr5))));
             return result;
         }
 
@@ -167,8 +163,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr3;
-                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr2))));
+                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr3))));
                 return result;
             }
         }
@@ -186,8 +181,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(tag);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(intPtr5))));
             return result;
         }
 
@@ -204,8 +198,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputCategory>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputCategory>(intPtr5))));
             return result;
         }
 
@@ -239,8 +232,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr3;
-                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputCategory>>(intPtr2))));
+                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputCategory>>(intPtr3))));
                 return result;
             }
         }
@@ -258,8 +250,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(tag);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr5))));
             return result;
         }
 
@@ -276,8 +267,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 var intPtr3 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr3;
-                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr2))));
+                var result = ((intPtr3 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr3))));
                 return result;
             }
         }
@@ -295,8 +285,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(tag);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(intPtr5))));
             return result;
         }
 
@@ -315,8 +304,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr5))));
             return result;
         }
 
@@ -349,8 +337,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr5))));
             return result;
         }
 
@@ -383,8 +370,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr5))));
             return result;
         }
 
@@ -417,8 +403,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             *intPtr3 = IL2CPP.ManagedStringToIl2Cpp(name);
             var intPtr5 = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr5;
-            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr4))));
+            var result = ((intPtr5 == IntPtr.Zero) ? null : ((Il2CppObjectPool.Get<InputLayout>(intPtr5))));
             return result;
         }
     }

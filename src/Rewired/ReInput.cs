@@ -26,10 +26,9 @@ namespace Rewired
                 // Must come before reading __result, because the result is meaningless when the
                 // call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = __result;
                 // A zero pointer becomes null, so callers must handle a null Provider. Any other
                 // pointer is wrapped through Il2CppObjectPool.Get.
-                ExtraHelper result = ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ExtraHelper>(ptr);
+                ExtraHelper result = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ExtraHelper>(__result);
                 return result;
             }
         }
