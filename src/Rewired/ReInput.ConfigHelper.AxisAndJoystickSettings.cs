@@ -28,10 +28,9 @@ namespace Rewired
                     // still points at a native object, which fails before any invoke is attempted.
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
                     // The getter takes no arguments, so the argument array is null. The value-type
                     // result comes back boxed, and the next lines unbox it to reach the raw value.
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // Turns a native exception into a managed one. It must come before the unbox,
                     // because a failed call leaves no usable result pointer to dereference.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,8 +46,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The enum is read through a pointer of its managed type. The managed enum's
                     // underlying size must match the native one, or the read takes the wrong
@@ -63,8 +61,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(AxisSensitivity2DType*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -76,8 +73,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(AxisSensitivityType*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -89,8 +85,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -104,8 +99,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAbsoluteAxisPollingDeadZone_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAbsoluteAxisPollingDeadZone_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same unboxing pattern as the bool getters, but four bytes are read as a
                     // float.
@@ -119,8 +113,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -132,8 +125,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -145,8 +137,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(Config.ThrottleCalibrationMode*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -158,8 +149,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -171,8 +161,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyCombinationOverrideMode_Public_get_KeyCombinationOverrideMode_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyCombinationOverrideMode_Public_get_KeyCombinationOverrideMode_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(Config.KeyCombinationOverrideMode*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -184,8 +173,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_generateKeyEventsOnKeyCombinationOverride_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_generateKeyEventsOnKeyCombinationOverride_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -197,8 +185,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -210,8 +197,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxJoysticksPerPlayer_Public_get_Int32_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxJoysticksPerPlayer_Public_get_Int32_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The int comes straight from the runtime, with no range check here, so zero
                     // or negative values pass through unchanged.
@@ -225,8 +211,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -238,8 +223,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -251,8 +235,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                 }
@@ -264,8 +247,7 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The result is a flags enum, so the returned value may combine several
                     // levels. Test it with bitwise checks rather than equality.
@@ -283,10 +265,9 @@ namespace Rewired
                 {
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = (IntPtr)0;
-                    void** ptr = null;
                     // A List is a reference type, so the result is an object pointer and is not
                     // unboxed, unlike the value-type getters above.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enhancedDeviceSupportExcludedDeviceTypes_Public_get_List_1_EnhancedDeviceSupportDeviceType_0, Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enhancedDeviceSupportExcludedDeviceTypes_Public_get_List_1_EnhancedDeviceSupportDeviceType_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer means the native list is null. The caller gets null rather
                     // than a wrapper around nothing.

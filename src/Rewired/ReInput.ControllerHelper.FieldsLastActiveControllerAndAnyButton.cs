@@ -54,11 +54,10 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
                 // Each T has its own method info, taken from the generic store, because every
-                // instantiation maps to a separate native method. Args is null because the method
+                // instantiation maps to a separate native method. Arguments are null because the method
                 // takes no parameters.
-                var result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, thisPtr, null, ref exception);
                 // A native exception is reported through the out pointer. It must be raised before
                 // the result is used, since the result is not meaningful when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,8 +70,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value types boxed, so the enum is read from the unboxed
                 // data. This must happen only after the exception check.
@@ -110,9 +108,8 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
                 // The call returns nothing useful, so only the exception check matters.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -121,8 +118,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boolean arrives boxed and is read through the unboxed pointer. The same
                 // pattern is used by the other GetAnyButton queries.
@@ -134,8 +130,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same unboxing as GetAnyButton. Only the native method info differs.
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
@@ -146,8 +141,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -157,8 +151,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -168,8 +161,7 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, thisPtr, (void**)args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // This reads the boxed result of the previous-state query in the same way as the
                 // other button queries.
@@ -195,10 +187,9 @@ namespace Rewired
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                var args = (IntPtr*)null;
                 // There is no argument array and the result is ignored. Failure is signalled only
                 // through the exception pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, thisPtr, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

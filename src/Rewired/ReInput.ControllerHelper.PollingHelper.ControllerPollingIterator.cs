@@ -63,8 +63,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr10 = default;
                     // A null argument array, because the native method takes no parameters.
-                    IntPtr* ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr10);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr10);
                     // Turns a native exception stored in the out slot into a managed throw. Any
                     // return value is not read when this throws.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr10);
@@ -76,10 +75,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr7 = default;
-                    IntPtr* obj = null;
                     // The native method returns a bool, so the runtime hands back a boxed value
                     // rather than the bool itself.
-                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr7);
+                    IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr7);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr7);
                     // Reads the bool from inside the box. The read is only reached when no
                     // exception was raised, so the box is the real result.
@@ -92,10 +90,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr9 = default;
-                    IntPtr* ptr = null;
                     // Same invoke pattern as Dispose: no arguments, no result, and exceptions are
                     // raised after the call.
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr9);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr9);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr9);
                 }
 
@@ -105,8 +102,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr8 = default;
-                    IntPtr* ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr8);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr8);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr8);
                 }
 
@@ -116,8 +112,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr6 = default;
-                    IntPtr* ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr6);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr6);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr6);
                 }
 
@@ -127,8 +122,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr5 = default;
-                    IntPtr* ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr5);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_ValidateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr5);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr5);
                 }
 
@@ -143,8 +137,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default;
-                        IntPtr* ptr = null;
-                        IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                        IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // The result is wrapped without a zero check, unlike the reference-typed
                         // results below. For a value-type return, the runtime hands back a boxed
@@ -163,8 +156,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr12 = default;
-                    IntPtr* ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr12);
+                    IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr12);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr12);
                 }
 
@@ -176,8 +168,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr3 = default;
-                        IntPtr* ptr = null;
-                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr3);
+                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr3);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                         // A zero pointer means the native getter returned null. Any other pointer
                         // is mapped through the object pool to a managed wrapper.
@@ -192,8 +183,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default;
-                    IntPtr* ptr = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     // Same null mapping as Current2. A non-null result is an Il2Cpp generic
                     // enumerator, not a System.Collections.Generic one.
@@ -207,8 +197,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = default;
-                    IntPtr* ptr = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     // Returns the non-generic Il2Cpp IEnumerator. Null maps to null, as in the
                     // generic form.

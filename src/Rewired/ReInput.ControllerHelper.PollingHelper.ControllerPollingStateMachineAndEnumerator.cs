@@ -61,10 +61,9 @@ namespace Rewired
                         IntPtr obj = default;
                         // The native method takes no arguments, so a null argument array is
                         // passed.
-                        IntPtr* ptr = null;
                         // A native exception is reported through obj rather than thrown. The
                         // return value is unused for this void method.
-                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingStateMachine.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingStateMachine.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         // This turns a non-zero native exception into a managed throw. Without it,
                         // failures in the native method would pass silently.
                         Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -105,8 +104,7 @@ namespace Rewired
                             // instance fails before the native call is attempted.
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr obj = default;
-                            IntPtr* ptr = null;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                             Il2CppException.RaiseExceptionIfNecessary(obj);
                             // The native getter returns its result as a pointer, and that pointer
                             // is wrapped directly. There is no boxing here, unlike the field-based
@@ -123,8 +121,7 @@ namespace Rewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr obj = default;
-                            IntPtr* ptr = null;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                             Il2CppException.RaiseExceptionIfNecessary(obj);
                             Il2CppSystem.Object @object;
                             // A zero pointer from the native getter maps to null and is not
@@ -149,8 +146,7 @@ namespace Rewired
                         // native method. Any native exception is rethrown here as a managed one.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr obj = default;
-                        IntPtr* ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
                     }
 
@@ -160,8 +156,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr obj = default;
-                        IntPtr* ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
                     }
 
@@ -175,8 +170,7 @@ namespace Rewired
                         // raises surfaces through the check below.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr obj = default;
-                        IntPtr* ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
                     }
 
@@ -186,11 +180,10 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr obj = default;
-                        IntPtr* ptr = null;
                         // The native call returns an enumerator that may be this same object or a
                         // new one, depending on the native implementation. In both cases it comes
                         // back through the object pool.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> @object;
                         // A null native result is returned as null rather than as a wrapper around
@@ -212,10 +205,9 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr obj = default;
-                        IntPtr* ptr = null;
                         // This is the non-generic counterpart of the call above, with the same
                         // null mapping and pool lookup.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
                         Il2CppException.RaiseExceptionIfNecessary(obj);
                         Il2CppSystem.Collections.IEnumerator @object;
                         if (intPtr == IntPtr.Zero)

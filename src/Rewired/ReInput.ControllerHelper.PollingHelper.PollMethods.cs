@@ -30,11 +30,10 @@ namespace Rewired
                 public unsafe PollingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr))
                 {
                     IntPtr exception = default;
-                    void** args = null;
                     // The chained constructor has already allocated the native object. This line
                     // runs the native parameterless constructor on it, with a null argument array
                     // because it takes no arguments.
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                     // A failure in the native constructor is rethrown here, so the caller never
                     // receives an object whose construction failed.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,10 +47,9 @@ namespace Rewired
                     get
                     {
                         IntPtr exception = default;
-                        void** args = null;
                         // A static getter has no receiver, so the instance pointer passed is
                         // IntPtr.Zero.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_Instance2_Internal_Static_get_PollingHelper_0, IntPtr.Zero, args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.NativeMethodInfoPtr_Instance2_Internal_Static_get_PollingHelper_0, IntPtr.Zero, null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Returns null when no native instance exists. Otherwise the object pool
                         // supplies a managed wrapper for the returned pointer.
@@ -266,8 +264,7 @@ namespace Rewired
                 private unsafe ControllerPollingInfo InvokePollingInfo(IntPtr methodInfo)
                 {
                     IntPtr exception = default;
-                    void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                     // The result is read only after this check, so a native exception surfaces as
                     // a managed throw and no wrapper is built from the failed call.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -284,8 +281,7 @@ namespace Rewired
                 private unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> InvokePollingInfoEnumerable(IntPtr methodInfo)
                 {
                     IntPtr exception = default;
-                    void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Unlike the single-result path, a zero pointer maps to null here. Callers
                     // must check for null before enumerating.

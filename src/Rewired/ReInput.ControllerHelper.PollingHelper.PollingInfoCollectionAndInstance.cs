@@ -27,10 +27,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr x = default(IntPtr);
 					// Null argument array, because the native method takes no parameters.
-					IntPtr* value = null;
 					// x receives any exception thrown on the native side. The invoke itself does
 					// not throw it.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 					// Turns a native exception captured in x into a managed throw. It has to come
 					// right after the invoke and before any result is used.
 					Il2CppException.RaiseExceptionIfNecessary(x);
@@ -59,8 +58,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr x = default(IntPtr);
-					IntPtr* value = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 					Il2CppException.RaiseExceptionIfNecessary(x);
 				}
 
@@ -70,8 +68,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr x = default(IntPtr);
-					IntPtr* value = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prepare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prepare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 					Il2CppException.RaiseExceptionIfNecessary(x);
 				}
 
@@ -81,8 +78,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr x = default(IntPtr);
-					IntPtr* value = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 					Il2CppException.RaiseExceptionIfNecessary(x);
 				}
 
@@ -97,8 +93,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr x = default(IntPtr);
-						IntPtr* value = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 						Il2CppException.RaiseExceptionIfNecessary(x);
 						// A new wrapper is built on every read instead of taken from the object
 						// pool, so two reads give two distinct managed objects for the same native
@@ -117,8 +112,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr x = default(IntPtr);
-					IntPtr* value = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 					Il2CppException.RaiseExceptionIfNecessary(x);
 				}
 
@@ -199,8 +193,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
-				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				// A zero native result maps to null, so callers must check for null before
 				// enumerating.
@@ -222,8 +215,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
-				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoEntries_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -241,8 +233,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
-				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoItems_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -260,8 +251,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
-				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -279,8 +269,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr x = default(IntPtr);
-				IntPtr* value = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref x);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCollection_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref x);
 				Il2CppException.RaiseExceptionIfNecessary(x);
 				if (intPtr == IntPtr.Zero)
 				{

@@ -185,11 +185,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
                     // The native method takes no arguments, so a null argument array is passed.
-                    void* intPtr2 = null;
                     // Invokes the native Dispose, which runs the iterator's cleanup. Any managed
                     // exception it raises comes back through intPtr instead of unwinding across
                     // the native boundary.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     // Rethrows a native exception as a managed one. Without this call, failures
                     // inside Dispose would pass silently.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -201,8 +200,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    void* intPtr2 = null;
-                    IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     // The exception is checked before unboxing. On failure the return pointer is
                     // not a valid boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -217,8 +215,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    void* intPtr2 = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinallyHandler_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinallyHandler_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -229,9 +226,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default;
-                        void* intPtr2 = null;
                         // Fetches the element produced by the last successful MoveNext.
-                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The returned pointer is wrapped without a null check, unlike the
                         // object-returning members below.
@@ -245,8 +241,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    void* intPtr2 = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -261,8 +256,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default;
-                        void* intPtr2 = null;
-                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         object result;
                         // The native getter can return no object, and that case maps to null
@@ -286,8 +280,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    void* intPtr2 = null;
-                    IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                     // A zero result maps to null, so callers must check before iterating.

@@ -24,11 +24,10 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr = default;
-                    void** args = null;
                     // This is a static call, so the instance pointer is zero. It has no
                     // parameters, so the argument array is null. Any native exception comes back
                     // through intPtr rather than being thrown.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, args, ref intPtr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, null, ref intPtr);
                     // This must run before result is used. When the native call threw, result does
                     // not refer to a valid object, and this turns the native exception into a
                     // managed throw.
@@ -47,12 +46,11 @@ namespace Rewired
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr))
             {
                 IntPtr intPtr = default;
-                void** args = null;
                 // The chained constructor has already allocated the native object. This then runs
                 // the native constructor on that object with no arguments, and the order cannot be
                 // swapped because the native constructor needs the allocated pointer. If the
                 // native constructor throws, the exception surfaces from this managed constructor.
-                IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 // Rethrows a native constructor failure here. Otherwise the caller would receive a
                 // wrapper around a half-built native object.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,10 +68,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    void** args = null;
                     // Precondition: this wrapper must hold a native object. Otherwise converting
                     // this to a pointer throws before the native call is made.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     // Checked before unboxing. On a native exception result is not a boxed value,
                     // and unboxing it would read invalid memory.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -30,8 +30,7 @@ namespace Rewired
                     global::System.IntPtr intPtr = global::System.IntPtr.Zero;
                     // The getter takes no arguments, so the argument array passed to the invoke is
                     // null.
-                    void* ptr = null;
-                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     // Must run before the unbox below. When the call threw, the returned pointer
                     // carries no boxed value, and this line turns the native exception into a
                     // managed one first.
@@ -54,9 +53,8 @@ namespace Rewired
                 // side.
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::System.IntPtr.Zero;
-                void* ptr = null;
                 // The invoke result is not read, because the method returns void.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

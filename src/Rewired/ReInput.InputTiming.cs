@@ -20,8 +20,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     // A null argument array, because the native getter takes no parameters.
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeIntervalSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeIntervalSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     // Turns a native exception into a managed throw. It must come before the
                     // unbox, because a failed call returns no usable boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,8 +36,7 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeThresholdSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeThresholdSecondsPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -49,8 +47,7 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSmoothingFactorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeSmoothingFactorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -61,9 +58,8 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
                     // Calls an internal native getter even though this property is public.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeLastUpdateTimePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeLastUpdateTimePtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(double*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -74,8 +70,7 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUpdateCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeUpdateCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -86,8 +81,7 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeFrameCount2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeFrameCount2Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -98,8 +92,7 @@ namespace Rewired
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMaxCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMaxCountPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
                 }
@@ -113,8 +106,7 @@ namespace Rewired
                 // The chained constructor only allocates the native object with zeroed fields. The
                 // native constructor still has to run here to set up its state.
                 IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IL2CPP.il2cpp_runtime_invoke(nativeConstructorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(nativeConstructorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -128,8 +120,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IL2CPP.il2cpp_runtime_invoke(nativeReset3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(nativeReset3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -143,8 +134,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IL2CPP.il2cpp_runtime_invoke(nativeUpdate3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(nativeUpdate3Ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -63,10 +63,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
 					// The call is static, so the instance is IntPtr.Zero. The argument array is
 					// null because the native method takes no parameters.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stopwatch_Public_Static_get_StopwatchBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stopwatch_Public_Static_get_StopwatchBase_0, IntPtr.Zero, null, ref intPtr);
 					// This check must come before the result is used. When the native call throws,
 					// the returned pointer means nothing and is replaced by a managed exception.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -80,8 +79,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			public static unsafe Rewired.Utils.Classes.Utility.StopwatchBase GetStopwatchBase()
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr3);
 			}
@@ -91,8 +89,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			public static unsafe Rewired.Utils.Classes.Utility.StopwatchBase FindStopwatchBase()
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindStopwatchBase_Public_Static_StopwatchBase_0, IntPtr.Zero, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.StopwatchBase>(intPtr3);
 			}
@@ -144,8 +141,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityTouch>(intPtr3);
 			}
@@ -156,8 +152,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityTouch>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -171,8 +166,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// native object.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A value-type return comes back boxed, so it is unboxed and read as a 4-byte int.
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -187,8 +181,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_Il2CppStructArray_1_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_Il2CppStructArray_1_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A null native array maps to null, so callers must check for it before indexing.
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Touch>>(intPtr3);
@@ -203,8 +196,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed Boolean is unboxed and read as one byte.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -219,8 +211,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}

@@ -47,8 +47,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
 				// A getter takes no parameters, so a null argument array is passed.
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				// A zero native pointer becomes a managed null rather than a wrapper, so callers
 				// must handle null.
@@ -64,8 +63,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IList<InputLayout>>(intPtr) : null;
 			}
@@ -79,8 +77,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IList<InputLayout>>(intPtr) : null;
 			}
@@ -94,8 +91,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IList<InputLayout>>(intPtr) : null;
 			}
@@ -109,8 +105,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IList<InputAction>>(intPtr) : null;
 			}
@@ -158,8 +153,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stackPtr = default;
-				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableActions_Public_get_IEnumerable_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserAssignableActions_Public_get_IEnumerable_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 				Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 				return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IEnumerable<InputAction>>(intPtr) : null;
 			}
@@ -226,8 +220,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr stackPtr = default;
-			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref stackPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref stackPtr);
 			Il2CppException.RaiseExceptionIfNecessary(stackPtr);
 			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IList<InputBehavior>>(intPtr) : null;
 		}

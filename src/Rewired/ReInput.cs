@@ -21,8 +21,7 @@ namespace Rewired
             get {
                 IntPtr exc = default;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0, IntPtr.Zero, null, ref exc);
                 // Must come before reading __result, because the result is meaningless when the
                 // call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,8 +41,7 @@ namespace Rewired
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45077, XrefRangeEnd = 45080, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = default;
-                IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value types boxed, so the bool is read from the
                 // unboxed payload rather than from __result itself.
@@ -60,8 +58,7 @@ namespace Rewired
         public static unsafe void Initialize()
         {
             IntPtr exc = default;
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -74,8 +71,7 @@ namespace Rewired
         public static unsafe void Update2()
         {
             IntPtr exc = default;
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
