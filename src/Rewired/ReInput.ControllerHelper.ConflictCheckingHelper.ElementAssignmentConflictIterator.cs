@@ -21,7 +21,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 						// The field offset is looked up from the native field handle on every
 						// access, so the address follows the native class layout rather than any
 						// managed layout.
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+						IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 						// The read goes straight to native memory, so the value is only valid
 						// while the wrapped native object is still alive.
 						return *(int*)(nint)intPtr;
@@ -36,7 +36,7 @@ public abstract partial class ReInput : global::Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
+						IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
 						// The struct is copied out of native memory, so edits to the returned
 						// value need to go back through the setter to reach the iterator.
 						return *(ElementAssignmentConflictInfo*)(nint)intPtr;

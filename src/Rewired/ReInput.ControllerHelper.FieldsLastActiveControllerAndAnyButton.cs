@@ -21,7 +21,7 @@ namespace Rewired
             {
                 // The static field is read into a local pointer. A zero pointer becomes null
                 // instead of a wrapper, so callers must handle null before the helper exists.
-                get { IntPtr unknown; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, &unknown); var returnValue = unknown == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper>(unknown); return returnValue; }
+                get { IntPtr pointer; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, &pointer); var returnValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper>(pointer); return returnValue; }
                 // The raw object pointer of the value is written straight into the static field,
                 // replacing whatever instance was stored before.
                 set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_aNdDeGBZPizozZBNJEjRCtKlgEjU, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
@@ -30,7 +30,7 @@ namespace Rewired
             {
                 // The field offset is looked up on every access and added to the object's base
                 // address. A zero pointer at that slot gives null.
-                get { var unknown = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)); var returnValue = unknown == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.PollingHelper>(unknown); return returnValue; }
+                get { var pointer = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)); var returnValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.PollingHelper>(pointer); return returnValue; }
                 // The store goes through the GC write barrier so the collector sees the new
                 // reference. Writing the pointer with a plain store would bypass that tracking.
                 set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
@@ -39,7 +39,7 @@ namespace Rewired
             {
                 // This reads the same way as polling, from the conflictChecking field's own
                 // offset.
-                get { var unknown = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)); var returnValue = unknown == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.ConflictCheckingHelper>(unknown); return returnValue; }
+                get { var pointer = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)); var returnValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.ConflictCheckingHelper>(pointer); return returnValue; }
                 // The write barrier is required here for the same reason as the polling setter.
                 set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }

@@ -235,7 +235,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The runtime returns the bool boxed, so it is unboxed here; this assumes
 						// the call succeeded, which the check above ensures.
-						return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 
 					[CallerCount(0)]

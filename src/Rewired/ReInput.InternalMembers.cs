@@ -241,7 +241,7 @@ namespace Rewired
             // parameter order.
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
-            *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            *(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // If the handler throws, that exception is raised here rather than being lost.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
@@ -256,7 +256,7 @@ namespace Rewired
             // HandleCallbackException.
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
-            *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            *(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // A throw from inside the handler reaches the caller through exception2.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
@@ -271,7 +271,7 @@ namespace Rewired
             // second.
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(source);
-            *(IntPtr*)(void*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            *(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((nuint)1 * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // A throw from inside the handler reaches the caller through exception2.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, (IntPtr)0, (void**)ptr, ref exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
