@@ -165,16 +165,7 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementElementMap));
-							ActionElementMap result;
-							if (intPtr == (IntPtr)0)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<ActionElementMap>(intPtr);
-							}
-							return result;
+							return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<ActionElementMap>(intPtr);
 						}
 						set
 						{
@@ -219,16 +210,7 @@ namespace Rewired
 							// The same zero check as the element maps applies here. No conflicting
 							// or replacing mouse map reads as null, never as an empty map.
 							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictingMouseMap));
-							MouseMap result;
-							if (intPtr == (IntPtr)0)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<MouseMap>(intPtr);
-							}
-							return result;
+							return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<MouseMap>(intPtr);
 						}
 						set
 						{
@@ -242,16 +224,7 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ReplacementMouseMap));
-							MouseMap result;
-							if (intPtr == (IntPtr)0)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<MouseMap>(intPtr);
-							}
-							return result;
+							return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<MouseMap>(intPtr);
 						}
 						set
 						{
@@ -359,16 +332,7 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictInfos));
-							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
-							if (intPtr == (IntPtr)0)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr);
-							}
-							return result;
+							return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr);
 						}
 						set
 						{

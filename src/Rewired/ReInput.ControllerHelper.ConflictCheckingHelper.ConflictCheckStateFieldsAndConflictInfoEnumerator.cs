@@ -97,16 +97,7 @@ namespace Rewired
 							{
 								value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_ConflictEnumerator));
 							}
-							Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> result;
-							if (value == global::System.IntPtr.Zero)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(value);
-							}
-							return result;
+							return value == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(value);
 						}
 						set
 						{
@@ -260,16 +251,7 @@ namespace Rewired
 							IntPtr exc = default(IntPtr);
 							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
-							Il2CppSystem.Object result;
-							if (intPtr == IntPtr.Zero)
-							{
-								result = null;
-							}
-							else
-							{
-								result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
-							}
-							return result;
+							return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						}
 					}
 

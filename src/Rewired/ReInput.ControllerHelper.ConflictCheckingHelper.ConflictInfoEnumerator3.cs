@@ -218,16 +218,7 @@ namespace Rewired
                         IntPtr exc = default(IntPtr);
                         IntPtr value = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        Il2CppSystem.Collections.IEnumerator result;
-                        if (value == IntPtr.Zero)
-                        {
-                            result = null;
-                        }
-                        else
-                        {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
-                        }
-                        return result;
+                        return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
                     }
 
                     /// <summary>

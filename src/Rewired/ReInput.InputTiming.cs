@@ -159,16 +159,7 @@ namespace Rewired
                     // anything else is wrapped through the object pool.
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchPtr));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    global::Rewired.Utils.Classes.Utility.StopwatchBase result;
-                    if (intPtr2 == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<StopwatchBase>(intPtr2);
-                    }
-                    return result;
+                    return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<StopwatchBase>(intPtr2);
                 }
                 set
                 {
@@ -206,16 +197,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    TimingSettings result;
-                    if (intPtr2 == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<TimingSettings>(intPtr2);
-                    }
-                    return result;
+                    return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<TimingSettings>(intPtr2);
                 }
                 set
                 {
@@ -234,16 +216,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handlers));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    ADictionary<int, TimingSettings> result;
-                    if (intPtr2 == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<ADictionary<int, TimingSettings>>(intPtr2);
-                    }
-                    return result;
+                    return intPtr2 == (IntPtr)0 ? null : Il2CppObjectPool.Get<ADictionary<int, TimingSettings>>(intPtr2);
                 }
                 set
                 {
