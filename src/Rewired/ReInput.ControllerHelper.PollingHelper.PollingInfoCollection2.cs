@@ -30,8 +30,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					// raised natively lands in exc and is rethrown on the next line.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(intPtr) : null;
 				}
 
 				/// <summary>
@@ -46,8 +45,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr exc = default;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
 				}
 
 				/// <summary>
@@ -67,7 +65,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// offset, so the field info pointer must be resolved before any instance
 						// is touched.
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PollingIndexFieldInfoPtr));
-						return *(int*)(void*)value;
+						return *(int*)value;
 					}
 					set
 					{
@@ -94,12 +92,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb));
-						return *(int*)(void*)value;
+						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerCount));
+						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EfPtyGJLJVSEkenEDLCdpaKruvb)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerCount)) = value;
 					}
 				}
 
@@ -112,7 +110,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr));
-						IntPtr value2 = *(IntPtr*)(void*)value;
+						IntPtr value2 = *(IntPtr*)value;
 						return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.CustomController>>(value2) : null;
 					}
 					set
@@ -121,7 +119,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// reference; a plain pointer store would skip that.
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value is stored as a zero pointer, clearing the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerListFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -129,12 +127,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN));
-						return *(int*)(void*)value;
+						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IMHTbJgywvDkUHLguibkPlbUighN)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 					}
 				}
 
@@ -146,14 +144,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA));
-						IntPtr value2 = *(IntPtr*)(void*)value;
+						IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+						IntPtr value2 = *(IntPtr*)value;
 						return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(value2) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QAQYAWiJltYwOPEQJINJXGvnbuzFA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

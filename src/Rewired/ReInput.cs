@@ -21,15 +21,13 @@ namespace Rewired
             get {
                 IntPtr exc = default;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GdghRWpjepbudLEmSLEfZyykKDjq_Private_Static_get_fIDBlwaEffvZlKwGsbfYddhFcgaWA_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provider_Private_Static_get_ExtraHelper_0, IntPtr.Zero, null, ref exc);
                 // Must come before reading __result, because the result is meaningless when the
                 // call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = __result;
                 // A zero pointer becomes null, so callers must handle a null Provider. Any other
                 // pointer is wrapped through Il2CppObjectPool.Get.
-                ExtraHelper result = ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ExtraHelper>(ptr);
+                ExtraHelper result = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ExtraHelper>(__result);
                 return result;
             }
         }
@@ -43,8 +41,7 @@ namespace Rewired
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45077, XrefRangeEnd = 45080, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = default;
-                IntPtr* param = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kWyACXidDvwBHQqJxORNJaMmyqJy_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized2_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value types boxed, so the bool is read from the
                 // unboxed payload rather than from __result itself.
@@ -61,8 +58,7 @@ namespace Rewired
         public static unsafe void Initialize()
         {
             IntPtr exc = default;
-            IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mCTOwKLWWSpeGpvPwrlCPVIpEFkE_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -75,8 +71,7 @@ namespace Rewired
         public static unsafe void Update2()
         {
             IntPtr exc = default;
-            IntPtr* param = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UOgLcJJJwBpnoOCWXeAwbQITRfXA_Private_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update2_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,7 +89,7 @@ namespace Rewired
             *param = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The instance pointer is IntPtr.Zero because all of these targets are static. The
             // return value is ignored because the target methods return void.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)param, ref exc);
             // A native exception comes back through exc rather than as a throw. This line turns it
             // into a managed exception, so any failure on the native side surfaces here to the
             // caller.
