@@ -24,7 +24,7 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_CGjTElXerSjIfiSpHAOlLrZlotju;
 
-            private static readonly IntPtr NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting01;
 
             private static readonly IntPtr NativeFieldInfoPtr_MvbKhbWJewlZAfFtHjpXdobFtklW;
 
@@ -32,11 +32,11 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_NGAuYQvqNAAfnwJVoQOWlaFejmqY;
 
-            private static readonly IntPtr NativeFieldInfoPtr_NxNaVyHdJJkQbaUGOUDONFrOwKvDA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting03;
 
             private static readonly IntPtr NativeFieldInfoPtr_RCmaFfLQZbkqfIHGbhcViMaiQtdn;
 
-            private static readonly IntPtr NativeFieldInfoPtr_RlZfNweHikkVqJuhNTDoDBaPHTSZA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting09;
 
             private static readonly IntPtr NativeFieldInfoPtr_SVBsVUyKXiDHBpIArciwsVrolikJ;
 
@@ -54,11 +54,11 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_ZLNfjXPcTlZHhMACbpGZEgmbPQyl;
 
-            private static readonly IntPtr NativeFieldInfoPtr_cacHHWeZhdqYzaSbxgbqAXUjjoZQA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting11;
 
             private static readonly IntPtr NativeFieldInfoPtr_cllbyriWcNgBvSTFGfVZpmUSMPrTA;
 
-            private static readonly IntPtr NativeFieldInfoPtr_dfdBHhESlScGUlaAPEKHgJgclXtIb;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting06;
 
             private static readonly IntPtr NativeFieldInfoPtr_eNgaxBQoiswUSzSGGSluqHTtgye;
 
@@ -66,9 +66,9 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_hbdlUhWFPvdKpoJCfXGakOfMvCun;
 
-            private static readonly IntPtr NativeFieldInfoPtr_hyCOmOKTEtQuRAmaTChbDaeMeRifA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting08;
 
-            private static readonly IntPtr NativeFieldInfoPtr_iEIJXJbqpOfbPqCfQBzLcOsiXroqA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting07;
 
             private static readonly IntPtr NativeFieldInfoPtr_iJGvAREPLLVhNXTTdUEvIpQSWfAW;
 
@@ -84,7 +84,7 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_qPqTslAwHkxYPKOQRCynEyFhVAQG;
 
-            private static readonly IntPtr NativeFieldInfoPtr_sBQmgyXphnbYERCitFrGNwBzRiSv;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting02;
 
             private static readonly IntPtr NativeFieldInfoPtr_sVUQYHtFSnySPHzafyUzcEaFRyFC;
 
@@ -94,13 +94,13 @@ namespace Rewired.Data
 
             private static readonly IntPtr NativeFieldInfoPtr_wcwvzwxRQcPHluGCaHCCkyTQUCfp;
 
-            private static readonly IntPtr NativeFieldInfoPtr_xrMMNkHFOvqGAlHoQGyGRtZtRjdN;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting05;
 
-            private static readonly IntPtr NativeFieldInfoPtr_xulOCHGjBlCVmEHOBFnEmtIdcApg;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting10;
 
             private static readonly IntPtr NativeFieldInfoPtr_yNPmJFvLTBxbcdjDwoHeBnVIZAoq;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ylTQdrgfnoCUkDkaiEQMlmvyJubyA;
+            private static readonly IntPtr NativeFieldInfoPtr_StringSetting04;
 
 
             static StringSettings()
@@ -118,17 +118,17 @@ namespace Rewired.Data
                 // Each field handle is resolved once here, by its exact native name, and cached
                 // for every later get and set. A name that no longer matches the native metadata
                 // leaves that handle zero, and only the accessor using it is affected.
-                StringSettings.NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO = IL2CPP.GetIl2CppField(classPtr, "KgsNfkpoyNHLukNWrulgaFysixvO");
-                StringSettings.NativeFieldInfoPtr_sBQmgyXphnbYERCitFrGNwBzRiSv = IL2CPP.GetIl2CppField(classPtr, "sBQmgyXphnbYERCitFrGNwBzRiSv");
-                StringSettings.NativeFieldInfoPtr_NxNaVyHdJJkQbaUGOUDONFrOwKvDA = IL2CPP.GetIl2CppField(classPtr, "NxNaVyHdJJkQbaUGOUDONFrOwKvDA");
-                StringSettings.NativeFieldInfoPtr_ylTQdrgfnoCUkDkaiEQMlmvyJubyA = IL2CPP.GetIl2CppField(classPtr, "ylTQdrgfnoCUkDkaiEQMlmvyJubyA");
-                StringSettings.NativeFieldInfoPtr_xrMMNkHFOvqGAlHoQGyGRtZtRjdN = IL2CPP.GetIl2CppField(classPtr, "xrMMNkHFOvqGAlHoQGyGRtZtRjdN");
-                StringSettings.NativeFieldInfoPtr_dfdBHhESlScGUlaAPEKHgJgclXtIb = IL2CPP.GetIl2CppField(classPtr, "dfdBHhESlScGUlaAPEKHgJgclXtIb");
-                StringSettings.NativeFieldInfoPtr_iEIJXJbqpOfbPqCfQBzLcOsiXroqA = IL2CPP.GetIl2CppField(classPtr, "iEIJXJbqpOfbPqCfQBzLcOsiXroqA");
-                StringSettings.NativeFieldInfoPtr_hyCOmOKTEtQuRAmaTChbDaeMeRifA = IL2CPP.GetIl2CppField(classPtr, "hyCOmOKTEtQuRAmaTChbDaeMeRifA");
-                StringSettings.NativeFieldInfoPtr_RlZfNweHikkVqJuhNTDoDBaPHTSZA = IL2CPP.GetIl2CppField(classPtr, "RlZfNweHikkVqJuhNTDoDBaPHTSZA");
-                StringSettings.NativeFieldInfoPtr_xulOCHGjBlCVmEHOBFnEmtIdcApg = IL2CPP.GetIl2CppField(classPtr, "xulOCHGjBlCVmEHOBFnEmtIdcApg");
-                StringSettings.NativeFieldInfoPtr_cacHHWeZhdqYzaSbxgbqAXUjjoZQA = IL2CPP.GetIl2CppField(classPtr, "cacHHWeZhdqYzaSbxgbqAXUjjoZQA");
+                StringSettings.NativeFieldInfoPtr_StringSetting01 = IL2CPP.GetIl2CppField(classPtr, "KgsNfkpoyNHLukNWrulgaFysixvO");
+                StringSettings.NativeFieldInfoPtr_StringSetting02 = IL2CPP.GetIl2CppField(classPtr, "sBQmgyXphnbYERCitFrGNwBzRiSv");
+                StringSettings.NativeFieldInfoPtr_StringSetting03 = IL2CPP.GetIl2CppField(classPtr, "NxNaVyHdJJkQbaUGOUDONFrOwKvDA");
+                StringSettings.NativeFieldInfoPtr_StringSetting04 = IL2CPP.GetIl2CppField(classPtr, "ylTQdrgfnoCUkDkaiEQMlmvyJubyA");
+                StringSettings.NativeFieldInfoPtr_StringSetting05 = IL2CPP.GetIl2CppField(classPtr, "xrMMNkHFOvqGAlHoQGyGRtZtRjdN");
+                StringSettings.NativeFieldInfoPtr_StringSetting06 = IL2CPP.GetIl2CppField(classPtr, "dfdBHhESlScGUlaAPEKHgJgclXtIb");
+                StringSettings.NativeFieldInfoPtr_StringSetting07 = IL2CPP.GetIl2CppField(classPtr, "iEIJXJbqpOfbPqCfQBzLcOsiXroqA");
+                StringSettings.NativeFieldInfoPtr_StringSetting08 = IL2CPP.GetIl2CppField(classPtr, "hyCOmOKTEtQuRAmaTChbDaeMeRifA");
+                StringSettings.NativeFieldInfoPtr_StringSetting09 = IL2CPP.GetIl2CppField(classPtr, "RlZfNweHikkVqJuhNTDoDBaPHTSZA");
+                StringSettings.NativeFieldInfoPtr_StringSetting10 = IL2CPP.GetIl2CppField(classPtr, "xulOCHGjBlCVmEHOBFnEmtIdcApg");
+                StringSettings.NativeFieldInfoPtr_StringSetting11 = IL2CPP.GetIl2CppField(classPtr, "cacHHWeZhdqYzaSbxgbqAXUjjoZQA");
                 StringSettings.NativeFieldInfoPtr_fSTzukgtEuGJZKQedksiTeDuIeAbA = IL2CPP.GetIl2CppField(classPtr, "fSTzukgtEuGJZKQedksiTeDuIeAbA");
                 StringSettings.NativeFieldInfoPtr_siEgxRoiHGfuyvEGUOiGkypDrbgU = IL2CPP.GetIl2CppField(classPtr, "siEgxRoiHGfuyvEGUOiGkypDrbgU");
                 StringSettings.NativeFieldInfoPtr_NGAuYQvqNAAfnwJVoQOWlaFejmqY = IL2CPP.GetIl2CppField(classPtr, "NGAuYQvqNAAfnwJVoQOWlaFejmqY");
@@ -182,7 +182,7 @@ namespace Rewired.Data
 				// The field holds a reference type, so the native call writes the string object's
 				// address into this local rather than copying characters.
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting01, &value);
 				// Converts the native string into a new managed string on every read. Editing the
 				// returned value never changes the native field; only the setter does.
 				return IL2CPP.Il2CppStringToManaged(value);
@@ -193,7 +193,7 @@ namespace Rewired.Data
 				// address of a local as the getter does. ManagedStringToIl2Cpp builds a fresh
 				// native string from the managed value each time, and the field then points at
 				// that new object.
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_KgsNfkpoyNHLukNWrulgaFysixvO, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting01, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -202,12 +202,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_sBQmgyXphnbYERCitFrGNwBzRiSv, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting02, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_sBQmgyXphnbYERCitFrGNwBzRiSv, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting02, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -216,12 +216,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_NxNaVyHdJJkQbaUGOUDONFrOwKvDA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting03, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_NxNaVyHdJJkQbaUGOUDONFrOwKvDA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting03, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -230,12 +230,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_ylTQdrgfnoCUkDkaiEQMlmvyJubyA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting04, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_ylTQdrgfnoCUkDkaiEQMlmvyJubyA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting04, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -244,12 +244,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_xrMMNkHFOvqGAlHoQGyGRtZtRjdN, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting05, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_xrMMNkHFOvqGAlHoQGyGRtZtRjdN, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting05, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -258,12 +258,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_dfdBHhESlScGUlaAPEKHgJgclXtIb, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting06, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_dfdBHhESlScGUlaAPEKHgJgclXtIb, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting06, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -272,12 +272,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_iEIJXJbqpOfbPqCfQBzLcOsiXroqA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting07, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_iEIJXJbqpOfbPqCfQBzLcOsiXroqA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting07, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -286,12 +286,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_hyCOmOKTEtQuRAmaTChbDaeMeRifA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting08, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_hyCOmOKTEtQuRAmaTChbDaeMeRifA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting08, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -300,12 +300,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_RlZfNweHikkVqJuhNTDoDBaPHTSZA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting09, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_RlZfNweHikkVqJuhNTDoDBaPHTSZA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting09, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -314,12 +314,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_xulOCHGjBlCVmEHOBFnEmtIdcApg, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting10, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_xulOCHGjBlCVmEHOBFnEmtIdcApg, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting10, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -328,12 +328,12 @@ namespace Rewired.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_cacHHWeZhdqYzaSbxgbqAXUjjoZQA, &value);
+				IL2CPP.il2cpp_field_static_get_value(StringSettings.NativeFieldInfoPtr_StringSetting11, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_cacHHWeZhdqYzaSbxgbqAXUjjoZQA, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(StringSettings.NativeFieldInfoPtr_StringSetting11, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
         }

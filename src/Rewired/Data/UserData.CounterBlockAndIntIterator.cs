@@ -19,9 +19,9 @@ namespace Rewired.Data{
 			}
 
 
-			private static readonly IntPtr NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstValue;
 
-			private static readonly IntPtr NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY;
+			private static readonly IntPtr NativeFieldInfoPtr_Cursor;
 
 			private static readonly IntPtr secondValueFieldInfo;
 
@@ -29,13 +29,13 @@ namespace Rewired.Data{
 			{
 				Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "CounterBlock");
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr);
-				NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "QXPHMDlcFoVIzYsNCRJxqdIPXKDu");
-				NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "sbxJIydLkrohSpijHntiFMYHvGAY");
+				NativeFieldInfoPtr_FirstValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "QXPHMDlcFoVIzYsNCRJxqdIPXKDu");
+				NativeFieldInfoPtr_Cursor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "sbxJIydLkrohSpijHntiFMYHvGAY");
 				secondValueFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.CounterBlock>.NativeClassPtr, "secondValue");
 			}
 
 			// Properties
-			public unsafe int FirstValue { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXPHMDlcFoVIzYsNCRJxqdIPXKDu)) = value; }
+			public unsafe int FirstValue { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstValue)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstValue)) = value; }
 			/// <summary>
 			/// Value fields are read and written in place at the field's offset from the object
 			/// start, so no boxing or native call is involved and changes are seen by native code
@@ -46,7 +46,7 @@ namespace Rewired.Data{
 			{
 				get
 				{
-					IntPtr __fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY));
+					IntPtr __fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cursor));
 					// A null native pointer comes back as null instead of a wrapper; any other
 					// value goes through the object pool, which returns the managed wrapper for
 					// that native object.
@@ -60,7 +60,7 @@ namespace Rewired.Data{
 					// Reference fields are written through the GC write barrier so the native
 					// collector sees the new reference; writing the pointer directly could let the
 					// referenced object be collected while still held here.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbxJIydLkrohSpijHntiFMYHvGAY), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cursor), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

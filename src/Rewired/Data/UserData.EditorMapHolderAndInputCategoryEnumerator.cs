@@ -15,20 +15,20 @@ public sealed partial class UserData : Il2CppSystem.Object
 		}
 
 
-		private static readonly IntPtr NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA;
+		private static readonly IntPtr NativeFieldInfoPtr_InputLayouts;
 
 		static InputLayoutHolder()
 		{
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputLayoutHolder");
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr);
-			NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr, "yOUdeGHgZnSNeJzshnqcPWeZxxmMA");
+			NativeFieldInfoPtr_InputLayouts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputLayoutHolder>.NativeClassPtr, "yOUdeGHgZnSNeJzshnqcPWeZxxmMA");
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.List<InputLayout> InputLayouts
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA);
+				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputLayouts);
 				// The field slot holds a raw native object pointer; a zero pointer maps to null
 				// instead of a wrapper.
 				nint ptr = *(IntPtr*)(void*)value;
@@ -41,7 +41,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the GC write barrier rather than a raw store so the native
 				// collector sees the new reference; assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOUdeGHgZnSNeJzshnqcPWeZxxmMA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputLayouts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

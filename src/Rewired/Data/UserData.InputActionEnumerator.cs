@@ -12,7 +12,7 @@ namespace Rewired.Data
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_Action;
 
-			private static readonly IntPtr NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA;
+			private static readonly IntPtr NativeFieldInfoPtr_IsEnabled_1;
 
 			private static readonly IntPtr NativeFieldInfoPtr_Category;
 
@@ -32,13 +32,13 @@ namespace Rewired.Data
 
 			private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-			private static readonly IntPtr NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA;
+			private static readonly IntPtr NativeFieldInfoPtr_Category_1;
 
 			private static readonly IntPtr NativeFieldInfoPtr_Version;
 
-			private static readonly IntPtr NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo;
+			private static readonly IntPtr NativeFieldInfoPtr_IntEnumerator_1;
 
-			private static readonly IntPtr NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc;
+			private static readonly IntPtr NativeFieldInfoPtr_Index2_1;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
 
@@ -92,10 +92,10 @@ namespace Rewired.Data
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670951);
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670952);
 				UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, 100670953);
-				NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "AmWvpsUSrJxFwRpeIekLAvjlYfQnA");
-				NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "UhocLTuEzoxrUbUgiGvUOLcUBXWA");
-				NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "bYybmNBBDmQAgndVRGqTIExUONMo");
-				NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "eTUnpnbCcKuXnxxtMxfZffdPEOwc");
+				NativeFieldInfoPtr_IsEnabled_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "AmWvpsUSrJxFwRpeIekLAvjlYfQnA");
+				NativeFieldInfoPtr_Category_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "UhocLTuEzoxrUbUgiGvUOLcUBXWA");
+				NativeFieldInfoPtr_IntEnumerator_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "bYybmNBBDmQAgndVRGqTIExUONMo");
+				NativeFieldInfoPtr_Index2_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputActionEnumerator>.NativeClassPtr, "eTUnpnbCcKuXnxxtMxfZffdPEOwc");
 			}
 
 			[CallerCount(0)]

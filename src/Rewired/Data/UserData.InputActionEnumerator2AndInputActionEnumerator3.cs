@@ -214,7 +214,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.nativeFieldInfoXIFcWoQQRLePhgWUlnaqvcnzyLiu));
+				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_ParentData));
 				nint intPtr = *(nint*)num;
 				UserData obj;
 				// A zero reference maps to null, so an unset parent is reported as null rather
@@ -235,7 +235,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Reference fields must be written through the GC write barrier so the native
 				// collector sees the new reference; a raw pointer store here could let the
 				// referenced object be collected while still in use. A null value stores zero.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.nativeFieldInfoXIFcWoQQRLePhgWUlnaqvcnzyLiu)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_ParentData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -327,7 +327,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				// The stored enumerator is shared with the native object, so advancing the
 				// returned wrapper also advances the sequence the native code sees.
-				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.nativeFieldInfoQjwZpjiFLzEjFkyRYOeleYWJfWZf));
+				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_IdEnumerator));
 				nint intPtr = *(nint*)num;
 				Il2CppSystem.Collections.Generic.IEnumerator<int> obj;
 				if (intPtr != 0)
@@ -345,7 +345,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the enumerator here does not dispose the previous one; whoever set it
 				// remains responsible for its lifetime.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.nativeFieldInfoQjwZpjiFLzEjFkyRYOeleYWJfWZf)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_IdEnumerator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -18,7 +18,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeFieldInfoPtr_OwnerThreadId;
 
-		private static readonly IntPtr nativeFieldInfoXIFcWoQQRLePhgWUlnaqvcnzyLiu;
+		private static readonly IntPtr NativeFieldInfoPtr_ParentData;
 
 		private static readonly IntPtr NativeFieldInfoPtr_Index;
 
@@ -30,7 +30,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeFieldInfoPtr_Category;
 
-		private static readonly IntPtr nativeFieldInfoQjwZpjiFLzEjFkyRYOeleYWJfWZf;
+		private static readonly IntPtr NativeFieldInfoPtr_IdEnumerator;
 
 		private static readonly IntPtr NativeFieldInfoPtr_Value;
 
@@ -64,13 +64,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 			InputActionEnumerator3.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "lybnNNUICmiGkILHUytHVIqFJshw");
 			InputActionEnumerator3.NativeFieldInfoPtr_StoredAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "UmqbvmzUEODVywaKdULgeRHRPhxo");
 			InputActionEnumerator3.NativeFieldInfoPtr_OwnerThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "RIOsEwLEjZdHOXqRkblKgfZugZRo");
-			InputActionEnumerator3.nativeFieldInfoXIFcWoQQRLePhgWUlnaqvcnzyLiu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "xIFcWoQQRLePhgWUlnaqvcnzyLiu");
+			InputActionEnumerator3.NativeFieldInfoPtr_ParentData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "xIFcWoQQRLePhgWUlnaqvcnzyLiu");
 			InputActionEnumerator3.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "GsWEQIeVRhShiaKickQCoKEprMOD");
 			InputActionEnumerator3.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "EcNhOlHtoixsUbvQAtCBgTcQhUJcA");
 			InputActionEnumerator3.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "EIJdnKyoxVumpUESrXOjTCEDJKXH");
 			InputActionEnumerator3.NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "oEyKZOoIpjEwdzelssWeHdyxxwBR");
 			InputActionEnumerator3.NativeFieldInfoPtr_Category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "kemeaCtcdrIGKcDXTMwvSRDUfVhM");
-			InputActionEnumerator3.nativeFieldInfoQjwZpjiFLzEjFkyRYOeleYWJfWZf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "QjwZpjiFLzEjFkyRYOeleYWJfWZf");
+			InputActionEnumerator3.NativeFieldInfoPtr_IdEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "QjwZpjiFLzEjFkyRYOeleYWJfWZf");
 			InputActionEnumerator3.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerator3>.NativeClassPtr, "szNHHENkEaCGHjKnbBPokcrfdskdb");
 			// Methods are resolved by metadata token, not by name, so these numbers must match the
 			// loaded game assembly exactly or the handles will be wrong.

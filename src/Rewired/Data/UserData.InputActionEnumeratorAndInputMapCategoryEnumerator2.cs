@@ -18,14 +18,14 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// The field offset is looked up from the native field info on every access rather
 				// than cached, so each read costs a runtime call; the pointer is the object base
 				// plus that offset.
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled_1));
 				return *(bool*)(void*)num;
 			}
 			set
 			{
 				// Writes a single byte of 1 or 0 into the native field, matching the one-byte bool
 				// that the getter reads back.
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AmWvpsUSrJxFwRpeIekLAvjlYfQnA));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled_1));
 				*(sbyte*)num = (sbyte)(value ? 1 : 0);
 			}
 		}
@@ -34,7 +34,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category_1));
 				// A zero pointer in the field maps to null; any other pointer is wrapped via the
 				// object pool, which can hand back an existing wrapper for the same native object.
 				IntPtr intPtr = *(IntPtr*)(void*)num;
@@ -46,7 +46,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// so the native collector sees the new reference; a plain write here could let the
 				// referenced object be collected or moved unseen.
 				IntPtr gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)gcHandlePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UhocLTuEzoxrUbUgiGvUOLcUBXWA));
+				IntPtr intPtr = (IntPtr)((byte*)gcHandlePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category_1));
 				// A null value becomes a zero pointer, which clears the field; the getter then
 				// returns null for it.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -57,7 +57,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntEnumerator_1));
 				IntPtr intPtr = *(IntPtr*)(void*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(intPtr);
 			}
@@ -66,7 +66,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Same barrier rule as Category: the enumerator reference must be stored through
 				// the GC write barrier.
 				IntPtr gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)gcHandlePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bYybmNBBDmQAgndVRGqTIExUONMo));
+				IntPtr intPtr = (IntPtr)((byte*)gcHandlePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntEnumerator_1));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -75,12 +75,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2_1));
 				return *(int*)(void*)num;
 			}
 			set
 			{
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eTUnpnbCcKuXnxxtMxfZffdPEOwc));
+				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2_1));
 				*(int*)num = value;
 			}
 		}

@@ -13,7 +13,7 @@ public sealed partial class UserData : Il2CppSystem.Object
         }
 
 
-        private static readonly IntPtr NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA;
+        private static readonly IntPtr NativeFieldInfoPtr_Target;
 
         private static readonly IntPtr VersionFieldPtr;
 
@@ -21,7 +21,7 @@ public sealed partial class UserData : Il2CppSystem.Object
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputCategoryEnumerator2");
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr);
-            NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr, "UCkIVlWkYufpzAjsvDOtkZnCjBIRA");
+            NativeFieldInfoPtr_Target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr, "UCkIVlWkYufpzAjsvDOtkZnCjBIRA");
             VersionFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.InputCategoryEnumerator2>.NativeClassPtr, "Version");
         }
 
@@ -34,13 +34,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((IL2CPP.il2cpp_field_get_offset(InputCategoryEnumerator2.NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
+				IntPtr intPtr = *(IntPtr*)((IL2CPP.il2cpp_field_get_offset(InputCategoryEnumerator2.NativeFieldInfoPtr_Target) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
 				return (intPtr == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<UserData>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(IL2CPP.il2cpp_field_get_offset(InputCategoryEnumerator2.NativeFieldInfoPtr_UCkIVlWkYufpzAjsvDOtkZnCjBIRA) + (long)intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(IL2CPP.il2cpp_field_get_offset(InputCategoryEnumerator2.NativeFieldInfoPtr_Target) + (long)intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

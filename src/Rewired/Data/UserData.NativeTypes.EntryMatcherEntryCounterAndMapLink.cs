@@ -17,9 +17,9 @@ public sealed partial class UserData : Object
 		{
 			private static readonly IntPtr NativeChildFieldPtr;
 
-			private static readonly IntPtr NativeFieldInfoPtr_xXqtFwGJoCDmHTrOmuBOULiRlwYk;
+			private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-			private static readonly IntPtr NativeMethodInfoPtr_SOLbILBKwyvqiUMuXwqCOmRcSiqq_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -31,12 +31,12 @@ public sealed partial class UserData : Object
 					// The field offset is read from the runtime each time and added to the
 					// object's base address; reading through a stale or wrong offset would read
 					// unrelated memory.
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXqtFwGJoCDmHTrOmuBOULiRlwYk);
+					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 					return *(int*)num;
 				}
 				set
 				{
-					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xXqtFwGJoCDmHTrOmuBOULiRlwYk)) = value;
+					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 				}
 			}
 
@@ -86,7 +86,7 @@ public sealed partial class UserData : Object
 				write[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 				// Arguments go in as an array of pointers, one slot per parameter, in declaration
 				// order.
-				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SOLbILBKwyvqiUMuXwqCOmRcSiqq_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)write, ref intPtr);
+				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)write, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native bool result comes back boxed and must be unboxed; this is only valid
 				// after the exception check above, since the result is not usable when an
@@ -103,12 +103,12 @@ public sealed partial class UserData : Object
 				// Runs the native static constructor before any field offset or method is used, so
 				// native statics are ready before the first access from managed code.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr);
-				NativeFieldInfoPtr_xXqtFwGJoCDmHTrOmuBOULiRlwYk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, "xXqtFwGJoCDmHTrOmuBOULiRlwYk");
+				NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, "xXqtFwGJoCDmHTrOmuBOULiRlwYk");
 				NativeChildFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, "cvVzkuihpRfWrCtSscjhUWCRdMrL");
 				// Methods are resolved by metadata token rather than by name, so these tokens are
 				// tied to this exact build of the native assembly.
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, 100670830);
-				NativeMethodInfoPtr_SOLbILBKwyvqiUMuXwqCOmRcSiqq_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, 100670831);
+				NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr, 100670831);
 			}
 
 			/// <summary>

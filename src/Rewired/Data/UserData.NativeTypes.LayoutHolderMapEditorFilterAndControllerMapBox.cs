@@ -20,20 +20,20 @@ namespace Rewired.Data
 				}
 
 
-				private static readonly IntPtr NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo;
+				private static readonly IntPtr NativeFieldInfoPtr_Layout;
 
 				static LayoutHolder()
 				{
 					Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr, "LayoutHolder");
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr);
-					NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr, "QsLSEsnCkAQRUlkUjHNNRBmnrHFo");
+					NativeFieldInfoPtr_Layout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.LayoutHolder>.NativeClassPtr, "QsLSEsnCkAQRUlkUjHNNRBmnrHFo");
 				}
 
 				public unsafe NativeTypes.ControllerMap2 Layout
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayoutHolder.NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayoutHolder.NativeFieldInfoPtr_Layout));
 						// The field holds an object reference, so the slot is read as a raw
 						// pointer; a zero pointer means the native field is null.
 						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -56,7 +56,7 @@ namespace Rewired.Data
 						// The store goes through the GC write barrier because the owner lives on
 						// the native heap; a plain pointer write could let the collector miss the
 						// new reference. A null value stores a null reference.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeTypes.LayoutHolder.NativeFieldInfoPtr_QsLSEsnCkAQRUlkUjHNNRBmnrHFo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeTypes.LayoutHolder.NativeFieldInfoPtr_Layout)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -15,11 +15,11 @@ namespace Rewired.Data
 		{
 			public sealed partial class MapValidator : Il2CppSystem.Object
 			{
-				private static readonly IntPtr NativeFieldInfoPtr_PIKhwJEAjdbdsJfoKFLHxagOGUfR;
+				private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-				private static readonly IntPtr NativeMethodInfoPtr_yHNbcPLGhHByzlTZrlopnFvxyacI_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0;
 
 
 				static MapValidator()
@@ -31,11 +31,11 @@ namespace Rewired.Data
 					// Runs the native static initializer before any field or method handle is
 					// used, so native statics are set before the first call through this wrapper.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr);
-					UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_PIKhwJEAjdbdsJfoKFLHxagOGUfR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr, "PIKhwJEAjdbdsJfoKFLHxagOGUfR");
+					UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr, "PIKhwJEAjdbdsJfoKFLHxagOGUfR");
 					// Methods are resolved by metadata token, so these numbers must match the
 					// loaded native assembly; a mismatch gives wrong or missing handles.
 					UserData.NativeTypes.MapValidator.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr, 100670883);
-					UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_yHNbcPLGhHByzlTZrlopnFvxyacI_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr, 100670884);
+					UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.NativeTypes.MapValidator>.NativeClassPtr, 100670884);
 				}
 
 				[CallerCount(0)]
@@ -61,11 +61,11 @@ namespace Rewired.Data
 						// The field offset is looked up on every access rather than cached; the
 						// read goes straight into native object memory at that offset, so the
 						// field must be a 4-byte int in the native layout.
-						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_PIKhwJEAjdbdsJfoKFLHxagOGUfR)));
+						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_Priority)));
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_PIKhwJEAjdbdsJfoKFLHxagOGUfR))) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapValidator.NativeFieldInfoPtr_Priority))) = value;
 					}
 				}
 
@@ -78,7 +78,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_yHNbcPLGhHByzlTZrlopnFvxyacI_Internal_Boolean_tOgQHaRHjmjaGiDwhxniNSguYqrvA_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed bool; it is unboxed here. If the call threw,
 					// RaiseExceptionIfNecessary has already rethrown it, so a failed call never

@@ -18,13 +18,13 @@ namespace Rewired.Data
                 }
 
 
-                private static readonly IntPtr NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW;
+                private static readonly IntPtr NativeFieldInfoPtr_RuleSetEditor;
 
                 static Payload()
                 {
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr, "Payload");
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr);
-                    NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr, "xbYVNKJeoVQmXOqDaiGzEKajRbSW");
+                    NativeFieldInfoPtr_RuleSetEditor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.NativeTypes.Payload>.NativeClassPtr, "xbYVNKJeoVQmXOqDaiGzEKajRbSW");
                 }
 
                 public EditorBox<ControllerMapLayoutManager_RuleSet_Editor> RuleSetEditor
@@ -34,7 +34,7 @@ namespace Rewired.Data
                         // The field offset is looked up from the runtime on every access rather
                         // than cached, so the wrapper follows the native layout as loaded. The
                         // slot holds a raw object pointer, not an inline value.
-                        IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW));
+                        IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RuleSetEditor));
                         unsafe
                         {
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -62,7 +62,7 @@ namespace Rewired.Data
                         // garbage collector sees the new reference; a plain pointer store could
                         // let it collect or miss the assigned object. Assigning null stores a zero
                         // pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xbYVNKJeoVQmXOqDaiGzEKajRbSW)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RuleSetEditor)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

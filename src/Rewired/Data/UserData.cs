@@ -242,11 +242,11 @@ public sealed partial class UserData : global::Il2CppSystem.Object
             IntPtr intPtr = default;
             // The generic method pointer comes from a store specialised for T, so each distinct T
             // resolves its own native instantiation rather than sharing the open definition.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MethodInfoStoreGeneric_zOtenHWiEAHaRblBynEMdHfbQURhb_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0<T>.Pointer, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MethodInfoStoreGeneric_InvokeWithLists_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0<T>.Pointer, IntPtr.Zero, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        private static class MethodInfoStoreGeneric_zOtenHWiEAHaRblBynEMdHfbQURhb_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0<T>
+        private static class MethodInfoStoreGeneric_InvokeWithLists_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UserData.NativeTypes.NativeMethodInfoPtr_InvokeWithLists_Private_Static_Void_IList_1___IList_1___IList_1___Func_3___IList_1___Int32_0, Il2CppClassPointerStore<UserData.NativeTypes>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }

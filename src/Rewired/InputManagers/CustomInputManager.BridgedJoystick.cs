@@ -37,12 +37,12 @@ public partial class CustomInputManager : PlatformInputManager
 		private static readonly IntPtr NativeFieldInfoPtr_mqTAFiDWzTtbzABlAyKXExIEsJac;
 		private static readonly IntPtr NativeFieldInfoPtr_ysprvzzSVUvcfNgEhkYwGoHEwddp;
 		private static readonly IntPtr NativeFieldInfoPtr_brULvREuvWjGYGnPbfHQtidnpWEm;
-		private static readonly IntPtr NativeFieldInfoPtr_RsiFntgSiCgBMwSODqzcaOPcbIjmb;
-		private static readonly IntPtr NativeFieldInfoPtr_MsoStfUpzrKDRvojZeVeofSKaXIhA;
-		private static readonly IntPtr NativeFieldInfoPtr_GVGxgVgfTnRsGcemUJsyfIAfaZIw;
-		private static readonly IntPtr NativeFieldInfoPtr_uBoyeitdXCWnsvZhErXutfzFAuZL;
-		private static readonly IntPtr NativeFieldInfoPtr_qIdXmasDBREpHdmrdRtgbCKTQYqTA;
-		private static readonly IntPtr NativeMethodInfoPtr_pKNvCEdtReSnfbXhQGqMsBKTjAkW_Public_get_Int32_0;
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveJoystick;
+		private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly IntPtr NativeFieldInfoPtr_IsReady;
+		private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
+		private static readonly IntPtr NativeFieldInfoPtr_JoystickMapFactory;
+		private static readonly IntPtr NativeMethodInfoPtr_DeviceIndex_Public_get_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_FqAoUQLzMXTcoKlVverkDsegEIWkA_Public_get_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
@@ -103,7 +103,7 @@ public partial class CustomInputManager : PlatformInputManager
 				IntPtr* param = null;
 				// The native method handle is resolved once in the static constructor; if that
 				// lookup failed, this call has no valid method to run.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pKNvCEdtReSnfbXhQGqMsBKTjAkW_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeviceIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				// A managed exception raised by the native getter comes back through exc and is
 				// rethrown here, before the result is touched, so an invalid boxed value is never
 				// unboxed.
@@ -148,16 +148,16 @@ public partial class CustomInputManager : PlatformInputManager
 			NativeFieldInfoPtr_mqTAFiDWzTtbzABlAyKXExIEsJac = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "mqTAFiDWzTtbzABlAyKXExIEsJac");
 			NativeFieldInfoPtr_ysprvzzSVUvcfNgEhkYwGoHEwddp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "ysprvzzSVUvcfNgEhkYwGoHEwddp");
 			NativeFieldInfoPtr_brULvREuvWjGYGnPbfHQtidnpWEm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "brULvREuvWjGYGnPbfHQtidnpWEm");
-			NativeFieldInfoPtr_RsiFntgSiCgBMwSODqzcaOPcbIjmb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "RsiFntgSiCgBMwSODqzcaOPcbIjmb");
-			NativeFieldInfoPtr_MsoStfUpzrKDRvojZeVeofSKaXIhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "MsoStfUpzrKDRvojZeVeofSKaXIhA");
-			NativeFieldInfoPtr_GVGxgVgfTnRsGcemUJsyfIAfaZIw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "GVGxgVgfTnRsGcemUJsyfIAfaZIw");
-			NativeFieldInfoPtr_uBoyeitdXCWnsvZhErXutfzFAuZL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "uBoyeitdXCWnsvZhErXutfzFAuZL");
-			NativeFieldInfoPtr_qIdXmasDBREpHdmrdRtgbCKTQYqTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "qIdXmasDBREpHdmrdRtgbCKTQYqTA");
+			NativeFieldInfoPtr_ActiveJoystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "RsiFntgSiCgBMwSODqzcaOPcbIjmb");
+			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "MsoStfUpzrKDRvojZeVeofSKaXIhA");
+			NativeFieldInfoPtr_IsReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "GVGxgVgfTnRsGcemUJsyfIAfaZIw");
+			NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "uBoyeitdXCWnsvZhErXutfzFAuZL");
+			NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, "qIdXmasDBREpHdmrdRtgbCKTQYqTA");
 			// Method handles are resolved by metadata token, not by name, because several native
 			// methods share names or have unreadable ones. The tokens are consecutive and must
 			// match the native assembly this wrapper was built against; a different build of that
 			// assembly can shift them to other methods.
-			NativeMethodInfoPtr_pKNvCEdtReSnfbXhQGqMsBKTjAkW_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, 100669484);
+			NativeMethodInfoPtr_DeviceIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, 100669484);
 			NativeMethodInfoPtr_FqAoUQLzMXTcoKlVverkDsegEIWkA_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick>.NativeClassPtr, 100669485);
 			// The rewiredId and inputManagerId getters and setters are resolved as separate
 			// handles, one per accessor, since each is its own native method.

@@ -24,7 +24,7 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsiFntgSiCgBMwSODqzcaOPcbIjmb);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick);
                     nint objectPtr = *(nint*)fieldPtr;
                     // A zero native pointer maps to null; otherwise the pool returns a managed
                     // wrapper for the same native object.
@@ -36,7 +36,7 @@ namespace Rewired.InputManagers
                     // Reference fields are written through the GC write barrier instead of a raw
                     // pointer store, so the native collector sees the new reference; a plain store
                     // could let it free the object.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsiFntgSiCgBMwSODqzcaOPcbIjmb), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -44,14 +44,14 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MsoStfUpzrKDRvojZeVeofSKaXIhA);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                     // Value-type fields are read and written directly at the field offset, with no
                     // write barrier, because they hold no object reference.
                     return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MsoStfUpzrKDRvojZeVeofSKaXIhA);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                     *(bool*)fieldPtr = value;
                 }
             }
@@ -60,12 +60,12 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GVGxgVgfTnRsGcemUJsyfIAfaZIw);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
                     return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GVGxgVgfTnRsGcemUJsyfIAfaZIw);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
                     *(bool*)fieldPtr = value;
                 }
             }
@@ -74,14 +74,14 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uBoyeitdXCWnsvZhErXutfzFAuZL);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
                     nint objectPtr = *(nint*)fieldPtr;
                     return objectPtr == 0 ? null : Il2CppObjectPool.Get<Rewired.Internal.Localization.LocalizedString>(objectPtr);
                 }
                 set
                 {
                     nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uBoyeitdXCWnsvZhErXutfzFAuZL), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -89,14 +89,14 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qIdXmasDBREpHdmrdRtgbCKTQYqTA);
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory);
                     nint objectPtr = *(nint*)fieldPtr;
                     return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(objectPtr);
                 }
                 set
                 {
                     nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qIdXmasDBREpHdmrdRtgbCKTQYqTA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMapFactory), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

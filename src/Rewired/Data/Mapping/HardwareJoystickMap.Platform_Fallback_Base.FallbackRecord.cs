@@ -7,9 +7,9 @@ namespace Rewired.Data.Mapping {
     public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject {
         public partial class Platform_Fallback_Base : HardwareJoystickMap.Platform {
             public sealed partial class FallbackRecord : Il2CppSystem.Object {
-                private static readonly IntPtr NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA;
+                private static readonly IntPtr NativeFieldInfoPtr_Parent;
 
-                private static readonly IntPtr NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA;
+                private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
                 private static readonly IntPtr axisFieldPtr;
 
@@ -21,8 +21,8 @@ namespace Rewired.Data.Mapping {
                 {
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base>.NativeClassPtr, "FallbackRecord");
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr);
-                    NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "gVlFZEweSeeQBAQTRPWlvisZzhkpA");
-                    NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "tKaleMrRQALACycgDeUxaUKfpIToA");
+                    NativeFieldInfoPtr_Parent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "gVlFZEweSeeQBAQTRPWlvisZzhkpA");
+                    NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "tKaleMrRQALACycgDeUxaUKfpIToA");
                     axisFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "axis");
                     flagsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "flags");
                     offsetFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_Fallback_Base.FallbackRecord>.NativeClassPtr, "offset");
@@ -66,8 +66,8 @@ namespace Rewired.Data.Mapping {
                 /// references.
                 /// </summary>
                 public unsafe int Priority {
-                    get { return *(int*)RecordFieldAddress(NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA); }
-                    set { *(int*)RecordFieldAddress(NativeFieldInfoPtr_tKaleMrRQALACycgDeUxaUKfpIToA) = value; }
+                    get { return *(int*)RecordFieldAddress(NativeFieldInfoPtr_Priority); }
+                    set { *(int*)RecordFieldAddress(NativeFieldInfoPtr_Priority) = value; }
                 }
 
                 public Axis PrimaryAxis {
@@ -81,8 +81,8 @@ namespace Rewired.Data.Mapping {
                 }
 
                 public Platform_Fallback_Base Parent {
-                    get { return ReadRecordObject<Platform_Fallback_Base>(NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA); }
-                    set { WriteRecordObject(NativeFieldInfoPtr_gVlFZEweSeeQBAQTRPWlvisZzhkpA, value); }
+                    get { return ReadRecordObject<Platform_Fallback_Base>(NativeFieldInfoPtr_Parent); }
+                    set { WriteRecordObject(NativeFieldInfoPtr_Parent, value); }
                 }
 
                 public unsafe int Flags {

@@ -15,9 +15,9 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
     {
         public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_GLEzACMhoJxMqQEpNSVZTHyXRxoB;
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-            private static readonly IntPtr NativeFieldInfoPtr_plFTeoZUDTrrJQBbdoZjtkOYGCEN;
+            private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
 
             /// <summary>

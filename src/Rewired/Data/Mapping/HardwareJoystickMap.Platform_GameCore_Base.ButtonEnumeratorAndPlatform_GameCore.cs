@@ -87,13 +87,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     // Field access reads raw memory at this object's address plus the field's
                     // offset from the runtime. The field must really be a 32-bit int, or the read
                     // and write will touch the wrong bytes.
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GLEzACMhoJxMqQEpNSVZTHyXRxoB);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GLEzACMhoJxMqQEpNSVZTHyXRxoB);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                     *(int*)(void*)ptr = value;
                 }
             }
@@ -160,13 +160,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plFTeoZUDTrrJQBbdoZjtkOYGCEN);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plFTeoZUDTrrJQBbdoZjtkOYGCEN);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
                     *(int*)(void*)ptr = value;
                 }
             }
@@ -256,7 +256,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 // reads through these pointers see an initialized class.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr);
 
-                NativeFieldInfoPtr_GLEzACMhoJxMqQEpNSVZTHyXRxoB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "GLEzACMhoJxMqQEpNSVZTHyXRxoB");
+                NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "GLEzACMhoJxMqQEpNSVZTHyXRxoB");
 
                 SecondFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "UrbpsZBkuyCqFHTkRXYBQoBPbuOXA");
 
@@ -264,7 +264,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
                 FourthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "JTpMXOkwjQtYSuJKpqTKkKaaJMES");
 
-                NativeFieldInfoPtr_plFTeoZUDTrrJQBbdoZjtkOYGCEN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "plFTeoZUDTrrJQBbdoZjtkOYGCEN");
+                NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "plFTeoZUDTrrJQBbdoZjtkOYGCEN");
 
                 // Methods are resolved by metadata token, not by name. The tokens run in sequence,
                 // one per member, and each must match the method it is stored under or the calls

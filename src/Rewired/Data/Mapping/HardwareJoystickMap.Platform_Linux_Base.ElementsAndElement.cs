@@ -22,15 +22,15 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			
 			public sealed partial class ButtonEnumerator : global::Il2CppSystem.Object
 			{
-				private static readonly IntPtr NativeFieldInfoPtr_AlpfoDmGAiunWjHTCFCqfLgkrlAWA;
+				private static readonly IntPtr NativeFieldInfoPtr_Position;
 
-				private static readonly IntPtr NativeFieldInfoPtr_PjEtPqAUwqTKVAsjkFvyOOxqnkSc;
+				private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-				private static readonly IntPtr NativeFieldInfoPtr_ZikcYUeCngvvxAMyqySdLIEgdMsI;
+				private static readonly IntPtr NativeFieldInfoPtr_Offset;
 
-				private static readonly IntPtr NativeFieldInfoPtr_jvXtOAwdXcGqAgjbVBmuZMGyaBlT;
+				private static readonly IntPtr NativeFieldInfoPtr_SelectedButton;
 
-				private static readonly IntPtr NativeFieldInfoPtr_lQrBOUibfDkPuWWmNRgpRAriZzdlA;
+				private static readonly IntPtr NativeFieldInfoPtr_ElementGroup;
 
 				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
@@ -63,11 +63,11 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// Field handles are found by their native names, which is why the properties
 					// below keep these odd names in their backing handles. If a name fails to
 					// resolve, every field access that uses it reads through an invalid offset.
-					NativeFieldInfoPtr_AlpfoDmGAiunWjHTCFCqfLgkrlAWA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "AlpfoDmGAiunWjHTCFCqfLgkrlAWA");
-					NativeFieldInfoPtr_jvXtOAwdXcGqAgjbVBmuZMGyaBlT = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "jvXtOAwdXcGqAgjbVBmuZMGyaBlT");
-					NativeFieldInfoPtr_ZikcYUeCngvvxAMyqySdLIEgdMsI = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "ZikcYUeCngvvxAMyqySdLIEgdMsI");
-					NativeFieldInfoPtr_lQrBOUibfDkPuWWmNRgpRAriZzdlA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "lQrBOUibfDkPuWWmNRgpRAriZzdlA");
-					NativeFieldInfoPtr_PjEtPqAUwqTKVAsjkFvyOOxqnkSc = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "PjEtPqAUwqTKVAsjkFvyOOxqnkSc");
+					NativeFieldInfoPtr_Position = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "AlpfoDmGAiunWjHTCFCqfLgkrlAWA");
+					NativeFieldInfoPtr_SelectedButton = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "jvXtOAwdXcGqAgjbVBmuZMGyaBlT");
+					NativeFieldInfoPtr_Offset = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "ZikcYUeCngvvxAMyqySdLIEgdMsI");
+					NativeFieldInfoPtr_ElementGroup = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "lQrBOUibfDkPuWWmNRgpRAriZzdlA");
+					NativeFieldInfoPtr_Count = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator>.NativeClassPtr, "PjEtPqAUwqTKVAsjkFvyOOxqnkSc");
 					// Methods are resolved by metadata token, not by name. The tokens run one
 					// after another, 100671741 through 100671748, in the order the native class
 					// declares them; a rebuilt game assembly can move them, and then each wrapper
@@ -254,12 +254,12 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 						// The field offset is asked for on every access and not cached; it does
 						// not change for a loaded class, so caching it would only be an
 						// optimisation.
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_AlpfoDmGAiunWjHTCFCqfLgkrlAWA);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_AlpfoDmGAiunWjHTCFCqfLgkrlAWA);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -271,7 +271,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_jvXtOAwdXcGqAgjbVBmuZMGyaBlT);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
 						IntPtr ptr2 = *(IntPtr*)(void*)ptr;
 						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button button;
 						if (ptr2 == (IntPtr)0)
@@ -290,7 +290,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 						// pointer write, or the collector can miss the new reference and free the
 						// object while it is still held.
 						IntPtr hostProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_jvXtOAwdXcGqAgjbVBmuZMGyaBlT);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
 						// The non-NotNull conversion is used so that assigning null clears the
 						// field instead of throwing.
 						IntPtr valueProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -305,12 +305,12 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ZikcYUeCngvvxAMyqySdLIEgdMsI);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ZikcYUeCngvvxAMyqySdLIEgdMsI);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -323,7 +323,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_lQrBOUibfDkPuWWmNRgpRAriZzdlA);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
 						IntPtr ptr2 = *(IntPtr*)(void*)ptr;
 						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements elements;
 						if (ptr2 == (IntPtr)0)
@@ -339,7 +339,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					set
 					{
 						IntPtr hostProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_lQrBOUibfDkPuWWmNRgpRAriZzdlA);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
 						IntPtr valueProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 						global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(hostProvider, ptr, valueProvider);
 					}
@@ -353,12 +353,12 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_PjEtPqAUwqTKVAsjkFvyOOxqnkSc);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_PjEtPqAUwqTKVAsjkFvyOOxqnkSc);
+						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
 						*(int*)(void*)ptr = value;
 					}
 				}

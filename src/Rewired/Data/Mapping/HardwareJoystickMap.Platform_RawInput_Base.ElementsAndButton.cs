@@ -32,11 +32,11 @@ namespace Rewired.Data.Mapping
 
 				public sealed partial class ElementEnumerator : Il2CppSystem.Object
 				{
-					private static readonly IntPtr NativeFieldInfoPtr_UniMoOkHJIJOmCbuicKjYxiteSsh;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 
-					private static readonly IntPtr NativeFieldInfoPtr_ZOaWpBuytONoOSCLnwPqNyYYPOeD;
+					private static readonly IntPtr NativeFieldInfoPtr_LastButton;
 
-					private static readonly IntPtr NativeFieldInfoPtr_fdeFDNDJngDSpzaKxoJffsOGppZOA;
+					private static readonly IntPtr NativeFieldInfoPtr_StateIndex;
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
@@ -71,9 +71,9 @@ namespace Rewired.Data.Mapping
 						// Each field handle is looked up by its native name and cached once; the
 						// property accessors read the offset from it on every access, so a wrong
 						// name leaves every accessor reading the wrong memory.
-						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_fdeFDNDJngDSpzaKxoJffsOGppZOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "fdeFDNDJngDSpzaKxoJffsOGppZOA");
-						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_ZOaWpBuytONoOSCLnwPqNyYYPOeD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "ZOaWpBuytONoOSCLnwPqNyYYPOeD");
-						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_UniMoOkHJIJOmCbuicKjYxiteSsh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "UniMoOkHJIJOmCbuicKjYxiteSsh");
+						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_StateIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "fdeFDNDJngDSpzaKxoJffsOGppZOA");
+						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_LastButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "ZOaWpBuytONoOSCLnwPqNyYYPOeD");
+						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "UniMoOkHJIJOmCbuicKjYxiteSsh");
 						// This handle backs Owner even though its field name shares nothing with
 						// the property name; keep the two paired when renaming.
 						HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.nativeFieldInfoOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator>.NativeClassPtr, "MbqcWFcfgpyyoOmNMHGxLDVcXLtt");
@@ -205,12 +205,12 @@ namespace Rewired.Data.Mapping
 							// The offset is fetched from the runtime on each access, so a
 							// reordered native layout still resolves correctly as long as the
 							// field name matches.
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_fdeFDNDJngDSpzaKxoJffsOGppZOA));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_StateIndex));
 							return *(int*)(void*)value;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_fdeFDNDJngDSpzaKxoJffsOGppZOA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_StateIndex)) = value;
 						}
 					}
 
@@ -218,7 +218,7 @@ namespace Rewired.Data.Mapping
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_ZOaWpBuytONoOSCLnwPqNyYYPOeD));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_LastButton));
 							IntPtr intPtr = *(IntPtr*)(void*)value;
 							// Reads a raw reference slot; zero gives null.
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base>(intPtr);
@@ -229,7 +229,7 @@ namespace Rewired.Data.Mapping
 							// Reference fields go through the GC write barrier so the collector
 							// sees the new reference; a plain pointer store could let the target
 							// be collected while still referenced.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_ZOaWpBuytONoOSCLnwPqNyYYPOeD)), ((value != null) ? value.Pointer : IntPtr.Zero));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_LastButton)), ((value != null) ? value.Pointer : IntPtr.Zero));
 						}
 					}
 
@@ -237,12 +237,12 @@ namespace Rewired.Data.Mapping
 					{
 						get
 						{
-							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_UniMoOkHJIJOmCbuicKjYxiteSsh));
+							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_InitialThreadId));
 							return *(int*)(void*)value;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_UniMoOkHJIJOmCbuicKjYxiteSsh)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_InitialThreadId)) = value;
 						}
 					}
 

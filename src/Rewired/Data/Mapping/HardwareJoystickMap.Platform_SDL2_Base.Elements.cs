@@ -27,13 +27,13 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 
 			public sealed partial class AxisMapping : Il2CppSystem.Object
 			{
-				private static readonly IntPtr NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx;
+				private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
 
-				private static readonly IntPtr NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB;
+				private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
 
-				private static readonly IntPtr NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy;
+				private static readonly IntPtr NativeFieldInfoPtr_MappedAxis;
 
-				private static readonly IntPtr NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ;
+				private static readonly IntPtr NativeFieldInfoPtr_ParentElements;
 
 				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
@@ -43,10 +43,10 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements>.NativeClassPtr, "AxisMapping");
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr);
-					NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "ClmqdtOlZUWACsemcwddaZreMPHx");
-					NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "DeDxMSXZliBHpsqQuYXJvYAAAjmB");
-					NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "VFsIWubNkordhpkmvzXkpvsvICHy");
-					NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "qkXNXmUczBtyQxpwWcTpkkNTshQ");
+					NativeFieldInfoPtr_ElementCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "ClmqdtOlZUWACsemcwddaZreMPHx");
+					NativeFieldInfoPtr_SortOrder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "DeDxMSXZliBHpsqQuYXJvYAAAjmB");
+					NativeFieldInfoPtr_MappedAxis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "VFsIWubNkordhpkmvzXkpvsvICHy");
+					NativeFieldInfoPtr_ParentElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "qkXNXmUczBtyQxpwWcTpkkNTshQ");
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
 					elementIndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisMapping>.NativeClassPtr, "elementIndex");
 				}
@@ -77,7 +77,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					{
 						// The slot holds a native object reference; a zero pointer means no axis
 						// is mapped and is returned as null rather than wrapped.
-						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy));
+						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappedAxis));
 						IntPtr val = *(IntPtr*)fieldAddress;
 						if (val == IntPtr.Zero)
 						{
@@ -94,7 +94,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 						// garbage collector sees the new reference; a plain pointer store could
 						// let the referenced object be collected while still in use. A null value
 						// stores a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VFsIWubNkordhpkmvzXkpvsvICHy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappedAxis)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -102,12 +102,12 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					get
 					{
-						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx));
+						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount));
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClmqdtOlZUWACsemcwddaZreMPHx)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount)) = value;
 					}
 				}
 
@@ -115,7 +115,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					get
 					{
-						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ));
+						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentElements));
 						IntPtr val = *(IntPtr*)fieldAddress;
 						if (val == IntPtr.Zero)
 						{
@@ -128,7 +128,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 						nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same write-barrier rule as the axis setter: reference fields are never
 						// assigned with a raw store.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qkXNXmUczBtyQxpwWcTpkkNTshQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -136,12 +136,12 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					get
 					{
-						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB));
+						nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder));
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeDxMSXZliBHpsqQuYXJvYAAAjmB)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = value;
 					}
 				}
 

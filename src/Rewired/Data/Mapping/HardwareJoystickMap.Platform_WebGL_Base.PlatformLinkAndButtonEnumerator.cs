@@ -19,14 +19,14 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
             private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-            private static readonly IntPtr NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr;
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
 
             static PlatformLink()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base>.NativeClassPtr, "PlatformLink");
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr);
                 NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr, "Owner");
-                NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr, "PZhPbukDuTCJzHScjHteTnGQCDYr");
+                NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WebGL_Base.PlatformLink>.NativeClassPtr, "PZhPbukDuTCJzHScjHteTnGQCDYr");
             }
 
             /// <summary>
@@ -65,12 +65,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 {
                     // Value-type fields are read and written in place at the field offset, with no
                     // barrier needed because no reference is stored.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZhPbukDuTCJzHScjHteTnGQCDYr)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
                 }
             }
         }

@@ -17,13 +17,13 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			}
 
 
-			private static readonly IntPtr NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA;
+			private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-			private static readonly IntPtr NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondaryIndex;
 
-			private static readonly IntPtr NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA;
+			private static readonly IntPtr NativeFieldInfoPtr_AxisIndex;
 
-			private static readonly IntPtr NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ;
+			private static readonly IntPtr NativeFieldInfoPtr_OwnerPlatform;
 
 			private static readonly IntPtr linkedAxisFieldPtr;
 
@@ -31,10 +31,10 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			{
 				Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base>.NativeClassPtr, "AxisEntry");
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr);
-				NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "VeMxaTQqAGCVbcOwlGxbpNewZLNLA");
-				NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "WcKlfIyIsftZbtzwhOIcqNaKDfrU");
-				NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "mHgDNWJVFxMPLzbqUercYyLovpZLA");
-				NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "sKwKDtIQPLFIQZRciUDioNfyuWnJ");
+				NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "VeMxaTQqAGCVbcOwlGxbpNewZLNLA");
+				NativeFieldInfoPtr_SecondaryIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "WcKlfIyIsftZbtzwhOIcqNaKDfrU");
+				NativeFieldInfoPtr_AxisIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "mHgDNWJVFxMPLzbqUercYyLovpZLA");
+				NativeFieldInfoPtr_OwnerPlatform = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "sKwKDtIQPLFIQZRciUDioNfyuWnJ");
 				linkedAxisFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HardwareJoystickMap.Platform_WindowsUWP_Base.AxisEntry>.NativeClassPtr, "linkedAxis");
 			}
 
@@ -76,11 +76,11 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					// Value fields are read and written directly at their offset with no write
 					// barrier, since they hold no object reference.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisIndex));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mHgDNWJVFxMPLzbqUercYyLovpZLA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisIndex)) = value;
 				}
 			}
 
@@ -88,7 +88,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform));
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -105,7 +105,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Goes through the write barrier for the same reason as LinkedAxis: the stored
 					// value is a native object reference the collector must track.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sKwKDtIQPLFIQZRciUDioNfyuWnJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -113,11 +113,11 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VeMxaTQqAGCVbcOwlGxbpNewZLNLA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 				}
 			}
 
@@ -125,11 +125,11 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryIndex));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WcKlfIyIsftZbtzwhOIcqNaKDfrU)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryIndex)) = value;
 				}
 			}
 		}

@@ -10,15 +10,15 @@ public sealed partial class HardwareJoystickMap
     {
         public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL;
+            private static readonly IntPtr NativeFieldInfoPtr_OwnerPlatform;
 
-            private static readonly IntPtr NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv;
+            private static readonly IntPtr NativeFieldInfoPtr_Version;
 
-            private static readonly IntPtr NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA;
+            private static readonly IntPtr NativeFieldInfoPtr_State;
 
-            private static readonly IntPtr NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb;
+            private static readonly IntPtr NativeFieldInfoPtr_StartIndex;
 
-            private static readonly IntPtr NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA;
+            private static readonly IntPtr NativeFieldInfoPtr_LastButton;
 
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
@@ -147,14 +147,14 @@ public sealed partial class HardwareJoystickMap
                 {
                     // The field offset is looked up from native metadata on every access instead
                     // of being hardcoded, so the code survives layout changes in the native class.
-                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
                     // The value is read straight from native memory, with no native getter and no
                     // bounds check.
                     return *(int*)@field;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
                 }
             }
 
@@ -163,7 +163,7 @@ public sealed partial class HardwareJoystickMap
                 get
                 {
                     // Reference fields hold a raw object pointer; zero means no button is stored.
-                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastButton);
                     nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Platform_XInput_Base.Button>(pointer);
                 }
@@ -173,7 +173,7 @@ public sealed partial class HardwareJoystickMap
                     // Reference stores go through the GC write barrier so the native collector
                     // sees the new reference; a plain pointer write could let the target be freed
                     // early.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastButton), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -181,12 +181,12 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex);
                     return *(int*)@field;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex)) = value;
                 }
             }
 
@@ -198,7 +198,7 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform);
                     nint pointer = *(nint*)@field;
                     return pointer == 0 ? null : Il2CppObjectPool.Get<Platform_XInput_Base>(pointer);
                 }
@@ -207,7 +207,7 @@ public sealed partial class HardwareJoystickMap
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same write-barrier rule as LastButton: a direct write into this slot would
                     // bypass GC tracking.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -219,12 +219,12 @@ public sealed partial class HardwareJoystickMap
             {
                 get
                 {
-                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
                     return *(int*)@field;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
                 }
             }
 
@@ -246,11 +246,11 @@ public sealed partial class HardwareJoystickMap
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr);
                 // Fields are resolved by name and methods by token, and all of them must be set
                 // before any property or method above is used.
-                NativeFieldInfoPtr_QecKhubRUIjweFrAgscYOLhrdshHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "QecKhubRUIjweFrAgscYOLhrdshHA");
-                NativeFieldInfoPtr_XcpIFqOZWBmLysoSLgGpfrtldbQTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "XcpIFqOZWBmLysoSLgGpfrtldbQTA");
-                NativeFieldInfoPtr_UdTElgbSrVMCLFJTIpeaiTKZtWOkb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "UdTElgbSrVMCLFJTIpeaiTKZtWOkb");
-                NativeFieldInfoPtr_CzpaKucxyOYTBFqQKTwZHNjUCnlL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "CzpaKucxyOYTBFqQKTwZHNjUCnlL");
-                NativeFieldInfoPtr_FKTgjxLaVkBndenyCellASsHJhWv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "FKTgjxLaVkBndenyCellASsHJhWv");
+                NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "QecKhubRUIjweFrAgscYOLhrdshHA");
+                NativeFieldInfoPtr_LastButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "XcpIFqOZWBmLysoSLgGpfrtldbQTA");
+                NativeFieldInfoPtr_StartIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "UdTElgbSrVMCLFJTIpeaiTKZtWOkb");
+                NativeFieldInfoPtr_OwnerPlatform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "CzpaKucxyOYTBFqQKTwZHNjUCnlL");
+                NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, "FKTgjxLaVkBndenyCellASsHJhWv");
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, 100671583);
                 NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, 100671584);
                 NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_XInput_Base.ButtonEnumerator>.NativeClassPtr, 100671585);
