@@ -31,7 +31,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputLayouts);
 				// The field slot holds a raw native object pointer; a zero pointer maps to null
 				// instead of a wrapper.
-				nint ptr = *(IntPtr*)(void*)value;
+				nint ptr = *(IntPtr*)value;
 				// The object pool hands back a managed wrapper for the native pointer, so repeated
 				// reads of the same list may yield the same wrapper.
 				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<InputLayout>>(ptr);
@@ -41,7 +41,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the GC write barrier rather than a raw store so the native
 				// collector sees the new reference; assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputLayouts)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputLayouts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -65,7 +65,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// The field offset is fetched per access rather than cached; the sum is the
 				// address of the reference slot inside the native object.
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEditorMap);
-				nint ptr = *(IntPtr*)(void*)value;
+				nint ptr = *(IntPtr*)value;
 				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Data.Mapping.ControllerMap_Editor>(ptr);
 			}
 			set
@@ -73,7 +73,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier store as the list field; the secondary map setter below
 				// follows the same rule.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEditorMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEditorMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -82,13 +82,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEditorMap);
-				nint ptr = *(IntPtr*)(void*)value;
+				nint ptr = *(IntPtr*)value;
 				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Rewired.Data.Mapping.ControllerMap_Editor>(ptr);
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEditorMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEditorMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -138,7 +138,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed Boolean; unboxing reads its payload, so the result
 			// pointer must not be zero once no exception was raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -150,7 +150,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayoutActive_Internal_Boolean_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -241,7 +241,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			// returns false, reading the current item is left to the native implementation.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe InputCategory CurrentCategory

@@ -113,7 +113,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned pointer refers to a boxed value, so it must be unboxed before
 			// dereferencing; reading it directly would read the object header.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnVal);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(returnVal);
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// than cached, so each read costs a runtime call; the pointer is the object base
 				// plus that offset.
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled_1));
-				return *(bool*)(void*)num;
+				return *(bool*)num;
 			}
 			set
 			{
@@ -37,7 +37,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category_1));
 				// A zero pointer in the field maps to null; any other pointer is wrapped via the
 				// object pool, which can hand back an existing wrapper for the same native object.
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputCategory>(intPtr);
 			}
 			set
@@ -58,7 +58,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntEnumerator_1));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(intPtr);
 			}
 			set
@@ -76,7 +76,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2_1));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
@@ -170,7 +170,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Only reached when no exception was raised, so the boxed result is non-null here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public unsafe InputMapCategory CurrentCategory
@@ -259,7 +259,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Reads the int field directly from native memory with no bounds check against
 				// Index; keeping Index within Size is left to the native code.
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(sizeFieldInfoPtr));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
@@ -273,7 +273,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(categoryFieldInfoPtr));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputMapCategory>(intPtr);
 			}
 			set
@@ -291,7 +291,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			get
 			{
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
@@ -307,7 +307,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nameFieldInfoPtr));
 				// The stored native string is converted to a new managed string on every read, so
 				// a zero pointer gives null and edits to the result never reach the native field.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 			}
 			set
 			{

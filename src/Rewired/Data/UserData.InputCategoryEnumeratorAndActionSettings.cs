@@ -110,7 +110,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Reference fields are stored through the GC write barrier so the native collector
 				// sees the new reference; a plain pointer write could let the referenced object be
 				// collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -140,7 +140,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string before it is stored, so
 				// later changes on the managed side do not reach the native field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -154,7 +154,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryDescription)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryDescription)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -169,7 +169,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -201,7 +201,7 @@ namespace Rewired.Data
 					// native collector notices the new reference. Writing the pointer directly
 					// could let the referenced object be collected while still in use. Passing
 					// null stores a zero reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe int Order
@@ -239,7 +239,7 @@ namespace Rewired.Data
 					// This setter goes through the same write barrier as CurrentAction. The value
 					// is a reference to a UserData object, so it must not be written as a raw
 					// pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe string Label
@@ -256,7 +256,7 @@ namespace Rewired.Data
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Allocates a new native string from the managed value and stores it through
 					// the write barrier. Setting null stores a zero reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 			public unsafe string Description
@@ -269,7 +269,7 @@ namespace Rewired.Data
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 			public unsafe bool IsActive
@@ -319,7 +319,7 @@ namespace Rewired.Data
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The Category reference is stored with the write barrier, the same way as the
 					// other object fields.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> IndexEnumerator
@@ -344,7 +344,7 @@ namespace Rewired.Data
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Replaces the inner index enumerator. After that, the old one is no longer
 					// referenced from this object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndexEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndexEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public unsafe int Capacity

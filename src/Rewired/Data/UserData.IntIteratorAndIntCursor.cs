@@ -21,15 +21,15 @@ namespace Rewired.Data
 					// Reads the int straight out of native object memory: object base pointer plus
 					// the field's byte offset. Il2CppObjectBaseToPtrNotNull throws if this wrapper
 					// has no native object behind it.
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
-					return *(int*)((void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
+					return *(int*)intPtr;
 				}
 				set
 				{
 					// A plain int store needs no write barrier, since the collector does not trace
 					// value fields.
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
-					*(int*)((void*)intPtr) = value;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_FirstValue));
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -37,13 +37,13 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
-					return *(int*)((void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
-					*(int*)((void*)intPtr) = value;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Position));
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -51,10 +51,10 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers));
 					// The field holds a raw native object pointer; a zero pointer becomes null
 					// rather than a wrapper around nothing.
-					IntPtr value = *(IntPtr*)((void*)intPtr);
+					IntPtr value = *(IntPtr*)intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerator<int> result;
 					if (value == IntPtr.Zero)
 					{
@@ -74,7 +74,7 @@ namespace Rewired.Data
 					// pointer write so the native garbage collector sees the new reference; a null
 					// value stores a zero pointer.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntIterator.NativeFieldInfoPtr_Numbers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}
@@ -275,13 +275,13 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.Index2FieldPtr));
-					return *(int*)((void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.Index2FieldPtr));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.Index2FieldPtr));
-					*(int*)((void*)intPtr) = value;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.Index2FieldPtr));
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -289,18 +289,18 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.LabelFieldPtr));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.LabelFieldPtr));
 					// The field holds a native string pointer, converted to a managed string on
 					// every read; later changes to the returned string do not reach the native
 					// field.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The managed string is first copied into a new native string, then stored
 					// with a write barrier so the collector keeps it alive.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.LabelFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.LabelFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -308,13 +308,13 @@ namespace Rewired.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.FlagsFieldPtr));
-					return *(int*)((void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.FlagsFieldPtr));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.FlagsFieldPtr));
-					*(int*)((void*)intPtr) = value;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.FlagsFieldPtr));
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -324,8 +324,8 @@ namespace Rewired.Data
 				{
 					// Reads the back reference to the owning UserData. It is null if the native
 					// field is unset.
-					IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.ownerFieldPtr));
-					IntPtr value = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.ownerFieldPtr));
+					IntPtr value = *(IntPtr*)intPtr;
 					global::Rewired.Data.UserData result;
 					if (value == IntPtr.Zero)
 					{
@@ -342,7 +342,7 @@ namespace Rewired.Data
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Il2CppObjectBaseToPtr accepts null and stores a zero pointer, which clears
 					// the owner.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.ownerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.ownerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -91,7 +91,7 @@ public sealed partial class UserData : Object
 				// The native bool result comes back boxed and must be unboxed; this is only valid
 				// after the exception check above, since the result is not usable when an
 				// exception was raised.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			static EntryMatcher()
@@ -182,7 +182,7 @@ public sealed partial class UserData : Object
 				write[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 				var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)write, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			static EntryCounter()

@@ -19,7 +19,7 @@ namespace Rewired.Data
                     {
                         // Field offsets come from the runtime at each access, so the wrapper stays
                         // correct regardless of how the native class lays out its fields.
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapBox.activeEditorFieldPtr));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapBox.activeEditorFieldPtr));
                         nint valuePtr = *(nint*)fieldAddress;
                         ControllerMap_Editor result;
                         // A zero slot means the native field holds null; the pool is only
@@ -39,7 +39,7 @@ namespace Rewired.Data
                     }
                     set
                     {
-                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Stores of managed references must go through the write barrier so the
                         // native garbage collector sees the new reference; a plain pointer write
                         // could let the target be collected while still referenced.
@@ -81,7 +81,7 @@ namespace Rewired.Data
                     nint exception = default;
                     nint* args = null;
                     // The constructor takes no arguments, so a null argument array is passed.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // Any exception thrown on the native side comes back through this slot and is
                     // rethrown here as a managed exception.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -93,11 +93,11 @@ namespace Rewired.Data
                 {
                     // Called only for its null check: a wrapper whose native pointer is gone fails
                     // before arguments are marshalled.
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* args = stackalloc nint[1];
                     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
-                    nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveCategory_Internal_InputMapCategory_EditorBox_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveCategory_Internal_InputMapCategory_EditorBox_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     InputMapCategory inputMapCategory;
                     if (resultPtr == 0)
@@ -127,7 +127,7 @@ namespace Rewired.Data
                     {
                         // The list is shared with the native object, so changes made through the
                         // returned wrapper are seen natively.
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryIds));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryIds));
                         nint valuePtr = *(nint*)fieldAddress;
                         Il2CppSystem.Collections.Generic.List<int> result;
                         if (valuePtr == 0)
@@ -142,7 +142,7 @@ namespace Rewired.Data
                     }
                     set
                     {
-                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Assigning null clears the native field; the barrier is still used so the
                         // collector stays consistent.
                         IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryIds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -153,7 +153,7 @@ namespace Rewired.Data
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
                         nint valuePtr = *(nint*)fieldAddress;
                         ControllerMap2 result;
                         if (valuePtr == 0)
@@ -168,7 +168,7 @@ namespace Rewired.Data
                     }
                     set
                     {
-                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
@@ -202,7 +202,7 @@ namespace Rewired.Data
                 {
                     nint exception = default;
                     nint* args = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -211,11 +211,11 @@ namespace Rewired.Data
                 public unsafe bool IsActionMapped(MapEntry a)
                 {
                     // Checks the wrapper is still bound before any argument work.
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* args = stackalloc nint[1];
                     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
-                    nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActionMapped_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActionMapped_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native call returns a boxed Boolean; unboxing reads its payload, so a
                     // null result would fault here rather than yield false.
@@ -233,7 +233,7 @@ namespace Rewired.Data
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMap));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMap));
                         nint valuePtr = *(nint*)fieldAddress;
                         ActionElementMap result;
                         if (valuePtr == 0)
@@ -248,7 +248,7 @@ namespace Rewired.Data
                     }
                     set
                     {
-                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
@@ -257,7 +257,7 @@ namespace Rewired.Data
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entry));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entry));
                         nint valuePtr = *(nint*)fieldAddress;
                         ControllerMapBox result;
                         if (valuePtr == 0)
@@ -272,7 +272,7 @@ namespace Rewired.Data
                     }
                     set
                     {
-                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entry)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
@@ -308,7 +308,7 @@ namespace Rewired.Data
                     nint* args = null;
                     // Runs the native parameterless constructor on the freshly allocated object so
                     // its fields get their native defaults.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }

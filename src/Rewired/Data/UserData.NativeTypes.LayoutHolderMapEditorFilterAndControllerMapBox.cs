@@ -36,7 +36,7 @@ namespace Rewired.Data
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LayoutHolder.NativeFieldInfoPtr_Layout));
 						// The field holds an object reference, so the slot is read as a raw
 						// pointer; a zero pointer means the native field is null.
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						NativeTypes.ControllerMap2 result;
 						if (intPtr2 == (IntPtr)0)
 						{
@@ -111,7 +111,7 @@ namespace Rewired.Data
 					// The native result comes back as a boxed boolean and is unboxed to read the
 					// value. This requires the invoke to have succeeded, which the exception check
 					// above ensures.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				[CallerCount(0)]
@@ -125,7 +125,7 @@ namespace Rewired.Data
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// Rejects is a separate native method, not the negation of Accepts done in
 					// managed code, so the two results are not necessarily complementary.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				/// <summary>
@@ -145,7 +145,7 @@ namespace Rewired.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapEditorFilter.NativeFieldInfoPtr_Editor));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						ControllerMap_Editor result;
 						if (intPtr2 == (IntPtr)0)
 						{
@@ -172,7 +172,7 @@ namespace Rewired.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapEditorFilter.NativeFieldInfoPtr_Filter));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						Il2CppSystem.Predicate<NativeTypes.MapEntry> result;
 						if (intPtr2 == (IntPtr)0)
 						{
@@ -195,7 +195,7 @@ namespace Rewired.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.MapEditorFilter.NativeFieldInfoPtr_Validator));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						Il2CppSystem.Predicate<NativeTypes.MapEntry> result;
 						if (intPtr2 == (IntPtr)0)
 						{
@@ -268,7 +268,7 @@ namespace Rewired.Data
 					// imply a true from the other.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeTypes.ControllerMapBox.NativeMethodInfoPtr_CanEdit_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				[CallerCount(0)]
@@ -281,7 +281,7 @@ namespace Rewired.Data
 					*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeTypes.ControllerMapBox.NativeMethodInfoPtr_CanSave_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				public ControllerMapBox(IntPtr pointer) : base(pointer)
@@ -297,7 +297,7 @@ namespace Rewired.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.NativeTypes.ControllerMapBox.NativeFieldInfoPtr_EditorSlot));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						UserData.NativeTypes.EditorBox<ControllerMap_Editor> result;
 						if (intPtr2 == (IntPtr)0)
 						{

@@ -44,7 +44,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					// The managed constructor only allocates the native object; this call runs the
 					// native constructor on it so its fields start out initialized.
-					IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapValidator.NativeMethodInfoPtr__ctor_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapValidator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					// A native exception is reported through intPtr rather than thrown, so it must
 					// be checked and rethrown here or it is lost.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -78,7 +78,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapValidator.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed bool; it is unboxed here. If the call threw,
 					// RaiseExceptionIfNecessary has already rethrown it, so a failed call never
@@ -119,7 +119,7 @@ namespace Rewired.Data
 				public unsafe MapEditorFilters() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.NativeTypes.MapEditorFilters>.NativeClassPtr))
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr__ctor_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -213,7 +213,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -225,7 +225,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Rejects_Internal_Boolean_MapEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Rejects_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -237,7 +237,7 @@ namespace Rewired.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Skips_Internal_Boolean_MapEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.NativeTypes.MapEditorFilters.NativeMethodInfoPtr_Skips_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}

@@ -110,7 +110,7 @@ public partial class CustomInputManager : PlatformInputManager
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// il2cpp_runtime_invoke returns value types boxed, so the result is unboxed and
 				// read as a 32-bit integer to match the Int32 return of the getter.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+				return *(int*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 

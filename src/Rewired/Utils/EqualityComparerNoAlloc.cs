@@ -192,7 +192,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native runtime returns the bool boxed, so the value is read through the unboxed
 			// data pointer.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -211,7 +211,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			// Checked before unboxing the returned Int32.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The hash arrives as a boxed Int32 and is read from its data pointer.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UInt64EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed bool is read only after any native exception has been raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -352,7 +352,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(UInt64EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -466,7 +466,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UInt32EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -482,7 +482,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(UInt32EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -597,7 +597,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UInt64AltEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -613,7 +613,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(UInt64AltEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -724,7 +724,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SingleEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -740,7 +740,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(SingleEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -850,7 +850,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DoubleEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -865,7 +865,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(DoubleEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -975,7 +975,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ByteEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -990,7 +990,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ByteEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -1100,7 +1100,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SByteEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -1115,7 +1115,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(SByteEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -1225,7 +1225,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BooleanEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -1240,7 +1240,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(BooleanEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -1351,7 +1351,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IntPtrEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -1366,7 +1366,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IntPtrEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -1476,7 +1476,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GuidEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -1491,7 +1491,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(GuidEqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>
@@ -1601,7 +1601,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			};
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Bytes20EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -1617,7 +1617,7 @@ public abstract class EqualityComparerNoAlloc<T> : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
 			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(Bytes20EqualityComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
 
 		/// <summary>

@@ -58,7 +58,7 @@ namespace Rewired.Data.Mapping {
                 /// native exception as a managed one before the result is used.
                 /// </summary>
                 private unsafe nint InvokeNative(nint method) {
-                    nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     // Passing null for the argument array means the target method must take no
                     // parameters.
@@ -137,11 +137,11 @@ namespace Rewired.Data.Mapping {
                 /// </summary>
                 public unsafe int Cursor {
                     get {
-                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(cursorFieldPtr);
+                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cursorFieldPtr);
                         return *(int*)address;
                     }
                     set {
-                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(cursorFieldPtr);
+                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cursorFieldPtr);
                         *(int*)address = value;
                     }
                 }

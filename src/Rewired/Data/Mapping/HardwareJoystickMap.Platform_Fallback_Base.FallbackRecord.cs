@@ -40,7 +40,7 @@ namespace Rewired.Data.Mapping {
                 /// runtime reports for that field.
                 /// </summary>
                 private unsafe byte* RecordFieldAddress(nint field) {
-                    return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+                    return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
                 }
 
                 /// <summary>
@@ -57,7 +57,7 @@ namespace Rewired.Data.Mapping {
                 /// reference; a null value stores a null pointer.
                 /// </summary>
                 private unsafe void WriteRecordObject(nint field, Il2CppObjectBase value) {
-                    nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(field)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
 

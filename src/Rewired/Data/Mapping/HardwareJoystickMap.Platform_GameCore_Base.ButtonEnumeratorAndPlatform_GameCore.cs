@@ -88,13 +88,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     // offset from the runtime. The field must really be a 32-bit int, or the read
                     // and write will touch the wrong bytes.
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
 
@@ -106,7 +106,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(SecondFieldInfoPtr);
                     // Reads the stored native pointer. Zero becomes null, and any other value is
                     // wrapped through the object pool.
-                    IntPtr ptr = *(IntPtr*)(void*)intPtr2;
+                    IntPtr ptr = *(IntPtr*)intPtr2;
                     return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Platform_Custom.Button>(ptr);
                 }
                 set
@@ -126,13 +126,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(PositionFieldPtr);
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(PositionFieldPtr);
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
 
@@ -142,7 +142,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(FourthFieldInfoPtr);
-                    IntPtr ptr = *(IntPtr*)(void*)intPtr2;
+                    IntPtr ptr = *(IntPtr*)intPtr2;
                     return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Platform_GameCore_Base>(ptr);
                 }
                 set
@@ -161,13 +161,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
 
@@ -194,7 +194,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 // The native call returns a boxed bool, and this line unboxes it and reads the
                 // value. A null result here would be read as a bad pointer, since there is no null
                 // check as the reference getters have.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
 
             [CallerCount(14)]

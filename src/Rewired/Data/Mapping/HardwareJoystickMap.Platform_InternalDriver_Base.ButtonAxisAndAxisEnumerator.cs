@@ -328,7 +328,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is read from the boxed object's payload; a null box would fault here,
 				// as no check is made.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 
 			public unsafe Platform_Custom.Axis Current

@@ -88,7 +88,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// Throws on a wrapper whose native pointer is gone before any native call is
 					// made, so a disposed or collected object fails in managed code rather than
 					// inside the runtime.
-					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = new IntPtr(null);
 					// A null argument array is passed because the native method takes no
 					// parameters.
@@ -105,7 +105,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 				public unsafe bool MoveNext()
 				{
-					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = new IntPtr(null);
 					IntPtr* ptr = null;
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -127,7 +127,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5)]
 					get
 					{
-						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = new IntPtr(null);
 						IntPtr* ptr = null;
 						global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -155,7 +155,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 6241, RefRangeEnd = 6255, XrefRangeStart = 6241, XrefRangeEnd = 6255)]
 				public unsafe void System_Collections_IEnumerator_Reset()
 				{
-					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = new IntPtr(null);
 					IntPtr* ptr = null;
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -172,7 +172,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5)]
 					get
 					{
-						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = new IntPtr(null);
 						IntPtr* ptr = null;
 						global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -195,7 +195,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56537, XrefRangeEnd = 56538)]
 				public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator()
 				{
-					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = new IntPtr(null);
 					IntPtr* ptr = null;
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -217,7 +217,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 				public unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 				{
-					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = new IntPtr(null);
 					IntPtr* ptr = null;
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -254,13 +254,13 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 						// The field offset is asked for on every access and not cached; it does
 						// not change for a loaded class, so caching it would only be an
 						// optimisation.
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
-						return *(int*)(void*)ptr;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
+						return *(int*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
-						*(int*)(void*)ptr = value;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Position);
+						*(int*)ptr = value;
 					}
 				}
 				
@@ -271,8 +271,8 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
-						IntPtr ptr2 = *(IntPtr*)(void*)ptr;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
+						IntPtr ptr2 = *(IntPtr*)ptr;
 						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button button;
 						if (ptr2 == (IntPtr)0)
 						{
@@ -290,7 +290,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 						// pointer write, or the collector can miss the new reference and free the
 						// object while it is still held.
 						IntPtr hostProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
 						// The non-NotNull conversion is used so that assigning null clears the
 						// field instead of throwing.
 						IntPtr valueProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -305,13 +305,13 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
-						return *(int*)(void*)ptr;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
+						return *(int*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
-						*(int*)(void*)ptr = value;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Offset);
+						*(int*)ptr = value;
 					}
 				}
 				
@@ -323,8 +323,8 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
-						IntPtr ptr2 = *(IntPtr*)(void*)ptr;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
+						IntPtr ptr2 = *(IntPtr*)ptr;
 						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements elements;
 						if (ptr2 == (IntPtr)0)
 						{
@@ -339,7 +339,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					set
 					{
 						IntPtr hostProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
 						IntPtr valueProvider = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 						global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(hostProvider, ptr, valueProvider);
 					}
@@ -353,13 +353,13 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
-						return *(int*)(void*)ptr;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
+						return *(int*)ptr;
 					}
 					set
 					{
-						IntPtr ptr = (IntPtr)((void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
-						*(int*)(void*)ptr = value;
+						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_Count);
+						*(int*)ptr = value;
 					}
 				}
 			}
@@ -390,13 +390,13 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 			public unsafe virtual global::Il2CppSystem.Object DeepClone()
 			{
-				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = new IntPtr(null);
 				IntPtr* ptr = null;
 				// A virtual call: the method is resolved against the object's real native class
 				// each time, so subclasses' overrides run. Because of that, the method pointer
 				// stored for the base cannot be called directly.
-				global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Element.NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Element.NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr2 = intPtr2;
 				global::Il2CppSystem.Object @object;

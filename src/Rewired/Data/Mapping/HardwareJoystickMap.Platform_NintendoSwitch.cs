@@ -34,7 +34,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				// The field offset is looked up at runtime from the field handle set in the static
 				// constructor, so it follows the native class layout rather than a fixed number.
 				IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_NintendoSwitch.NativeFieldInfoPtr_variants));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero native pointer maps to null; otherwise the pool hands back a wrapper for
 				// that same native array.
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<HardwareJoystickMap.Platform_NintendoSwitch_Base>>(intPtr2);

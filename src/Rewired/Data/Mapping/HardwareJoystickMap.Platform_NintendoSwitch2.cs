@@ -32,7 +32,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native result is a boxed enum, so it is unboxed and read in place; a null
 				// result here is not checked.
-				return *(InputPlatform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(InputPlatform*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 

@@ -164,7 +164,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// MoveNext returns a boxed bool; unboxing a zero pointer is never guarded, so this
 				// relies on the native method always returning a value when no exception was
 				// raised.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnedPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(returnedPtr);
 			}
 
 			public unsafe HardwareJoystickMap.Platform_OSX_Base.Axis Current
@@ -324,7 +324,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// Reference fields are written through the garbage collector's write barrier
 					// rather than a raw store, so the collector sees the new reference; a null
 					// value stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisEnumerator.NativeFieldInfoPtr_CurrentAxis)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisEnumerator.NativeFieldInfoPtr_CurrentAxis)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -367,7 +367,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Owner is stored through the write barrier for the same reason as
 					// CurrentAxis, and a null owner is allowed by this setter.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisEnumerator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisEnumerator.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -24,12 +24,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// The field offset is looked up on each access and added to the native
 					// object's address. The int stored there is read or written directly, and the
 					// getter returns the native value as it stands.
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr));
-					return *(int*)(void*)fieldPtr;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr)) = value;
 				}
 			}
 		}
@@ -113,7 +113,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native invoke returns the bool boxed, so it must be unboxed to read the
 				// value.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 
 			public unsafe global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Button Current
@@ -197,12 +197,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				{
 					// State, Index and Limit are plain ints, so they are written in place with no
 					// write barrier, unlike the reference-typed fields.
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-					return *(int*)(void*)fieldPtr;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 				}
 			}
 
@@ -210,10 +210,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButton));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButton));
 					// The field holds a raw native object pointer. Zero means no object and
 					// becomes null, and any other value is wrapped through the object pool.
-					IntPtr value = *(IntPtr*)(void*)fieldPtr;
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return (value != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Button>(value) : null;
 				}
 				set
@@ -222,7 +222,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// A reference field must be stored through the GC write barrier so the native
 					// collector sees the new reference. Passing null clears the field, because the
 					// pointer conversion of the value tolerates null.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -230,12 +230,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-					return *(int*)(void*)fieldPtr;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -243,14 +243,14 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-					IntPtr value = *(IntPtr*)(void*)fieldPtr;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
+					IntPtr value = *(IntPtr*)fieldPtr;
 					return (value != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base>(value) : null;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -258,12 +258,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
-					return *(int*)(void*)fieldPtr;
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
+					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
 				}
 			}
 		}

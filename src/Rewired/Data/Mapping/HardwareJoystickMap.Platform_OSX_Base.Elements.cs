@@ -47,7 +47,7 @@ namespace Rewired.Data.Mapping
 						// offset the runtime reports, so the managed wrapper never holds its own
 						// copy of the array.
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_axes));
-						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						// A zero slot means the native field is unset and maps to null; otherwise
 						// the pool returns a wrapper for that native pointer.
 						return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<HardwareJoystickMap.Platform_OSX_Base.Axis>>(intPtr2) : null;
@@ -58,7 +58,7 @@ namespace Rewired.Data.Mapping
 						// The store goes through the write barrier so the native garbage collector
 						// sees the new reference; a plain pointer write could let it miss the
 						// array. A null value stores a zero pointer and clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_axes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_axes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -69,7 +69,7 @@ namespace Rewired.Data.Mapping
 						// Same layout as axes: base pointer plus the runtime-reported offset of
 						// the buttons field.
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_buttons));
-						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<HardwareJoystickMap.Platform_OSX_Base.Button>>(intPtr2) : null;
 					}
 					set
@@ -77,7 +77,7 @@ namespace Rewired.Data.Mapping
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Written through the write barrier for the same reason as axes; null
 						// clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(Elements.NativeFieldInfoPtr_buttons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -160,7 +160,7 @@ namespace Rewired.Data.Mapping
 						// A native exception is rethrown as a managed exception before the result
 						// is read, so a failed call never unboxes a null result.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 				}
 
@@ -176,7 +176,7 @@ namespace Rewired.Data.Mapping
 						// Int32 is unboxed.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Elements.NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 				}
 
@@ -236,7 +236,7 @@ namespace Rewired.Data.Mapping
 					IntPtr* value = stackalloc IntPtr[1];
 					*value = IL2CPP.Il2CppObjectBaseToPtr(destination);
 					// The native method writes into destination, and nothing is returned.
-					IL2CPP.il2cpp_runtime_invoke(Elements.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)value, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Elements.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -249,11 +249,11 @@ namespace Rewired.Data.Mapping
 					// one pointer slot like the other object arguments.
 					IntPtr* value = stackalloc IntPtr[1];
 					*value = IL2CPP.Il2CppObjectBaseToPtr(elementIdentifier);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Elements.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)value, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Elements.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The enum comes back boxed and is read directly from the unboxed storage as
 					// ControllerElementType.
-					return *(ControllerElementType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(ControllerElementType*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				[CallerCount(0)]

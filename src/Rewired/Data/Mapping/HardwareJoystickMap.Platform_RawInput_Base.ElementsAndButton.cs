@@ -114,7 +114,7 @@ namespace Rewired.Data.Mapping
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native bool comes back boxed and is unboxed here; this relies on the
 						// call having succeeded, which the check above ensures.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
 					}
 
 					public unsafe HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base CurrentButton
@@ -206,7 +206,7 @@ namespace Rewired.Data.Mapping
 							// reordered native layout still resolves correctly as long as the
 							// field name matches.
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_StateIndex));
-							return *(int*)(void*)value;
+							return *(int*)value;
 						}
 						set
 						{
@@ -219,7 +219,7 @@ namespace Rewired.Data.Mapping
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_LastButton));
-							IntPtr intPtr = *(IntPtr*)(void*)value;
+							IntPtr intPtr = *(IntPtr*)value;
 							// Reads a raw reference slot; zero gives null.
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base>(intPtr);
 						}
@@ -238,7 +238,7 @@ namespace Rewired.Data.Mapping
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.NativeFieldInfoPtr_InitialThreadId));
-							return *(int*)(void*)value;
+							return *(int*)value;
 						}
 						set
 						{
@@ -251,7 +251,7 @@ namespace Rewired.Data.Mapping
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.nativeFieldInfoOwner));
-							IntPtr intPtr = *(IntPtr*)(void*)value;
+							IntPtr intPtr = *(IntPtr*)value;
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_RawInput_Base.Elements>(intPtr);
 						}
 						set
@@ -267,7 +267,7 @@ namespace Rewired.Data.Mapping
 						get
 						{
 							IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_RawInput_Base.Elements.ElementEnumerator.nativeFieldInfoFlags));
-							return *(int*)(void*)value;
+							return *(int*)value;
 						}
 						set
 						{

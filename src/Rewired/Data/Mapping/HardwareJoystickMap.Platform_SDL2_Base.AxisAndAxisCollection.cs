@@ -288,7 +288,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 // The native invoke returns the bool boxed as a runtime object, so it has to be
                 // unboxed and read through a pointer; reading obj itself as a bool would read the
                 // box's address, not the value.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             /// <summary>

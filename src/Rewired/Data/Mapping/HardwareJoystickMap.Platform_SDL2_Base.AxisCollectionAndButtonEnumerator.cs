@@ -22,15 +22,15 @@ namespace Rewired.Data.Mapping
 						// Value fields are read in place at the object base plus the native field
 						// offset, so the int width here must match the native field or
 						// neighbouring memory is read.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
-						return *(int*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
+						return *(int*)intPtr;
 					}
 					set
 					{
 						// Writes go straight into native memory with no barrier, which only suits
 						// non-reference fields like this int.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
-						*(int*)(void*)(intPtr) = value;
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index);
+						*(int*)intPtr = value;
 					}
 				}
 			
@@ -38,15 +38,15 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_CurrentAxis);
-						IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_CurrentAxis);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						// A zero pointer maps to null; any other pointer goes through the object
 						// pool, which hands back a managed wrapper for the same native object.
 						return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<HardwareJoystickMap.Platform_SDL2_Base.Axis>(intPtr2) : null;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Reference fields are written through the GC write barrier instead of a
 						// raw pointer store, so the collector sees the new reference; a plain
 						// store could let the target be collected while still referenced. A null
@@ -59,13 +59,13 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
-						return *(int*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
+						return *(int*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
-						*(int*)(void*)(intPtr) = value;
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count);
+						*(int*)intPtr = value;
 					}
 				}
 			
@@ -73,13 +73,13 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Owner);
-						IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Owner);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<HardwareJoystickMap.Platform_SDL2_Base>(intPtr2) : null;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
@@ -88,13 +88,13 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
-						return *(int*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
+						return *(int*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
-						*(int*)(void*)(intPtr) = value;
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Index2);
+						*(int*)intPtr = value;
 					}
 				}
 			
@@ -105,13 +105,13 @@ namespace Rewired.Data.Mapping
 						// This reads its offset from the handle named nativeFlagsFieldPtr, yet the
 						// value is exposed as an int count; the stored handle decides the field,
 						// not the property name.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
-						return *(int*)(void*)(intPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
+						return *(int*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
-						*(int*)(void*)(intPtr) = value;
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
+						*(int*)intPtr = value;
 					}
 				}
 
@@ -127,12 +127,12 @@ namespace Rewired.Data.Mapping
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 57932, XrefRangeEnd = 57933, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_SDL2_Base.Axis> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					// The native method takes no arguments, so a null argument array is passed;
 					// any thrown native exception comes back through the out pointer and is
 					// rethrown by the next call.
-					IntPtr intptr = IL2CPP.il2cpp_runtime_invoke(AxisCollection.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+					IntPtr intptr = IL2CPP.il2cpp_runtime_invoke(AxisCollection.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero result becomes null rather than an empty enumerator, so callers must
 					// check before iterating.
@@ -143,9 +143,9 @@ namespace Rewired.Data.Mapping
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr intptr = IL2CPP.il2cpp_runtime_invoke(AxisCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+					IntPtr intptr = IL2CPP.il2cpp_runtime_invoke(AxisCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intptr);
 				}
@@ -192,11 +192,11 @@ namespace Rewired.Data.Mapping
 				[CallerCount(0)]
 				public unsafe void System_IDisposable_Dispose()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					// Dispose runs on the native side; after it, MoveNext and Current act on
 					// whatever state the native enumerator leaves behind.
-					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return;
 				}
@@ -205,25 +205,25 @@ namespace Rewired.Data.Mapping
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe bool MoveNext()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					// The native call returns the bool boxed, so it is unboxed and read as one
 					// byte; the exception check comes first because the result pointer is not
 					// usable after a throw.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 
 				[CallerCount(14)]
 				[CachedScanResults(RefRangeStart = 6241, RefRangeEnd = 6255, XrefRangeStart = 6241, XrefRangeEnd = 6255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe void System_Collections_IEnumerator_Reset()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					// Resets the native enumerator in place; the same wrapper stays valid and
 					// starts again from its native start position.
-					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -233,11 +233,11 @@ namespace Rewired.Data.Mapping
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					get
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						// Returns the current element as a plain object through the non-generic
 						// interface; a zero pointer from native code is returned as null.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
 					}
@@ -249,11 +249,11 @@ namespace Rewired.Data.Mapping
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 5, XrefRangeStart = 0, XrefRangeEnd = 5, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					get
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						// Same element as Current, typed as Button through the generic interface,
 						// so no cast from the object form is needed.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_SDL2_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<HardwareJoystickMap.Platform_SDL2_Base.Button>(intPtr2) : null;
 					}

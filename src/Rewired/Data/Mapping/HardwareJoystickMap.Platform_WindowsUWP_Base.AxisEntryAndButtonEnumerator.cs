@@ -66,7 +66,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// Reference fields are written through the runtime's write barrier so the
 					// native garbage collector sees the new reference; a raw pointer store here
 					// would bypass it. A null value stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(linkedAxisFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(linkedAxisFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -105,7 +105,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Goes through the write barrier for the same reason as LinkedAxis: the stored
 					// value is a native object reference the collector must track.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -222,7 +222,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				// The native call returns the bool boxed as a native object; unboxing and
 				// dereferencing reads its value. The result pointer is not checked for zero before
 				// unboxing.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(val);
 			}
 
 			public unsafe global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button Current

@@ -114,7 +114,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// The native call returns a boxed boolean; unboxing reads the value in place,
 					// so the result pointer must be non-null, which holds when no exception was
 					// raised.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 				}
 
 				public unsafe Button CurrentButton

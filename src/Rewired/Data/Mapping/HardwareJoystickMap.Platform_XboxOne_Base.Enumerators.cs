@@ -251,7 +251,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     // Field offsets are read from the native runtime on each access rather than
                     // fixed at compile time, so the layout always follows the loaded class.
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_State));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
@@ -268,7 +268,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_CurrentValue));
-                    System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+                    System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                     HardwareJoystickMap.Platform_Custom.Axis result;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
@@ -286,7 +286,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     // A reference field is written through the garbage collector's write barrier
                     // instead of a raw store, so the collector keeps tracking the new value; a
                     // plain pointer write could let it be collected while still referenced.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_CurrentValue)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_CurrentValue)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -298,7 +298,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_InitialThreadId));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
@@ -314,7 +314,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_Owner));
-                    System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+                    System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                     HardwareJoystickMap.Platform_XboxOne_Base result;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
@@ -331,7 +331,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Written through the write barrier for the same reason as CurrentValue: a raw
                     // store of an object reference would bypass the collector's tracking.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_Owner)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_Owner)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -344,7 +344,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeFieldInfoPtr_Index));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {

@@ -76,15 +76,15 @@ namespace Rewired.Platforms.XboxOne
 				{
 					// Checks that the wrapper still points to a native object before any call is
 					// made. The returned pointer is discarded and fetched again for the invoke.
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					// The native call returns the ulong boxed, which is why the result is unboxed
 					// and dereferenced below.
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 					// Turns a native exception into a managed throw. Without it a failed call
 					// would go unnoticed and the unbox would read a null result.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(ulong*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -92,13 +92,13 @@ namespace Rewired.Platforms.XboxOne
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48068, XrefRangeEnd = 48094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public override unsafe void EsCmrfcKaxHiIGISYEsRtrenKraNA()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// The method is resolved against the object's runtime class, so a native override
 				// runs instead of the base implementation. The other calls in this file invoke
 				// their method pointer directly and skip virtual dispatch.
-				IntPtr il2cppMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_EsCmrfcKaxHiIGISYEsRtrenKraNA_Public_Virtual_Void_0);
-				IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+				IntPtr il2cppMethodInfoPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EsCmrfcKaxHiIGISYEsRtrenKraNA_Public_Virtual_Void_0);
+				IL2CPP.il2cpp_runtime_invoke(il2cppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -106,9 +106,9 @@ namespace Rewired.Platforms.XboxOne
 			[CachedScanResults(RefRangeStart = 48109, RefRangeEnd = 48110, XrefRangeStart = 48100, XrefRangeEnd = 48109, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void InitializeJoystick()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -116,9 +116,9 @@ namespace Rewired.Platforms.XboxOne
 			[CachedScanResults(RefRangeStart = 48117, RefRangeEnd = 48118, XrefRangeStart = 48111, XrefRangeEnd = 48117, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void ClearValues()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearValues_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -126,13 +126,13 @@ namespace Rewired.Platforms.XboxOne
 			[CachedScanResults(RefRangeStart = 48118, RefRangeEnd = 48121, XrefRangeStart = 48118, XrefRangeEnd = 48118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public virtual unsafe void Rewired_Internal_IInputManagerHardwareJoystickMapHandler_InitializeHardwareJoystickMap(HardwareJoystickMap_InputManager hardwareMap)
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// One pointer slot per native parameter. Reference arguments are passed as their
 				// native object pointer.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)hardwareMap);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Internal_IInputManagerHardwareJoystickMapHandler_InitializeHardwareJoystickMap_Private_Virtual_Final_New_Void_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Internal_IInputManagerHardwareJoystickMapHandler_InitializeHardwareJoystickMap_Private_Virtual_Final_New_Void_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -454,12 +454,12 @@ namespace Rewired.Platforms.XboxOne
 				{
 					// The field offset is queried on every access rather than cached, and is added
 					// to the object's base address.
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
 					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<IXboxOneInputSource>(num) : null;
 				}
 				set
 				{
-					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference stores go through the GC write barrier so the native collector
 					// sees the new reference. A plain pointer write here could let the referenced
 					// object be collected while still in use.
@@ -475,11 +475,11 @@ namespace Rewired.Platforms.XboxOne
 				{
 					// Value-type fields hold no references, so they are read and written directly
 					// without a write barrier.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserId)) = value;
 				}
 			}
 
@@ -493,11 +493,11 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					return *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamepadId));
+					return *(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamepadId));
 				}
 				set
 				{
-					*(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamepadId)) = value;
+					*(ulong*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamepadId)) = value;
 				}
 			}
 
@@ -511,12 +511,12 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementNames));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementNames));
 					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStringArray>(num) : null;
 				}
 				set
 				{
-					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementNames)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 				}
 			}
@@ -527,12 +527,12 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap));
 					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<HardwareJoystickMap_InputManager>(num) : null;
 				}
 				set
 				{
-					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
@@ -543,12 +543,12 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizedName));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizedName));
 					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<LocalizedString>(num) : null;
 				}
 				set
 				{
-					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizedName)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 				}
 			}
@@ -656,11 +656,11 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RumbleEnabled));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RumbleEnabled));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RumbleEnabled)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RumbleEnabled)) = value;
 			}
 		}
 
@@ -670,11 +670,11 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPolling)) = value;
 			}
 		}
 
@@ -688,12 +688,12 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingPulses));
+				nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingPulses));
 				return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Queue<VibrationPulse>>(num) : null;
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the queue reference with a write barrier. Assigning null stores a zero
 				// pointer, which later reads return as null.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingPulses)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -706,11 +706,11 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
 			}
 			set
 			{
-				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized)) = value;
 			}
 		}
 
@@ -721,14 +721,14 @@ namespace Rewired.Platforms.XboxOne
 			[CallerCount(0)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// isReady is evaluated natively on every access and its result is not cached.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boolean comes back boxed and is unboxed here. A thrown native exception is
 				// raised on the line above, before this line reads the result.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace Rewired.Platforms.XboxOne
 			IntPtr exception = default(IntPtr);
 			// Runs the parameterless native constructor, which sets up the instance fields this
 			// wrapper reads.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -754,9 +754,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			// Update, ClearPendingState, ShutdownInput and Dispose all pass no arguments and
 			// forward any native exception as a managed throw.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -773,9 +773,9 @@ namespace Rewired.Platforms.XboxOne
 		[CachedScanResults(RefRangeStart = 48187, RefRangeEnd = 48188, XrefRangeStart = 48177, XrefRangeEnd = 48187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void ClearPendingState()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -790,9 +790,9 @@ namespace Rewired.Platforms.XboxOne
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48205, XrefRangeEnd = 48207, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void ShutdownInput()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -812,9 +812,9 @@ namespace Rewired.Platforms.XboxOne
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48220, XrefRangeEnd = 48222, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -828,9 +828,9 @@ namespace Rewired.Platforms.XboxOne
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48222, XrefRangeEnd = 48223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Finalize()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

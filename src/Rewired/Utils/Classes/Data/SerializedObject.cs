@@ -26,7 +26,7 @@ namespace Rewired.Utils.Classes.Data
                 var intPtr = default(IntPtr*);
                 // The NotNull conversion rejects a wrapper that has no native object behind it,
                 // instead of passing a zero instance pointer into the runtime.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_allowDuplicateKeys_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref il2CppException);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_allowDuplicateKeys_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
                 // This must run before the result is touched. A call that throws natively returns
                 // no boxed value, so unboxing it would read through a null pointer.
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -48,7 +48,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 var il2CppException = default(IntPtr);
                 var intPtr = default(IntPtr*);
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref il2CppException);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // The enum is read directly from the unboxed bytes, so ObjectType must keep the
                 // same underlying size as the native enum or this read returns the wrong value.

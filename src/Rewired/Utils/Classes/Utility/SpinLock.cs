@@ -96,12 +96,12 @@ namespace Rewired.Utils.Classes.Utility
 			{
 				// Reads the native field in place at its runtime offset, with no lock or memory
 				// barrier around the read.
-				return *(int*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SpinLock.NativeFieldInfoPtr_HoldCount)));
+				return *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SpinLock.NativeFieldInfoPtr_HoldCount)));
 			}
 			// Writes straight into native memory; no native code runs on this write.
 			set
 			{
-				*(int*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SpinLock.NativeFieldInfoPtr_HoldCount))) = value;
+				*(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SpinLock.NativeFieldInfoPtr_HoldCount))) = value;
 			}
 		}
 
