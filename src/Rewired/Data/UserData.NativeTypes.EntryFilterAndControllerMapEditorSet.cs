@@ -171,14 +171,14 @@ namespace Rewired.Data {
                 public unsafe ControllerMap2 Binding {
                     get {
                         // The Binding property is stored in the field referred to by
-                        // bufferFieldInfoPtr, which is declared elsewhere in this partial class.
-                        var ptr = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(bufferFieldInfoPtr));
+                        // NativeFieldInfoPtr_Binding, which is declared elsewhere in this partial class.
+                        var ptr = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Binding));
                         var ret = *(global::System.IntPtr*) ptr;
                         return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMap2>(ret);
                     }
                     set {
                         var ref_ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ref_ptr, (global::System.IntPtr) ((byte*) ref_ptr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(bufferFieldInfoPtr)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ref_ptr, (global::System.IntPtr) ((byte*) ref_ptr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Binding)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

@@ -281,7 +281,7 @@ namespace Rewired.Data
             public sealed partial class ControllerMapEditorSet : Il2CppSystem.Object
             {
                 private static readonly nint NativeFieldInfoPtr_ActionHandles;
-                private static readonly nint bufferFieldInfoPtr;
+                private static readonly nint NativeFieldInfoPtr_Binding;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr_IndexOf_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
                 private static readonly nint NativeMethodInfoPtr_ResolveEditor_Internal_ControllerMap_Editor_EditorBox_ControllerMap_Editor_0;
@@ -293,7 +293,7 @@ namespace Rewired.Data
                     Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeTypes>.NativeClassPtr, "hocHkrRcbCnuJUcyPcttKWJaUibz");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr);
                     NativeFieldInfoPtr_ActionHandles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, "ToqYZfxZeGEYQTXReYitzXSbxahA");
-                    bufferFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, "OZbFdjJyotaHpiiqLoGuofQpQIkcA");
+                    NativeFieldInfoPtr_Binding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, "OZbFdjJyotaHpiiqLoGuofQpQIkcA");
                     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEditorSet>.NativeClassPtr, 100670858);
                     // The index-of and resolve methods are bound here; IndexOfEditor and FindEditor
                     // (in another part of the class) invoke them.

@@ -26,11 +26,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             /// </summary>
             private static readonly nint FirstFieldInfoPtr;
 
-            private static readonly nint SecondFieldInfoPtr;
+            private static readonly nint NativeFieldInfoPtr_SelectedButton;
 
-            private static readonly nint PositionFieldPtr;
+            private static readonly nint NativeFieldInfoPtr_Position;
 
-            private static readonly nint FourthFieldInfoPtr;
+            private static readonly nint NativeFieldInfoPtr_ParentMap;
 
             private static readonly nint FifthFieldInfoPtr;
 

@@ -103,7 +103,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(SecondFieldInfoPtr);
+                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedButton);
                     // Reads the stored native pointer. Zero becomes null, and any other value is
                     // wrapped through the object pool.
                     IntPtr ptr = *(IntPtr*)intPtr2;
@@ -112,7 +112,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(SecondFieldInfoPtr);
+                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedButton);
                     // Reference fields are written through the GC write barrier rather than a raw
                     // store, so the native collector keeps track of the new reference. A null
                     // value is stored as a null pointer.
@@ -125,13 +125,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(PositionFieldPtr);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
                     return *(int*)ptr;
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(PositionFieldPtr);
+                    IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
                     *(int*)ptr = value;
                 }
             }
@@ -141,14 +141,14 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(FourthFieldInfoPtr);
+                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap);
                     IntPtr ptr = *(IntPtr*)intPtr2;
                     return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Platform_GameCore_Base>(ptr);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(FourthFieldInfoPtr);
+                    IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap);
                     // Same write barrier rule as SelectedButton. Assigning null clears the parent
                     // reference.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -258,11 +258,11 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
                 NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "GLEzACMhoJxMqQEpNSVZTHyXRxoB");
 
-                SecondFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "UrbpsZBkuyCqFHTkRXYBQoBPbuOXA");
+                NativeFieldInfoPtr_SelectedButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "UrbpsZBkuyCqFHTkRXYBQoBPbuOXA");
 
-                PositionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "vtGYUyNkuCcHKKoHjlcvwUGyKPpv");
+                NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "vtGYUyNkuCcHKKoHjlcvwUGyKPpv");
 
-                FourthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "JTpMXOkwjQtYSuJKpqTKkKaaJMES");
+                NativeFieldInfoPtr_ParentMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "JTpMXOkwjQtYSuJKpqTKkKaaJMES");
 
                 NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "plFTeoZUDTrrJQBbdoZjtkOYGCEN");
 

@@ -94,7 +94,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
 			private static readonly nint NativeFieldInfoPtr_Owner;
 
-			private static readonly nint valueFieldInfoPtr;
+			private static readonly nint NativeFieldInfoPtr_State;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -125,7 +125,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				AxisEnumerator.NativeFieldInfoPtr_CurrentAxis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, "UXmOwHjEmZYkYKvzVbzybMIYkUXJ");
 				AxisEnumerator.NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, "rVxVzbwrJfzvefYHGqbzPuXnBDmf");
 				AxisEnumerator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, "CtYMjXYmlkGwwqfVDOjwxOVcQkdd");
-				AxisEnumerator.valueFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, "WQZpTCgmvtqOUKxodgfsEPCDcNvT");
+				AxisEnumerator.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, "WQZpTCgmvtqOUKxodgfsEPCDcNvT");
 				// Methods are resolved by metadata token rather than by name; the tokens are
 				// consecutive here and must match the loaded assembly exactly, or each wrapper
 				// below invokes the wrong native method.

@@ -24,12 +24,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// The field offset is looked up on each access and added to the native
 					// object's address. The int stored there is read or written directly, and the
 					// getter returns the native value as it stands.
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfoPtr)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 				}
 			}
 		}

@@ -171,7 +171,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             private static readonly IntPtr NativeFieldInfoPtr_Count;
             private static readonly IntPtr NativeFieldInfoPtr_Owner;
             private static readonly IntPtr NativeFieldInfoPtr_Index2;
-            private static readonly IntPtr nativeFlagsFieldPtr;
+            private static readonly IntPtr NativeFieldInfoPtr_Count2;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -218,7 +218,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     IL2CPP.GetIl2CppField(
                         Il2CppClassPointerStore<AxisCollection>
                             .NativeClassPtr, "vHsizMhFAtjrQnCRSpTDAEcEilwFA");
-                nativeFlagsFieldPtr =
+                NativeFieldInfoPtr_Count2 =
                     IL2CPP.GetIl2CppField(
                         Il2CppClassPointerStore<AxisCollection>
                             .NativeClassPtr, "XIwtYMUdqcjKmHurUQVaDNPxLoHw");

@@ -102,15 +102,12 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						// This reads its offset from the handle named nativeFlagsFieldPtr, yet the
-						// value is exposed as an int count; the stored handle decides the field,
-						// not the property name.
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count2);
 						return *(int*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.nativeFlagsFieldPtr);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisCollection.NativeFieldInfoPtr_Count2);
 						*(int*)intPtr = value;
 					}
 				}
