@@ -144,7 +144,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr exc = IntPtr.Zero;
 				var returnVal = IL2CPP.il2cpp_runtime_invoke(InputActionEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (returnVal == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(returnVal);
+				return (returnVal == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(returnVal);
 			}
 		}
 
@@ -176,7 +176,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr exc = IntPtr.Zero;
 				var returnVal = IL2CPP.il2cpp_runtime_invoke(InputActionEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (returnVal == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnVal);
+				return (returnVal == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnVal);
 			}
 		}
 
@@ -192,7 +192,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr exc = IntPtr.Zero;
 			var returnVal = IL2CPP.il2cpp_runtime_invoke(InputActionEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (returnVal == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator<InputAction>>(returnVal);
+			return (returnVal == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator<InputAction>>(returnVal);
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr exc = IntPtr.Zero;
 			var returnVal = IL2CPP.il2cpp_runtime_invoke(InputActionEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (returnVal == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(returnVal);
+			return (returnVal == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(returnVal);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)((IL2CPP.il2cpp_field_get_offset(InputActionEnumerator3.NativeFieldInfoPtr_StoredAction) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
-				return (intPtr == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr);
 			}
 			set
 			{

@@ -35,7 +35,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)((IL2CPP.il2cpp_field_get_offset(InputCategoryEnumerator2.NativeFieldInfoPtr_Target) + (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
-				return (intPtr == (IntPtr)IntPtr.Zero) ? null : Il2CppObjectPool.Get<UserData>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UserData>(intPtr);
 			}
 			set
 			{
