@@ -155,21 +155,12 @@ namespace Rewired.Data
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr value = intPtr;
-					InputAction result;
 					// A zero pointer means the walker has no current action, for example before
 					// the first MoveNext or after the end, and maps to null instead of an empty
 					// wrapper.
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// The pool hands back a managed wrapper for the native pointer, so
-						// repeated reads of the same action may reuse one wrapper.
-						result = Il2CppObjectPool.Get<InputAction>(value);
-					}
-					return result;
+					// The pool hands back a managed wrapper for the native pointer, so
+					// repeated reads of the same action may reuse one wrapper.
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputAction>(value);
 				}
 			}
 
@@ -200,16 +191,7 @@ namespace Rewired.Data
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr value = intPtr;
-					Il2CppSystem.Object result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 			}
 
@@ -225,16 +207,7 @@ namespace Rewired.Data
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
-				Il2CppSystem.Collections.Generic.IEnumerator<InputAction> result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<InputAction>>(value);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<InputAction>>(value);
 			}
 
 			[CallerCount(0)]
@@ -247,16 +220,7 @@ namespace Rewired.Data
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
-				Il2CppSystem.Collections.IEnumerator result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 			}
 
 			/// <summary>
@@ -289,16 +253,7 @@ namespace Rewired.Data
 					// Reference fields hold a raw native pointer; zero maps to null.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator.NativeFieldInfoPtr_Action));
 					IntPtr value = *(IntPtr*)intPtr;
-					InputAction result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<InputAction>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputAction>(value);
 				}
 				set
 				{
@@ -332,16 +287,7 @@ namespace Rewired.Data
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator.NativeFieldInfoPtr_Owner));
 					IntPtr value = *(IntPtr*)intPtr;
-					UserData result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<UserData>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UserData>(value);
 				}
 				set
 				{

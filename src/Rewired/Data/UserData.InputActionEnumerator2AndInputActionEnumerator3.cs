@@ -144,21 +144,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint intPtr2 = num2;
-				InputAction obj;
 				// A zero pointer maps to null rather than a wrapper, so callers must null-check
 				// Current, for example before the first MoveNext or after the end.
-				if (num2 != 0)
-				{
-					// The object pool returns a managed wrapper for the native pointer, so
-					// repeated reads of the same native object need not allocate a new wrapper
-					// each time.
-					obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputAction>(intPtr2);
-				}
-				else
-				{
-					obj = null;
-				}
-				return obj;
+				// The object pool returns a managed wrapper for the native pointer, so
+				// repeated reads of the same native object need not allocate a new wrapper
+				// each time.
+				return num2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputAction>(intPtr2) : null;
 			}
 		}
 
@@ -190,16 +181,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint intPtr2 = num2;
-				Il2CppSystem.Object obj;
-				if (num2 != 0)
-				{
-					obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
-				}
-				else
-				{
-					obj = null;
-				}
-				return obj;
+				return num2 != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
 			}
 		}
 	}
@@ -216,18 +198,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_ParentData));
 				nint intPtr = *(nint*)num;
-				UserData obj;
 				// A zero reference maps to null, so an unset parent is reported as null rather
 				// than as a wrapper around nothing.
-				if (intPtr != 0)
-				{
-					obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UserData>(intPtr);
-				}
-				else
-				{
-					obj = null;
-				}
-				return obj;
+				return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UserData>(intPtr) : null;
 			}
 			set
 			{
@@ -301,16 +274,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_Category));
 				nint intPtr = *(nint*)num;
-				InputCategory obj;
-				if (intPtr != 0)
-				{
-					obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputCategory>(intPtr);
-				}
-				else
-				{
-					obj = null;
-				}
-				return obj;
+				return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputCategory>(intPtr) : null;
 			}
 			set
 			{
@@ -329,16 +293,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// returned wrapper also advances the sequence the native code sees.
 				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UserData.InputActionEnumerator3.NativeFieldInfoPtr_IdEnumerator));
 				nint intPtr = *(nint*)num;
-				Il2CppSystem.Collections.Generic.IEnumerator<int> obj;
-				if (intPtr != 0)
-				{
-					obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(intPtr);
-				}
-				else
-				{
-					obj = null;
-				}
-				return obj;
+				return intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(intPtr) : null;
 			}
 			set
 			{

@@ -113,21 +113,11 @@ namespace Rewired.Data
 				// whether that is itself or a new instance.
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr Pointer = value;
-				Il2CppSystem.Collections.Generic.IEnumerator<InputAction> result;
 				// A zero pointer becomes null rather than a wrapper around address zero, so
 				// callers must check the result for null.
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// The pool returns the existing managed wrapper for this native pointer if one
-					// is already known, so the same object can come back from repeated calls.
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<InputAction>>(Pointer);
-				}
-				return result;
+				// The pool returns the existing managed wrapper for this native pointer if one
+				// is already known, so the same object can come back from repeated calls.
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<InputAction>>(value);
 			}
 			
 			[CallerCount(0)]
@@ -139,17 +129,7 @@ namespace Rewired.Data
 				// and the same exception check.
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UserData.InputActionEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr Pointer = value;
-				Il2CppSystem.Collections.IEnumerator result;
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(Pointer);
-				}
-				return result;
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 			}
 			
 			/// <summary>
@@ -183,16 +163,7 @@ namespace Rewired.Data
 					// Reads the stored object reference. A zero value maps to null.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentAction);
 					IntPtr value = *(IntPtr*)intPtr;
-					InputAction result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<InputAction>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputAction>(value);
 				}
 				set
 				{
@@ -222,16 +193,7 @@ namespace Rewired.Data
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 					IntPtr value = *(IntPtr*)intPtr;
-					UserData result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<UserData>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UserData>(value);
 				}
 				set
 				{
@@ -303,16 +265,7 @@ namespace Rewired.Data
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category);
 					IntPtr value = *(IntPtr*)intPtr;
-					InputCategory result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<InputCategory>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputCategory>(value);
 				}
 				set
 				{
@@ -328,16 +281,7 @@ namespace Rewired.Data
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IndexEnumerator);
 					IntPtr value = *(IntPtr*)intPtr;
-					Il2CppSystem.Collections.Generic.IEnumerator<int> result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(value);
 				}
 				set
 				{

@@ -55,18 +55,9 @@ namespace Rewired.Data
 					// The field holds a raw native object pointer; a zero pointer becomes null
 					// rather than a wrapper around nothing.
 					IntPtr value = *(IntPtr*)intPtr;
-					global::Il2CppSystem.Collections.Generic.IEnumerator<int> result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Il2CppObjectPool hands back a managed wrapper for the native pointer, so
-						// callers get an object of the interface type rather than a raw address.
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<int>>(value);
-					}
-					return result;
+					// Il2CppObjectPool hands back a managed wrapper for the native pointer, so
+					// callers get an object of the interface type rather than a raw address.
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<int>>(value);
 				}
 				set
 				{
@@ -204,18 +195,9 @@ namespace Rewired.Data
 					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UserData.IntCursor.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr value = obj;
-					global::Il2CppSystem.Object result;
 					// A zero result means no current object and maps to null instead of a pooled
 					// wrapper.
-					if (obj == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
-					}
-					return result;
+					return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
 				}
 			}
 
@@ -229,16 +211,7 @@ namespace Rewired.Data
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.IntCursor.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
-				global::Il2CppSystem.Collections.Generic.IEnumerator<string> result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<string>>(value);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<string>>(value);
 			}
 
 			[CallerCount(0)]
@@ -251,16 +224,7 @@ namespace Rewired.Data
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.IntCursor.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
-				global::Il2CppSystem.Collections.IEnumerator result;
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(value);
-				}
-				return result;
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(value);
 			}
 
 			/// <summary>
@@ -326,16 +290,7 @@ namespace Rewired.Data
 					// field is unset.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.IntCursor.ownerFieldPtr));
 					IntPtr value = *(IntPtr*)intPtr;
-					global::Rewired.Data.UserData result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<global::Rewired.Data.UserData>(value);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.Data.UserData>(value);
 				}
 				set
 				{

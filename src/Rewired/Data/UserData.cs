@@ -162,19 +162,10 @@ public sealed partial class UserData : global::Il2CppSystem.Object
             // wrapper, so callers must handle a null delegate when the native side never assigned
             // one.
             IntPtr nativePointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.NativeFieldInfoPtr_containsActionDelegate));
-            Il2CppSystem.Func<global::System.Int32, global::System.Boolean> result;
-            if (nativePointer == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                // The object pool returns a managed wrapper around the existing native delegate
-                // rather than building a new one, so the wrapper and the field refer to the same
-                // native object.
-                result = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::System.Int32, global::System.Boolean>>(nativePointer);
-            }
-            return result;
+            // The object pool returns a managed wrapper around the existing native delegate
+            // rather than building a new one, so the wrapper and the field refer to the same
+            // native object.
+            return nativePointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::System.Int32, global::System.Boolean>>(nativePointer);
         }
         set
         {

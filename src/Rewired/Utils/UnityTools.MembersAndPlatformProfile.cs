@@ -31,17 +31,8 @@ namespace Rewired.Utils
                 // pointer.
                 IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_UnityVersionRef, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                UnityTools.UnityVersionClass result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // The pool hands back a managed wrapper for the native object.
-                    result = Il2CppObjectPool.Get<UnityTools.UnityVersionClass>(intPtr2);
-                }
-                return result;
+                // The pool hands back a managed wrapper for the native object.
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityTools.UnityVersionClass>(intPtr2);
             }
             set {
                 // Assigning null stores a zero pointer into the native static field.
@@ -210,16 +201,7 @@ namespace Rewired.Utils
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_ExternalTools, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                Rewired.Utils.Interfaces.IExternalTools result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Rewired.Utils.Interfaces.IExternalTools>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Interfaces.IExternalTools>(intPtr2);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_ExternalTools, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -231,16 +213,7 @@ namespace Rewired.Utils
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(UnityTools.NativeFieldInfoPtr_AndroidFallbackHelper, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                Rewired.Interfaces.IAndroidFallbackPlatformHelper result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Rewired.Interfaces.IAndroidFallbackPlatformHelper>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IAndroidFallbackPlatformHelper>(intPtr2);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(UnityTools.NativeFieldInfoPtr_AndroidFallbackHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -271,17 +244,8 @@ namespace Rewired.Utils
             // leaves the return value undefined.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
-            AnimationCurve result;
             // A null original or a native null result comes back as null, not as an empty curve.
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<AnimationCurve>(intPtr3);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimationCurve>(intPtr3);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 74292, XrefRangeEnd = 74293, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

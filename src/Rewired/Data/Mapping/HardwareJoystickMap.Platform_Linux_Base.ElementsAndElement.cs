@@ -133,21 +133,12 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 						global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr ptr2 = intPtr2;
-						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button button;
 						// A zero pointer maps to null and not to a wrapper around address zero,
 						// which would fail on its first use.
-						if (intPtr2 == (IntPtr)0)
-						{
-							button = null;
-						}
-						else
-						{
-							// The object pool hands back the cached wrapper for this native
-							// pointer where one exists, so the same native button keeps reference
-							// identity across calls.
-							button = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>(ptr2);
-						}
-						return button;
+						// The object pool hands back the cached wrapper for this native
+						// pointer where one exists, so the same native button keeps reference
+						// identity across calls.
+						return intPtr2 == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>(ptr2);
 					}
 				}
 				
@@ -201,16 +192,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr ptr2 = intPtr2;
-					global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button> ienumerator_1;
-					if (intPtr2 == (IntPtr)0)
-					{
-						ienumerator_1 = null;
-					}
-					else
-					{
-						ienumerator_1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>>(ptr2);
-					}
-					return ienumerator_1;
+					return intPtr2 == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>>(ptr2);
 				}
 				
 				[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -223,16 +205,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr ptr2 = intPtr2;
-					global::Il2CppSystem.Collections.IEnumerator ienumerator;
-					if (intPtr2 == (IntPtr)0)
-					{
-						ienumerator = null;
-					}
-					else
-					{
-						ienumerator = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(ptr2);
-					}
-					return ienumerator;
+					return intPtr2 == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(ptr2);
 				}
 				
 				/// <summary>
@@ -273,16 +246,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					{
 						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_SelectedButton);
 						IntPtr ptr2 = *(IntPtr*)ptr;
-						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button button;
-						if (ptr2 == (IntPtr)0)
-						{
-							button = null;
-						}
-						else
-						{
-							button = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>(ptr2);
-						}
-						return button;
+						return ptr2 == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Button>(ptr2);
 					}
 					set
 					{
@@ -325,16 +289,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					{
 						IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements.ButtonEnumerator.NativeFieldInfoPtr_ElementGroup);
 						IntPtr ptr2 = *(IntPtr*)ptr;
-						global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements elements;
-						if (ptr2 == (IntPtr)0)
-						{
-							elements = null;
-						}
-						else
-						{
-							elements = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements>(ptr2);
-						}
-						return elements;
+						return ptr2 == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Elements>(ptr2);
 					}
 					set
 					{

@@ -178,22 +178,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr2 = returnedPtr;
-					HardwareJoystickMap.Platform_OSX_Base.Axis result;
 					// A null native result maps to a managed null instead of a wrapper, so Current
 					// is null before the first MoveNext or after the end if the native side leaves
 					// it unset.
-					if (returnedPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// The object pool hands back a wrapper for the native pointer, so reading
-						// Current twice for the same element does not need the caller to track
-						// wrappers.
-						result = Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base.Axis>(intPtr2);
-					}
-					return result;
+					// The object pool hands back a wrapper for the native pointer, so reading
+					// Current twice for the same element does not need the caller to track
+					// wrappers.
+					return returnedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base.Axis>(intPtr2);
 				}
 			}
 
@@ -218,16 +209,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr2 = returnedPtr;
-					Il2CppSystem.Object result;
-					if (returnedPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
-					}
-					return result;
+					return returnedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 
@@ -244,16 +226,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = returnedPtr;
-				Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_OSX_Base.Axis> result;
-				if (returnedPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_OSX_Base.Axis>>(intPtr2);
-				}
-				return result;
+				return returnedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_OSX_Base.Axis>>(intPtr2);
 			}
 
 			[CallerCount(0)]
@@ -265,16 +238,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = returnedPtr;
-				Il2CppSystem.Collections.IEnumerator result;
-				if (returnedPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
-				}
-				return result;
+				return returnedPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 
 			/// <summary>
@@ -307,16 +271,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// The field holds a native object reference, read as a pointer-sized value and
 					// wrapped only when non-zero.
 					nint intPtr = *(nint*)num;
-					HardwareJoystickMap.Platform_OSX_Base.Axis result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base.Axis>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base.Axis>(intPtr);
 				}
 				set
 				{
@@ -351,16 +306,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				{
 					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AxisEnumerator.NativeFieldInfoPtr_Owner));
 					nint intPtr = *(nint*)num;
-					HardwareJoystickMap.Platform_OSX_Base result;
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base>(intPtr);
-					}
-					return result;
+					return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareJoystickMap.Platform_OSX_Base>(intPtr);
 				}
 				set
 				{

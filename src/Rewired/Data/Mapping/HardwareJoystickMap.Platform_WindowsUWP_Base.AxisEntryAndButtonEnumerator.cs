@@ -45,20 +45,11 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// Reads the raw native pointer at the field's runtime offset inside this
 					// object; the offset is looked up on every access, not cached.
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(linkedAxisFieldPtr));
-					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis result;
 					// A zero pointer means the native field holds no object, so null is returned
 					// instead of asking the object pool for a wrapper.
-					if (intPtr == (IntPtr)0)
-					{
-						result = null;
-					}
-					else
-					{
-						// The pool returns a managed wrapper for the native object at this
-						// address.
-						result = Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis>(intPtr);
-					}
-					return result;
+					// The pool returns a managed wrapper for the native object at this
+					// address.
+					return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis>(intPtr);
 				}
 				set
 				{
@@ -89,16 +80,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlatform));
-					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base result;
-					if (intPtr == (IntPtr)0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base>(intPtr);
-					}
-					return result;
+					return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base>(intPtr);
 				}
 				set
 				{
@@ -237,18 +219,9 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// object, which returns an object reference rather than a boxed value.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button result;
 					// A zero result maps to null, so Current can be null, for example before the
 					// first MoveNext or after the end, depending on the native implementation.
-					if (intPtr == (IntPtr)0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button>(intPtr);
-					}
-					return result;
+					return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button>(intPtr);
 				}
 			}
 
@@ -276,16 +249,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 					// Il2CppSystem.Object and must be cast by the caller.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					global::Il2CppSystem.Object result;
-					if (intPtr == (IntPtr)0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr);
-					}
-					return result;
+					return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -299,16 +263,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				// this same object or a new one; either way it is wrapped through the object pool.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button> result;
-				if (intPtr == (IntPtr)0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button>>(intPtr);
-				}
-				return result;
+				return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button>>(intPtr);
 			}
 
 			[CallerCount(0)]
@@ -321,16 +276,7 @@ public sealed partial class HardwareJoystickMap : global::UnityEngine.Scriptable
 				// interface.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				global::Il2CppSystem.Collections.IEnumerator result;
-				if (intPtr == (IntPtr)0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr);
-				}
-				return result;
+				return intPtr == (IntPtr)0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 
 			/// <summary>

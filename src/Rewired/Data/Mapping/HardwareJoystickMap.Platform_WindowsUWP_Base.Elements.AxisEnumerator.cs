@@ -22,20 +22,11 @@ namespace Rewired.Data.Mapping
 						// object itself must be live, or the NotNull conversion throws before any
 						// memory is read.
 						IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.NativeFieldInfoPtr_buttons));
-						Il2CppReferenceArray<HardwareJoystickMap.Platform_WindowsUWP_Base.Button> result;
 						// A zero pointer means the native array was never assigned, so callers get
 						// null instead of a wrapper around address zero.
-						if (num == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							// The pool returns a managed wrapper over the same native array, so
-							// element writes through it change game memory directly.
-							result = Il2CppObjectPool.Get<Il2CppReferenceArray<HardwareJoystickMap.Platform_WindowsUWP_Base.Button>>(num);
-						}
-						return result;
+						// The pool returns a managed wrapper over the same native array, so
+						// element writes through it change game memory directly.
+						return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<HardwareJoystickMap.Platform_WindowsUWP_Base.Button>>(num);
 					}
 					set
 					{

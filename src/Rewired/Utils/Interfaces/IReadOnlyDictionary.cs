@@ -57,17 +57,8 @@ public class IReadOnlyDictionary<TKey, TValue> : Il2CppObjectBase
 			// A native exception is raised as a managed one before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			ICollection<TKey> result;
 			// A native null comes back as null, not as a wrapper around zero.
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<ICollection<TKey>>(intPtr3);
-			}
-			return result;
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICollection<TKey>>(intPtr3);
 		}
 	}
 
@@ -81,16 +72,7 @@ public class IReadOnlyDictionary<TKey, TValue> : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_ICollection_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			ICollection<TValue> result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<ICollection<TValue>>(intPtr3);
-			}
-			return result;
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICollection<TValue>>(intPtr3);
 		}
 	}
 

@@ -39,18 +39,9 @@ public sealed partial class SerializedObject : Il2CppSystem.Object
                 // before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
-                Il2CppSystem.Collections.Generic.List<XmlAttribute> result;
                 // A zero return means the native getter produced null; only a non-zero pointer is
                 // wrapped through the object pool.
-                if (intPtr != IntPtr.Zero)
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<XmlAttribute>>(intPtr2);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<XmlAttribute>>(intPtr2) : null;
             }
         }
 
@@ -96,16 +87,7 @@ public sealed partial class SerializedObject : Il2CppSystem.Object
                 // wrapper.
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttributeList);
                 IntPtr intPtr = *(IntPtr*)obj;
-                Il2CppSystem.Collections.Generic.List<XmlAttribute> result;
-                if (intPtr != IntPtr.Zero)
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<XmlAttribute>>(intPtr);
-                }
-                else
-                {
-                    result = null;
-                }
-                return result;
+                return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<XmlAttribute>>(intPtr) : null;
             }
             set
             {
