@@ -184,7 +184,7 @@ namespace Rewired {
 				NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664576);
 				NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664577);
 				NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664578);
-				// The handles ControllerTemplateElement.cs declares name the same field and methods, in the same order.
+				// The handles ControllerTemplate.ControllerTemplateElement.Native.cs declares name the same field and methods, in the same order.
 				NativeFieldInfoPtr_Metadata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "SFuZRbMDyLDFJlOKuOdzlpeAtTNe");
 				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_ControllerTemplateElementList_IList_1_TargetBinding_ControllerTemplateMetadata_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664552);
 				NativeMethodInfoPtr_get_AxisValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664553);

@@ -244,7 +244,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664623);
             NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664624);
             NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, 100664625);
-            // The handles ControllerTemplate.8.cs declares name the same fields and constructors, in the same order.
+            // The handles ControllerTemplate.PoseRotationAndPressElements.cs declares name the same fields and constructors, in the same order.
             NativeJoystickFieldA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ejnpSHvRWlggAisTgJNPEaVvNJgR");
             NativeJoystickFieldB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "spOnidtCnAtrSYKjcGgperqmdnZf");
             NativeJoystickFieldC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "IVOypzqBqMoqJTsUJJWHhrwKaNtH");

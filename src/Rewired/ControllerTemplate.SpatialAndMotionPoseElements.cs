@@ -46,7 +46,7 @@ namespace Rewired
                 NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, 100664597);
                 NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, 100664598);
                 NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, 100664599);
-                // The handles ControllerTemplate.6.cs declares name the same fields and constructor, in the same order.
+                // The handles ControllerTemplate.TemplateElementAndAxisSetBase.cs declares name the same fields and constructor, in the same order.
                 firstFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "XWmUbqQyznvLpCUOSXACmtoPKlAc");
                 secondFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "fIEJYNLdxdUDnfhyuiMQJORVYEWF");
                 thirdFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "DFXCKEFNcuTISaGszLcZDNgSTiPYA");
