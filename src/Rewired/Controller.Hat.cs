@@ -307,7 +307,7 @@ public partial class Controller : Il2CppSystem.Object
 				int result = default(int);
 				// This reads four bytes into the local. The native field must be a 32-bit integer,
 				// or the value will be wrong.
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FirstStaticInt, &result);
 				return result;
 			}
 		}
@@ -317,7 +317,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SecondStaticInt, &result);
 				return result;
 			}
 		}
@@ -327,7 +327,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ThirdStaticInt, &result);
 				return result;
 			}
 		}
@@ -337,7 +337,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FourthStaticInt, &result);
 				return result;
 			}
 		}
@@ -347,7 +347,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FifthStaticInt, &result);
 				return result;
 			}
 		}
@@ -357,7 +357,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SixthStaticInt, &result);
 				return result;
 			}
 		}
@@ -367,7 +367,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SeventhStaticInt, &result);
 				return result;
 			}
 		}
@@ -377,7 +377,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_EighthStaticInt, &result);
 				return result;
 			}
 		}
@@ -387,28 +387,28 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_NinthStaticInt, &result);
 				return result;
 			}
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB;
+		private static readonly IntPtr NativeFieldInfoPtr_FirstStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF;
+		private static readonly IntPtr NativeFieldInfoPtr_SecondStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF;
+		private static readonly IntPtr NativeFieldInfoPtr_ThirdStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr;
+		private static readonly IntPtr NativeFieldInfoPtr_FourthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA;
+		private static readonly IntPtr NativeFieldInfoPtr_FifthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK;
+		private static readonly IntPtr NativeFieldInfoPtr_SixthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA;
+		private static readonly IntPtr NativeFieldInfoPtr_SeventhStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh;
+		private static readonly IntPtr NativeFieldInfoPtr_EighthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj;
+		private static readonly IntPtr NativeFieldInfoPtr_NinthStaticInt;
 
 		private static readonly IntPtr NativeFieldInfoPtr_WfQtZUNpOeUKSjPxfUdLBShrqpgf;
 
@@ -466,15 +466,15 @@ public partial class Controller : Il2CppSystem.Object
 			// Field handles are looked up by their exact native names. If a name does not match
 			// the running game, the handle is not valid and the matching static getter cannot read
 			// a real value.
-			Controller.Hat.NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "BnLSROYljvtLfiMXXwkphgQkTCB");
-			Controller.Hat.NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "UTuiofACyXmIXQLTcEjyEgJOFowF");
-			Controller.Hat.NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "lzNwzSmDbYbZWdPRNXrNXLJATxzF");
-			Controller.Hat.NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ZqVQGHpMBqwZHzACoUUcZGdxsYqr");
-			Controller.Hat.NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "rfVCfoipufoqDEavpRksOPBBwQJoA");
-			Controller.Hat.NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "EozhvOfpiHhYqxcceLDJbRtbYBgK");
-			Controller.Hat.NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "AlvtkbjkmDchdHBHdOQwPUPoaMPGA");
-			Controller.Hat.NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "TLMolpfwGlADbqnkDvQRSFOLBGyh");
-			Controller.Hat.NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ljeldigXSYeZGymAXuiGRgoJNeAj");
+			Controller.Hat.NativeFieldInfoPtr_FirstStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "BnLSROYljvtLfiMXXwkphgQkTCB");
+			Controller.Hat.NativeFieldInfoPtr_SecondStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "UTuiofACyXmIXQLTcEjyEgJOFowF");
+			Controller.Hat.NativeFieldInfoPtr_ThirdStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "lzNwzSmDbYbZWdPRNXrNXLJATxzF");
+			Controller.Hat.NativeFieldInfoPtr_FourthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ZqVQGHpMBqwZHzACoUUcZGdxsYqr");
+			Controller.Hat.NativeFieldInfoPtr_FifthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "rfVCfoipufoqDEavpRksOPBBwQJoA");
+			Controller.Hat.NativeFieldInfoPtr_SixthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "EozhvOfpiHhYqxcceLDJbRtbYBgK");
+			Controller.Hat.NativeFieldInfoPtr_SeventhStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "AlvtkbjkmDchdHBHdOQwPUPoaMPGA");
+			Controller.Hat.NativeFieldInfoPtr_EighthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "TLMolpfwGlADbqnkDvQRSFOLBGyh");
+			Controller.Hat.NativeFieldInfoPtr_NinthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ljeldigXSYeZGymAXuiGRgoJNeAj");
 			// These field handles are looked up here, but none of the getters shown read them.
 			Controller.Hat.NativeFieldInfoPtr_WfQtZUNpOeUKSjPxfUdLBShrqpgf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "WfQtZUNpOeUKSjPxfUdLBShrqpgf");
 			Controller.Hat.NativeFieldInfoPtr_uFoOsLDSySapZJlCBELxdAFeNqKD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "uFoOsLDSySapZJlCBELxdAFeNqKD");
