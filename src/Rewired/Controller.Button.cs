@@ -32,15 +32,15 @@ namespace Rewired
 
                 public partial class ButtonRecorderFields : Controller.Element.ElementBase.ElementBaseState
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA;
-                    private static readonly IntPtr NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG;
+                    private static readonly IntPtr NativeFieldInfoPtr_StateRecorder;
+                    private static readonly IntPtr NativeFieldInfoPtr_Tracker;
 
                     static ButtonRecorderFields()
                     {
                         Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button.ButtonRecorders>.NativeClassPtr, "ButtonRecorderFields");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr);
-                        NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "VyEfovIRYXHvPWSsIRaFQNENUWnLA");
-                        NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "ixUEdNrHqLkrtpWttNvxSWnsyWmG");
+                        NativeFieldInfoPtr_StateRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "VyEfovIRYXHvPWSsIRaFQNENUWnLA");
+                        NativeFieldInfoPtr_Tracker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonRecorders.ButtonRecorderFields>.NativeClassPtr, "ixUEdNrHqLkrtpWttNvxSWnsyWmG");
                     }
 
                     public ButtonRecorderFields(IntPtr pointer) : base(pointer)
@@ -54,7 +54,7 @@ namespace Rewired
                         // Il2CppObjectPool rather than built anew.
                         get
                         {
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateRecorder);
                             var __value = *(IntPtr*)ptr;
                             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ButtonStateRecorder>(__value);
                         }
@@ -64,7 +64,7 @@ namespace Rewired
                         set
                         {
                             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            var __field_ptr = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VyEfovIRYXHvPWSsIRaFQNENUWnLA);
+                            var __field_ptr = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateRecorder);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, __field_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -74,7 +74,7 @@ namespace Rewired
                         // pooled wrapper for the native object is returned.
                         get
                         {
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tracker);
                             var __value = *(IntPtr*)ptr;
                             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerState>(__value);
                         }
@@ -83,7 +83,7 @@ namespace Rewired
                         set
                         {
                             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            var __field_ptr = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ixUEdNrHqLkrtpWttNvxSWnsyWmG);
+                            var __field_ptr = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tracker);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, __field_ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
