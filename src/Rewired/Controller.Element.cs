@@ -13,29 +13,29 @@ namespace Rewired
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_type;
 
-			private static readonly IntPtr NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz;
+			private static readonly IntPtr NativeFieldInfoPtr_LoopSetting;
 
 			private static readonly IntPtr nativeIndexField;
 
-			private static readonly IntPtr NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy;
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-			private static readonly IntPtr NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ;
+			private static readonly IntPtr NativeFieldInfoPtr_Order;
 
-			private static readonly IntPtr NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA;
+			private static readonly IntPtr NativeFieldInfoPtr_Group;
 
-			private static readonly IntPtr NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA;
+			private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
 			static Element()
 			{
 				Il2CppClassPointerStore<Controller.Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Element");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr);
 				Controller.Element.NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "type");
-				Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gZoRGNpszOBpcXThJGDvfEMiCsAz");
+				Controller.Element.NativeFieldInfoPtr_LoopSetting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gZoRGNpszOBpcXThJGDvfEMiCsAz");
 				Controller.Element.nativeIndexField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "index");
-				Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "KgAnRNqJUXqjagOUNYminluGrsiy");
-				Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "rYSHswdqNJBycTTcKYCJjllcqKPJ");
-				Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "CUfodCTqHFcGyhampNhGmAlFKEhOA");
-				Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "iBAFsPPnBpEJCHNZFRUIldzWCRSbA");
+				Controller.Element.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "KgAnRNqJUXqjagOUNYminluGrsiy");
+				Controller.Element.NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "rYSHswdqNJBycTTcKYCJjllcqKPJ");
+				Controller.Element.NativeFieldInfoPtr_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "CUfodCTqHFcGyhampNhGmAlFKEhOA");
+				Controller.Element.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "iBAFsPPnBpEJCHNZFRUIldzWCRSbA");
 			}
 
 			public Element(IntPtr pointer) : base(pointer)
@@ -66,7 +66,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_LoopSetting));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					Controller.Element.ElementBase result;
 					// A zero pointer in the native field maps to null instead of a wrapper, so
@@ -90,7 +90,7 @@ namespace Rewired
 					// Reference fields are written through the GC write barrier rather than a raw
 					// pointer store, so the collector tracks the new reference; a plain store
 					// could let the target be collected while still referenced.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_LoopSetting)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -114,7 +114,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Owner));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					Controller result;
 					if (objectPointer == IntPtr.Zero)
@@ -132,7 +132,7 @@ namespace Rewired
 					IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Same barrier rule as the other reference setters; a null value is written as
 					// a zero pointer, clearing the owner.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -140,12 +140,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Order));
 					return *(int*)fieldAddress;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Order)) = value;
 				}
 			}
 
@@ -153,7 +153,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Group));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					Controller.CompoundElement result;
 					if (objectPointer == IntPtr.Zero)
@@ -171,7 +171,7 @@ namespace Rewired
 					IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Written through the write barrier like the other reference fields; assigning
 					// null clears the group link.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -183,12 +183,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_IsActive));
 					return *(bool*)fieldAddress;
 				}
 				set
 				{
-					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA)) = value;
+					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_IsActive)) = value;
 				}
 			}
 
