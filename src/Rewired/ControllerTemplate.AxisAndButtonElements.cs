@@ -28,7 +28,7 @@ namespace Rewired
                     // The field address is the native object's base pointer plus the field's
                     // runtime offset. The offset is looked up on every access, so a wrapper can
                     // never read a stale position.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerTemplateElement.NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerTemplateElement.NativeFieldInfoPtr_Children));
                     // The field holds a raw object pointer, read without a barrier. Zero means the
                     // element has no children list.
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -49,7 +49,7 @@ namespace Rewired
                     // The store goes through the GC write barrier so the collector records the new
                     // reference. A plain pointer write into the native object could leave the
                     // referenced list untracked. A null value writes zero, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerTemplateElement.NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ControllerTemplateElement.NativeFieldInfoPtr_Children)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -284,7 +284,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception_ = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_Metadata_Protected_get_AxisNameLocalizerSourceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
                     IntPtr intPtr2 = intPtr;
                     ControllerTemplateMetadata metadata;
@@ -312,7 +312,7 @@ namespace Rewired
                 // A reference-type argument is passed as the object pointer itself, not unboxed.
                 array[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
                 // The method is static, so zero is passed as the instance.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, IntPtr.Zero, (void**)array, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, IntPtr.Zero, (void**)array, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
             }

@@ -14,7 +14,7 @@ namespace Rewired {
 					// The getter takes no arguments, hence the null argument array. A native
 					// exception is reported through the exception out-value instead of being
 					// thrown across the boundary.
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gfkFrlKeYigPYNOMGpAFYHZuSDYN_Public_get_Single_0, thisPtr, (void**)null, ref exception);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Weight_Public_get_Single_0, thisPtr, (void**)null, ref exception);
 					// Must run before ret is touched. When the native call throws, ret carries no
 					// boxed result and unboxing it would read invalid memory.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -28,7 +28,7 @@ namespace Rewired {
 				get {
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FvqHTmeNCTAZnCsWoPzMRIINJVOFA_Public_get_Single_0, thisPtr, (void**)null, ref exception);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scale_Public_get_Single_0, thisPtr, (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(float*)IL2CPP.il2cpp_object_unbox(ret);
 				}
@@ -38,7 +38,7 @@ namespace Rewired {
 				get {
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZCjKNnljepfSHYxLKVNAsXNcqCYm_Public_get_Boolean_0, thisPtr, (void**)null, ref exception);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_get_Boolean_0, thisPtr, (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// Same pattern as the float getters, but one bool is read from the box.
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
@@ -49,7 +49,7 @@ namespace Rewired {
 				get {
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eyCMvZxNGgtMEecpPxCfqkcTQcTs_Public_get_Boolean_0, thisPtr, (void**)null, ref exception);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsVisible_Public_get_Boolean_0, thisPtr, (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 				}
@@ -133,14 +133,14 @@ namespace Rewired {
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe;
+			private static readonly IntPtr NativeFieldInfoPtr_Children;
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_smFerTUgMidkgqEycQsjiJLyrhyp_IList_1_zgnAblWiRiJKyFRXcAAWZFwqldfR_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
-			private static readonly IntPtr NativeMethodInfoPtr_gfkFrlKeYigPYNOMGpAFYHZuSDYN_Public_get_Single_0;
-			private static readonly IntPtr NativeMethodInfoPtr_FvqHTmeNCTAZnCsWoPzMRIINJVOFA_Public_get_Single_0;
-			private static readonly IntPtr NativeMethodInfoPtr_ZCjKNnljepfSHYxLKVNAsXNcqCYm_Public_get_Boolean_0;
-			private static readonly IntPtr NativeMethodInfoPtr_eyCMvZxNGgtMEecpPxCfqkcTQcTs_Public_get_Boolean_0;
-			private static readonly IntPtr NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0;
-			private static readonly IntPtr NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Weight_Public_get_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Scale_Public_get_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Public_get_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsVisible_Public_get_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Metadata_Protected_get_AxisNameLocalizerSourceWrapper_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
 
 			/// <summary>
 			/// Runs once, before this type is first used, so every getter below can rely on the
@@ -154,14 +154,14 @@ namespace Rewired {
 				// Runs the native class's static initializer before any of its methods can be
 				// invoked through the getters.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr);
-				NativeFieldInfoPtr_SFuZRbMDyLDFJlOKuOdzlpeAtTNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "SFuZRbMDyLDFJlOKuOdzlpeAtTNe");
+				NativeFieldInfoPtr_Children = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "SFuZRbMDyLDFJlOKuOdzlpeAtTNe");
 				// Methods are found by metadata token, not by name, so each token must match the
 				// loaded native assembly. A mismatch would bind a getter to a different method.
 				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_smFerTUgMidkgqEycQsjiJLyrhyp_IList_1_zgnAblWiRiJKyFRXcAAWZFwqldfR_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664552);
-				NativeMethodInfoPtr_gfkFrlKeYigPYNOMGpAFYHZuSDYN_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664553);
-				NativeMethodInfoPtr_FvqHTmeNCTAZnCsWoPzMRIINJVOFA_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664554);
-				NativeMethodInfoPtr_ZCjKNnljepfSHYxLKVNAsXNcqCYm_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664555);
-				NativeMethodInfoPtr_eyCMvZxNGgtMEecpPxCfqkcTQcTs_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664556);
+				NativeMethodInfoPtr_Weight_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664553);
+				NativeMethodInfoPtr_Scale_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664554);
+				NativeMethodInfoPtr_IsEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664555);
+				NativeMethodInfoPtr_IsVisible_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664556);
 				NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_positiveDescriptiveName_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664557);
 				NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_negativeDescriptiveName_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664558);
 				NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_value_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664559);
@@ -182,8 +182,8 @@ namespace Rewired {
 				NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664574);
 				NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664575);
 				NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664576);
-				NativeMethodInfoPtr_BKffpSagwntCkLTARSDrwzurvZmh_Protected_get_WQwwqtFBFmHLiHYvQboQBvmHQPUzB_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664577);
-				NativeMethodInfoPtr_FehFFuzyNjbgFljwmGrvEYKMrCEvA_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664578);
+				NativeMethodInfoPtr_Metadata_Protected_get_AxisNameLocalizerSourceWrapper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664577);
+				NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664578);
 				// The handles ControllerTemplate.ControllerTemplateElement.Native.cs declares name the same field and methods, in the same order.
 				NativeFieldInfoPtr_Metadata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "SFuZRbMDyLDFJlOKuOdzlpeAtTNe");
 				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_ControllerTemplateElementList_IList_1_TargetBinding_ControllerTemplateMetadata_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664552);
