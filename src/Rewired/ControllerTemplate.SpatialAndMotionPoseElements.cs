@@ -20,10 +20,10 @@ namespace Rewired
         {
             public SpatialTemplateElement(IntPtr pointer) : base(pointer) { }
 
-            private static readonly IntPtr NativeFieldInfoPtr_XWmUbqQyznvLpCUOSXACmtoPKlAc;
-            private static readonly IntPtr NativeFieldInfoPtr_fIEJYNLdxdUDnfhyuiMQJORVYEWF;
-            private static readonly IntPtr NativeFieldInfoPtr_DFXCKEFNcuTISaGszLcZDNgSTiPYA;
-            private static readonly IntPtr NativeFieldInfoPtr_IhMEvGxNLcDuMBykKIvquiNUzPoE;
+            private static readonly IntPtr NativeFieldInfoPtr_StickSlot1;
+            private static readonly IntPtr NativeFieldInfoPtr_StickSlot2;
+            private static readonly IntPtr NativeFieldInfoPtr_StickSlot3;
+            private static readonly IntPtr NativeFieldInfoPtr_StickSlot4;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0;
 
             static SpatialTemplateElement()
@@ -34,10 +34,10 @@ namespace Rewired
                 // Runs the native static initializer before any static field is read, so the slot
                 // getters below see initialized values.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr);
-                NativeFieldInfoPtr_XWmUbqQyznvLpCUOSXACmtoPKlAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "XWmUbqQyznvLpCUOSXACmtoPKlAc");
-                NativeFieldInfoPtr_fIEJYNLdxdUDnfhyuiMQJORVYEWF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "fIEJYNLdxdUDnfhyuiMQJORVYEWF");
-                NativeFieldInfoPtr_DFXCKEFNcuTISaGszLcZDNgSTiPYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "DFXCKEFNcuTISaGszLcZDNgSTiPYA");
-                NativeFieldInfoPtr_IhMEvGxNLcDuMBykKIvquiNUzPoE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "IhMEvGxNLcDuMBykKIvquiNUzPoE");
+                NativeFieldInfoPtr_StickSlot1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "XWmUbqQyznvLpCUOSXACmtoPKlAc");
+                NativeFieldInfoPtr_StickSlot2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "fIEJYNLdxdUDnfhyuiMQJORVYEWF");
+                NativeFieldInfoPtr_StickSlot3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "DFXCKEFNcuTISaGszLcZDNgSTiPYA");
+                NativeFieldInfoPtr_StickSlot4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, "IhMEvGxNLcDuMBykKIvquiNUzPoE");
                 // Methods are looked up by metadata token rather than by name; each token must
                 // match the loaded native assembly or the lookup yields a wrong or missing method.
                 NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpatialTemplateElement>.NativeClassPtr, 100664594);
@@ -157,7 +157,7 @@ namespace Rewired
                     int value;
                     // Copies the field's value into the local through its address; the field info
                     // pointer is set in the static constructor.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XWmUbqQyznvLpCUOSXACmtoPKlAc, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StickSlot1, &value);
                     return value;
                 }
             }
@@ -167,7 +167,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fIEJYNLdxdUDnfhyuiMQJORVYEWF, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StickSlot2, &value);
                     return value;
                 }
             }
@@ -177,7 +177,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DFXCKEFNcuTISaGszLcZDNgSTiPYA, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StickSlot3, &value);
                     return value;
                 }
             }
@@ -187,7 +187,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IhMEvGxNLcDuMBykKIvquiNUzPoE, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StickSlot4, &value);
                     return value;
                 }
             }

@@ -154,7 +154,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 int result;
                 // Copies the native static int directly into the local; the field handle comes
                 // from the static constructor, so it is valid only after that has run.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ejnpSHvRWlggAisTgJNPEaVvNJgR, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueOne, &result);
                 return result;
             }
         }
@@ -164,7 +164,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_spOnidtCnAtrSYKjcGgperqmdnZf, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueTwo, &result);
                 return result;
             }
         }
@@ -174,7 +174,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IVOypzqBqMoqJTsUJJWHhrwKaNtH, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueThree, &result);
                 return result;
             }
         }
@@ -184,7 +184,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BrFSCQiDyyQBWiuwxOlnNvbsYNf, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueFour, &result);
                 return result;
             }
         }
@@ -194,7 +194,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ipodvPiIYZkQcANFSgyFFsIrQcdQ, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueFive, &result);
                 return result;
             }
         }
@@ -204,17 +204,17 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fGiczMBhZnyoVNpDYSyPFHZbRjAYb, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValueSix, &result);
                 return result;
             }
         }
 
-        private static readonly IntPtr NativeFieldInfoPtr_ejnpSHvRWlggAisTgJNPEaVvNJgR;
-        private static readonly IntPtr NativeFieldInfoPtr_spOnidtCnAtrSYKjcGgperqmdnZf;
-        private static readonly IntPtr NativeFieldInfoPtr_IVOypzqBqMoqJTsUJJWHhrwKaNtH;
-        private static readonly IntPtr NativeFieldInfoPtr_BrFSCQiDyyQBWiuwxOlnNvbsYNf;
-        private static readonly IntPtr NativeFieldInfoPtr_ipodvPiIYZkQcANFSgyFFsIrQcdQ;
-        private static readonly IntPtr NativeFieldInfoPtr_fGiczMBhZnyoVNpDYSyPFHZbRjAYb;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueOne;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueTwo;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueThree;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueFour;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueFive;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticValueSix;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_OvaAzCkzrZALwRtlwcfhJBOEbiTFA_0;
 
@@ -224,12 +224,12 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             // Runs the native class's static initializer before any field or method handle is
             // used, so the static field reads below see initialized values rather than defaults.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr);
-            NativeFieldInfoPtr_ejnpSHvRWlggAisTgJNPEaVvNJgR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ejnpSHvRWlggAisTgJNPEaVvNJgR");
-            NativeFieldInfoPtr_spOnidtCnAtrSYKjcGgperqmdnZf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "spOnidtCnAtrSYKjcGgperqmdnZf");
-            NativeFieldInfoPtr_IVOypzqBqMoqJTsUJJWHhrwKaNtH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "IVOypzqBqMoqJTsUJJWHhrwKaNtH");
-            NativeFieldInfoPtr_BrFSCQiDyyQBWiuwxOlnNvbsYNf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "BrFSCQiDyyQBWiuwxOlnNvbsYNf");
-            NativeFieldInfoPtr_ipodvPiIYZkQcANFSgyFFsIrQcdQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ipodvPiIYZkQcANFSgyFFsIrQcdQ");
-            NativeFieldInfoPtr_fGiczMBhZnyoVNpDYSyPFHZbRjAYb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "fGiczMBhZnyoVNpDYSyPFHZbRjAYb");
+            NativeFieldInfoPtr_StaticValueOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ejnpSHvRWlggAisTgJNPEaVvNJgR");
+            NativeFieldInfoPtr_StaticValueTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "spOnidtCnAtrSYKjcGgperqmdnZf");
+            NativeFieldInfoPtr_StaticValueThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "IVOypzqBqMoqJTsUJJWHhrwKaNtH");
+            NativeFieldInfoPtr_StaticValueFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "BrFSCQiDyyQBWiuwxOlnNvbsYNf");
+            NativeFieldInfoPtr_StaticValueFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "ipodvPiIYZkQcANFSgyFFsIrQcdQ");
+            NativeFieldInfoPtr_StaticValueSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stick2DElement>.NativeClassPtr, "fGiczMBhZnyoVNpDYSyPFHZbRjAYb");
             // Method handles are resolved by metadata token, not by name, so they are only valid
             // for the exact game build these tokens were taken from; a game update can shift every
             // token in this block.
@@ -258,11 +258,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
     public sealed partial class ThrottleControllerTemplate : TemplateElement
     {
-        private static readonly IntPtr NativeFieldInfoPtr_gPadwuaSvzaISLDzLpmlmGgpwZcH;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticIntOne;
 
-        private static readonly IntPtr NativeFieldInfoPtr_mXSlIbJXiXsnFItXTOEKrGMJzdGA;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticIntTwo;
 
-        private static readonly IntPtr NativeFieldInfoPtr_qeXMRrhDeBYLlHAVpFqqEmGuUmfw;
+        private static readonly IntPtr NativeFieldInfoPtr_StaticIntThree;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_0;
 
@@ -320,9 +320,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "KJrgtxjqlpsGCpELODsOzjYhxhMuA");
             // Ensures the native static state is initialized before any handle below is used.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr);
-            NativeFieldInfoPtr_gPadwuaSvzaISLDzLpmlmGgpwZcH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "gPadwuaSvzaISLDzLpmlmGgpwZcH");
-            NativeFieldInfoPtr_mXSlIbJXiXsnFItXTOEKrGMJzdGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "mXSlIbJXiXsnFItXTOEKrGMJzdGA");
-            NativeFieldInfoPtr_qeXMRrhDeBYLlHAVpFqqEmGuUmfw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "qeXMRrhDeBYLlHAVpFqqEmGuUmfw");
+            NativeFieldInfoPtr_StaticIntOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "gPadwuaSvzaISLDzLpmlmGgpwZcH");
+            NativeFieldInfoPtr_StaticIntTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "mXSlIbJXiXsnFItXTOEKrGMJzdGA");
+            NativeFieldInfoPtr_StaticIntThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, "qeXMRrhDeBYLlHAVpFqqEmGuUmfw");
             // These tokens follow right after the Stick2DElement ones, so they too are tied to one
             // exact game build.
             NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ThrottleControllerTemplate>.NativeClassPtr, 100664626);

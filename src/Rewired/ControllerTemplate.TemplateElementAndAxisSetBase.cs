@@ -11,7 +11,7 @@ namespace Rewired
     {
         public unsafe partial class TemplateElement : ControllerTemplate.TemplateElementBase
         {
-            private static readonly IntPtr NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj;
+            private static readonly IntPtr NativeFieldInfoPtr_StateValue;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0;
             private static readonly IntPtr NativeMethodInfoPtr_PjOoFedaOLLNEdYWjapHIqJIccvk_Public_Virtual_IControllerTemplateElement_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_jDQpmIktiGABvfmjIVeJzorseiKA_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
@@ -24,7 +24,7 @@ namespace Rewired
                 // Class initialization must finish before field and method handles are used, so
                 // static state of the runtime class is ready for the first call.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr);
-                NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
+                NativeFieldInfoPtr_StateValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
                 childElementsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "LnzWlTfBqdnIXkaqXaikFQniZLgC");
                 // Methods are found by metadata token rather than by name; the tokens only hold
                 // for the exact runtime build these bindings were generated against.
@@ -114,12 +114,12 @@ namespace Rewired
                     // The field offset is read from the runtime each access rather than cached, so
                     // the address follows whatever layout the loaded class reports; the int is
                     // read in place, not copied out of a boxed value.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_StateValue));
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_StateValue)) = value;
                 }
             }
 
