@@ -50,7 +50,7 @@ namespace InputInterop.Tests
         public void An_element_assignment_comes_from_the_hosts_record()
         {
             IntPtr assignedBy = IntPtr.Zero;
-            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0", (self, args) =>
+            Host.Implement<InputMapper.ElementAssignmentProxy.ElementAssignmentRecord>("NativeMethodInfoPtr_GetAssignment_Public_ElementAssignment_0", (self, args) =>
             {
                 assignedBy = self;
                 return NativeRuntime.Return(new ElementAssignment());

@@ -11,26 +11,26 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 	{
 		public partial class ElementAssignmentRecord : Il2CppSystem.Object
 		{
-			private static readonly IntPtr NativeFieldInfoPtr_nXmrTFKPRxdycbVyLSapcWaAGVID;
-			private static readonly IntPtr NativeFieldInfoPtr_XwKaSYFoetvBnEnIagkzoRysMgzuA;
-			private static readonly IntPtr NativeFieldInfoPtr_OZSREDBtUlIqzhIpnfulBhLmeItRA;
-			private static readonly IntPtr NativeMethodInfoPtr_bRoxHhylipoREPAjVHPQEsiYlncfb_Public_ElementAssignment_ControllerPollingInfo_0;
-			private static readonly IntPtr NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0;
-			private static readonly IntPtr NativeFieldInfoPtr_ZEyCASCNWLRQYtfWnysJeSfnVhoK;
-			private static readonly IntPtr NativeFieldInfoPtr_mQsddhgGZRAsbjfTQhwOtRChfadfb;
-			private static readonly IntPtr NativeFieldInfoPtr_XntyhWVWRDwjyiRLTMtWYeNcgIRC;
-			private static readonly IntPtr NativeFieldInfoPtr_rSCWqKMqQeuOCHcVEvGTIAFxEGCW;
-			private static readonly IntPtr NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0;
-			private static readonly IntPtr NativeMethodInfoPtr_xJxahfhPipuIHsrthRPMfwClLaqE_Public_get_ControllerType_0;
-			private static readonly IntPtr NativeMethodInfoPtr_btigKwIbUQamLbkLgBTrPHQsGHFlc_Public_get_Int32_0;
-			private static readonly IntPtr NativeMethodInfoPtr_ujqOrAgNKsGEnDzEnavLdZRpFkBL_Public_get_ControllerPollingInfo_0;
-			private static readonly IntPtr NativeMethodInfoPtr_DEBrcYLlsFsWJyGLxLPtCGyqwPGU_Public_get_ModifierKeyFlags_0;
-			private static readonly IntPtr NativeMethodInfoPtr_MZLyxTGLgydQfKBRVMtvWxBkeWFI_Public_get_AxisRange_0;
-			private static readonly IntPtr NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0;
-			private static readonly IntPtr NativeMethodInfoPtr_zTSapAJxADCTUbDuDDHadoMPggwjA_Public_Void_Player_Context_0;
-			private static readonly IntPtr NativeMethodInfoPtr_qLnGbwGUwiXmjdZJuYQtpzuABVgQA_Public_Void_0;
-			private static readonly IntPtr NativeMethodInfoPtr_lamLUZbexqepslULteMCnWapISaM_Public_get_Player_0;
-			private static readonly IntPtr NativeMethodInfoPtr_YOQFyzewxulhvuapaETVClUNYbcK_Public_get_Int32_0;
+			private static readonly IntPtr NativeFieldInfoPtr_Order;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingInfo2;
+			private static readonly IntPtr NativeFieldInfoPtr_ModifierFlags;
+			private static readonly IntPtr NativeMethodInfoPtr_FindAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetAssignment_Public_ElementAssignment_0;
+			private static readonly IntPtr NativeFieldInfoPtr_Player;
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+			private static readonly IntPtr NativeFieldInfoPtr_MapContext;
+			private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+			private static readonly IntPtr NativeMethodInfoPtr_Context_Public_get_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ControllerKind2_Public_get_ControllerType_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ControllerIndex_Public_get_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_PollingInfo_Public_get_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ActiveModifiers_Public_get_ModifierKeyFlags_0;
+			private static readonly IntPtr NativeMethodInfoPtr_AxisBounds_Public_get_AxisRange_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Description_Public_get_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_AttachContext_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Player2_Public_get_Player_0;
+			private static readonly IntPtr NativeMethodInfoPtr_PlayerId_Public_get_Int32_0;
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_DBlDGBXnqCuEiBYUlfMhZNDSKcif_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
 
@@ -43,31 +43,31 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// Runs the native static constructor before any field or method pointer is used,
 				// so native statics are initialized before the first invoke.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr);
-				NativeFieldInfoPtr_ZEyCASCNWLRQYtfWnysJeSfnVhoK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "ZEyCASCNWLRQYtfWnysJeSfnVhoK");
-				NativeFieldInfoPtr_mQsddhgGZRAsbjfTQhwOtRChfadfb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "mQsddhgGZRAsbjfTQhwOtRChfadfb");
-				NativeFieldInfoPtr_XntyhWVWRDwjyiRLTMtWYeNcgIRC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "XntyhWVWRDwjyiRLTMtWYeNcgIRC");
-				NativeFieldInfoPtr_rSCWqKMqQeuOCHcVEvGTIAFxEGCW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "rSCWqKMqQeuOCHcVEvGTIAFxEGCW");
-				NativeFieldInfoPtr_nXmrTFKPRxdycbVyLSapcWaAGVID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "nXmrTFKPRxdycbVyLSapcWaAGVID");
-				NativeFieldInfoPtr_XwKaSYFoetvBnEnIagkzoRysMgzuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "XwKaSYFoetvBnEnIagkzoRysMgzuA");
-				NativeFieldInfoPtr_OZSREDBtUlIqzhIpnfulBhLmeItRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "OZSREDBtUlIqzhIpnfulBhLmeItRA");
+				NativeFieldInfoPtr_Player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "ZEyCASCNWLRQYtfWnysJeSfnVhoK");
+				NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "mQsddhgGZRAsbjfTQhwOtRChfadfb");
+				NativeFieldInfoPtr_MapContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "XntyhWVWRDwjyiRLTMtWYeNcgIRC");
+				NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "rSCWqKMqQeuOCHcVEvGTIAFxEGCW");
+				NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "nXmrTFKPRxdycbVyLSapcWaAGVID");
+				NativeFieldInfoPtr_PollingInfo2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "XwKaSYFoetvBnEnIagkzoRysMgzuA");
+				NativeFieldInfoPtr_ModifierFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, "OZSREDBtUlIqzhIpnfulBhLmeItRA");
 				// Methods are resolved by metadata token, not by name, so these numbers must match
 				// the loaded native image exactly; a mismatch leaves a pointer that fails only
 				// when the member is invoked.
-				NativeMethodInfoPtr_lamLUZbexqepslULteMCnWapISaM_Public_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667125);
-				NativeMethodInfoPtr_YOQFyzewxulhvuapaETVClUNYbcK_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667126);
-				NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667127);
-				NativeMethodInfoPtr_xJxahfhPipuIHsrthRPMfwClLaqE_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667128);
-				NativeMethodInfoPtr_btigKwIbUQamLbkLgBTrPHQsGHFlc_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667129);
-				NativeMethodInfoPtr_ujqOrAgNKsGEnDzEnavLdZRpFkBL_Public_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667130);
-				NativeMethodInfoPtr_DEBrcYLlsFsWJyGLxLPtCGyqwPGU_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667131);
-				NativeMethodInfoPtr_MZLyxTGLgydQfKBRVMtvWxBkeWFI_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667132);
-				NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667133);
+				NativeMethodInfoPtr_Player2_Public_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667125);
+				NativeMethodInfoPtr_PlayerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667126);
+				NativeMethodInfoPtr_Context_Public_get_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667127);
+				NativeMethodInfoPtr_ControllerKind2_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667128);
+				NativeMethodInfoPtr_ControllerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667129);
+				NativeMethodInfoPtr_PollingInfo_Public_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667130);
+				NativeMethodInfoPtr_ActiveModifiers_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667131);
+				NativeMethodInfoPtr_AxisBounds_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667132);
+				NativeMethodInfoPtr_Description_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667133);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667134);
-				NativeMethodInfoPtr_zTSapAJxADCTUbDuDDHadoMPggwjA_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667135);
-				NativeMethodInfoPtr_qLnGbwGUwiXmjdZJuYQtpzuABVgQA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667136);
-				NativeMethodInfoPtr_bRoxHhylipoREPAjVHPQEsiYlncfb_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667137);
+				NativeMethodInfoPtr_AttachContext_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667135);
+				NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667136);
+				NativeMethodInfoPtr_FindAssignment_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667137);
 				NativeMethodInfoPtr_DBlDGBXnqCuEiBYUlfMhZNDSKcif_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667138);
-				NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667139);
+				NativeMethodInfoPtr_GetAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentRecord>.NativeClassPtr, 100667139);
 			}
 
 			public unsafe Player Player2
@@ -83,7 +83,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IntPtr exc = default(IntPtr);
 					// A null argument array is passed because the getter takes no parameters.
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lamLUZbexqepslULteMCnWapISaM_Public_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Player2_Public_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					// A native exception is written into exc instead of unwinding, so it must be
 					// rethrown here before the return value is read.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -115,7 +115,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YOQFyzewxulhvuapaETVClUNYbcK_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The invoke returns value types boxed, so the int is read through the unboxed
 					// payload; this assumes the native getter returns a 32-bit int and never null.
@@ -132,7 +132,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xTuxwDckeyEvxYMGqNGFCfvrBcPI_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Context_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = value;
 					object result;
@@ -157,7 +157,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xJxahfhPipuIHsrthRPMfwClLaqE_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerKind2_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// ControllerType is read directly from the unboxed memory, so the managed enum
 					// must have the same size as the native one.
@@ -173,7 +173,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_btigKwIbUQamLbkLgBTrPHQsGHFlc_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -187,7 +187,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ujqOrAgNKsGEnDzEnavLdZRpFkBL_Public_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollingInfo_Public_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The returned pointer is wrapped as-is, without unboxing or a null check; any
 					// null handling is left to the ControllerPollingInfo constructor.
@@ -203,7 +203,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DEBrcYLlsFsWJyGLxLPtCGyqwPGU_Public_get_ModifierKeyFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveModifiers_Public_get_ModifierKeyFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// ModifierKeyFlags is a flags value, so the result may combine several keys; 0
 					// means none are held.
@@ -219,7 +219,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MZLyxTGLgydQfKBRVMtvWxBkeWFI_Public_get_AxisRange_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisBounds_Public_get_AxisRange_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// AxisRange is copied out of the boxed result, so later native changes to the
 					// record do not affect the returned value.
@@ -236,7 +236,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_scvoKYJbFGGKGsVZtdRoVhPtAffl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native string is copied into a new managed string on each call; a null
 					// native string gives null.
@@ -274,7 +274,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr* ptr = stackalloc IntPtr[2];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zTSapAJxADCTUbDuDDHadoMPggwjA_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachContext_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -290,7 +290,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				// No argument array is needed because the native method takes no parameters.
 				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qLnGbwGUwiXmjdZJuYQtpzuABVgQA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

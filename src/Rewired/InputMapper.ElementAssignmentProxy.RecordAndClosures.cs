@@ -24,7 +24,7 @@ namespace Rewired
                     {
                         // Field offsets are read from the runtime at each access rather than
                         // cached, so they follow the loaded class layout.
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZEyCASCNWLRQYtfWnysJeSfnVhoK);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player);
                         nint playerPointer = *(nint*)fieldAddress;
                         // A zero field maps to null; otherwise the pool returns a wrapper for the
                         // native object.
@@ -36,7 +36,7 @@ namespace Rewired
                         // Reference fields are stored through the collector's write barrier rather
                         // than a raw pointer write, so the native garbage collector sees the new
                         // reference; a null value stores a zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZEyCASCNWLRQYtfWnysJeSfnVhoK), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -44,14 +44,14 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mQsddhgGZRAsbjfTQhwOtRChfadfb);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         // Plain value fields are read and written in place, with no barrier, since
                         // they hold no references.
                         return *(int*)fieldAddress;
                     }
                     set
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mQsddhgGZRAsbjfTQhwOtRChfadfb);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         *(int*)fieldAddress = value;
                     }
                 }
@@ -60,14 +60,14 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XntyhWVWRDwjyiRLTMtWYeNcgIRC);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapContext);
                         nint contextPointer = *(nint*)fieldAddress;
                         return contextPointer == 0 ? null : Il2CppObjectPool.Get<InputMapper.Context>(contextPointer);
                     }
                     set
                     {
                         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XntyhWVWRDwjyiRLTMtWYeNcgIRC), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapContext), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -79,12 +79,12 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSCWqKMqQeuOCHcVEvGTIAFxEGCW);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind);
                         return *(ControllerType*)fieldAddress;
                     }
                     set
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSCWqKMqQeuOCHcVEvGTIAFxEGCW);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind);
                         *(ControllerType*)fieldAddress = value;
                     }
                 }
@@ -93,12 +93,12 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nXmrTFKPRxdycbVyLSapcWaAGVID);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
                         return *(int*)fieldAddress;
                     }
                     set
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nXmrTFKPRxdycbVyLSapcWaAGVID);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
                         *(int*)fieldAddress = value;
                     }
                 }
@@ -107,7 +107,7 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XwKaSYFoetvBnEnIagkzoRysMgzuA);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo2);
                         // Boxing copies the struct at the field address, so the returned value is
                         // a snapshot and changing it does not alter the record; this is why the
                         // property has no setter.
@@ -123,12 +123,12 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OZSREDBtUlIqzhIpnfulBhLmeItRA);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModifierFlags);
                         return *(ModifierKeyFlags*)fieldAddress;
                     }
                     set
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OZSREDBtUlIqzhIpnfulBhLmeItRA);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModifierFlags);
                         *(ModifierKeyFlags*)fieldAddress = value;
                     }
                 }
@@ -148,7 +148,7 @@ namespace Rewired
                     // boxed object, because runtime invoke expects raw struct data for value
                     // parameters.
                     arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bRoxHhylipoREPAjVHPQEsiYlncfb_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAssignment_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                     // Any managed exception raised on the native side is rethrown here, before the
                     // result pointer is read, so a failed call never unboxes a null result.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -164,7 +164,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_atxfFbDCJXiJDcVZGWzHbiNJFnsoB_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssignment_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(ElementAssignment*)IL2CPP.il2cpp_object_unbox(result);
                 }
