@@ -132,7 +132,7 @@ public partial class PlayerController : Il2CppSystem.Object
 			get
 			{
 				PlayerController.AbsoluteToRelativeScalingMode value;
-				IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis.NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr, &value);
+				IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis.NativeFieldInfoPtr_DefaultScalingMode, &value);
 				return value;
 			}
 		}
@@ -156,12 +156,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_Sensitivity);
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_Sensitivity)) = value;
 			}
 		}
 
@@ -173,12 +173,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_CoordinateModeOverride);
 				return *(AxisCoordinateMode*)num;
 			}
 			set
 			{
-				*(AxisCoordinateMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT)) = value;
+				*(AxisCoordinateMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_CoordinateModeOverride)) = value;
 			}
 		}
 
@@ -186,12 +186,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_ScalingModeOverride);
 				return *(PlayerController.AbsoluteToRelativeScalingMode*)num;
 			}
 			set
 			{
-				*(PlayerController.AbsoluteToRelativeScalingMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA)) = value;
+				*(PlayerController.AbsoluteToRelativeScalingMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_ScalingModeOverride)) = value;
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace Rewired
 			{
 				// The field holds a native reference, so the slot is read as a pointer and then
 				// mapped to a managed wrapper.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Rewired.Utils.Classes.Data.AList<Axis> result;
 				// An empty native slot gives null, so callers must check before using the list.
@@ -40,14 +40,14 @@ namespace Rewired
 				// Reference fields are written through the garbage collector write barrier so the
 				// native collector sees the new reference; a direct pointer store could let it be
 				// collected early. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> ReadOnlyElements
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -63,14 +63,14 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> ReadOnlyButtons
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -86,7 +86,7 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis> ReadOnlyAxes
@@ -116,7 +116,7 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Collections.Generic.List<Element.ElementItem> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -132,7 +132,7 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -144,7 +144,7 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Action<int, bool> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -160,14 +160,14 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Action<int, float> OnAxisValueChanged
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Action<int, float> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -183,14 +183,14 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Action<bool> OnEnabledChanged
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				Il2CppSystem.Action<bool> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -206,7 +206,7 @@ namespace Rewired
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -220,7 +220,7 @@ namespace Rewired
 				Vector2 result;
 				// The Vector2 is filled in place by the runtime, which copies exactly the size of
 				// the native struct into the local.
-				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_reHyWdIdWMPFahYUHXcthXIHrFcd, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_DefaultPosition, (void*)(&result));
 				return result;
 			}
 		}
@@ -387,11 +387,11 @@ namespace Rewired
 		{
 			// Fields
 			private static readonly IntPtr defaultSensitivityFieldPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr;
+			private static readonly IntPtr NativeFieldInfoPtr_DefaultScalingMode;
 			private static readonly IntPtr NativeFieldInfoPtr_defaultAxisCoordinateMode;
-			private static readonly IntPtr NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL;
-			private static readonly IntPtr NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT;
-			private static readonly IntPtr NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA;
+			private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
+			private static readonly IntPtr NativeFieldInfoPtr_CoordinateModeOverride;
+			private static readonly IntPtr NativeFieldInfoPtr_ScalingModeOverride;
 
 			// Constructors
 			[CallerCount(0)]
@@ -419,11 +419,11 @@ namespace Rewired
                 Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
                 defaultSensitivityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "dhvRGNfKhJkPniTvbmZaLdKNhLqP");
-                NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
+                NativeFieldInfoPtr_DefaultScalingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
                 NativeFieldInfoPtr_defaultAxisCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "defaultAxisCoordinateMode");
-                NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
-                NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
-                NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
+                NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
+                NativeFieldInfoPtr_CoordinateModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
+                NativeFieldInfoPtr_ScalingModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
                 NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664957);
                 NativeMethodInfoPtr_get_absoluteToRelativeSensitivity_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664958);
                 NativeMethodInfoPtr_set_absoluteToRelativeSensitivity_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664959);

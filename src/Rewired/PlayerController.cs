@@ -24,15 +24,15 @@ public partial class PlayerController: Il2CppSystem.Object
 	private static readonly IntPtr NativeFieldInfoPtr_ButtonCountValue;
 	private static readonly IntPtr NativeFieldInfoPtr_ElementList;
 	private static readonly IntPtr NativeFieldInfoPtr_ButtonList;
-	private static readonly IntPtr NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT;
-	private static readonly IntPtr NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl;
-	private static readonly IntPtr NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe;
+	private static readonly IntPtr NativeFieldInfoPtr_AxisList;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyElements;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyButtons;
 	private static readonly IntPtr NativeFieldInfoPtr_AxisReadOnly;
-	private static readonly IntPtr NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq;
-	private static readonly IntPtr NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz;
-	private static readonly IntPtr NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ;
-	private static readonly IntPtr NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk;
-	private static readonly IntPtr NativeFieldInfoPtr_reHyWdIdWMPFahYUHXcthXIHrFcd;
+	private static readonly IntPtr NativeFieldInfoPtr_ElementItems;
+	private static readonly IntPtr NativeFieldInfoPtr_OnButtonStateChanged;
+	private static readonly IntPtr NativeFieldInfoPtr_OnAxisValueChanged;
+	private static readonly IntPtr NativeFieldInfoPtr_OnEnabledChanged;
+	private static readonly IntPtr NativeFieldInfoPtr_DefaultPosition;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Definition_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0;
@@ -85,15 +85,15 @@ public partial class PlayerController: Il2CppSystem.Object
 		NativeFieldInfoPtr_ButtonCountValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "GGKvqWOBQcYWIwHCncrFLQeJvZJc");
 		NativeFieldInfoPtr_ElementList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "zllpElocLhlMJeXOLkAxcZIIIAzV");
 		NativeFieldInfoPtr_ButtonList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "plfGHWcVZbnxndOMikXPxzryKyOab");
-		NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "OtBkSRoZDipuadpUQSnjEfWmmhKT");
-		NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "rPwACZfJLACrwqwEtIKPvjIiNfAl");
-		NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "tXmZbbNUIRimTmmpmrGVeMhKkkWe");
+		NativeFieldInfoPtr_AxisList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "OtBkSRoZDipuadpUQSnjEfWmmhKT");
+		NativeFieldInfoPtr_ReadOnlyElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "rPwACZfJLACrwqwEtIKPvjIiNfAl");
+		NativeFieldInfoPtr_ReadOnlyButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "tXmZbbNUIRimTmmpmrGVeMhKkkWe");
 		NativeFieldInfoPtr_AxisReadOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "BcIHjgAgTzuwRNYnmdOSjVVsKoLgb");
-		NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "oRJzHewxlPoKRLRwCrQghslvKTSq");
-		NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NZCthpndnOzPXRbBaTnfGrONaVOz");
-		NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "cevXCIvGcUanyqqWGYAoctvNYTlJ");
-		NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "rKgzKCQgiRRVfDFWehuLTRuCEbJk");
-		NativeFieldInfoPtr_reHyWdIdWMPFahYUHXcthXIHrFcd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "reHyWdIdWMPFahYUHXcthXIHrFcd");
+		NativeFieldInfoPtr_ElementItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "oRJzHewxlPoKRLRwCrQghslvKTSq");
+		NativeFieldInfoPtr_OnButtonStateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NZCthpndnOzPXRbBaTnfGrONaVOz");
+		NativeFieldInfoPtr_OnAxisValueChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "cevXCIvGcUanyqqWGYAoctvNYTlJ");
+		NativeFieldInfoPtr_OnEnabledChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "rKgzKCQgiRRVfDFWehuLTRuCEbJk");
+		NativeFieldInfoPtr_DefaultPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "reHyWdIdWMPFahYUHXcthXIHrFcd");
 		// Methods are bound by metadata token, not by name, so these numbers must match the exact
 		// assembly being loaded; a mismatch binds a different method or none.
 		NativeMethodInfoPtr__ctor_Internal_Void_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100664919);
