@@ -236,11 +236,11 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default;
-						IntPtr* exc = null;
+						IntPtr* args = null;
 						// No argument array is passed because the getter takes none; the runtime
 						// fills intPtr with any thrown native exception instead of unwinding
 						// through managed code.
-						IntPtr source = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeEntriesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+						IntPtr source = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeEntriesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 						// Must run before the return value is used: when the native call threw,
 						// source is not a valid list pointer.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -284,10 +284,10 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
-					IntPtr* exc = null;
+					IntPtr* args = null;
 					// The refresh runs natively on this instance; any exception it throws is
 					// rethrown on the next line.
-					IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
