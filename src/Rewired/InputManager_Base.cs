@@ -5,7 +5,7 @@ namespace Rewired
 {
     public class InputManager_Base : UnityEngine.MonoBehaviour
     {
-        public enum bNLQCfEdFBnhyaWgEhnweLQGFlVK
+        public enum InitializationResult
         {
         }
 

@@ -121,7 +121,7 @@ namespace Rewired
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 46524, RefRangeEnd = 46525, XrefRangeStart = 46230, XrefRangeEnd = 46524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void Initialize(InputManager_Base inputManager, Il2CppSystem.Func<Rewired.Data.ConfigVars, Il2CppSystem.Object> configVarsFactory, Rewired.Data.ConfigVars configVars, Rewired.Data.ControllerDataFiles controllerDataFiles, Rewired.Data.UserData userData, Il2CppSystem.Func<Rewired.Utils.UnityTools.PlatformProfile> platformProfileGetter, Il2CppSystem.Action<Rewired.Platforms.Platform> platformCallback, Il2CppSystem.Action<InputManager_Base.bNLQCfEdFBnhyaWgEhnweLQGFlVK> initializedCallback)
+        public static unsafe void Initialize(InputManager_Base inputManager, Il2CppSystem.Func<Rewired.Data.ConfigVars, Il2CppSystem.Object> configVarsFactory, Rewired.Data.ConfigVars configVars, Rewired.Data.ControllerDataFiles controllerDataFiles, Rewired.Data.UserData userData, Il2CppSystem.Func<Rewired.Utils.UnityTools.PlatformProfile> platformProfileGetter, Il2CppSystem.Action<Rewired.Platforms.Platform> platformCallback, Il2CppSystem.Action<InputManager_Base.InitializationResult> initializedCallback)
         {
             IntPtr obj = IntPtr.Zero;
             // There is one slot per parameter, in the exact order of the native signature.
