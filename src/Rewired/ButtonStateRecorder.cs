@@ -27,10 +27,10 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleBuffer));
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleBuffer));
                 // The slot holds a raw native object pointer; zero means the native field is
                 // unset, so the getter returns null instead of wrapping a null pointer.
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppReferenceArray<ButtonStateRecorder.ButtonSample> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -52,7 +52,7 @@ namespace Rewired
                 // Reference fields must be stored through the runtime write barrier so the native
                 // garbage collector sees the new reference; a plain pointer write could let the
                 // array be collected while still referenced. Assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -60,8 +60,8 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_RecentSamples));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_RecentSamples));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppReferenceArray<ButtonStateRecorder.ButtonSample> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -78,7 +78,7 @@ namespace Rewired
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the sample buffer: a raw store here would hide the
                 // reference from the native collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_RecentSamples)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_RecentSamples)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -89,11 +89,11 @@ namespace Rewired
                 // Value-type fields are read straight from native memory at the runtime-reported
                 // offset, so no barrier or boxing is involved; the offset is looked up on every
                 // access.
-                return *(int*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleIndex)));
+                return *(int*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleIndex)));
             }
             set
             {
-                *(int*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleIndex))) = value;
+                *(int*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_SampleIndex))) = value;
             }
         }
 
@@ -101,11 +101,11 @@ namespace Rewired
         {
             get
             {
-                return *(int*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_ButtonIndex)));
+                return *(int*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_ButtonIndex)));
             }
             set
             {
-                *(int*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_ButtonIndex))) = value;
+                *(int*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_ButtonIndex))) = value;
             }
         }
 
@@ -115,11 +115,11 @@ namespace Rewired
             {
                 // The flags are read as an unsigned 32-bit value; bit meanings are defined only on
                 // the native side.
-                return *(uint*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_StateFlags)));
+                return *(uint*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_StateFlags)));
             }
             set
             {
-                *(uint*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_StateFlags))) = value;
+                *(uint*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_StateFlags))) = value;
             }
         }
 
@@ -143,7 +143,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed result is read as an 8-byte double in place; changing the declared
                 // return type would misread the native value.
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -158,7 +158,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ReleaseDuration_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_LastPressTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_TapInterval_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -202,7 +202,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_DoubleTapWindow_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -216,7 +216,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_LastReleaseTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -230,7 +230,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_CurrentTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -369,11 +369,11 @@ namespace Rewired
                 get
                 {
                     // The native boolean occupies one byte; any non-zero byte reads as pressed.
-                    return *(sbyte*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_IsPressed))) != 0;
+                    return *(sbyte*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_IsPressed))) != 0;
                 }
                 set
                 {
-                    *(sbyte*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_IsPressed))) = (sbyte)(value ? 1 : 0);
+                    *(sbyte*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_IsPressed))) = (sbyte)(value ? 1 : 0);
                 }
             }
 
@@ -381,11 +381,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(double*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_Duration)));
+                    return *(double*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_Duration)));
                 }
                 set
                 {
-                    *(double*)((IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_Duration))) = value;
+                    *(double*)((IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.ButtonSample.NativeFieldInfoPtr_Duration))) = value;
                 }
             }
 

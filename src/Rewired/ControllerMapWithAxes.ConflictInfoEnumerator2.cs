@@ -184,7 +184,7 @@ namespace Rewired
 					nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator2.NativeFieldInfoPtr_OwnerMap)));
 					// The field holds a raw object pointer. A zero pointer becomes null, and
 					// anything else is wrapped through the object pool.
-					nint intPtr = *(IntPtr*)((void*)value);
+					nint intPtr = *(IntPtr*)value;
 					return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMapWithAxes>(intPtr);
 				}
 				set

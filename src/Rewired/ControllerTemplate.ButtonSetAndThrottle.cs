@@ -318,7 +318,7 @@ namespace Rewired
 					// Copies the static field's current native value into a local int; each read
 					// goes to the native runtime, so the value is never cached on the managed
 					// side.
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntOne, &result);
 					return result;
 				}
 			}
@@ -328,7 +328,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntTwo, &result);
 					return result;
 				}
 			}
@@ -338,7 +338,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntThree, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.ThrottleControllerTemplate.NativeFieldInfoPtr_StaticIntThree, &result);
 					return result;
 				}
 			}

@@ -182,7 +182,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxing happens only after the exception check, so a failed native call throws
                 // instead of reading from an empty result.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -228,7 +228,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The enum value comes back boxed. It is read from the unboxed payload only after
                 // the exception check.
-                return *(ControllerTemplateElementType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(ControllerTemplateElementType*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -261,7 +261,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_elementCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The count comes back boxed and is read from the unboxed payload.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

@@ -234,7 +234,7 @@ namespace Rewired
 					int result;
 					// The value is read from native memory on every access and is never cached, so
 					// a change made on the native side is seen on the next read.
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot1FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot1FieldInfo, &result);
 					return result;
 				}
 			}
@@ -244,7 +244,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot2FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot2FieldInfo, &result);
 					return result;
 				}
 			}
@@ -254,7 +254,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot3FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot3FieldInfo, &result);
 					return result;
 				}
 			}
@@ -264,7 +264,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot4FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot4FieldInfo, &result);
 					return result;
 				}
 			}
@@ -274,7 +274,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot5FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot5FieldInfo, &result);
 					return result;
 				}
 			}
@@ -284,7 +284,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot6FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot6FieldInfo, &result);
 					return result;
 				}
 			}
@@ -294,7 +294,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot7FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot7FieldInfo, &result);
 					return result;
 				}
 			}
@@ -367,7 +367,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.RotationElement.NativeFieldInfoPtr_rotationSlot1, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.RotationElement.NativeFieldInfoPtr_rotationSlot1, &result);
 					return result;
 				}
 			}
@@ -445,7 +445,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot1, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot1, &result);
 					return result;
 				}
 			}
@@ -455,7 +455,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot2, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot2, &result);
 					return result;
 				}
 			}

@@ -29,7 +29,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns value types boxed, so the Vector2 is copied out of the box;
                 // the returned struct does not track later changes on the native side.
-                return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -47,7 +47,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 // the stick moved 0.3 along x.
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -294,7 +294,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The float is unboxed and copied; it reflects the native value at the moment of
                 // the call only.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -311,7 +311,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Previous-frame value; value minus valuePrev gives this frame's change, e.g. 0.75
                 // − 0.5 = 0.25.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 

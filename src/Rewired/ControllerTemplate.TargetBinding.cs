@@ -73,7 +73,7 @@ namespace Rewired
 					IntPtr* argsPtr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEngaged_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -88,7 +88,7 @@ namespace Rewired
 					IntPtr* argsPtr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInverted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 		}

@@ -145,7 +145,7 @@ namespace Rewired
                     // garbage collector's write barrier; a plain pointer store here could leave
                     // the collector unaware of the new array and let it be freed or moved while
                     // still referenced.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.childElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.childElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Rewired
                     int value;
                     // Static fields have no instance address, so the runtime copies the value into
                     // this local; the value is read fresh on every access.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticXFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticXFieldInfoPtr, &value);
                     return value;
                 }
             }
@@ -277,7 +277,7 @@ namespace Rewired
                 {
                     int value;
                     // Same copy-out read as StaticX, against its own field handle.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticYFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticYFieldInfoPtr, &value);
                     return value;
                 }
             }
@@ -288,7 +288,7 @@ namespace Rewired
                 {
                     int value;
                     // Same copy-out read as StaticX, against its own field handle.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticZFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticZFieldInfoPtr, &value);
                     return value;
                 }
             }

@@ -61,11 +61,11 @@ namespace Rewired
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeVersionPtr));
 					// Read straight from the native field at its runtime offset, with no invoke.
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeVersionPtr))) = value;
+					*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeVersionPtr))) = value;
 				}
 			}
 
@@ -76,11 +76,11 @@ namespace Rewired
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
 					// The enum is read as raw memory, so its managed size must equal the native
 					// field's.
-					return *(ControllerTemplateElementType*)(void*)intPtr;
+					return *(ControllerTemplateElementType*)intPtr;
 				}
 				set
 				{
-					*(ControllerTemplateElementType*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType))) = value;
+					*(ControllerTemplateElementType*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType))) = value;
 				}
 			}
 
@@ -89,11 +89,11 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count))) = value;
+					*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count))) = value;
 				}
 			}
 

@@ -119,7 +119,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The invoke returns value types boxed, so the int is read through the unboxed
 					// payload; this assumes the native getter returns a 32-bit int and never null.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(int*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -161,7 +161,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// ControllerType is read directly from the unboxed memory, so the managed enum
 					// must have the same size as the native one.
-					return *(ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(ControllerType*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -175,7 +175,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					IntPtr* intPtr = null;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(int*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -207,7 +207,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// ModifierKeyFlags is a flags value, so the result may combine several keys; 0
 					// means none are held.
-					return *(ModifierKeyFlags*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(ModifierKeyFlags*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -223,7 +223,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// AxisRange is copied out of the boxed result, so later native changes to the
 					// record do not affect the returned value.
-					return *(AxisRange*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(AxisRange*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 

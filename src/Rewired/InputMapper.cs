@@ -190,7 +190,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads the int straight out of the boxed object's payload. This is correct only while
 			// the native method returns a 4-byte Int32.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		public unsafe InputMapper.Options options
@@ -256,7 +256,7 @@ namespace Rewired
 				IntPtr exc = default(IntPtr);
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_status_Public_get_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(InputMapper.Status*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(InputMapper.Status*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace Rewired
 				IntPtr exc = default(IntPtr);
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Rewired
 				IntPtr exc = default(IntPtr);
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueuedCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Rewired
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Boolean_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>

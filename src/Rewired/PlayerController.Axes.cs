@@ -35,7 +35,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Unboxing yields a pointer into the boxed object, so the float is copied out
 				// here. The pointer type must match the native return type exactly.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -51,7 +51,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// The enum is read through a pointer of its own type, so the managed enum must
 				// have the same underlying size as the native one.
-				return *(PlayerController.AbsoluteToRelativeScalingMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(PlayerController.AbsoluteToRelativeScalingMode*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -65,7 +65,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				nint* param = null;
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis.NativeMethodInfoPtr_get_coordinateMode_Public_get_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -86,7 +86,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				// native overrides.
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -101,7 +101,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				nint* param = null;
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis.NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace Rewired
 				// The field holds a native reference, so the slot is read as a pointer and then
 				// mapped to a managed wrapper.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Rewired.Utils.Classes.Data.AList<Axis> result;
 				// An empty native slot gives null, so callers must check before using the list.
 				if (intPtr2 == IntPtr.Zero)
@@ -48,7 +48,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -71,7 +71,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -94,7 +94,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisReadOnly));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -117,7 +117,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.List<Element.ElementItem> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -145,7 +145,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<int, bool> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -168,7 +168,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<int, float> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -191,7 +191,7 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Action<bool> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -220,7 +220,7 @@ namespace Rewired
 				Vector2 result;
 				// The Vector2 is filled in place by the runtime, which copies exactly the size of
 				// the native struct into the local.
-				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_DefaultPosition, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_DefaultPosition, &result);
 				return result;
 			}
 		}
@@ -269,7 +269,7 @@ namespace Rewired
 					// so the address is always computed from the current object pointer plus the
 					// native offset.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled));
-					return *(bool*)((void*)intPtr);
+					return *(bool*)intPtr;
 				}
 				set
 				{
@@ -281,7 +281,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_playerId));
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
@@ -293,7 +293,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.ICollection<Element.Definition> result;
 					if (intPtr2 == IntPtr.Zero)
 					{

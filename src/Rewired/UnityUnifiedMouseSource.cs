@@ -124,7 +124,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back boxed, so the bool is read from the unboxed
                 // payload.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -139,7 +139,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The enum comes back boxed and is read from its payload in the same way as the
                 // other value-type results.
-                return *(InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(InputSource*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -179,7 +179,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -193,7 +193,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -209,7 +209,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Vector2 is copied out of the boxed native result; later changes to the native
                 // position do not affect the returned value.
-                return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -353,7 +353,7 @@ namespace Rewired
                 IntPtr intPtr = default(IntPtr);
                 // Static fields are read through the runtime into a local slot, not through an
                 // instance offset.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, &intPtr);
                 IntPtr val = intPtr;
                 HardwareControllerMap_Game result;
                 if (intPtr == (IntPtr)0)
@@ -386,7 +386,7 @@ namespace Rewired
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData);
                 // The field holds a pointer to the native object, not the object itself, so it is
                 // read one level deep before wrapping.
-                IntPtr val2 = *(IntPtr*)(void*)val;
+                IntPtr val2 = *(IntPtr*)val;
                 UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData> result;
                 // A zero pointer means the native field is unset; it is returned as null rather
                 // than wrapped.
@@ -422,7 +422,7 @@ namespace Rewired
             {
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
                 // Reads the array reference stored in the field.
-                IntPtr val2 = *(IntPtr*)(void*)val;
+                IntPtr val2 = *(IntPtr*)val;
                 Il2CppStructArray<float> result;
                 if (val2 == (IntPtr)0)
                 {
@@ -449,7 +449,7 @@ namespace Rewired
             get
             {
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
-                IntPtr val2 = *(IntPtr*)(void*)val;
+                IntPtr val2 = *(IntPtr*)val;
                 Il2CppStructArray<bool> result;
                 if (val2 == (IntPtr)0)
                 {
@@ -474,7 +474,7 @@ namespace Rewired
             {
                 // Reads the bool stored directly at the field's offset inside the native object.
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
-                return *(bool*)(void*)val;
+                return *(bool*)val;
             }
             set
             {
@@ -488,7 +488,7 @@ namespace Rewired
             {
                 // Same direct read as IsActive, at this field's own offset.
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
-                return *(bool*)(void*)val;
+                return *(bool*)val;
             }
             set
             {
@@ -600,7 +600,7 @@ namespace Rewired
                 get
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes);
-                    IntPtr val2 = *(IntPtr*)(void*)val;
+                    IntPtr val2 = *(IntPtr*)val;
                     Il2CppStructArray<float> result;
                     if (val2 == (IntPtr)0)
                     {
@@ -627,7 +627,7 @@ namespace Rewired
                 get
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags);
-                    IntPtr val2 = *(IntPtr*)(void*)val;
+                    IntPtr val2 = *(IntPtr*)val;
                     Il2CppStructArray<bool> result;
                     if (val2 == (IntPtr)0)
                     {
@@ -722,7 +722,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     // Static values are copied into a local pointer slot first, then wrapped.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
                     IntPtr val = intPtr;
                     UnityUnifiedMouseSource.MouseDataFactory result;
                     if (intPtr == (IntPtr)0)
@@ -750,7 +750,7 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr = default(IntPtr);
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, &intPtr);
                     IntPtr val = intPtr;
                     Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData> result;
                     if (intPtr == (IntPtr)0)
