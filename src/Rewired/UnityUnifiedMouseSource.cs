@@ -157,7 +157,7 @@ namespace Rewired
                 HardwareControllerMap_Game result;
                 // A zero return means the native getter produced no map, and it is passed on to
                 // the caller as null.
-                if (intPtr3 == (IntPtr)0)
+                if (intPtr3 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -225,7 +225,7 @@ namespace Rewired
                 IntPtr val = intPtr3;
                 Controller.Extension result;
                 // A native null is passed through as a managed null, not wrapped.
-                if (intPtr3 == (IntPtr)0)
+                if (intPtr3 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -297,12 +297,12 @@ namespace Rewired
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
             // The method is static, so a zero instance pointer is passed in place of this.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareMap_Internal_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareMap_Internal_Static_HardwareControllerMap_Game_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr val = intPtr3;
             HardwareControllerMap_Game result;
             // The factory may return no map, in which case null is returned instead of a wrapper.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -356,7 +356,7 @@ namespace Rewired
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, &intPtr);
                 IntPtr val = intPtr;
                 HardwareControllerMap_Game result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -390,7 +390,7 @@ namespace Rewired
                 UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData> result;
                 // A zero pointer means the native field is unset; it is returned as null rather
                 // than wrapped.
-                if (val2 == (IntPtr)0)
+                if (val2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -424,7 +424,7 @@ namespace Rewired
                 // Reads the array reference stored in the field.
                 IntPtr val2 = *(IntPtr*)val;
                 Il2CppStructArray<float> result;
-                if (val2 == (IntPtr)0)
+                if (val2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -451,7 +451,7 @@ namespace Rewired
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
                 IntPtr val2 = *(IntPtr*)val;
                 Il2CppStructArray<bool> result;
-                if (val2 == (IntPtr)0)
+                if (val2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -602,7 +602,7 @@ namespace Rewired
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes);
                     IntPtr val2 = *(IntPtr*)val;
                     Il2CppStructArray<float> result;
-                    if (val2 == (IntPtr)0)
+                    if (val2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -629,7 +629,7 @@ namespace Rewired
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags);
                     IntPtr val2 = *(IntPtr*)val;
                     Il2CppStructArray<bool> result;
-                    if (val2 == (IntPtr)0)
+                    if (val2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -694,7 +694,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr val = intPtr3;
                 UnityUnifiedMouseSource.MouseUpdateData result;
-                if (intPtr3 == (IntPtr)0)
+                if (intPtr3 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -725,7 +725,7 @@ namespace Rewired
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
                     IntPtr val = intPtr;
                     UnityUnifiedMouseSource.MouseDataFactory result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -753,7 +753,7 @@ namespace Rewired
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, &intPtr);
                     IntPtr val = intPtr;
                     Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
