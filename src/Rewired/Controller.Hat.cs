@@ -77,21 +77,11 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Il2CppSystem.Collections.Generic.IList<Controller.Button> obj;
 				// A zero pointer means the native getter returned null. It is passed on as null
 				// rather than wrapped, so callers must check for it.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					// The pool may hand back a wrapper it already holds for this pointer, so two
-					// reads can give the same managed object.
-					obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller.Button>>(pointer);
-				}
-				return obj;
+				// The pool may hand back a wrapper it already holds for this pointer, so two
+				// reads can give the same managed object.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller.Button>>(intPtr2);
 			}
 		}
 
@@ -110,18 +100,8 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
 				// A zero pointer is returned as null, not as an empty wrapper.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -135,17 +115,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -159,17 +129,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -183,17 +143,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -207,17 +157,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -231,17 +171,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -255,17 +185,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -279,17 +199,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
