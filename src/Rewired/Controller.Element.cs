@@ -68,21 +68,12 @@ namespace Rewired
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_LoopSetting));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller.Element.ElementBase result;
 					// A zero pointer in the native field maps to null instead of a wrapper, so
 					// callers must null-check this result.
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Wrappers come from the object pool, so repeated reads of the same native
-						// object can return the same managed instance instead of allocating a new
-						// one each time.
-						result = Il2CppObjectPool.Get<Controller.Element.ElementBase>(objectPointer);
-					}
-					return result;
+					// Wrappers come from the object pool, so repeated reads of the same native
+					// object can return the same managed instance instead of allocating a new
+					// one each time.
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Element.ElementBase>(objectPointer);
 				}
 				set
 				{
@@ -116,16 +107,7 @@ namespace Rewired
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Owner));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller result;
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Controller>(objectPointer);
-					}
-					return result;
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(objectPointer);
 				}
 				set
 				{
@@ -155,16 +137,7 @@ namespace Rewired
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Group));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller.CompoundElement result;
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Controller.CompoundElement>(objectPointer);
-					}
-					return result;
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.CompoundElement>(objectPointer);
 				}
 				set
 				{
@@ -244,18 +217,8 @@ namespace Rewired
 						// Must run before the return value is used: when the native call threw,
 						// source is not a valid list pointer.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = source;
-						IList<Controller.Element.ElementBase.ElementBaseState> result;
 						// A null native list comes back as null, not as an empty list.
-						if (source == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<IList<Controller.Element.ElementBase.ElementBaseState>>(intPtr2);
-						}
-						return result;
+						return source == IntPtr.Zero ? null : Il2CppObjectPool.Get<IList<Controller.Element.ElementBase.ElementBaseState>>(source);
 					}
 				}
 
@@ -317,16 +280,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeIndicesField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Il2CppStructArray<int> result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Il2CppStructArray<int>>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(objectPointer);
 					}
 					set
 					{
@@ -346,16 +300,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeChildrenField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState> result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState>>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState>>(objectPointer);
 					}
 					set
 					{
@@ -370,16 +315,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeSelectedField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Controller.Element.ElementBase.ElementBaseState result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Controller.Element.ElementBase.ElementBaseState>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Element.ElementBase.ElementBaseState>(objectPointer);
 					}
 					set
 					{

@@ -21,18 +21,9 @@ namespace Rewired
 				// mapped to a managed wrapper.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Rewired.Utils.Classes.Data.AList<Axis> result;
 				// An empty native slot gives null, so callers must check before using the list.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// Wrappers come from the object pool, which keys them on the native pointer.
-					result = Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.AList<Axis>>(intPtr2);
-				}
-				return result;
+				// Wrappers come from the object pool, which keys them on the native pointer.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.AList<Axis>>(intPtr2);
 			}
 			set
 			{
@@ -49,16 +40,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element>>(intPtr2);
 			}
 			set
 			{
@@ -72,16 +54,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button>>(intPtr2);
 			}
 			set
 			{
@@ -95,16 +68,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisReadOnly));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis>>(intPtr2);
 			}
 			set
 			{
@@ -118,16 +82,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Collections.Generic.List<Element.ElementItem> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Element.ElementItem>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Element.ElementItem>>(intPtr2);
 			}
 			set
 			{
@@ -146,16 +101,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Action<int, bool> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<int, bool>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, bool>>(intPtr2);
 			}
 			set
 			{
@@ -169,16 +115,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Action<int, float> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<int, float>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, float>>(intPtr2);
 			}
 			set
 			{
@@ -192,16 +129,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				Il2CppSystem.Action<bool> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
-				}
-				return result;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
 			}
 			set
 			{
@@ -294,16 +222,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
-					Il2CppSystem.Collections.Generic.ICollection<Element.Definition> result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<Element.Definition>>(intPtr2);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<Element.Definition>>(intPtr2);
 				}
 				set
 				{
@@ -362,21 +281,11 @@ namespace Rewired
 				// Static native method, so the instance argument is zero.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerController.Factory.NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				PlayerController result;
 				// A zero return from the native call maps to null instead of a wrapper around an
 				// empty pointer.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// The object pool returns the wrapper for this native pointer, so callers
-					// should not rely on getting a fresh managed object each time.
-					result = Il2CppObjectPool.Get<PlayerController>(intPtr3);
-				}
-				return result;
+				// The object pool returns the wrapper for this native pointer, so callers
+				// should not rely on getting a fresh managed object each time.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerController>(intPtr2);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0;
