@@ -32,16 +32,7 @@ namespace Rewired
                     // The field holds a raw object pointer, read without a barrier. Zero means the
                     // element has no children list.
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
-                    ControllerTemplateElementList children;
-                    if (intPtr2 == IntPtr.Zero)
-                    {
-                        children = null;
-                    }
-                    else
-                    {
-                        children = Il2CppObjectPool.Get<ControllerTemplateElementList>(intPtr2);
-                    }
-                    return children;
+                    return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerTemplateElementList>(intPtr2);
                 }
                 set
                 {
@@ -162,17 +153,7 @@ namespace Rewired
                     IntPtr exception_ = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
-                    IntPtr intPtr2 = intPtr;
-                    IControllerTemplateButtonSource controllerTemplateButtonSource;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        controllerTemplateButtonSource = null;
-                    }
-                    else
-                    {
-                        controllerTemplateButtonSource = Il2CppObjectPool.Get<IControllerTemplateButtonSource>(intPtr2);
-                    }
-                    return controllerTemplateButtonSource;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButtonSource>(intPtr);
                 }
             }
             
@@ -189,17 +170,7 @@ namespace Rewired
                     // unlike the properties above, which invoke their method handle directly.
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
-                    IntPtr intPtr2 = intPtr;
-                    IControllerTemplateElementSource controllerTemplateElementSource;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        controllerTemplateElementSource = null;
-                    }
-                    else
-                    {
-                        controllerTemplateElementSource = Il2CppObjectPool.Get<IControllerTemplateElementSource>(intPtr2);
-                    }
-                    return controllerTemplateElementSource;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateElementSource>(intPtr);
                 }
             }
             
@@ -232,17 +203,7 @@ namespace Rewired
                     IntPtr exception_ = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
-                    IntPtr intPtr2 = intPtr;
-                    IControllerTemplateAxis controllerTemplateAxis;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        controllerTemplateAxis = null;
-                    }
-                    else
-                    {
-                        controllerTemplateAxis = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
-                    }
-                    return controllerTemplateAxis;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr);
                 }
             }
             
@@ -260,17 +221,7 @@ namespace Rewired
                     IntPtr exception_ = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
-                    IntPtr intPtr2 = intPtr;
-                    IControllerTemplateButton controllerTemplateButton;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        controllerTemplateButton = null;
-                    }
-                    else
-                    {
-                        controllerTemplateButton = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
-                    }
-                    return controllerTemplateButton;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr);
                 }
             }
             
@@ -286,17 +237,7 @@ namespace Rewired
                     IntPtr exception_ = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateElement.NativeMethodInfoPtr_Metadata_Protected_get_AxisNameLocalizerSourceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception_);
                     Il2CppException.RaiseExceptionIfNecessary(exception_);
-                    IntPtr intPtr2 = intPtr;
-                    ControllerTemplateMetadata metadata;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        metadata = null;
-                    }
-                    else
-                    {
-                        metadata = Il2CppObjectPool.Get<ControllerTemplateMetadata>(intPtr2);
-                    }
-                    return metadata;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerTemplateMetadata>(intPtr);
                 }
             }
             
@@ -358,18 +299,8 @@ namespace Rewired
                 // template pointer, or zero when a is null.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateAxisElement.NativeMethodInfoPtr_FromInternal_Internal_Static_ControllerTemplateAxisElement_IControllerTemplate_Internal_0, IntPtr.Zero, (void**)array, ref exception_);
                 Il2CppException.RaiseExceptionIfNecessary(exception_);
-                IntPtr intPtr2 = intPtr;
-                ControllerTemplate.ControllerTemplateAxisElement result;
                 // A zero result from the native side becomes null rather than a wrapper.
-                if (intPtr == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<ControllerTemplate.ControllerTemplateAxisElement>(intPtr2);
-                }
-                return result;
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerTemplate.ControllerTemplateAxisElement>(intPtr);
             }
             
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Internal_Int32_String_String_String_String_String_String_ControllerTemplateElementList_IList_1_TargetBinding_0;
@@ -408,17 +339,7 @@ namespace Rewired
                 *array = IL2CPP.Il2CppObjectBaseToPtr(a);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateButtonElement.NativeMethodInfoPtr_FromInternal_Internal_Static_ControllerTemplateButtonElement_IControllerTemplate_Internal_0, IntPtr.Zero, (void**)array, ref exception_);
                 Il2CppException.RaiseExceptionIfNecessary(exception_);
-                IntPtr intPtr2 = intPtr;
-                ControllerTemplate.ControllerTemplateButtonElement result;
-                if (intPtr == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<ControllerTemplate.ControllerTemplateButtonElement>(intPtr2);
-                }
-                return result;
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerTemplate.ControllerTemplateButtonElement>(intPtr);
             }
             
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Internal_Int32_String_String_String_String_String_String_ControllerTemplateElementList_IList_1_TargetBinding_0;

@@ -38,17 +38,7 @@ namespace Rewired
 					IntPtr* intPtr = null;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = value;
-					Rewired.IControllerTemplateAxis result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateAxis>(intPtr2);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IControllerTemplateAxis>(value);
 				}
 			}
 
@@ -63,17 +53,7 @@ namespace Rewired
 					IntPtr* intPtr = null;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = value;
-					Rewired.IControllerTemplateAxis result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateAxis>(intPtr2);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IControllerTemplateAxis>(value);
 				}
 			}
 

@@ -21,17 +21,7 @@ namespace Rewired
 					IntPtr* intPtr = null;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = value;
-					Rewired.IControllerTemplateButton result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(intPtr2);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(value);
 				}
 			}
 
@@ -46,17 +36,7 @@ namespace Rewired
 					IntPtr* intPtr = null;
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = value;
-					Rewired.IControllerTemplateButton result;
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(intPtr2);
-					}
-					return result;
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IControllerTemplateButton>(value);
 				}
 			}
 

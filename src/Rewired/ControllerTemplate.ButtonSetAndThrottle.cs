@@ -105,21 +105,11 @@ namespace Rewired
 					// Checked before the pointer is wrapped so a failed native call never produces
 					// a managed wrapper around an invalid object.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
 					// A zero pointer maps to null rather than to a wrapper, so callers must handle
 					// a missing direction button.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Wraps the native object through the pool, which can hand back an
-						// existing wrapper for the same pointer instead of allocating a new one.
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					// Wraps the native object through the pool, which can hand back an
+					// existing wrapper for the same pointer instead of allocating a new one.
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -134,17 +124,7 @@ namespace Rewired
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ButtonSet.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -159,17 +139,7 @@ namespace Rewired
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ButtonSet.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -184,17 +154,7 @@ namespace Rewired
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ButtonSet.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -209,17 +169,7 @@ namespace Rewired
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ButtonSet.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -234,17 +184,7 @@ namespace Rewired
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ButtonSet.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -356,18 +296,8 @@ namespace Rewired
 					// element has none.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleControllerTemplate.NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
 					// A zero pointer becomes null, so callers must check before reading the axis.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -384,18 +314,8 @@ namespace Rewired
 					// before any wrapping.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleControllerTemplate.NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
 					// Null when the native throttle has no minimum-detent button.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 		}

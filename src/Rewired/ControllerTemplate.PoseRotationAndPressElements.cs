@@ -72,22 +72,12 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
 					// A zero pointer means a native null. It is returned as null rather than
 					// wrapped, so callers must null-check each axis.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// The wrapper comes from Il2CppObjectPool rather than being built here, so
-						// whether repeated reads give the same managed instance depends on the
-						// pool.
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					// The wrapper comes from Il2CppObjectPool rather than being built here, so
+					// whether repeated reads give the same managed instance depends on the
+					// pool.
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -101,17 +91,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -125,17 +105,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -153,17 +123,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -177,17 +137,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -201,17 +151,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -341,17 +281,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.RotationElement.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -413,19 +343,9 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.PressAxisSet.NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Obtained from the pool under the button interface type. The native
-						// object must implement that interface for the wrapper calls to be valid.
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					// Obtained from the pool under the button interface type. The native
+					// object must implement that interface for the wrapper calls to be valid.
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 

@@ -65,18 +65,8 @@ namespace Rewired
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0, 
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
-                Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement> result;
                 // A zero pointer maps to null rather than to a wrapper around address zero.
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>>(intPtr3);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>>(intPtr2);
             }
         }
 
@@ -241,17 +231,7 @@ namespace Rewired
                 ControllerTemplate.NativeMethodInfoPtr_GetAxisBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateAxisSource_0, 
                 IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr3);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr2);
         }
 
         [CallerCount(0)]
@@ -268,17 +248,7 @@ namespace Rewired
                 ControllerTemplate.NativeMethodInfoPtr_GetButtonBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerTemplateButtonSource_0,
                 IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr3);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr2);
         }
 
         [CallerCount(3)]
@@ -295,17 +265,7 @@ namespace Rewired
                     ControllerTemplate.NativeMethodInfoPtr_GetElementBindings_Private_Static_IList_1_TargetBinding_Controller_IControllerElementTarget_0,
                     IntPtr.Zero, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr3);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerTemplate.TargetBinding>>(intPtr2);
         }
 
         /// <summary>
@@ -422,18 +382,9 @@ namespace Rewired
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(ControllerTemplate.nativeFieldInfoPtrLocalizationInfo));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Rewired.Internal.Localization.DeviceLocalizationInfo result;
                 // A zero field maps to null. Otherwise the native object is wrapped through the
                 // object pool.
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(intPtr2);
             }
             
             set
@@ -458,16 +409,7 @@ namespace Rewired
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(ControllerTemplate.nativeFieldInfoPtrOwnerController));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Controller result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Controller>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(intPtr2);
             }
             
             set
