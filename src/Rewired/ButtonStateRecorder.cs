@@ -31,18 +31,9 @@ namespace Rewired
                 // The slot holds a raw native object pointer; zero means the native field is
                 // unset, so the getter returns null instead of wrapping a null pointer.
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Il2CppReferenceArray<ButtonStateRecorder.ButtonSample> result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // The pool hands back a managed wrapper for this native pointer, so repeated
-                    // reads of an unchanged field refer to the same native array.
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<ButtonStateRecorder.ButtonSample>>(intPtr2);
-                }
-                return result;
+                // The pool hands back a managed wrapper for this native pointer, so repeated
+                // reads of an unchanged field refer to the same native array.
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ButtonStateRecorder.ButtonSample>>(intPtr2);
             }
             set
             {
@@ -62,16 +53,7 @@ namespace Rewired
             {
                 IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ButtonStateRecorder.NativeFieldInfoPtr_RecentSamples));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Il2CppReferenceArray<ButtonStateRecorder.ButtonSample> result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<ButtonStateRecorder.ButtonSample>>(intPtr2);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ButtonStateRecorder.ButtonSample>>(intPtr2);
             }
             set
             {

@@ -87,22 +87,12 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// A native exception is written into exc instead of unwinding, so it must be
 					// rethrown here before the return value is read.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = value;
-					Player result;
 					// A zero pointer means the native property returned null, so null is returned
 					// instead of asking the pool for a wrapper.
-					if (value == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// The pool may return the same managed wrapper for a native object it has
-						// already seen, so identity comparisons across calls depend on the pool
-						// rather than on this getter.
-						result = Il2CppObjectPool.Get<Player>(intPtr2);
-					}
-					return result;
+					// The pool may return the same managed wrapper for a native object it has
+					// already seen, so identity comparisons across calls depend on the pool
+					// rather than on this getter.
+					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player>(value);
 				}
 			}
 
