@@ -153,19 +153,9 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                HardwareControllerMap_Game result;
                 // A zero return means the native getter produced no map, and it is passed on to
                 // the caller as null.
-                if (intPtr3 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr3);
             }
         }
 
@@ -222,18 +212,8 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                Controller.Extension result;
                 // A native null is passed through as a managed null, not wrapped.
-                if (intPtr3 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Controller.Extension>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Extension>(intPtr3);
             }
         }
 
@@ -299,18 +279,8 @@ namespace Rewired
             // The method is static, so a zero instance pointer is passed in place of this.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareMap_Internal_Static_HardwareControllerMap_Game_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr val = intPtr3;
-            HardwareControllerMap_Game result;
             // The factory may return no map, in which case null is returned instead of a wrapper.
-            if (intPtr3 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-            }
-            return result;
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr3);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 16092, XrefRangeEnd = 16093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -354,17 +324,7 @@ namespace Rewired
                 // Static fields are read through the runtime into a local slot, not through an
                 // instance offset.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, &intPtr);
-                IntPtr val = intPtr;
-                HardwareControllerMap_Game result;
-                if (intPtr == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-                }
-                return result;
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr);
             }
             set
             {
@@ -387,20 +347,11 @@ namespace Rewired
                 // The field holds a pointer to the native object, not the object itself, so it is
                 // read one level deep before wrapping.
                 IntPtr val2 = *(IntPtr*)val;
-                UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData> result;
                 // A zero pointer means the native field is unset; it is returned as null rather
                 // than wrapped.
-                if (val2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // Il2CppObjectPool.Get hands back a managed wrapper for the native pointer, so
-                    // callers must not rely on getting the same managed instance on every read.
-                    result = Il2CppObjectPool.Get<UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData>>(val2);
-                }
-                return result;
+                // Il2CppObjectPool.Get hands back a managed wrapper for the native pointer, so
+                // callers must not rely on getting the same managed instance on every read.
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData>>(val2);
             }
             set
             {
@@ -423,16 +374,7 @@ namespace Rewired
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
                 // Reads the array reference stored in the field.
                 IntPtr val2 = *(IntPtr*)val;
-                Il2CppStructArray<float> result;
-                if (val2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
-                }
-                return result;
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
             }
             set
             {
@@ -450,16 +392,7 @@ namespace Rewired
             {
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
                 IntPtr val2 = *(IntPtr*)val;
-                Il2CppStructArray<bool> result;
-                if (val2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
-                }
-                return result;
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
             }
             set
             {
@@ -601,16 +534,7 @@ namespace Rewired
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes);
                     IntPtr val2 = *(IntPtr*)val;
-                    Il2CppStructArray<float> result;
-                    if (val2 == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
-                    }
-                    return result;
+                    return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
                 }
                 set
                 {
@@ -628,16 +552,7 @@ namespace Rewired
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags);
                     IntPtr val2 = *(IntPtr*)val;
-                    Il2CppStructArray<bool> result;
-                    if (val2 == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
-                    }
-                    return result;
+                    return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
                 }
                 set
                 {
@@ -692,17 +607,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateData_Internal_MouseUpdateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                UnityUnifiedMouseSource.MouseUpdateData result;
-                if (intPtr3 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseUpdateData>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseUpdateData>(intPtr3);
             }
 
             /// <summary>
@@ -723,17 +628,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // Static values are copied into a local pointer slot first, then wrapped.
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-                    IntPtr val = intPtr;
-                    UnityUnifiedMouseSource.MouseDataFactory result;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseDataFactory>(val);
-                    }
-                    return result;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseDataFactory>(intPtr);
                 }
                 set
                 {
@@ -751,17 +646,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, &intPtr);
-                    IntPtr val = intPtr;
-                    Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData> result;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData>>(val);
-                    }
-                    return result;
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData>>(intPtr);
                 }
                 set
                 {
