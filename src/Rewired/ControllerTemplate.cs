@@ -212,11 +212,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// The native exception must be checked before the return pointer is used, since the
 			// pointer is not meaningful after a failed call.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(b);
-			nint num = ptr3;
 			// A zero pointer maps to null. Any other value goes through the object pool, which can
 			// hand back an existing wrapper for the same native object instead of a new one.
-			Rewired.Internal.Localization.DeviceLocalizationInfo result = ((ptr3 == (nint)0) ? ((Rewired.Internal.Localization.DeviceLocalizationInfo)null) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(num)));
-			return result;
+			return ptr3 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(ptr3);
 		}
 	}
 
@@ -238,11 +236,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// keep each property on its own handle.
 			nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_Internal_get_deviceLocalizationInfo_Private_Virtual_Final_New_get_DeviceLocalizationInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref b);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(b);
-			nint num = ptr3;
 			// A null result means the native side holds no localization data; callers must handle
 			// null.
-			Rewired.Internal.Localization.DeviceLocalizationInfo result = ((ptr3 == (nint)0) ? ((Rewired.Internal.Localization.DeviceLocalizationInfo)null) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(num)));
-			return result;
+			return ptr3 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(ptr3);
 		}
 	}
 
@@ -264,10 +260,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref b);
 			// Throws the native exception before the returned pointer is read.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(b);
-			nint num2 = num;
 			// Maps a zero pointer to null and any other pointer to a pooled Controller wrapper, so
 			// repeated reads of the same owner can yield the same managed object.
-			return (num == (nint)0) ? ((Controller)null) : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller>(num2));
+			return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller>(num);
 		}
 	}
 }
