@@ -13,29 +13,29 @@ namespace Rewired
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_type;
 
-			private static readonly IntPtr NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz;
+			private static readonly IntPtr NativeFieldInfoPtr_LoopSetting;
 
 			private static readonly IntPtr nativeIndexField;
 
-			private static readonly IntPtr NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy;
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-			private static readonly IntPtr NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ;
+			private static readonly IntPtr NativeFieldInfoPtr_Order;
 
-			private static readonly IntPtr NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA;
+			private static readonly IntPtr NativeFieldInfoPtr_Group;
 
-			private static readonly IntPtr NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA;
+			private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
 			static Element()
 			{
 				Il2CppClassPointerStore<Controller.Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Element");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr);
 				Controller.Element.NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "type");
-				Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gZoRGNpszOBpcXThJGDvfEMiCsAz");
+				Controller.Element.NativeFieldInfoPtr_LoopSetting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gZoRGNpszOBpcXThJGDvfEMiCsAz");
 				Controller.Element.nativeIndexField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "index");
-				Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "KgAnRNqJUXqjagOUNYminluGrsiy");
-				Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "rYSHswdqNJBycTTcKYCJjllcqKPJ");
-				Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "CUfodCTqHFcGyhampNhGmAlFKEhOA");
-				Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "iBAFsPPnBpEJCHNZFRUIldzWCRSbA");
+				Controller.Element.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "KgAnRNqJUXqjagOUNYminluGrsiy");
+				Controller.Element.NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "rYSHswdqNJBycTTcKYCJjllcqKPJ");
+				Controller.Element.NativeFieldInfoPtr_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "CUfodCTqHFcGyhampNhGmAlFKEhOA");
+				Controller.Element.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "iBAFsPPnBpEJCHNZFRUIldzWCRSbA");
 			}
 
 			public Element(IntPtr pointer) : base(pointer)
@@ -66,23 +66,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_LoopSetting));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller.Element.ElementBase result;
 					// A zero pointer in the native field maps to null instead of a wrapper, so
 					// callers must null-check this result.
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Wrappers come from the object pool, so repeated reads of the same native
-						// object can return the same managed instance instead of allocating a new
-						// one each time.
-						result = Il2CppObjectPool.Get<Controller.Element.ElementBase>(objectPointer);
-					}
-					return result;
+					// Wrappers come from the object pool, so repeated reads of the same native
+					// object can return the same managed instance instead of allocating a new
+					// one each time.
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Element.ElementBase>(objectPointer);
 				}
 				set
 				{
@@ -90,7 +81,7 @@ namespace Rewired
 					// Reference fields are written through the GC write barrier rather than a raw
 					// pointer store, so the collector tracks the new reference; a plain store
 					// could let the target be collected while still referenced.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_gZoRGNpszOBpcXThJGDvfEMiCsAz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_LoopSetting)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -114,25 +105,16 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Owner));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller result;
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Controller>(objectPointer);
-					}
-					return result;
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(objectPointer);
 				}
 				set
 				{
 					IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Same barrier rule as the other reference setters; a null value is written as
 					// a zero pointer, clearing the owner.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_KgAnRNqJUXqjagOUNYminluGrsiy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -140,12 +122,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Order));
 					return *(int*)fieldAddress;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_rYSHswdqNJBycTTcKYCJjllcqKPJ)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Order)) = value;
 				}
 			}
 
@@ -153,25 +135,16 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Group));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
-					Controller.CompoundElement result;
-					if (objectPointer == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Controller.CompoundElement>(objectPointer);
-					}
-					return result;
+					return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.CompoundElement>(objectPointer);
 				}
 				set
 				{
 					IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Written through the write barrier like the other reference fields; assigning
 					// null clears the group link.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_CUfodCTqHFcGyhampNhGmAlFKEhOA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_Group)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -183,12 +156,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_IsActive));
 					return *(bool*)fieldAddress;
 				}
 				set
 				{
-					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_iBAFsPPnBpEJCHNZFRUIldzWCRSbA)) = value;
+					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.NativeFieldInfoPtr_IsActive)) = value;
 				}
 			}
 
@@ -236,26 +209,16 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default;
-						IntPtr* exc = null;
+						IntPtr* args = null;
 						// No argument array is passed because the getter takes none; the runtime
 						// fills intPtr with any thrown native exception instead of unwinding
 						// through managed code.
-						IntPtr source = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeEntriesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+						IntPtr source = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeEntriesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 						// Must run before the return value is used: when the native call threw,
 						// source is not a valid list pointer.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = source;
-						IList<Controller.Element.ElementBase.ElementBaseState> result;
 						// A null native list comes back as null, not as an empty list.
-						if (source == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<IList<Controller.Element.ElementBase.ElementBaseState>>(intPtr2);
-						}
-						return result;
+						return source == IntPtr.Zero ? null : Il2CppObjectPool.Get<IList<Controller.Element.ElementBase.ElementBaseState>>(source);
 					}
 				}
 
@@ -284,10 +247,10 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
-					IntPtr* exc = null;
+					IntPtr* args = null;
 					// The refresh runs natively on this instance; any exception it throws is
 					// rethrown on the next line.
-					IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -317,16 +280,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeIndicesField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Il2CppStructArray<int> result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Il2CppStructArray<int>>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(objectPointer);
 					}
 					set
 					{
@@ -346,16 +300,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeChildrenField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState> result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState>>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Controller.Element.ElementBase.ElementBaseState>>(objectPointer);
 					}
 					set
 					{
@@ -370,16 +315,7 @@ namespace Rewired
 					{
 						IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Element.ElementBase.nativeSelectedField));
 						IntPtr objectPointer = *(IntPtr*)fieldAddress;
-						Controller.Element.ElementBase.ElementBaseState result;
-						if (objectPointer == IntPtr.Zero)
-						{
-							result = null;
-						}
-						else
-						{
-							result = Il2CppObjectPool.Get<Controller.Element.ElementBase.ElementBaseState>(objectPointer);
-						}
-						return result;
+						return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Element.ElementBase.ElementBaseState>(objectPointer);
 					}
 					set
 					{

@@ -124,7 +124,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back boxed, so the bool is read from the unboxed
                 // payload.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -139,7 +139,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The enum comes back boxed and is read from its payload in the same way as the
                 // other value-type results.
-                return *(InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(InputSource*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -153,19 +153,9 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                HardwareControllerMap_Game result;
                 // A zero return means the native getter produced no map, and it is passed on to
                 // the caller as null.
-                if (intPtr3 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr3);
             }
         }
 
@@ -179,7 +169,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -193,7 +183,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -209,7 +199,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Vector2 is copied out of the boxed native result; later changes to the native
                 // position do not affect the returned value.
-                return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 
@@ -222,18 +212,8 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                Controller.Extension result;
                 // A native null is passed through as a managed null, not wrapped.
-                if (intPtr3 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Controller.Extension>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Extension>(intPtr3);
             }
         }
 
@@ -297,20 +277,10 @@ namespace Rewired
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
             // The method is static, so a zero instance pointer is passed in place of this.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareMap_Internal_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareMap_Internal_Static_HardwareControllerMap_Game_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr val = intPtr3;
-            HardwareControllerMap_Game result;
             // The factory may return no map, in which case null is returned instead of a wrapper.
-            if (intPtr3 == (IntPtr)0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-            }
-            return result;
+            return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr3);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 16092, XrefRangeEnd = 16093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -353,18 +323,8 @@ namespace Rewired
                 IntPtr intPtr = default(IntPtr);
                 // Static fields are read through the runtime into a local slot, not through an
                 // instance offset.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, (void*)(&intPtr));
-                IntPtr val = intPtr;
-                HardwareControllerMap_Game result;
-                if (intPtr == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<HardwareControllerMap_Game>(val);
-                }
-                return result;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SharedHardwareMap, &intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<HardwareControllerMap_Game>(intPtr);
             }
             set
             {
@@ -386,21 +346,12 @@ namespace Rewired
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData);
                 // The field holds a pointer to the native object, not the object itself, so it is
                 // read one level deep before wrapping.
-                IntPtr val2 = *(IntPtr*)(void*)val;
-                UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData> result;
+                IntPtr val2 = *(IntPtr*)val;
                 // A zero pointer means the native field is unset; it is returned as null rather
                 // than wrapped.
-                if (val2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // Il2CppObjectPool.Get hands back a managed wrapper for the native pointer, so
-                    // callers must not rely on getting the same managed instance on every read.
-                    result = Il2CppObjectPool.Get<UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData>>(val2);
-                }
-                return result;
+                // Il2CppObjectPool.Get hands back a managed wrapper for the native pointer, so
+                // callers must not rely on getting the same managed instance on every read.
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UpdateLoopDataSet<UnityUnifiedMouseSource.MouseUpdateData>>(val2);
             }
             set
             {
@@ -422,17 +373,8 @@ namespace Rewired
             {
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
                 // Reads the array reference stored in the field.
-                IntPtr val2 = *(IntPtr*)(void*)val;
-                Il2CppStructArray<float> result;
-                if (val2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
-                }
-                return result;
+                IntPtr val2 = *(IntPtr*)val;
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
             }
             set
             {
@@ -449,17 +391,8 @@ namespace Rewired
             get
             {
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
-                IntPtr val2 = *(IntPtr*)(void*)val;
-                Il2CppStructArray<bool> result;
-                if (val2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
-                }
-                return result;
+                IntPtr val2 = *(IntPtr*)val;
+                return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
             }
             set
             {
@@ -474,7 +407,7 @@ namespace Rewired
             {
                 // Reads the bool stored directly at the field's offset inside the native object.
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
-                return *(bool*)(void*)val;
+                return *(bool*)val;
             }
             set
             {
@@ -488,7 +421,7 @@ namespace Rewired
             {
                 // Same direct read as IsActive, at this field's own offset.
                 IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
-                return *(bool*)(void*)val;
+                return *(bool*)val;
             }
             set
             {
@@ -600,17 +533,8 @@ namespace Rewired
                 get
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes);
-                    IntPtr val2 = *(IntPtr*)(void*)val;
-                    Il2CppStructArray<float> result;
-                    if (val2 == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
-                    }
-                    return result;
+                    IntPtr val2 = *(IntPtr*)val;
+                    return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(val2);
                 }
                 set
                 {
@@ -627,17 +551,8 @@ namespace Rewired
                 get
                 {
                     IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFlags);
-                    IntPtr val2 = *(IntPtr*)(void*)val;
-                    Il2CppStructArray<bool> result;
-                    if (val2 == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
-                    }
-                    return result;
+                    IntPtr val2 = *(IntPtr*)val;
+                    return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val2);
                 }
                 set
                 {
@@ -692,17 +607,7 @@ namespace Rewired
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateData_Internal_MouseUpdateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr val = intPtr3;
-                UnityUnifiedMouseSource.MouseUpdateData result;
-                if (intPtr3 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseUpdateData>(val);
-                }
-                return result;
+                return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseUpdateData>(intPtr3);
             }
 
             /// <summary>
@@ -722,18 +627,8 @@ namespace Rewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     // Static values are copied into a local pointer slot first, then wrapped.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
-                    IntPtr val = intPtr;
-                    UnityUnifiedMouseSource.MouseDataFactory result;
-                    if (intPtr == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseDataFactory>(val);
-                    }
-                    return result;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityUnifiedMouseSource.MouseDataFactory>(intPtr);
                 }
                 set
                 {
@@ -750,18 +645,8 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr = default(IntPtr);
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, (void*)(&intPtr));
-                    IntPtr val = intPtr;
-                    Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData> result;
-                    if (intPtr == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData>>(val);
-                    }
-                    return result;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateDataFunc, &intPtr);
+                    return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<UnityUnifiedMouseSource.MouseUpdateData>>(intPtr);
                 }
                 set
                 {

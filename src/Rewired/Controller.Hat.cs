@@ -17,17 +17,17 @@ public partial class Controller : Il2CppSystem.Object
 				// This call makes sure the wrapper still points to a live native object. It throws
 				// before anything is invoked, so a wrapper with no native object never reaches
 				// il2cpp_runtime_invoke.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// If the native getter throws, the runtime stores its exception here. It stays
 				// zero on success.
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				// This must run before the unbox below, because after a native exception the
 				// returned pointer is not a usable boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns a boxed Int32, so the value is read from inside the
 				// box. This is an override of the base element's capacity.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -37,13 +37,13 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6044, XrefRangeEnd = 6047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_force4Way_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_force4Way_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A native Boolean is read as one byte. Any nonzero byte counts as true, not only
 				// 1.
-				return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+				return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
 		}
 
@@ -53,13 +53,13 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6050, XrefRangeEnd = 6053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_directionCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_directionCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The count is returned as the game reports it. Nothing here limits it to four or
 				// eight.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -73,25 +73,15 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6053, XrefRangeEnd = 6056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Il2CppSystem.Collections.Generic.IList<Controller.Button> obj;
 				// A zero pointer means the native getter returned null. It is passed on as null
 				// rather than wrapped, so callers must check for it.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					// The pool may hand back a wrapper it already holds for this pointer, so two
-					// reads can give the same managed object.
-					obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller.Button>>(pointer);
-				}
-				return obj;
+				// The pool may hand back a wrapper it already holds for this pointer, so two
+				// reads can give the same managed object.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Controller.Button>>(intPtr2);
 			}
 		}
 
@@ -106,22 +96,12 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6056, XrefRangeEnd = 6063, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
 				// A zero pointer is returned as null, not as an empty wrapper.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -131,21 +111,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6063, XrefRangeEnd = 6070, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -155,21 +125,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6070, XrefRangeEnd = 6077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -179,21 +139,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6077, XrefRangeEnd = 6084, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -203,21 +153,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6084, XrefRangeEnd = 6091, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -227,21 +167,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6091, XrefRangeEnd = 6098, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -251,21 +181,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6098, XrefRangeEnd = 6105, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -275,21 +195,11 @@ public partial class Controller : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6105, XrefRangeEnd = 6112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Hat.NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr pointer = intPtr2;
-				Controller.Button obj;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					obj = null;
-				}
-				else
-				{
-					obj = Il2CppObjectPool.Get<Controller.Button>(pointer);
-				}
-				return obj;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Button>(intPtr2);
 			}
 		}
 
@@ -307,7 +217,7 @@ public partial class Controller : Il2CppSystem.Object
 				int result = default(int);
 				// This reads four bytes into the local. The native field must be a 32-bit integer,
 				// or the value will be wrong.
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FirstStaticInt, &result);
 				return result;
 			}
 		}
@@ -317,7 +227,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SecondStaticInt, &result);
 				return result;
 			}
 		}
@@ -327,7 +237,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ThirdStaticInt, &result);
 				return result;
 			}
 		}
@@ -337,7 +247,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FourthStaticInt, &result);
 				return result;
 			}
 		}
@@ -347,7 +257,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_FifthStaticInt, &result);
 				return result;
 			}
 		}
@@ -357,7 +267,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SixthStaticInt, &result);
 				return result;
 			}
 		}
@@ -367,7 +277,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_SeventhStaticInt, &result);
 				return result;
 			}
 		}
@@ -377,7 +287,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_EighthStaticInt, &result);
 				return result;
 			}
 		}
@@ -387,28 +297,28 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj, &result);
+				IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_NinthStaticInt, &result);
 				return result;
 			}
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB;
+		private static readonly IntPtr NativeFieldInfoPtr_FirstStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF;
+		private static readonly IntPtr NativeFieldInfoPtr_SecondStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF;
+		private static readonly IntPtr NativeFieldInfoPtr_ThirdStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr;
+		private static readonly IntPtr NativeFieldInfoPtr_FourthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA;
+		private static readonly IntPtr NativeFieldInfoPtr_FifthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK;
+		private static readonly IntPtr NativeFieldInfoPtr_SixthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA;
+		private static readonly IntPtr NativeFieldInfoPtr_SeventhStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh;
+		private static readonly IntPtr NativeFieldInfoPtr_EighthStaticInt;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj;
+		private static readonly IntPtr NativeFieldInfoPtr_NinthStaticInt;
 
 		private static readonly IntPtr NativeFieldInfoPtr_WfQtZUNpOeUKSjPxfUdLBShrqpgf;
 
@@ -466,15 +376,15 @@ public partial class Controller : Il2CppSystem.Object
 			// Field handles are looked up by their exact native names. If a name does not match
 			// the running game, the handle is not valid and the matching static getter cannot read
 			// a real value.
-			Controller.Hat.NativeFieldInfoPtr_BnLSROYljvtLfiMXXwkphgQkTCB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "BnLSROYljvtLfiMXXwkphgQkTCB");
-			Controller.Hat.NativeFieldInfoPtr_UTuiofACyXmIXQLTcEjyEgJOFowF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "UTuiofACyXmIXQLTcEjyEgJOFowF");
-			Controller.Hat.NativeFieldInfoPtr_lzNwzSmDbYbZWdPRNXrNXLJATxzF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "lzNwzSmDbYbZWdPRNXrNXLJATxzF");
-			Controller.Hat.NativeFieldInfoPtr_ZqVQGHpMBqwZHzACoUUcZGdxsYqr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ZqVQGHpMBqwZHzACoUUcZGdxsYqr");
-			Controller.Hat.NativeFieldInfoPtr_rfVCfoipufoqDEavpRksOPBBwQJoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "rfVCfoipufoqDEavpRksOPBBwQJoA");
-			Controller.Hat.NativeFieldInfoPtr_EozhvOfpiHhYqxcceLDJbRtbYBgK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "EozhvOfpiHhYqxcceLDJbRtbYBgK");
-			Controller.Hat.NativeFieldInfoPtr_AlvtkbjkmDchdHBHdOQwPUPoaMPGA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "AlvtkbjkmDchdHBHdOQwPUPoaMPGA");
-			Controller.Hat.NativeFieldInfoPtr_TLMolpfwGlADbqnkDvQRSFOLBGyh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "TLMolpfwGlADbqnkDvQRSFOLBGyh");
-			Controller.Hat.NativeFieldInfoPtr_ljeldigXSYeZGymAXuiGRgoJNeAj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ljeldigXSYeZGymAXuiGRgoJNeAj");
+			Controller.Hat.NativeFieldInfoPtr_FirstStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "BnLSROYljvtLfiMXXwkphgQkTCB");
+			Controller.Hat.NativeFieldInfoPtr_SecondStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "UTuiofACyXmIXQLTcEjyEgJOFowF");
+			Controller.Hat.NativeFieldInfoPtr_ThirdStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "lzNwzSmDbYbZWdPRNXrNXLJATxzF");
+			Controller.Hat.NativeFieldInfoPtr_FourthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ZqVQGHpMBqwZHzACoUUcZGdxsYqr");
+			Controller.Hat.NativeFieldInfoPtr_FifthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "rfVCfoipufoqDEavpRksOPBBwQJoA");
+			Controller.Hat.NativeFieldInfoPtr_SixthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "EozhvOfpiHhYqxcceLDJbRtbYBgK");
+			Controller.Hat.NativeFieldInfoPtr_SeventhStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "AlvtkbjkmDchdHBHdOQwPUPoaMPGA");
+			Controller.Hat.NativeFieldInfoPtr_EighthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "TLMolpfwGlADbqnkDvQRSFOLBGyh");
+			Controller.Hat.NativeFieldInfoPtr_NinthStaticInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "ljeldigXSYeZGymAXuiGRgoJNeAj");
 			// These field handles are looked up here, but none of the getters shown read them.
 			Controller.Hat.NativeFieldInfoPtr_WfQtZUNpOeUKSjPxfUdLBShrqpgf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "WfQtZUNpOeUKSjPxfUdLBShrqpgf");
 			Controller.Hat.NativeFieldInfoPtr_uFoOsLDSySapZJlCBELxdAFeNqKD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr, "uFoOsLDSySapZJlCBELxdAFeNqKD");

@@ -19,20 +19,11 @@ namespace Rewired
 			{
 				// The field holds a native reference, so the slot is read as a pointer and then
 				// mapped to a managed wrapper.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Rewired.Utils.Classes.Data.AList<Axis> result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// An empty native slot gives null, so callers must check before using the list.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// Wrappers come from the object pool, which keys them on the native pointer.
-					result = Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.AList<Axis>>(intPtr2);
-				}
-				return result;
+				// Wrappers come from the object pool, which keys them on the native pointer.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.AList<Axis>>(intPtr2);
 			}
 			set
 			{
@@ -40,53 +31,35 @@ namespace Rewired
 				// Reference fields are written through the garbage collector write barrier so the
 				// native collector sees the new reference; a direct pointer store could let it be
 				// collected early. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OtBkSRoZDipuadpUQSnjEfWmmhKT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> ReadOnlyElements
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Element>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rPwACZfJLACrwqwEtIKPvjIiNfAl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> ReadOnlyButtons
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Button>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_tXmZbbNUIRimTmmpmrGVeMhKkkWe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis> ReadOnlyAxes
@@ -94,17 +67,8 @@ namespace Rewired
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisReadOnly));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Axis>>(intPtr2);
 			}
 			set
 			{
@@ -116,23 +80,14 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Collections.Generic.List<Element.ElementItem> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Element.ElementItem>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Element.ElementItem>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_oRJzHewxlPoKRLRwCrQghslvKTSq)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -144,69 +99,42 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Action<int, bool> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<int, bool>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, bool>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_NZCthpndnOzPXRbBaTnfGrONaVOz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnButtonStateChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Action<int, float> OnAxisValueChanged
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Action<int, float> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<int, float>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, float>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_cevXCIvGcUanyqqWGYAoctvNYTlJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnAxisValueChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe Il2CppSystem.Action<bool> OnEnabledChanged
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Il2CppSystem.Action<bool> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
-				}
-				return result;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_rKgzKCQgiRRVfDFWehuLTRuCEbJk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_OnEnabledChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -220,7 +148,7 @@ namespace Rewired
 				Vector2 result;
 				// The Vector2 is filled in place by the runtime, which copies exactly the size of
 				// the native struct into the local.
-				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_reHyWdIdWMPFahYUHXcthXIHrFcd, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(PlayerController.NativeFieldInfoPtr_DefaultPosition, &result);
 				return result;
 			}
 		}
@@ -269,7 +197,7 @@ namespace Rewired
 					// so the address is always computed from the current object pointer plus the
 					// native offset.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled));
-					return *(bool*)((void*)intPtr);
+					return *(bool*)intPtr;
 				}
 				set
 				{
@@ -281,7 +209,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_playerId));
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
@@ -293,17 +221,8 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-					Il2CppSystem.Collections.Generic.ICollection<Element.Definition> result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<Element.Definition>>(intPtr2);
-					}
-					return result;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<Element.Definition>>(intPtr2);
 				}
 				set
 				{
@@ -362,21 +281,11 @@ namespace Rewired
 				// Static native method, so the instance argument is zero.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerController.Factory.NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				PlayerController result;
 				// A zero return from the native call maps to null instead of a wrapper around an
 				// empty pointer.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// The object pool returns the wrapper for this native pointer, so callers
-					// should not rely on getting a fresh managed object each time.
-					result = Il2CppObjectPool.Get<PlayerController>(intPtr3);
-				}
-				return result;
+				// The object pool returns the wrapper for this native pointer, so callers
+				// should not rely on getting a fresh managed object each time.
+				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerController>(intPtr2);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0;
@@ -387,11 +296,11 @@ namespace Rewired
 		{
 			// Fields
 			private static readonly IntPtr defaultSensitivityFieldPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr;
+			private static readonly IntPtr NativeFieldInfoPtr_DefaultScalingMode;
 			private static readonly IntPtr NativeFieldInfoPtr_defaultAxisCoordinateMode;
-			private static readonly IntPtr NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL;
-			private static readonly IntPtr NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT;
-			private static readonly IntPtr NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA;
+			private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
+			private static readonly IntPtr NativeFieldInfoPtr_CoordinateModeOverride;
+			private static readonly IntPtr NativeFieldInfoPtr_ScalingModeOverride;
 
 			// Constructors
 			[CallerCount(0)]
@@ -419,11 +328,11 @@ namespace Rewired
                 Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "Axis");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
                 defaultSensitivityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "dhvRGNfKhJkPniTvbmZaLdKNhLqP");
-                NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
+                NativeFieldInfoPtr_DefaultScalingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "ayRqlNWTcazvmMxFJllEJeyxDSYr");
                 NativeFieldInfoPtr_defaultAxisCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "defaultAxisCoordinateMode");
-                NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
-                NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
-                NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
+                NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "DtlqDPSdDbjcwLLFpsjiXGpYUFaL");
+                NativeFieldInfoPtr_CoordinateModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "uBNEguoNKhAkYhLCNGomkKSUEVgT");
+                NativeFieldInfoPtr_ScalingModeOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "FQADjODTfYviaaPhQSYfjvFoRiTYA");
                 NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664957);
                 NativeMethodInfoPtr_get_absoluteToRelativeSensitivity_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664958);
                 NativeMethodInfoPtr_set_absoluteToRelativeSensitivity_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100664959);

@@ -11,7 +11,7 @@ namespace Rewired
     {
         public unsafe partial class TemplateElement : ControllerTemplate.TemplateElementBase
         {
-            private static readonly IntPtr NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj;
+            private static readonly IntPtr NativeFieldInfoPtr_StateValue;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_GBvaFXhgeqeSszhoOTlqjNyqzfms_MhKgXDpaAPQJjajFJDvxYgPwhffkA_0;
             private static readonly IntPtr NativeMethodInfoPtr_PjOoFedaOLLNEdYWjapHIqJIccvk_Public_Virtual_IControllerTemplateElement_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_jDQpmIktiGABvfmjIVeJzorseiKA_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
@@ -24,7 +24,7 @@ namespace Rewired
                 // Class initialization must finish before field and method handles are used, so
                 // static state of the runtime class is ready for the first call.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr);
-                NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
+                NativeFieldInfoPtr_StateValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
                 childElementsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "LnzWlTfBqdnIXkaqXaikFQniZLgC");
                 // Methods are found by metadata token rather than by name; the tokens only hold
                 // for the exact runtime build these bindings were generated against.
@@ -34,7 +34,7 @@ namespace Rewired
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664586);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_PjOoFedaOLLNEdYWjapHIqJIccvk_Public_Virtual_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664587);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_jDQpmIktiGABvfmjIVeJzorseiKA_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664588);
-                // The handles ControllerTemplate.5.cs declares name the same field and methods, in the same order.
+                // The handles ControllerTemplate.AxisAndButtonElements.cs declares name the same field and methods, in the same order.
                 ControllerTemplate.TemplateElement.dataFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "BpasHfNRuNDNFktihsdsrwfuEkXj");
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_TemplateElementBase_ControllerTemplateMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664583);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElement_Public_Virtual_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, 100664587);
@@ -114,12 +114,12 @@ namespace Rewired
                     // The field offset is read from the runtime each access rather than cached, so
                     // the address follows whatever layout the loaded class reports; the int is
                     // read in place, not copied out of a boxed value.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_StateValue));
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_BpasHfNRuNDNFktihsdsrwfuEkXj)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.NativeFieldInfoPtr_StateValue)) = value;
                 }
             }
 
@@ -145,7 +145,7 @@ namespace Rewired
                     // garbage collector's write barrier; a plain pointer store here could leave
                     // the collector unaware of the new array and let it be freed or moved while
                     // still referenced.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.childElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement.childElementsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Rewired
                     int value;
                     // Static fields have no instance address, so the runtime copies the value into
                     // this local; the value is read fresh on every access.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticXFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticXFieldInfoPtr, &value);
                     return value;
                 }
             }
@@ -277,7 +277,7 @@ namespace Rewired
                 {
                     int value;
                     // Same copy-out read as StaticX, against its own field handle.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticYFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticYFieldInfoPtr, &value);
                     return value;
                 }
             }
@@ -288,7 +288,7 @@ namespace Rewired
                 {
                     int value;
                     // Same copy-out read as StaticX, against its own field handle.
-                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticZFieldInfoPtr, (void*)(long)(IntPtr)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.AxisSetBase.staticZFieldInfoPtr, &value);
                     return value;
                 }
             }

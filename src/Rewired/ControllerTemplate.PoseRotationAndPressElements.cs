@@ -72,22 +72,12 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
 					// A zero pointer means a native null. It is returned as null rather than
 					// wrapped, so callers must null-check each axis.
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// The wrapper comes from Il2CppObjectPool rather than being built here, so
-						// whether repeated reads give the same managed instance depends on the
-						// pool.
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					// The wrapper comes from Il2CppObjectPool rather than being built here, so
+					// whether repeated reads give the same managed instance depends on the
+					// pool.
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -101,17 +91,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -125,17 +105,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -153,17 +123,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -177,17 +137,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -201,17 +151,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.MotionPoseElement.NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -234,7 +174,7 @@ namespace Rewired
 					int result;
 					// The value is read from native memory on every access and is never cached, so
 					// a change made on the native side is seen on the next read.
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot1FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot1FieldInfo, &result);
 					return result;
 				}
 			}
@@ -244,7 +184,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot2FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot2FieldInfo, &result);
 					return result;
 				}
 			}
@@ -254,7 +194,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot3FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot3FieldInfo, &result);
 					return result;
 				}
 			}
@@ -264,7 +204,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot4FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot4FieldInfo, &result);
 					return result;
 				}
 			}
@@ -274,7 +214,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot5FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot5FieldInfo, &result);
 					return result;
 				}
 			}
@@ -284,7 +224,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot6FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot6FieldInfo, &result);
 					return result;
 				}
 			}
@@ -294,7 +234,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot7FieldInfo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.MotionPoseElement.poseSlot7FieldInfo, &result);
 					return result;
 				}
 			}
@@ -341,17 +281,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.RotationElement.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateAxis result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr3);
-					}
-					return result;
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateAxis>(intPtr2);
 				}
 			}
 
@@ -367,7 +297,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.RotationElement.NativeFieldInfoPtr_rotationSlot1, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.RotationElement.NativeFieldInfoPtr_rotationSlot1, &result);
 					return result;
 				}
 			}
@@ -413,19 +343,9 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.PressAxisSet.NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
-					IControllerTemplateButton result;
-					if (intPtr2 == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						// Obtained from the pool under the button interface type. The native
-						// object must implement that interface for the wrapper calls to be valid.
-						result = Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr3);
-					}
-					return result;
+					// Obtained from the pool under the button interface type. The native
+					// object must implement that interface for the wrapper calls to be valid.
+					return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<IControllerTemplateButton>(intPtr2);
 				}
 			}
 
@@ -445,7 +365,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot1, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot1, &result);
 					return result;
 				}
 			}
@@ -455,7 +375,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot2, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.PressAxisSet.NativeFieldInfoPtr_pressSlot2, &result);
 					return result;
 				}
 			}

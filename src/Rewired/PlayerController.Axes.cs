@@ -35,7 +35,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Unboxing yields a pointer into the boxed object, so the float is copied out
 				// here. The pointer type must match the native return type exactly.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -51,7 +51,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// The enum is read through a pointer of its own type, so the managed enum must
 				// have the same underlying size as the native one.
-				return *(PlayerController.AbsoluteToRelativeScalingMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(PlayerController.AbsoluteToRelativeScalingMode*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -65,7 +65,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				nint* param = null;
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis.NativeMethodInfoPtr_get_coordinateMode_Public_get_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -86,7 +86,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				// native overrides.
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -101,7 +101,7 @@ public partial class PlayerController : Il2CppSystem.Object
 				nint* param = null;
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis.NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -132,7 +132,7 @@ public partial class PlayerController : Il2CppSystem.Object
 			get
 			{
 				PlayerController.AbsoluteToRelativeScalingMode value;
-				IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis.NativeFieldInfoPtr_ayRqlNWTcazvmMxFJllEJeyxDSYr, &value);
+				IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis.NativeFieldInfoPtr_DefaultScalingMode, &value);
 				return value;
 			}
 		}
@@ -156,12 +156,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_Sensitivity);
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_DtlqDPSdDbjcwLLFpsjiXGpYUFaL)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_Sensitivity)) = value;
 			}
 		}
 
@@ -173,12 +173,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_CoordinateModeOverride);
 				return *(AxisCoordinateMode*)num;
 			}
 			set
 			{
-				*(AxisCoordinateMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_uBNEguoNKhAkYhLCNGomkKSUEVgT)) = value;
+				*(AxisCoordinateMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_CoordinateModeOverride)) = value;
 			}
 		}
 
@@ -186,12 +186,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_ScalingModeOverride);
 				return *(PlayerController.AbsoluteToRelativeScalingMode*)num;
 			}
 			set
 			{
-				*(PlayerController.AbsoluteToRelativeScalingMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_FQADjODTfYviaaPhQSYfjvFoRiTYA)) = value;
+				*(PlayerController.AbsoluteToRelativeScalingMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis.NativeFieldInfoPtr_ScalingModeOverride)) = value;
 			}
 		}
 
