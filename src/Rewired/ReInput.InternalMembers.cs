@@ -138,7 +138,7 @@ namespace Rewired
             ptr[7] = IL2CPP.Il2CppObjectBaseToPtr(initializedCallback);
             // The instance pointer is zero because the target is static. The slot array lives only
             // for the duration of this call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_bNLQCfEdFBnhyaWgEhnweLQGFlVK_0, (IntPtr)0, (void**)ptr, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_Func_1_PlatformProfile_Action_1_Platform_Action_1_InitializationResult_0, (IntPtr)0, (void**)ptr, ref obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
