@@ -8,7 +8,7 @@ namespace Rewired;
 
 public sealed partial class Player {
 	public sealed partial class ControllerHelper : Il2CppObject {
-		public sealed partial class lStXoqqBjtGCBBmexZroEdlvmBJyA : Il2CppObject {
+		public sealed partial class ControllerEnumerator : Il2CppObject {
 			private static readonly nint StateFieldPtr;
 			private static readonly nint CurrentValueFieldPtr;
 			private static readonly nint InitialThreadIdFieldPtr;
@@ -26,34 +26,34 @@ public sealed partial class Player {
 			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0;
 			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-			static lStXoqqBjtGCBBmexZroEdlvmBJyA() {
+			static ControllerEnumerator() {
 				// The nested class is found by name under the ControllerHelper class pointer, so
 				// ControllerHelper's static setup must already have stored that pointer, or this
 				// lookup gets a zero parent.
-				Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "lStXoqqBjtGCBBmexZroEdlvmBJyA");
+				Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "lStXoqqBjtGCBBmexZroEdlvmBJyA");
 				// Runs the native class's static initializer before any field or method lookup, so
 				// the handles below refer to an initialized class.
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr);
-				StateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "wVQPOwSLcKDfGyhytWbudMNJCXMHA");
-				CurrentValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "wDFdsngStMBrFfbVefHpJNdBkHAED");
-				InitialThreadIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "HOaecLOpNiaJYJEZLuPLhOuZqmhkA");
-				OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "CqBPBhySHWxtfoyGJJIKXNiPMTYC");
-				PositionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "XwPdOiaFnlulpQZTuuOQLliRMpZF");
-				NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "JKVOYafXIkifMVdKmYkUTnixXuBO");
-				NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "MdiFQDKfkxtuHduZocsyfCijaaCi");
-				NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "GaEhHZxFyRyFlhiBKJjlqpEWFdBe");
-				NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, "ANpicgOvviJAndQmixxZpzATHjKd");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr);
+				StateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "wVQPOwSLcKDfGyhytWbudMNJCXMHA");
+				CurrentValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "wDFdsngStMBrFfbVefHpJNdBkHAED");
+				InitialThreadIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "HOaecLOpNiaJYJEZLuPLhOuZqmhkA");
+				OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "CqBPBhySHWxtfoyGJJIKXNiPMTYC");
+				PositionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "XwPdOiaFnlulpQZTuuOQLliRMpZF");
+				NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JKVOYafXIkifMVdKmYkUTnixXuBO");
+				NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "MdiFQDKfkxtuHduZocsyfCijaaCi");
+				NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "GaEhHZxFyRyFlhiBKJjlqpEWFdBe");
+				NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "ANpicgOvviJAndQmixxZpzATHjKd");
 				// Methods are looked up by metadata token rather than by name. These tokens run in
 				// sequence from the constructor up to the non-generic GetEnumerator and must match
 				// the game assembly they were taken from.
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668519);
-				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668520);
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668521);
-				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668522);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668523);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668524);
-				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668525);
-				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<lStXoqqBjtGCBBmexZroEdlvmBJyA>.NativeClassPtr, 100668526);
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668519);
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668520);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668521);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668522);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668523);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668524);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668525);
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, 100668526);
 			}
 
 			[CallerCount(0)]
@@ -148,7 +148,7 @@ public sealed partial class Player {
 			/// Used when wrapping an existing native object, as the pool does. It allocates nothing
 			/// and does not run the native constructor.
 			/// </summary>
-			public lStXoqqBjtGCBBmexZroEdlvmBJyA(IntPtr pointer) : base(pointer) {
+			public ControllerEnumerator(IntPtr pointer) : base(pointer) {
 			}
 
 			public unsafe int State {

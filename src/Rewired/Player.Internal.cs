@@ -20,7 +20,7 @@ namespace Rewired
         {
             #region Nested Types
 
-            public sealed partial class lStXoqqBjtGCBBmexZroEdlvmBJyA : Il2CppSystem.Object
+            public sealed partial class ControllerEnumerator : Il2CppSystem.Object
             {
                 #region Fields
 
