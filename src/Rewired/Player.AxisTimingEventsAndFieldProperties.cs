@@ -329,15 +329,15 @@ namespace Rewired
 		{
 			get
 			{
-				// PlayerFieldPtr04 is the field handle used for this property. The int is read in
+				// NativeFieldInfoPtr_Priority is the field handle used for this property. The int is read in
 				// place with no boxing.
-				IntPtr a = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr04));
+				IntPtr a = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Priority));
 				return *(int*)((void*)a);
 			}
 			// Plain int stores need no write barrier, since the field holds no reference.
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr04)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Priority)) = value;
 			}
 		}
 

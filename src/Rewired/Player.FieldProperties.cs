@@ -18,7 +18,7 @@ namespace Rewired
             {
                 // The field offset counts from the start of the native object, so it is added to
                 // the object's own native pointer. It is looked up again on every access.
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr07));
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Name));
                 // The slot holds a pointer to a native string, which is copied into a managed
                 // string. Managed strings are immutable, so the returned value does not follow
                 // later writes to the field.
@@ -32,7 +32,7 @@ namespace Rewired
                 // A reference stored into a native object goes through the GC write barrier, not a
                 // plain pointer write, so the collector sees the new string. IsActive, Id and
                 // Index hold plain values and are written directly.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr07)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -40,14 +40,14 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr08));
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsActive));
                 // A C# bool is one byte wide, so exactly one byte is read at the offset and
                 // written back in the setter.
                 return *(bool*)value;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr08)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsActive)) = value;
             }
         }
 
@@ -55,15 +55,15 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr09));
-                // Id and Index sit in separate fields, one behind PlayerFieldPtr09 and one behind
-                // PlayerFieldPtr11. Neither is derived from the other here, so changing one leaves
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Id));
+                // Id and Index sit in separate fields, one behind NativeFieldInfoPtr_Id and one behind
+                // NativeFieldInfoPtr_Index. Neither is derived from the other here, so changing one leaves
                 // the other as it was.
                 return *(int*)value;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr09)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Id)) = value;
             }
         }
 
@@ -71,7 +71,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr10));
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Profile));
                 IntPtr intPtr = *(IntPtr*)value;
                 NativeObject result;
                 // An empty slot gives null instead of a wrapper around address zero.
@@ -92,7 +92,7 @@ namespace Rewired
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The same write-barrier rule as Name applies. The value's native pointer goes
                 // through the plain conversion, while the owner goes through the NotNull one.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr10)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Profile)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -100,12 +100,12 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr11));
+                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Index));
                 return *(int*)value;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.PlayerFieldPtr11)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Index)) = value;
             }
         }
 

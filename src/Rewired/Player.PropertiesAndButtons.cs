@@ -18,7 +18,7 @@ namespace Rewired {
         /// </summary>
         public string name {
             get { return InvokeNativeStringGetter(NativeMethodInfoPtr_get_name_Public_get_String_0); }
-            set { InvokeNativeStringSetter(NativeMethodInfoPtr_pNnSRXZVqRiRdznVhhIQdleMAjmR_Internal_set_Void_String_0, value); }
+            set { InvokeNativeStringSetter(NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, value); }
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Rewired {
         /// </summary>
         public string descriptiveName {
             get { return InvokeNativeStringGetter(NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0); }
-            set { InvokeNativeStringSetter(NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0, value); }
+            set { InvokeNativeStringSetter(NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0, value); }
         }
 
         /// <summary>

@@ -45,14 +45,14 @@ namespace Rewired
             NativeFieldInfoPtr_StaticStringValue = Field("bcAJGViTmCmucANXSjJgFayAEIUl");
             NativeFieldInfoPtr_LinkedObject = Field("MoeFNYMpNhIoAsrPMYiEoegdsszo");
             NativeFieldInfoPtr_IsActive2 = Field("kdnKHaCanNCFFeNzJPccoTySlWqv");
-            PlayerFieldPtr04 = Field("xKmxyfXZhhULJVQRVqKGbpZkSJdS");
+            NativeFieldInfoPtr_Priority = Field("xKmxyfXZhhULJVQRVqKGbpZkSJdS");
             NativeFieldInfoPtr_DisplayName = Field("VliKTafMfmShKPAdbuQbuqKWrQHQ");
             NativeFieldInfoPtr_Description = Field("sbPilLrMEQZSysaXOzSbkPLSierN");
-            PlayerFieldPtr07 = Field("GbYgBxcfixTGnfiUhKVBbvbMYDsi");
-            PlayerFieldPtr08 = Field("UVAOtgqudCbvJHKLEgFkKJilSJJJA");
-            PlayerFieldPtr09 = Field("PptqpJfARiUsJdjBscTsXekSWkpl");
-            PlayerFieldPtr10 = Field("DbVxqKQisvkZrXRPvGKDLJcxHyTI");
-            PlayerFieldPtr11 = Field("QZzTwzWMxFrxFXNlEEjpYUPhYiPI");
+            NativeFieldInfoPtr_Name = Field("GbYgBxcfixTGnfiUhKVBbvbMYDsi");
+            NativeFieldInfoPtr_IsActive = Field("UVAOtgqudCbvJHKLEgFkKJilSJJJA");
+            NativeFieldInfoPtr_Id = Field("PptqpJfARiUsJdjBscTsXekSWkpl");
+            NativeFieldInfoPtr_Profile = Field("DbVxqKQisvkZrXRPvGKDLJcxHyTI");
+            NativeFieldInfoPtr_Index = Field("QZzTwzWMxFrxFXNlEEjpYUPhYiPI");
             // The only field here looked up by a readable name. It follows the same exact-match
             // rule as the others.
             NativeFieldInfoPtr_controllers = Field("controllers");
@@ -68,9 +68,9 @@ namespace Rewired
             NativeMethodInfoPtr_get_id_Public_get_Int32_0 = Method(100667242);
             NativeMethodInfoPtr_SetId_Internal_set_Void_Int32_0 = Method(100667243);
             NativeMethodInfoPtr_get_name_Public_get_String_0 = Method(100667244);
-            NativeMethodInfoPtr_pNnSRXZVqRiRdznVhhIQdleMAjmR_Internal_set_Void_String_0 = Method(100667245);
+            NativeMethodInfoPtr_set_name_Internal_set_Void_String_0 = Method(100667245);
             NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0 = Method(100667246);
-            NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0 = Method(100667247);
+            NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0 = Method(100667247);
             NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0 = Method(100667248);
             NativeMethodInfoPtr_set_isPlaying_Public_set_Void_Boolean_0 = Method(100667249);
             NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0 = Method(100667250);
@@ -347,14 +347,14 @@ namespace Rewired
         private static IntPtr NativeFieldInfoPtr_StaticStringValue;
         private static IntPtr NativeFieldInfoPtr_LinkedObject;
         private static IntPtr NativeFieldInfoPtr_IsActive2;
-        private static IntPtr PlayerFieldPtr04;
+        private static IntPtr NativeFieldInfoPtr_Priority;
         private static IntPtr NativeFieldInfoPtr_DisplayName;
         private static IntPtr NativeFieldInfoPtr_Description;
-        private static IntPtr PlayerFieldPtr07;
-        private static IntPtr PlayerFieldPtr08;
-        private static IntPtr PlayerFieldPtr09;
-        private static IntPtr PlayerFieldPtr10;
-        private static IntPtr PlayerFieldPtr11;
+        private static IntPtr NativeFieldInfoPtr_Name;
+        private static IntPtr NativeFieldInfoPtr_IsActive;
+        private static IntPtr NativeFieldInfoPtr_Id;
+        private static IntPtr NativeFieldInfoPtr_Profile;
+        private static IntPtr NativeFieldInfoPtr_Index;
         /// <summary>
         /// Pairs with the lookup of the "controllers" name in the static constructor.
         /// </summary>
@@ -369,9 +369,9 @@ namespace Rewired
         private static IntPtr NativeMethodInfoPtr_get_id_Public_get_Int32_0;
         private static IntPtr NativeMethodInfoPtr_SetId_Internal_set_Void_Int32_0;
         private static IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
-        private static IntPtr NativeMethodInfoPtr_pNnSRXZVqRiRdznVhhIQdleMAjmR_Internal_set_Void_String_0;
+        private static IntPtr NativeMethodInfoPtr_set_name_Internal_set_Void_String_0;
         private static IntPtr NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0;
-        private static IntPtr NativeMethodInfoPtr_qLjXAeerDiBXOEOYPhIWrrRieZkM_Internal_set_Void_String_0;
+        private static IntPtr NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0;
         private static IntPtr NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0;
         private static IntPtr NativeMethodInfoPtr_set_isPlaying_Public_set_Void_Boolean_0;
         private static IntPtr NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0;
