@@ -48,7 +48,7 @@ namespace InputInterop.Tests
             var keyboard = Host.New<Keyboard>();
             var mouse = Host.New<Mouse>();
             IntPtr assigned = IntPtr.Zero, removed = IntPtr.Zero, subscribed = IntPtr.Zero, asked = IntPtr.Zero;
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0", (self, args) =>
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0", (self, args) =>
             {
                 assigned = NativeRuntime.ArgObject(args, 0);
                 return IntPtr.Zero;

@@ -26,7 +26,7 @@ namespace Rewired
 					// 0x1000 and the offset is 0x18, the field is read at 0x1018. The NotNull
 					// conversion throws rather than reading through a zero base when this wrapper
 					// has no native object.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentHelper);
 					// The slot holds a pointer to a native object, not the object itself.
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Player.ControllerHelper.ControllerAssignmentHelper result;
@@ -50,7 +50,7 @@ namespace Rewired
 					// Reference fields are stored through the GC write barrier, not a raw pointer
 					// store, so the collector learns of the new reference. Passing null stores a
 					// zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -58,14 +58,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OrhFNeiUtyoMaOqOpPGXKeomzlZc);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAssigned);
 					// The flag is one byte read in place. The setter writes it directly with no
 					// barrier, since a value field holds no reference for the collector to track.
 					return *(bool*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OrhFNeiUtyoMaOqOpPGXKeomzlZc);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAssigned);
 					*(bool*)(void*)intPtr = value;
 				}
 			}
@@ -74,12 +74,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 					return *(bool*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 					*(bool*)(void*)intPtr = value;
 				}
 			}
@@ -88,12 +88,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_QHRFxuaADneCsWVUrEttGTolFzsUA);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsConnected);
 					return *(bool*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_QHRFxuaADneCsWVUrEttGTolFzsUA);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsConnected);
 					*(bool*)(void*)intPtr = value;
 				}
 			}
@@ -102,14 +102,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_laWSGnYImCbKVeXbBowaNUnndaZfb);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
 					// Read and written in place as an 8-byte double. Nothing here checks its
 					// range.
 					return *(double*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_laWSGnYImCbKVeXbBowaNUnndaZfb);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
 					*(double*)(void*)intPtr = value;
 				}
 			}
@@ -118,12 +118,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_nfDGNBhcwmdsXxBfeunbCjEcRvHU);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
 					return *(double*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_nfDGNBhcwmdsXxBfeunbCjEcRvHU);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
 					*(double*)(void*)intPtr = value;
 				}
 			}
@@ -132,7 +132,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_cHKtvkrNPiEVZTiaiDKFPaZPTMBD);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedCallbacks);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Rewired.Utils.SafeAction<ControllerAssignmentChangedEventArgs> result;
 					if (intPtr2 == IntPtr.Zero)
@@ -149,7 +149,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The same barrier rule as for the assignment helper applies here.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_cHKtvkrNPiEVZTiaiDKFPaZPTMBD), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedCallbacks), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -157,7 +157,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_GsKNReNtBFIATYZZfzGVBrpTNgLL);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedListeners);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Rewired.Utils.SafeAction<ControllerAssignmentChangedEventArgs> result;
 					if (intPtr2 == IntPtr.Zero)
@@ -173,7 +173,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_GsKNReNtBFIATYZZfzGVBrpTNgLL), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedListeners), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -181,7 +181,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Joysticks4);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Player.ControllerHelper.ControllerMapSet result;
 					if (intPtr2 == IntPtr.Zero)
@@ -197,7 +197,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Joysticks4), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -205,7 +205,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_QevjtZisboIgatuLxXVUDbwcDomJ);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OwnerPlayer);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Player result;
 					if (intPtr2 == IntPtr.Zero)
@@ -223,7 +223,7 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Storing a player replaces the back reference in native memory. The setter
 					// does not check that it matches the Player that holds this helper.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_QevjtZisboIgatuLxXVUDbwcDomJ), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OwnerPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -231,7 +231,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Keyboard2);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					ControllerRegistry result;
 					if (intPtr2 == IntPtr.Zero)
@@ -247,7 +247,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Keyboard2), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -255,14 +255,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_VdUxemVPSYlEeRmOmQFyAlaSlOCp);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerIndex);
 					// Stored as a raw 32-bit int. Any value, negative ones included, is written as
 					// given.
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_VdUxemVPSYlEeRmOmQFyAlaSlOCp);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerIndex);
 					*(int*)(void*)intPtr = value;
 				}
 			}

@@ -10,26 +10,26 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : Il2CppSystem.Object
         {
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_OrhFNeiUtyoMaOqOpPGXKeomzlZc;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_QHRFxuaADneCsWVUrEttGTolFzsUA;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_laWSGnYImCbKVeXbBowaNUnndaZfb;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_nfDGNBhcwmdsXxBfeunbCjEcRvHU;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_cHKtvkrNPiEVZTiaiDKFPaZPTMBD;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_GsKNReNtBFIATYZZfzGVBrpTNgLL;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_QevjtZisboIgatuLxXVUDbwcDomJ;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx;
-            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_VdUxemVPSYlEeRmOmQFyAlaSlOCp;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_AssignmentHelper;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_IsAssigned;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_IsConnected;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_LastUpdateTime;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_Timeout;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_AssignmentChangedCallbacks;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_AssignmentChangedListeners;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_Joysticks4;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_OwnerPlayer;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_Keyboard2;
+            public unsafe static readonly System.IntPtr NativeFieldInfoPtr_ControllerIndex;
             public unsafe static readonly System.IntPtr NativeFieldInfoPtr_maps;
             public unsafe static readonly System.IntPtr NativeFieldInfoPtr_conflictChecking;
             public unsafe static readonly System.IntPtr NativeFieldInfoPtr_polling;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_LpufnycoXvgztAfiPMHvAKQlkXBab_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_KeyboardMap_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_OSxhnLlqHCjYYbkcffncpDofTcCGA_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_MouseMap_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_jTlcCQCZulWqgNiHDMUiVQMxnsxOA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_CustomController_CustomControllerMap_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_get_JoystickMapPair_Private_get_ControllerSet_Joystick_JoystickMap_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_get_KeyboardMapSet_Private_get_DeviceMapSet_KeyboardMap_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_get_MouseMapSet_Private_get_DeviceMapSet_MouseMap_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_get_CustomControllerMapPair_Private_get_ControllerSet_CustomController_CustomControllerMap_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerMapContext_LayoutState_EnablerState_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0;
@@ -77,24 +77,24 @@ namespace Rewired
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_geZYzaVmAzVMhDgGmqhTsaTbQGMU_Private_Controller_ControllerType_Func_3_Controller___Boolean___0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_JcNErAPShZPvOcADmxJjEfgmaiGh_Internal_Void_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_PollControllers_Internal_Void_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_lgDCNncjSeogoNioFIIZbTyFeuVFc_Internal_Double_Int32_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_iHHfujYpJhSqqwfosvNmgHaAhOpP_Internal_Void_Joystick_Boolean_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_CdaglgjvmHjLDYAixOTZRtcRmlxqA_Internal_Void_Int32_Boolean_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_iYqANuERZPaCkouWJCcGrAorIeebA_Internal_Void_Int32_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_OykdJoBbQJkqpinwATWbPDDQiFCS_Internal_Void_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_UpdateControllers_Internal_Void_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_zmnMpnRniByudEWpsBBWoMlQUOzD_Internal_Void_CustomController_Boolean_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_zANcTMIqAAATZZHcHEBACwtEuMIMc_Internal_Void_Int32_Boolean_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_MetUhLtiCeLUZirnSdwkQRdqgwpL_Internal_Void_Int32_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_zFNwZfFuqchVpRkhdRbuLyKvlOpm_Internal_Void_CustomController_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_vvmHHmLxjrxBcRHkqIQKvomrGdgz_Internal_Void_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddCustomController_Internal_Void_CustomController_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_ReleaseControllers_Internal_Void_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_vLhZAPvevyyDtRFSNWWdRPDUGHVl_Internal_CustomController_Int32_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_qUnNmbvbvtCggLuitBQKyrokcKgCA_Internal_Void_Action_3_Boolean_Int32_Int32_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_TsTPCvKgWaAcbubFeiqrIMyyNfRWA_Internal_Void_Keyboard_dRJQOVewrZkXqMgtagZpsOXYcyKg_Action_3_Boolean_Int32_Int32_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddControllerEventCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddKeyboardFilterCallback_Internal_Void_Keyboard_KeyboardInputSettings_Action_3_Boolean_Int32_Int32_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_WUCaBAMEBzNPaXyaWIfUYtXjwoqJ_Private_Static_Void_Keyboard_ControllerMap_ActionElementMap_KjcoQViOOqlvNayTbruXNTFBAsMk_ButtonStateFlags_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_ZYRqkRmjYZibcwNOnUUvYlKFDkWM_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
-            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_RRTgKNOywMLxlhwHhwYKrfDMmmCh_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_AddMouseCallback_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+            public unsafe static readonly System.IntPtr NativeMethodInfoPtr_SetAnyInputCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_GDwGiwoVPpIbEPLKDBMEcCeLjHUUA_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_otSmtFTKJXSgCeOHckZSgEjWsafO_Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_WxSqnWKlZdZthswqcQsVvCDVHRFQ___Int32_byref_Single_0;
             public unsafe static readonly System.IntPtr NativeMethodInfoPtr_ESjqNJRwuyTaXGrJytMEuqNAHgho_Private_Boolean_HatButtons_Int32_WxSqnWKlZdZthswqcQsVvCDVHRFQ___0;
@@ -113,18 +113,18 @@ namespace Rewired
                 // Field handles are looked up by their exact native name. The string must match
                 // the field name in the native class character for character, even where it reads
                 // as noise.
-                Player.ControllerHelper.NativeFieldInfoPtr_lkPGlrbKbLCtDuQSRDqkclYkrXiDB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "lkPGlrbKbLCtDuQSRDqkclYkrXiDB");
-                Player.ControllerHelper.NativeFieldInfoPtr_OrhFNeiUtyoMaOqOpPGXKeomzlZc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "OrhFNeiUtyoMaOqOpPGXKeomzlZc");
-                Player.ControllerHelper.NativeFieldInfoPtr_kQAdoDgYDWgSwCgPZlHKJFOvOKZlA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "kQAdoDgYDWgSwCgPZlHKJFOvOKZlA");
-                Player.ControllerHelper.NativeFieldInfoPtr_QHRFxuaADneCsWVUrEttGTolFzsUA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "QHRFxuaADneCsWVUrEttGTolFzsUA");
-                Player.ControllerHelper.NativeFieldInfoPtr_laWSGnYImCbKVeXbBowaNUnndaZfb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "laWSGnYImCbKVeXbBowaNUnndaZfb");
-                Player.ControllerHelper.NativeFieldInfoPtr_nfDGNBhcwmdsXxBfeunbCjEcRvHU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "nfDGNBhcwmdsXxBfeunbCjEcRvHU");
-                Player.ControllerHelper.NativeFieldInfoPtr_cHKtvkrNPiEVZTiaiDKFPaZPTMBD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "cHKtvkrNPiEVZTiaiDKFPaZPTMBD");
-                Player.ControllerHelper.NativeFieldInfoPtr_GsKNReNtBFIATYZZfzGVBrpTNgLL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "GsKNReNtBFIATYZZfzGVBrpTNgLL");
-                Player.ControllerHelper.NativeFieldInfoPtr_MBRkSRQxGMshsxBYqkBpzIgdpkmy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MBRkSRQxGMshsxBYqkBpzIgdpkmy");
-                Player.ControllerHelper.NativeFieldInfoPtr_QevjtZisboIgatuLxXVUDbwcDomJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "QevjtZisboIgatuLxXVUDbwcDomJ");
-                Player.ControllerHelper.NativeFieldInfoPtr_jYxQARhZWDimbQPvheOhMxrmCTqx = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "jYxQARhZWDimbQPvheOhMxrmCTqx");
-                Player.ControllerHelper.NativeFieldInfoPtr_VdUxemVPSYlEeRmOmQFyAlaSlOCp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "VdUxemVPSYlEeRmOmQFyAlaSlOCp");
+                Player.ControllerHelper.NativeFieldInfoPtr_AssignmentHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "lkPGlrbKbLCtDuQSRDqkclYkrXiDB");
+                Player.ControllerHelper.NativeFieldInfoPtr_IsAssigned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "OrhFNeiUtyoMaOqOpPGXKeomzlZc");
+                Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "kQAdoDgYDWgSwCgPZlHKJFOvOKZlA");
+                Player.ControllerHelper.NativeFieldInfoPtr_IsConnected = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "QHRFxuaADneCsWVUrEttGTolFzsUA");
+                Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "laWSGnYImCbKVeXbBowaNUnndaZfb");
+                Player.ControllerHelper.NativeFieldInfoPtr_Timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "nfDGNBhcwmdsXxBfeunbCjEcRvHU");
+                Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedCallbacks = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "cHKtvkrNPiEVZTiaiDKFPaZPTMBD");
+                Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedListeners = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "GsKNReNtBFIATYZZfzGVBrpTNgLL");
+                Player.ControllerHelper.NativeFieldInfoPtr_Joysticks4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MBRkSRQxGMshsxBYqkBpzIgdpkmy");
+                Player.ControllerHelper.NativeFieldInfoPtr_OwnerPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "QevjtZisboIgatuLxXVUDbwcDomJ");
+                Player.ControllerHelper.NativeFieldInfoPtr_Keyboard2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "jYxQARhZWDimbQPvheOhMxrmCTqx");
+                Player.ControllerHelper.NativeFieldInfoPtr_ControllerIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "VdUxemVPSYlEeRmOmQFyAlaSlOCp");
                 // The readable names maps, conflictChecking and polling are matched the same way
                 // as the scrambled ones above: by literal name, not by the C# member name.
                 Player.ControllerHelper.NativeFieldInfoPtr_maps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "maps");
@@ -133,13 +133,13 @@ namespace Rewired
                 // From here on, methods are found by metadata token rather than by name. The
                 // tokens run consecutively from 100667450 to 100667523, one per handle, in the
                 // same order as the declarations.
-                Player.ControllerHelper.NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667450);
-                Player.ControllerHelper.NativeMethodInfoPtr_LpufnycoXvgztAfiPMHvAKQlkXBab_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_KeyboardMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667451);
-                Player.ControllerHelper.NativeMethodInfoPtr_OSxhnLlqHCjYYbkcffncpDofTcCGA_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_MouseMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667452);
-                Player.ControllerHelper.NativeMethodInfoPtr_jTlcCQCZulWqgNiHDMUiVQMxnsxOA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_CustomController_CustomControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667453);
+                Player.ControllerHelper.NativeMethodInfoPtr_get_JoystickMapPair_Private_get_ControllerSet_Joystick_JoystickMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667450);
+                Player.ControllerHelper.NativeMethodInfoPtr_get_KeyboardMapSet_Private_get_DeviceMapSet_KeyboardMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667451);
+                Player.ControllerHelper.NativeMethodInfoPtr_get_MouseMapSet_Private_get_DeviceMapSet_MouseMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667452);
+                Player.ControllerHelper.NativeMethodInfoPtr_get_CustomControllerMapPair_Private_get_ControllerSet_CustomController_CustomControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667453);
                 // Handle for the internal constructor that takes a Player plus three further
                 // arguments. Objects built through it need all four supplied in this order.
-                Player.ControllerHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667454);
+                Player.ControllerHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerMapContext_LayoutState_EnablerState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667454);
                 // The four handles from here are the add and remove accessors of the
                 // ControllerAddedEvent and ControllerRemovedEvent events. Each takes an Action
                 // over ControllerAssignmentChangedEventArgs.
@@ -218,7 +218,7 @@ namespace Rewired
                 // Private lookup that takes a ControllerType and a Func with three type arguments
                 // ending in Boolean, and returns a Controller.
                 Player.ControllerHelper.NativeMethodInfoPtr_geZYzaVmAzVMhDgGmqhTsaTbQGMU_Private_Controller_ControllerType_Func_3_Controller___Boolean___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667501);
-                Player.ControllerHelper.NativeMethodInfoPtr_JcNErAPShZPvOcADmxJjEfgmaiGh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667502);
+                Player.ControllerHelper.NativeMethodInfoPtr_PollControllers_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667502);
                 // Internal method that takes an Int32 and returns a Double.
                 Player.ControllerHelper.NativeMethodInfoPtr_lgDCNncjSeogoNioFIIZbTyFeuVFc_Internal_Double_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667503);
                 // The handles from here up to token 100667514 are internal methods taking a
@@ -227,25 +227,25 @@ namespace Rewired
                 Player.ControllerHelper.NativeMethodInfoPtr_iHHfujYpJhSqqwfosvNmgHaAhOpP_Internal_Void_Joystick_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667504);
                 Player.ControllerHelper.NativeMethodInfoPtr_CdaglgjvmHjLDYAixOTZRtcRmlxqA_Internal_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667505);
                 Player.ControllerHelper.NativeMethodInfoPtr_iYqANuERZPaCkouWJCcGrAorIeebA_Internal_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667506);
-                Player.ControllerHelper.NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667507);
-                Player.ControllerHelper.NativeMethodInfoPtr_OykdJoBbQJkqpinwATWbPDDQiFCS_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667508);
+                Player.ControllerHelper.NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667507);
+                Player.ControllerHelper.NativeMethodInfoPtr_UpdateControllers_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667508);
                 Player.ControllerHelper.NativeMethodInfoPtr_zmnMpnRniByudEWpsBBWoMlQUOzD_Internal_Void_CustomController_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667509);
                 Player.ControllerHelper.NativeMethodInfoPtr_zANcTMIqAAATZZHcHEBACwtEuMIMc_Internal_Void_Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667510);
                 Player.ControllerHelper.NativeMethodInfoPtr_MetUhLtiCeLUZirnSdwkQRdqgwpL_Internal_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667511);
-                Player.ControllerHelper.NativeMethodInfoPtr_zFNwZfFuqchVpRkhdRbuLyKvlOpm_Internal_Void_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667512);
-                Player.ControllerHelper.NativeMethodInfoPtr_vvmHHmLxjrxBcRHkqIQKvomrGdgz_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667513);
+                Player.ControllerHelper.NativeMethodInfoPtr_AddCustomController_Internal_Void_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667512);
+                Player.ControllerHelper.NativeMethodInfoPtr_ReleaseControllers_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667513);
                 Player.ControllerHelper.NativeMethodInfoPtr_vLhZAPvevyyDtRFSNWWdRPDUGHVl_Internal_CustomController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667514);
                 // The four handles from here, together with the private one at 100667520, take an
                 // Action over a Boolean and two Int32 values as a callback. The keyboard and mouse
                 // variants also take the device itself.
-                Player.ControllerHelper.NativeMethodInfoPtr_qUnNmbvbvtCggLuitBQKyrokcKgCA_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667515);
-                Player.ControllerHelper.NativeMethodInfoPtr_TsTPCvKgWaAcbubFeiqrIMyyNfRWA_Internal_Void_Keyboard_dRJQOVewrZkXqMgtagZpsOXYcyKg_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667516);
+                Player.ControllerHelper.NativeMethodInfoPtr_AddControllerEventCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667515);
+                Player.ControllerHelper.NativeMethodInfoPtr_AddKeyboardFilterCallback_Internal_Void_Keyboard_KeyboardInputSettings_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667516);
                 // This is the only static method bound here, so it is invoked without an instance
                 // pointer. It takes a Keyboard, a ControllerMap, an ActionElementMap, one more
                 // argument and ButtonStateFlags.
                 Player.ControllerHelper.NativeMethodInfoPtr_WUCaBAMEBzNPaXyaWIfUYtXjwoqJ_Private_Static_Void_Keyboard_ControllerMap_ActionElementMap_KjcoQViOOqlvNayTbruXNTFBAsMk_ButtonStateFlags_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667517);
-                Player.ControllerHelper.NativeMethodInfoPtr_ZYRqkRmjYZibcwNOnUUvYlKFDkWM_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667518);
-                Player.ControllerHelper.NativeMethodInfoPtr_RRTgKNOywMLxlhwHhwYKrfDMmmCh_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667519);
+                Player.ControllerHelper.NativeMethodInfoPtr_AddMouseCallback_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667518);
+                Player.ControllerHelper.NativeMethodInfoPtr_SetAnyInputCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667519);
                 Player.ControllerHelper.NativeMethodInfoPtr_GDwGiwoVPpIbEPLKDBMEcCeLjHUUA_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, 100667520);
                 // Private method returning Boolean that writes a Single result through a by-ref
                 // parameter. Callers must provide storage for that float.

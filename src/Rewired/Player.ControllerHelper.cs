@@ -24,7 +24,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // A getter takes no arguments, but il2cpp_runtime_invoke still expects an
                     // argument array, so an empty one is passed.
                     var __args = stackalloc void*[0x00];
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_zexaPXfxjMSmCqZroLkDVSEIfsyQA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_Joystick_JoystickMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_JoystickMapPair_Private_get_ControllerSet_Joystick_JoystickMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
                     // This must run before __result is read. When the native call throws, the
                     // result is not a usable object, and the native exception is rethrown here as
                     // a managed one.
@@ -50,7 +50,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint __exception = default;
                     var __args = stackalloc void*[0x00];
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_LpufnycoXvgztAfiPMHvAKQlkXBab_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_KeyboardMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_KeyboardMapSet_Private_get_DeviceMapSet_KeyboardMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return __result == default ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.DeviceMapSet<Rewired.KeyboardMap>>(__result);
                 }
@@ -71,7 +71,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint __exception = default;
                     var __args = stackalloc void*[0x00];
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_OSxhnLlqHCjYYbkcffncpDofTcCGA_Private_get_WxSqnWKlZdZthswqcQsVvCDVHRFQ_MouseMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_MouseMapSet_Private_get_DeviceMapSet_MouseMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return __result == default ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.DeviceMapSet<Rewired.MouseMap>>(__result);
                 }
@@ -93,7 +93,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint __exception = default;
                     var __args = stackalloc void*[0x00];
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_jTlcCQCZulWqgNiHDMUiVQMxnsxOA_Private_get_kdVGXECyaBvgYSApsUrJQnZWplaCb_CustomController_CustomControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_get_CustomControllerMapPair_Private_get_ControllerSet_CustomController_CustomControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return __result == default ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.ControllerSet<Rewired.CustomController, Rewired.CustomControllerMap>>(__result);
                 }
@@ -118,7 +118,7 @@ public sealed partial class Player : Il2CppSystem.Object
             __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(b);
             __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
             __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(d);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerMapContext_LayoutState_EnablerState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
             // An exception from the native constructor surfaces here, after the native allocation
             // has already been made.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
