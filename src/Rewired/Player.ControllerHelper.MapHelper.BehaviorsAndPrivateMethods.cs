@@ -101,7 +101,7 @@ namespace Rewired
                     IntPtr* ptr = null;
                     // No arguments and no return value. A native exception is still rethrown on
                     // the next line.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UjNCjqgysnfSpoZGTfSwIiIlJQaX_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -115,7 +115,7 @@ namespace Rewired
                     // This is a generic native method. MethodInfoStoreGeneric holds a separate
                     // method pointer for each closed TMap, so every map type invokes its own
                     // instantiation rather than a shared one.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_AEcWqXFhCokVMJsTtUtfVoGOetCE_Private_yEgcbXPEsHapZFaBdnJojENwAljtA_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_FindBinding_Private_ControllerMapState_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     IntPtr intPtr2 = intPtr;
@@ -133,7 +133,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(map);
                     // Here intPtr is the exception slot, not a result, since the native method
                     // returns void. Controller must stay in slot 0 and map in slot 1.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OKMZPsszaxskrBBjJglWVXzNfvU_Internal_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMap2_Internal_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -147,7 +147,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     // This works like FindBinding: the per-TMap method pointer selects the
                     // instantiation, and the list comes back typed by TMap.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1___Controller_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetMaps2_Private_IList_1___Controller_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     IntPtr intPtr2 = intPtr;
@@ -164,7 +164,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     // The non-generic overload uses its own method pointer and returns maps of any
                     // type as ControllerMap.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QDAKowyrKrWcESPmUKREiSjDhsheA_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaps2_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     IntPtr intPtr2 = intPtr;
@@ -184,7 +184,7 @@ namespace Rewired
                     // The slots are controller, categoryName, layoutName. Swapping the two strings
                     // still compiles but hands the native method the wrong values. The same holds
                     // for the other three-argument helpers below.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SDcwGwxaalIvaAEiopFxjtlIfMrIc_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenameMap_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -199,7 +199,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     *(IntPtr*)((nint)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     // The slot order matches RenameMap: controller, category name, layout name.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UPDRKsoATqGnjBXDiEPRhpIBNVqIA_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMapTags_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -213,7 +213,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(map);
                     // The map goes in slot 1 after the controller, the same order AddMap2 uses.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wATsZknTufLPUpGUpieafcWlTdME_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -229,7 +229,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     // The argument layout matches RenameMap, and the native method returns
                     // nothing.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jTbzPYQjdRygDYdvubJykVRYgZjFb_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMapEntries_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -243,7 +243,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     *(IntPtr*)((nint)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QnjCjuQeMkUjqYAFPGpzdVxdvEzqA_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMap_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     IntPtr intPtr2 = intPtr;
@@ -262,7 +262,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(name);
                     // The result is null when the native side finds no map under that name for the
                     // controller.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iNexuTulcPfskCNIfhtnJWcjdeeF_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapByName_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     IntPtr intPtr2 = intPtr;
@@ -282,7 +282,7 @@ namespace Rewired
                     // The caller's list is passed as its own native pointer, not a copy, so the
                     // native method works on that same list object. A null list goes across as a
                     // zero pointer.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZRkEEBXcFtbqorwmIHhFCmZtPJgr_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
                     // The int count comes back boxed and is unboxed the same way as the bool
@@ -297,7 +297,7 @@ namespace Rewired
                         // The getter reads the field directly at its runtime offset inside the
                         // native object, without invoking any native method. A zero field maps to
                         // null.
-                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cgGGZKXhIWurIjDAjFrxiSATtBKK));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<ControllerMapContext>(intPtr2);
                     }
@@ -307,7 +307,7 @@ namespace Rewired
                         // The setter stores through the GC write barrier so the collector records
                         // the new reference held by this native object. A plain pointer write
                         // would bypass that tracking. A null value stores a zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cgGGZKXhIWurIjDAjFrxiSATtBKK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

@@ -33,7 +33,7 @@ namespace Rewired {
                     array[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
                     array[3] = IL2CPP.Il2CppObjectBaseToPtr(layoutState);
                     array[4] = IL2CPP.Il2CppObjectBaseToPtr(enablerState);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_VqnzSQXAiGOZEXCaojnvdnhTOFrhb_FOWeqvvrXTgrClqvTskzMNatLEZq_BZumMxELvlwrHpCwgIyAmXeEeQBK_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_ControllerMapContext_LayoutState_EnablerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     // Without this check, a native constructor that threw would still leave a
                     // managed wrapper over an object it never finished setting up, and the caller
                     // would get no error.
