@@ -164,31 +164,31 @@ public sealed partial class Player
                 {
                 }
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field13;
+                public static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field12;
+                public static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field11;
+                public static readonly IntPtr NativeFieldInfoPtr_IsReplaced;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field10;
+                public static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field09;
+                public static readonly IntPtr NativeFieldInfoPtr_IsAssigned;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field08;
+                public static readonly IntPtr NativeFieldInfoPtr_IsConflict;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field07;
+                public static readonly IntPtr NativeFieldInfoPtr_SecondJoystickMap;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field06;
+                public static readonly IntPtr NativeFieldInfoPtr_FirstJoystickMap;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field05;
+                public static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field04;
+                public static readonly IntPtr NativeFieldInfoPtr_SecondActionMap;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field02;
+                public static readonly IntPtr NativeFieldInfoPtr_ActionId;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field03;
+                public static readonly IntPtr NativeFieldInfoPtr_FirstActionMap;
 
-                public static readonly IntPtr NativeFieldInfoPtr_Field01;
+                public static readonly IntPtr NativeFieldInfoPtr_ConflictPriority;
 
                 public static readonly IntPtr NativeFieldInfoPtr_Count;
 
@@ -286,19 +286,19 @@ public sealed partial class Player
                     NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "dcdaNHGSGfPJvbZvzkNiCFmtUuxGb");
                     NativeFieldInfoPtr_StoredConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "klTSdWrUkOlApNPzwvzQUzFvJqEN");
                     NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "MxDVPEIfwPboJdLptkhSvHXAsWcqA");
-                    NativeFieldInfoPtr_Field01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "sKEgjaIFWtdnOvnbBsHDxmXhnJeG");
-                    NativeFieldInfoPtr_Field02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "GWRAnfgxcyfyPpbnAzvbiTkJHkpU");
-                    NativeFieldInfoPtr_Field03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IVCmrbUJdIwacwzIzpDVyaQuAxhS");
-                    NativeFieldInfoPtr_Field04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "qMQQTRYtzKedlAutwheiEAZVRlWb");
-                    NativeFieldInfoPtr_Field05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fNupogUdNIAndsKoUBwJMgWBSKnK");
-                    NativeFieldInfoPtr_Field06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IPoFIasYdpYlUSxNvEEZfrkoslWB");
-                    NativeFieldInfoPtr_Field07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "aRqZBNgqDpjxOwLbLVFxbqviBGpN");
-                    NativeFieldInfoPtr_Field08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "PyqZpInqRAQUSBRdWBacZDdgaIXf");
-                    NativeFieldInfoPtr_Field09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "yvvzBsvmKmeFtkfjFHCGsHsTNhtDA");
-                    NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "zEnekqIEElalogxmUXLBnaKwoQiGb");
-                    NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "rqZatuaGZTiRTIQIllYfdzMJFtNhA");
-                    NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "OmwrIcUogukUjRLMFkMKQeDExwys");
-                    NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IlhcJxbwMHBkrqFNxoYHrXimlAykA");
+                    NativeFieldInfoPtr_ConflictPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "sKEgjaIFWtdnOvnbBsHDxmXhnJeG");
+                    NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "GWRAnfgxcyfyPpbnAzvbiTkJHkpU");
+                    NativeFieldInfoPtr_FirstActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IVCmrbUJdIwacwzIzpDVyaQuAxhS");
+                    NativeFieldInfoPtr_SecondActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "qMQQTRYtzKedlAutwheiEAZVRlWb");
+                    NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "fNupogUdNIAndsKoUBwJMgWBSKnK");
+                    NativeFieldInfoPtr_FirstJoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IPoFIasYdpYlUSxNvEEZfrkoslWB");
+                    NativeFieldInfoPtr_SecondJoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "aRqZBNgqDpjxOwLbLVFxbqviBGpN");
+                    NativeFieldInfoPtr_IsConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "PyqZpInqRAQUSBRdWBacZDdgaIXf");
+                    NativeFieldInfoPtr_IsAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "yvvzBsvmKmeFtkfjFHCGsHsTNhtDA");
+                    NativeFieldInfoPtr_IsIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "zEnekqIEElalogxmUXLBnaKwoQiGb");
+                    NativeFieldInfoPtr_IsReplaced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "rqZatuaGZTiRTIQIllYfdzMJFtNhA");
+                    NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "OmwrIcUogukUjRLMFkMKQeDExwys");
+                    NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "IlhcJxbwMHBkrqFNxoYHrXimlAykA");
                     // Methods are found by metadata token rather than by name; the tokens run in
                     // one sequence from the constructor through GetEnumerator and have to stay in
                     // step with the native image.

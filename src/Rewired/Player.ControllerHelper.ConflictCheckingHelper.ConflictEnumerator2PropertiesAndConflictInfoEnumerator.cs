@@ -33,22 +33,22 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native
 						// object behind it, so an access never reads at an offset from address
 						// zero.
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field01)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority)) = value;
 					}
 				}
 				public unsafe int ActionId
 				{
 					get
 					{
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field02));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field02)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 					}
 				}
 				public unsafe ActionElementMap FirstActionMap
@@ -57,7 +57,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// This is the address of the reference slot, not of the object; the next
 						// line loads the pointer held in that slot.
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field03));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						// A zero pointer maps to null; otherwise the object pool supplies a
 						// managed wrapper for that native object.
@@ -70,66 +70,66 @@ public sealed partial class Player : Il2CppSystem.Object
 						// garbage collector sees the new reference. A raw pointer write here could
 						// leave the collector unaware of it. Il2CppObjectBaseToPtr turns a null
 						// value into a zero pointer, which clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field03)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 				public unsafe ActionElementMap SecondActionMap
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field04));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						return (ActionElementMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<ActionElementMap>(pointer));
 					}
 					set
 					{
 						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field04)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 				public unsafe ControllerHelper.ConflictCheckingHelper ParentHelper
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						return (ControllerHelper.ConflictCheckingHelper)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<ControllerHelper.ConflictCheckingHelper>(pointer));
 					}
 					set
 					{
 						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field05)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 				public unsafe JoystickMap FirstJoystickMap
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						return (JoystickMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<JoystickMap>(pointer));
 					}
 					set
 					{
 						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field06)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 				public unsafe JoystickMap SecondJoystickMap
 				{
 					get
 					{
-						// This slot is reached through NativeFieldInfoPtr_Field07, not a handle named
+						// This slot is reached through NativeFieldInfoPtr_SecondJoystickMap, not a handle named
 						// after the property. Keep that handle and this property paired if either
 						// is renamed.
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						return (JoystickMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<JoystickMap>(pointer));
 					}
 					set
 					{
 						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field07)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 				public unsafe bool IsConflict
@@ -138,44 +138,44 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// Booleans are stored as one byte. Any nonzero byte reads as true, and the
 						// setter writes only 1 or 0.
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field08)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field08)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsAssigned
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field09)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field09)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsIgnored
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsReplaced
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) = (byte)(value ? 1 : 0);
 					}
 				}
 				/// <summary>
@@ -185,11 +185,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 					}
 				}
 				/// <summary>
@@ -200,7 +200,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13));
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
 						IntPtr pointer = *(IntPtr*)(void*)intPtr;
 						// Null when no sequence is stored.
 						return (Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(pointer));
@@ -208,7 +208,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 					}
 				}
 			}

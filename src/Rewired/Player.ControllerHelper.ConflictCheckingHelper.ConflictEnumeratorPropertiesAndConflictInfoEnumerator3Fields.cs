@@ -33,11 +33,11 @@ namespace Rewired
 							// of being hard-coded, so the read follows the native object's actual
 							// layout. Il2CppObjectBaseToPtrNotNull throws rather than letting a
 							// null base pointer reach the addition.
-							return *(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP));
+							return *(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo));
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP)) = value;
+							*(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo)) = value;
 						}
 					}
 
@@ -49,11 +49,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq));
+							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq)) = value;
+							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex)) = value;
 						}
 					}
 
@@ -63,7 +63,7 @@ namespace Rewired
 						{
 							// A zero pointer here means the native field holds null. It is mapped
 							// to a managed null instead of being handed to the object pool.
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA));
+							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Map));
 							MapHandle<TControllerMap> result;
 							if (num == (nint)0)
 							{
@@ -85,7 +85,7 @@ namespace Rewired
 							// native garbage collector records the new reference; a raw pointer
 							// store would bypass it. A null value becomes a zero pointer, clearing
 							// the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Map))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -93,7 +93,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA));
+							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TargetMap));
 							MapHandle<TControllerMap> result;
 							if (num == (nint)0)
 							{
@@ -107,7 +107,7 @@ namespace Rewired
 						}
 						set
 						{
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TargetMap))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -121,7 +121,7 @@ namespace Rewired
 					{
 						get
 						{
-							return IL2CPP.PointerToValueGeneric<TControllerMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.FieldInfoPtr6))), true, false);
+							return IL2CPP.PointerToValueGeneric<TControllerMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_MapValue))), true, false);
 						}
 					}
 
@@ -133,7 +133,7 @@ namespace Rewired
 					{
 						get
 						{
-							return IL2CPP.PointerToValueGeneric<TControllerMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_eJRAvyAvvlaDotLMstcqGqAmhqZD))), true, false);
+							return IL2CPP.PointerToValueGeneric<TControllerMap>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CurrentMap))), true, false);
 						}
 					}
 
@@ -146,11 +146,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA));
+							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA)) = value;
+							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting)) = value;
 						}
 					}
 
@@ -158,11 +158,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.FieldInfoPtr9));
+							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.FieldInfoPtr9)) = value;
+							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict)) = value;
 						}
 					}
 
@@ -170,11 +170,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb));
+							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb)) = value;
+							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced)) = value;
 						}
 					}
 
@@ -182,11 +182,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.FieldInfoPtr11));
+							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.FieldInfoPtr11)) = value;
+							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable)) = value;
 						}
 					}
 
@@ -198,7 +198,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP));
+							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Owner));
 							Player.ControllerHelper.ConflictCheckingHelper result;
 							if (num == (nint)0)
 							{
@@ -212,7 +212,7 @@ namespace Rewired
 						}
 						set
 						{
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Owner))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -224,11 +224,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA));
+							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind));
 						}
 						set
 						{
-							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA)) = value;
+							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind)) = value;
 						}
 					}
 
@@ -236,11 +236,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn));
+							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind));
 						}
 						set
 						{
-							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn)) = value;
+							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind)) = value;
 						}
 					}
 
@@ -248,11 +248,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT));
+							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT)) = value;
+							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex)) = value;
 						}
 					}
 
@@ -260,11 +260,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH));
+							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH)) = value;
+							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex)) = value;
 						}
 					}
 
@@ -276,7 +276,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ));
+							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Category));
 							InputMapCategory result;
 							if (num == (nint)0)
 							{
@@ -290,7 +290,7 @@ namespace Rewired
 						}
 						set
 						{
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Category))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -298,11 +298,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT));
+							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT)) = value;
+							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId)) = value;
 						}
 					}
 
@@ -313,7 +313,7 @@ namespace Rewired
 							// The stored enumerator is wrapped as the generic Il2CppSystem
 							// interface, not a concrete class, so only interface members are
 							// reachable from the returned object.
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ));
+							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Conflicts));
 							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 							if (num == (nint)0)
 							{
@@ -327,7 +327,7 @@ namespace Rewired
 						}
 						set
 						{
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ))), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + ((nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Conflicts))), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

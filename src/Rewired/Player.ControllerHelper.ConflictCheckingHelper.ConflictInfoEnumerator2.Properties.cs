@@ -39,7 +39,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstMap);
                             var value = *(nint*)ptr;
                             // A stored pointer of 0 maps to null. Any other value goes to the
                             // pool, which returns a managed wrapper for that native address
@@ -51,7 +51,7 @@ namespace Rewired
                             // Pointer is read once so that the same object address serves as both
                             // the barrier's owner and the base of the field address.
                             var obj = this.Pointer;
-                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB);
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstMap);
                             // The store goes through the garbage collector's write barrier so the
                             // collector records the new reference. A raw pointer write could leave
                             // the referenced map unseen by the collector and freed while this
@@ -64,14 +64,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondMap);
                             var value = *(nint*)ptr;
                             return value == 0 ? null : Il2CppObjectPool.Get<JoystickMap>(value);
                         }
                         set
                         {
                             var obj = this.Pointer;
-                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA);
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondMap);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -83,14 +83,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper);
                             var value = *(nint*)ptr;
                             return value == 0 ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ConflictCheckingHelper>(value);
                         }
                         set
                         {
                             var obj = this.Pointer;
-                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas);
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -102,12 +102,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignable);
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignable);
                             *(bool*)ptr = value;
                         }
                     }
@@ -115,12 +115,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting);
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting);
                             *(bool*)ptr = value;
                         }
                     }
@@ -141,12 +141,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                             return *(bool*)ptr;
                         }
                         set
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                             *(bool*)ptr = value;
                         }
                     }
@@ -172,14 +172,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb);
+                            var ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
                             var value = *(nint*)ptr;
                             return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(value);
                         }
                         set
                         {
                             var obj = this.Pointer;
-                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb);
+                            var ptr = obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }

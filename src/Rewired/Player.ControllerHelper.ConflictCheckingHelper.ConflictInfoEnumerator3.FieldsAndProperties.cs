@@ -75,7 +75,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// The field holds a native object pointer, read at pointer width.
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(indexFieldPtr));
+						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry));
 						// A zero pointer in the field comes back as null. Any other value is
 						// returned as a managed wrapper obtained from the interop object pool.
 						return (MapHandle<TControllerMap>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(il2cppPtr));
@@ -86,7 +86,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// Stores go through the GC write barrier rather than a plain pointer
 						// write, so the native collector learns of the new reference; a raw write
 						// could leave the collector unaware that this object now holds it.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(indexFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -178,12 +178,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(categoryIdFieldPtr2));
+						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(categoryIdFieldPtr2)) = (byte)(value ? 1 : 0);
+						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -220,13 +220,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(actionIndexFieldPtr2));
+						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
 						return (ControllerHelper.ConflictCheckingHelper)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<ControllerHelper.ConflictCheckingHelper>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(actionIndexFieldPtr2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -237,12 +237,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// The enum is read and written at the width of its underlying type,
 						// matching the native field layout.
-						return *(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(isConflictingFieldPtr2));
+						return *(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(isConflictingFieldPtr2)) = value;
+						*(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType)) = value;
 					}
 				}
 
@@ -349,7 +349,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 
 				private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
 
-				private static readonly IntPtr indexFieldPtr;
+				private static readonly IntPtr NativeFieldInfoPtr_PrimaryEntry;
 
 				private static readonly IntPtr NativeFieldInfoPtr_SecondaryEntry;
 
@@ -363,15 +363,15 @@ public sealed partial class Player : global::Il2CppSystem.Object
 
 				private static readonly IntPtr NativeFieldInfoPtr_IsConflicting;
 
-				private static readonly IntPtr categoryIdFieldPtr2;
+				private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
 
 				private static readonly IntPtr NativeFieldInfoPtr_IsChecked;
 
 				private static readonly IntPtr NativeFieldInfoPtr_IsRemoved;
 
-				private static readonly IntPtr actionIndexFieldPtr2;
+				private static readonly IntPtr NativeFieldInfoPtr_Helper;
 
-				private static readonly IntPtr isConflictingFieldPtr2;
+				private static readonly IntPtr NativeFieldInfoPtr_SourceControllerType;
 
 				private static readonly IntPtr NativeFieldInfoPtr_TargetControllerType;
 

@@ -227,31 +227,31 @@ namespace Rewired {
                     /// These field pointers are resolved but no property reads them here, so their
                     /// native fields can only be reached through raw offsets.
                     /// </summary>
-                    public static IntPtr NativeFieldInfoPtr_Field1;
+                    public static IntPtr NativeFieldInfoPtr_ElementIndex;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field2;
+                    public static IntPtr NativeFieldInfoPtr_ActionId;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field3;
+                    public static IntPtr NativeFieldInfoPtr_FirstElementMap;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field4;
+                    public static IntPtr NativeFieldInfoPtr_SecondElementMap;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field5;
+                    public static IntPtr NativeFieldInfoPtr_ParentHelper;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field6;
+                    public static IntPtr NativeFieldInfoPtr_FirstControllerMap;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field7;
+                    public static IntPtr NativeFieldInfoPtr_SecondControllerMap;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field8;
+                    public static IntPtr NativeFieldInfoPtr_IsConflictIgnored;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field9;
+                    public static IntPtr NativeFieldInfoPtr_IsAssignmentAllowed;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field10;
+                    public static IntPtr NativeFieldInfoPtr_IsReplacing;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field11;
+                    public static IntPtr NativeFieldInfoPtr_IsRemoveConflict;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field12;
+                    public static IntPtr NativeFieldInfoPtr_ConflictCount;
                     
-                    public static IntPtr NativeFieldInfoPtr_Field13;
+                    public static IntPtr NativeFieldInfoPtr_ConflictEnumerator;
                     
                     ///<summary>
                     ///Method Pointer for: MoveNext_Private_Virtual_Final_New_Boolean_0
@@ -334,19 +334,19 @@ namespace Rewired {
                         NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "opDxlpWefCUMOHcDNZWNblxTOJYm");
                         NativeFieldInfoPtr_Conflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "roKNcMdeiCZKlTVFtyErHxBoEJU");
                         NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "uGZNCWtVGznMlFREQapGgFiIBsc");
-                        NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "fYsqhvjNSNLQYwEFXBNXdJLyDCUyA");
-                        NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "quoDQVLjlMrXhgtvsDIUXNzcfTNEA");
-                        NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "yFRGLMjNdlfNszTCYAOfGgnNiLSFA");
-                        NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "FawDhvGmHvucePiWUQsOsjYatLrH");
-                        NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "aPWIwzkvlmISuqAxOJEthmJkTfmV");
-                        NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "JJPoxGcVNQxlUnZANHyaoJBVihbD");
-                        NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "PiTAtCYyqMMtItrvKSFEKdkpedsz");
-                        NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "UubmkhfdhodwzIJrfFaZdVoUefLNA");
-                        NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "DWICAXhrRVcGGfCqOpMrMXhxKolv");
-                        NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "dEjeZmFCogahrmgNKOAzaRkJlYCk");
-                        NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "UzuRqlRCupcYSQROyAvPCrqhAvLuA");
-                        NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "beMxnZXdcCWIvJYIjfxZoInstuSO");
-                        NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "fMwHJHvFirIaWMBxNfFTeHOTyXFNA");
+                        NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "fYsqhvjNSNLQYwEFXBNXdJLyDCUyA");
+                        NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "quoDQVLjlMrXhgtvsDIUXNzcfTNEA");
+                        NativeFieldInfoPtr_FirstElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "yFRGLMjNdlfNszTCYAOfGgnNiLSFA");
+                        NativeFieldInfoPtr_SecondElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "FawDhvGmHvucePiWUQsOsjYatLrH");
+                        NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "aPWIwzkvlmISuqAxOJEthmJkTfmV");
+                        NativeFieldInfoPtr_FirstControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "JJPoxGcVNQxlUnZANHyaoJBVihbD");
+                        NativeFieldInfoPtr_SecondControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "PiTAtCYyqMMtItrvKSFEKdkpedsz");
+                        NativeFieldInfoPtr_IsConflictIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "UubmkhfdhodwzIJrfFaZdVoUefLNA");
+                        NativeFieldInfoPtr_IsAssignmentAllowed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "DWICAXhrRVcGGfCqOpMrMXhxKolv");
+                        NativeFieldInfoPtr_IsReplacing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "dEjeZmFCogahrmgNKOAzaRkJlYCk");
+                        NativeFieldInfoPtr_IsRemoveConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "UzuRqlRCupcYSQROyAvPCrqhAvLuA");
+                        NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "beMxnZXdcCWIvJYIjfxZoInstuSO");
+                        NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "fMwHJHvFirIaWMBxNfFTeHOTyXFNA");
                         // Methods are resolved by metadata token, not by name; the tokens must
                         // match the loaded game build exactly, or each call would reach a
                         // different method or none.

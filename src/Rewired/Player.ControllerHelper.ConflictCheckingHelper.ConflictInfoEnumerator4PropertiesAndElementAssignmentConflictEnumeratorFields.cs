@@ -19,31 +19,31 @@ namespace Rewired
                         // not cached, so each read follows the loaded native class layout. The
                         // value is read straight from object memory with no type or bounds check,
                         // so the handle must belong to this class.
-                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1));
+                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
                         // An Int32 holds no object reference, so it is written directly and needs
                         // no garbage-collector write barrier.
-                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1)) = value;
+                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
                     }
 
                     public unsafe System.Int32 ActionId {
-                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2));
-                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2)) = value;
+                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
+                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
                     }
 
                     public unsafe Rewired.ActionElementMap FirstElementMap {
                         // A zero pointer in the field means the native reference is null and
                         // becomes a managed null. Any other pointer is wrapped through the object
                         // pool rather than by building a new wrapper directly.
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3)); return value == default ? null : Il2CppObjectPool.Get<Rewired.ActionElementMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3))); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstElementMap)); return value == default ? null : Il2CppObjectPool.Get<Rewired.ActionElementMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstElementMap))); }
                         // Reference fields must be stored through the write barrier, not a raw
                         // pointer write, so the native collector sees the new reference. Storing
                         // null writes a zero pointer, which the getter reads back as null.
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field3), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstElementMap), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe Rewired.ActionElementMap SecondElementMap {
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4)); return value == default ? null : Il2CppObjectPool.Get<Rewired.ActionElementMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4))); }
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field4), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondElementMap)); return value == default ? null : Il2CppObjectPool.Get<Rewired.ActionElementMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondElementMap))); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondElementMap), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     /// <summary>
@@ -51,80 +51,80 @@ namespace Rewired
                     /// rules as the element maps.
                     /// </summary>
                     public unsafe Rewired.Player.ControllerHelper.ConflictCheckingHelper ParentHelper {
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5)); return value == default ? null : Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.ConflictCheckingHelper>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5))); }
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)); return value == default ? null : Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.ConflictCheckingHelper>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper))); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe Rewired.CustomControllerMap FirstControllerMap {
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6)); return value == default ? null : Il2CppObjectPool.Get<Rewired.CustomControllerMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6))); }
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstControllerMap)); return value == default ? null : Il2CppObjectPool.Get<Rewired.CustomControllerMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstControllerMap))); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstControllerMap), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe Rewired.CustomControllerMap SecondControllerMap {
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field7)); return value == default ? null : Il2CppObjectPool.Get<Rewired.CustomControllerMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field7))); }
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field7), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondControllerMap)); return value == default ? null : Il2CppObjectPool.Get<Rewired.CustomControllerMap>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondControllerMap))); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondControllerMap), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
 
                     public unsafe System.Boolean IsConflictIgnored {
                         // A native bool takes one byte, the same size as a managed Boolean, so
                         // this cast reads exactly the field and nothing next to it.
-                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8));
-                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8)) = value;
+                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictIgnored));
+                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictIgnored)) = value;
                     }
 
                     public unsafe System.Boolean IsAssignmentAllowed {
-                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9));
-                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9)) = value;
+                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed));
+                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed)) = value;
                     }
 
                     public unsafe System.Boolean IsReplacing {
-                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10));
-                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = value;
+                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing));
+                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing)) = value;
                     }
 
                     public unsafe System.Boolean IsRemoveConflict {
-                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11));
-                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field11)) = value;
+                        get => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoveConflict));
+                        set => *(Boolean*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoveConflict)) = value;
                     }
 
                     public unsafe System.Int32 ConflictCount {
                         // Setting this only overwrites the stored number. Nothing in this wrapper
                         // recounts conflicts or keeps the value at or above zero.
-                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12));
-                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field12)) = value;
+                        get => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
+                        set => *(Int32*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                     }
 
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> ConflictEnumerator {
                         // The running enumeration is held as an interface reference. A null result
                         // means no enumerator is stored, so callers must check for null before
                         // calling MoveNext or Current.
-                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)); return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13))); }
+                        get { var value = *(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)); return value == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(*(IntPtr*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator))); }
                         // Replacing the enumerator here does not dispose the previous one. Any
                         // cleanup it needs must be done before it is overwritten.
-                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                        set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value)); }
                     }
                 }
 
                 public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
                 {
                     // Fields
-                    private static readonly IntPtr NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
                     /// <summary>
                     /// These handles are static readonly, so only the type's static initialization
                     /// can assign them, and every instance shares them. Each one names a single
                     /// native field whose offset is resolved at access time.
                     /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU;
-                    private static readonly IntPtr NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM;
-                    private static readonly IntPtr NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ;
-                    private static readonly IntPtr NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD;
-                    private static readonly IntPtr NativeFieldInfoPtr_vveGADcexvevsjoYtswSosoEQBFL;
-                    private static readonly IntPtr NativeFieldInfoPtr_pvSaeTGypgOcYRmKeiblmrOWOZIdb;
-                    private static readonly IntPtr NativeFieldInfoPtr_KyQcTKDVTuNFQUMjrPmdEPTzmlNl;
-                    private static readonly IntPtr NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS;
-                    private static readonly IntPtr NativeFieldInfoPtr_LRCATVBlCRCVLjVFpfFlnILkXobgA;
-                    private static readonly IntPtr NativeFieldInfoPtr_GfheHnTkOdDKYAhnPFMTRbkufejIA;
-                    private static readonly IntPtr NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
+                    private static readonly IntPtr NativeFieldInfoPtr_Check;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialCheck;
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsReplaced;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsMultiAction;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsBlocked;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsOverridden;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Conflicts;
                     /// <summary>
                     /// Handles for the native enumerator's constructor, which takes one Int32, and
                     /// for its iteration members. The native class implements the interface members
@@ -133,7 +133,7 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_YuSCCQFYlRjZWjiHkpqbgfLArZRHB_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

@@ -38,11 +38,11 @@ public sealed partial class Player : Il2CppSystem.Object
 						// ElementAssignmentConflictInfo is read through a typed pointer, so the
 						// getter returns a copy. Changing a field on that copy does not reach the
 						// native object; assign the whole value back through the setter instead.
-						return *(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA));
+						return *(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo));
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA)) = value;
+						*(ElementAssignmentConflictInfo*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
 					}
 				}
 
@@ -50,11 +50,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp));
+						return *(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 					}
 					set
 					{
-						*(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp)) = value;
+						*(int*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 					}
 				}
 
@@ -85,13 +85,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH));
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousMap));
 						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<@_>>(objectPtr);
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -103,11 +103,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU));
+						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU)) = value;
+						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCheck)) = value;
 					}
 				}
 
@@ -115,11 +115,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg));
+						return *(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg)) = value;
+						*(ElementAssignmentConflictCheck*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck)) = value;
 					}
 				}
 
@@ -130,13 +130,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ));
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConflicts));
 					}
 					// The setter writes exactly one byte, always 0 or 1, so the native field never
 					// holds any other value.
 					set
 					{
-						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ)) = (value ? ((byte)1) : ((byte)0));
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConflicts)) = (value ? ((byte)1) : ((byte)0));
 					}
 				}
 
@@ -144,11 +144,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB));
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing));
 					}
 					set
 					{
-						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB)) = (value ? ((byte)1) : ((byte)0));
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing)) = (value ? ((byte)1) : ((byte)0));
 					}
 				}
 
@@ -156,11 +156,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA));
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace));
 					}
 					set
 					{
-						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA)) = (value ? ((byte)1) : ((byte)0));
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace)) = (value ? ((byte)1) : ((byte)0));
 					}
 				}
 
@@ -168,11 +168,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq));
+						return *(bool*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFirstPass));
 					}
 					set
 					{
-						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq)) = (value ? ((byte)1) : ((byte)0));
+						*(byte*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFirstPass)) = (value ? ((byte)1) : ((byte)0));
 					}
 				}
 
@@ -184,13 +184,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA));
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper));
 						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConflictCheckingHelper>(objectPtr);
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -229,31 +229,31 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA));
+						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
 						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(objectPtr);
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
 				private static readonly IntPtr elementIdFieldPtr;
-				private static readonly IntPtr NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA;
-				private static readonly IntPtr NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp;
+				private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+				private static readonly IntPtr NativeFieldInfoPtr_ActionId;
 				private static readonly IntPtr currentMapFieldPtr;
-				private static readonly IntPtr NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH;
-				private static readonly IntPtr NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU;
-				private static readonly IntPtr NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg;
-				private static readonly IntPtr NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ;
-				private static readonly IntPtr NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB;
-				private static readonly IntPtr NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA;
-				private static readonly IntPtr NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq;
-				private static readonly IntPtr NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA;
+				private static readonly IntPtr NativeFieldInfoPtr_PreviousMap;
+				private static readonly IntPtr NativeFieldInfoPtr_ConflictCheck;
+				private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+				private static readonly IntPtr NativeFieldInfoPtr_HasConflicts;
+				private static readonly IntPtr NativeFieldInfoPtr_IsReplacing;
+				private static readonly IntPtr NativeFieldInfoPtr_AllowReplace;
+				private static readonly IntPtr NativeFieldInfoPtr_IsFirstPass;
+				private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
 				private static readonly IntPtr categoryFieldPtr;
 				private static readonly IntPtr elementCountFieldPtr;
-				private static readonly IntPtr NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA;
+				private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
 				/// <summary>
 				/// Runs once per closed type, as ConflictInfoEnumerator3's does: the generic definition is
@@ -272,20 +272,20 @@ public sealed partial class Player : Il2CppSystem.Object
 
 					nint classPtr = Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr;
 					elementIdFieldPtr = IL2CPP.GetIl2CppField(classPtr, "ElementId");
-					NativeFieldInfoPtr_BQdrCTCCnkpoJNiowTUDydGxCkuBA = IL2CPP.GetIl2CppField(classPtr, "BQdrCTCCnkpoJNiowTUDydGxCkuBA");
-					NativeFieldInfoPtr_VjVphJMMDLlGUCTymAYaqhMEsibp = IL2CPP.GetIl2CppField(classPtr, "VjVphJMMDLlGUCTymAYaqhMEsibp");
+					NativeFieldInfoPtr_ConflictInfo = IL2CPP.GetIl2CppField(classPtr, "BQdrCTCCnkpoJNiowTUDydGxCkuBA");
+					NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(classPtr, "VjVphJMMDLlGUCTymAYaqhMEsibp");
 					currentMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "CurrentMap");
-					NativeFieldInfoPtr_vlyhqjDusTQOAMTKTAjAvklPtyBH = IL2CPP.GetIl2CppField(classPtr, "vlyhqjDusTQOAMTKTAjAvklPtyBH");
-					NativeFieldInfoPtr_vjAdFUZeocScXCKtbDYzvwZBpMXU = IL2CPP.GetIl2CppField(classPtr, "vjAdFUZeocScXCKtbDYzvwZBpMXU");
-					NativeFieldInfoPtr_nKrenjbcmIWcbgdQIFBKxBISNIeg = IL2CPP.GetIl2CppField(classPtr, "nKrenjbcmIWcbgdQIFBKxBISNIeg");
-					NativeFieldInfoPtr_TvbdmKUeZcGCMjEwkaTOyFIeaeAQ = IL2CPP.GetIl2CppField(classPtr, "TvbdmKUeZcGCMjEwkaTOyFIeaeAQ");
-					NativeFieldInfoPtr_IdgGAkHXrjwIbUBgopuwCYKgkcmrB = IL2CPP.GetIl2CppField(classPtr, "IdgGAkHXrjwIbUBgopuwCYKgkcmrB");
-					NativeFieldInfoPtr_QomeaBiCDnfxNqSUehIEpgzxHHHEA = IL2CPP.GetIl2CppField(classPtr, "QomeaBiCDnfxNqSUehIEpgzxHHHEA");
-					NativeFieldInfoPtr_ipmgHUZUwJWidMVttazAsschIroq = IL2CPP.GetIl2CppField(classPtr, "ipmgHUZUwJWidMVttazAsschIroq");
-					NativeFieldInfoPtr_ExUdfCVGFlHCabzLAcyrkPfFjXaAA = IL2CPP.GetIl2CppField(classPtr, "ExUdfCVGFlHCabzLAcyrkPfFjXaAA");
+					NativeFieldInfoPtr_PreviousMap = IL2CPP.GetIl2CppField(classPtr, "vlyhqjDusTQOAMTKTAjAvklPtyBH");
+					NativeFieldInfoPtr_ConflictCheck = IL2CPP.GetIl2CppField(classPtr, "vjAdFUZeocScXCKtbDYzvwZBpMXU");
+					NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(classPtr, "nKrenjbcmIWcbgdQIFBKxBISNIeg");
+					NativeFieldInfoPtr_HasConflicts = IL2CPP.GetIl2CppField(classPtr, "TvbdmKUeZcGCMjEwkaTOyFIeaeAQ");
+					NativeFieldInfoPtr_IsReplacing = IL2CPP.GetIl2CppField(classPtr, "IdgGAkHXrjwIbUBgopuwCYKgkcmrB");
+					NativeFieldInfoPtr_AllowReplace = IL2CPP.GetIl2CppField(classPtr, "QomeaBiCDnfxNqSUehIEpgzxHHHEA");
+					NativeFieldInfoPtr_IsFirstPass = IL2CPP.GetIl2CppField(classPtr, "ipmgHUZUwJWidMVttazAsschIroq");
+					NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(classPtr, "ExUdfCVGFlHCabzLAcyrkPfFjXaAA");
 					categoryFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Category");
 					elementCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "ElementCount");
-					NativeFieldInfoPtr_ikIkcCypjHaMVeVcTyDMgFvNbYEeA = IL2CPP.GetIl2CppField(classPtr, "ikIkcCypjHaMVeVcTyDMgFvNbYEeA");
+					NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(classPtr, "ikIkcCypjHaMVeVcTyDMgFvNbYEeA");
 				}
 
 				public ConflictState(IntPtr pointer)
@@ -306,15 +306,15 @@ public sealed partial class Player : Il2CppSystem.Object
 				private unsafe static readonly nint NativeFieldInfoPtr_ConflictIndexValue;
 				private unsafe static readonly nint NativeFieldInfoPtr_ConflictFlagsValue;
 				private unsafe static readonly nint ActionIdFieldPtr;
-				private unsafe static readonly nint NativeFieldInfoPtr_TqcmEhznIbDfpbnuPildeokglbXbB;
-				private unsafe static readonly nint NativeFieldInfoPtr_pjbmUrzxjXpSwxMHiAUMAYGQgyKOA;
-				private unsafe static readonly nint NativeFieldInfoPtr_WyhxzneuMyqQvNNdzcLKbKAPqjas;
-				private unsafe static readonly nint NativeFieldInfoPtr_kMIkRQCYSJEJEBjrYtApRJfXkUeJ;
-				private unsafe static readonly nint NativeFieldInfoPtr_YKDzwbZjineBmAzmOdjImLAYNCqX;
+				private unsafe static readonly nint NativeFieldInfoPtr_FirstMap;
+				private unsafe static readonly nint NativeFieldInfoPtr_SecondMap;
+				private unsafe static readonly nint NativeFieldInfoPtr_OwnerHelper;
+				private unsafe static readonly nint NativeFieldInfoPtr_IsAssignable;
+				private unsafe static readonly nint NativeFieldInfoPtr_IsConflicting;
 				private unsafe static readonly nint IsReplacingFieldPtr;
-				private unsafe static readonly nint NativeFieldInfoPtr_LbKfAEXVlQxvpBmOGRxeZHAWhLxp;
+				private unsafe static readonly nint NativeFieldInfoPtr_IsEnabled;
 				private unsafe static readonly nint ElementIndexFieldPtr;
-				private unsafe static readonly nint NativeFieldInfoPtr_ggDngFsBoagXaouGjvufKcbbmMQb;
+				private unsafe static readonly nint NativeFieldInfoPtr_ConflictEnumerator;
 				/// <summary>
 				/// These slots hold native method-info pointers for the constructor and the
 				/// explicit interface implementations: Dispose, MoveNext, Current, Reset and

@@ -27,18 +27,18 @@ public sealed partial class Player : Il2CppSystem.Object
 					// offset is read or any method is invoked, otherwise statics seen through
 					// these calls could be uninitialized.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr);
-					NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "ISsTuCeZPotRUWNDEgSnuttbwXQQ");
-					NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "zPsSFCXwbcsVTSLefFLiAjJPTXfU");
-					NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "hbEqUlwWnFTGUIdPkmIwIgKampQM");
-					NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "UNgxuWZJfXzCnVCVnvPzsXxLegVQ");
-					NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GrqklgAxmztYJjIAACfdDhxKPqXD");
-					NativeFieldInfoPtr_vveGADcexvevsjoYtswSosoEQBFL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "vveGADcexvevsjoYtswSosoEQBFL");
-					NativeFieldInfoPtr_pvSaeTGypgOcYRmKeiblmrOWOZIdb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "pvSaeTGypgOcYRmKeiblmrOWOZIdb");
-					NativeFieldInfoPtr_KyQcTKDVTuNFQUMjrPmdEPTzmlNl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "KyQcTKDVTuNFQUMjrPmdEPTzmlNl");
-					NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "YguIWBqVAOQvCYfNTmsdGkSCxcqS");
-					NativeFieldInfoPtr_LRCATVBlCRCVLjVFpfFlnILkXobgA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "LRCATVBlCRCVLjVFpfFlnILkXobgA");
-					NativeFieldInfoPtr_GfheHnTkOdDKYAhnPFMTRbkufejIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GfheHnTkOdDKYAhnPFMTRbkufejIA");
-					NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "OCyMVauDDlcvUwRQrrWZvtoEeobw");
+					NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "ISsTuCeZPotRUWNDEgSnuttbwXQQ");
+					NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "zPsSFCXwbcsVTSLefFLiAjJPTXfU");
+					NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "hbEqUlwWnFTGUIdPkmIwIgKampQM");
+					NativeFieldInfoPtr_Check = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "UNgxuWZJfXzCnVCVnvPzsXxLegVQ");
+					NativeFieldInfoPtr_InitialCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GrqklgAxmztYJjIAACfdDhxKPqXD");
+					NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "vveGADcexvevsjoYtswSosoEQBFL");
+					NativeFieldInfoPtr_IsReplaced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "pvSaeTGypgOcYRmKeiblmrOWOZIdb");
+					NativeFieldInfoPtr_IsMultiAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "KyQcTKDVTuNFQUMjrPmdEPTzmlNl");
+					NativeFieldInfoPtr_IsBlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "YguIWBqVAOQvCYfNTmsdGkSCxcqS");
+					NativeFieldInfoPtr_IsOverridden = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "LRCATVBlCRCVLjVFpfFlnILkXobgA");
+					NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GfheHnTkOdDKYAhnPFMTRbkufejIA");
+					NativeFieldInfoPtr_Conflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "OCyMVauDDlcvUwRQrrWZvtoEeobw");
 					// Methods are looked up by metadata token rather than by name, so these
 					// numbers are tied to the exact native assembly; a rebuilt assembly with
 					// shifted tokens makes every call below resolve to the wrong method or to
@@ -46,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667640);
 					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667641);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667642);
-					NativeMethodInfoPtr_YuSCCQFYlRjZWjiHkpqbgfLArZRHB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667643);
+					NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667643);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667644);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667645);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667646);
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* param_ = null;
 					// Invokes a private native method with no arguments; like Dispose it returns
 					// nothing, so the boxed result is ignored.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YuSCCQFYlRjZWjiHkpqbgfLArZRHB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -219,12 +219,12 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Fields are reached by adding the runtime-reported offset to the object's
 						// base address, so reads and writes go straight to native memory with no
 						// bounds or type checks.
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -232,14 +232,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 						// The struct is copied out of the object's field; editing the copy leaves
 						// the field unchanged unless it is assigned back through the setter.
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo)) = value;
 					}
 				}
 
@@ -247,12 +247,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 					}
 				}
 
@@ -260,14 +260,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check));
 						// Check and InitialCheck share a type but live at separate offsets, so
 						// changing one does not change the other.
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check)) = value;
 					}
 				}
 
@@ -275,12 +275,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCheck));
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCheck)) = value;
 					}
 				}
 			}

@@ -30,7 +30,7 @@ namespace Rewired
 							// looked up from the native field info on every access.
 							// Il2CppObjectBaseToPtrNotNull stops a null base from being offset
 							// into an arbitrary address.
-							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_vveGADcexvevsjoYtswSosoEQBFL));
+							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_Helper));
 							// A zero pointer maps to null. Any other value is wrapped through
 							// Il2CppObjectPool, so callers get a managed proxy and never the raw
 							// pointer.
@@ -44,7 +44,7 @@ namespace Rewired
 							// records the new reference. A plain store could let the collector
 							// miss or free the assigned object. Assigning null writes a zero
 							// pointer, which the getter then reads back as null.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_vveGADcexvevsjoYtswSosoEQBFL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -55,11 +55,11 @@ namespace Rewired
 							// Bool and int fields hold plain values inside the native object, so
 							// they are read and written directly with no write barrier. For
 							// example, an int at offset 16 occupies bytes base+16 through base+19.
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_pvSaeTGypgOcYRmKeiblmrOWOZIdb));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsReplaced));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_pvSaeTGypgOcYRmKeiblmrOWOZIdb)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsReplaced)) = value;
 						}
 					}
 
@@ -67,11 +67,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_KyQcTKDVTuNFQUMjrPmdEPTzmlNl));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsMultiAction));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_KyQcTKDVTuNFQUMjrPmdEPTzmlNl)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsMultiAction)) = value;
 						}
 					}
 
@@ -79,11 +79,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsBlocked));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsBlocked)) = value;
 						}
 					}
 
@@ -91,11 +91,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_LRCATVBlCRCVLjVFpfFlnILkXobgA));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsOverridden));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_LRCATVBlCRCVLjVFpfFlnILkXobgA)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_IsOverridden)) = value;
 						}
 					}
 
@@ -108,11 +108,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_GfheHnTkOdDKYAhnPFMTRbkufejIA));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_ConflictCount));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_GfheHnTkOdDKYAhnPFMTRbkufejIA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -120,7 +120,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw));
+							System.IntPtr fieldValue = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_Conflicts));
 							// This uses the same zero-to-null rule as Helper. A non-zero pointer
 							// is wrapped as the generic enumerator interface, so callers iterate
 							// the native conflict sequence through that wrapper.
@@ -131,7 +131,7 @@ namespace Rewired
 							System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// This write needs the same barrier as Helper's setter, because it
 							// replaces a reference the native collector must be able to trace.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator.NativeFieldInfoPtr_Conflicts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}
@@ -140,41 +140,41 @@ namespace Rewired
 				{
 					private static readonly System.IntPtr FieldInfoPtr1;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictIndex;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Map;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TargetMap;
 
-					private static readonly System.IntPtr FieldInfoPtr6;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MapValue;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_eJRAvyAvvlaDotLMstcqGqAmhqZD;
+					private static readonly System.IntPtr NativeFieldInfoPtr_CurrentMap;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsConflicting;
 
-					private static readonly System.IntPtr FieldInfoPtr9;
+					private static readonly System.IntPtr NativeFieldInfoPtr_HasConflict;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsReplaced;
 
-					private static readonly System.IntPtr FieldInfoPtr11;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsRemovable;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SourceControllerKind;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ActionIndex;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Category;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT;
+					private static readonly System.IntPtr NativeFieldInfoPtr_CategoryId;
 
-					private static readonly System.IntPtr NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
 
 					private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -210,24 +210,24 @@ namespace Rewired
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictEnumerator<TControllerMap>>.NativeClassPtr);
 
 						nint classPtr = Il2CppClassPointerStore<ConflictEnumerator<TControllerMap>>.NativeClassPtr;
-						NativeFieldInfoPtr_yOWDlPbVWFsPdliSVgbdnRUsPlMP = IL2CPP.GetIl2CppField(classPtr, "yOWDlPbVWFsPdliSVgbdnRUsPlMP");
-						NativeFieldInfoPtr_IdtVhfuRPWeiBsbhOMSxQcCWAzOq = IL2CPP.GetIl2CppField(classPtr, "IdtVhfuRPWeiBsbhOMSxQcCWAzOq");
-						NativeFieldInfoPtr_mZEuNoiFUMPTYFrbGwoRHPcWBqBKA = IL2CPP.GetIl2CppField(classPtr, "mZEuNoiFUMPTYFrbGwoRHPcWBqBKA");
-						NativeFieldInfoPtr_JwdybJeoCLWljPiqrcrPYaBifTcDA = IL2CPP.GetIl2CppField(classPtr, "JwdybJeoCLWljPiqrcrPYaBifTcDA");
-						FieldInfoPtr6 = IL2CPP.GetIl2CppField(classPtr, "MapValue");
-						NativeFieldInfoPtr_eJRAvyAvvlaDotLMstcqGqAmhqZD = IL2CPP.GetIl2CppField(classPtr, "eJRAvyAvvlaDotLMstcqGqAmhqZD");
-						NativeFieldInfoPtr_fRLbyvHUsBNkBSITixwbOYcGKHmTA = IL2CPP.GetIl2CppField(classPtr, "fRLbyvHUsBNkBSITixwbOYcGKHmTA");
-						FieldInfoPtr9 = IL2CPP.GetIl2CppField(classPtr, "HasConflict");
-						NativeFieldInfoPtr_yOrbioJgJnqncVKsSKkJWTwREuqCb = IL2CPP.GetIl2CppField(classPtr, "yOrbioJgJnqncVKsSKkJWTwREuqCb");
-						FieldInfoPtr11 = IL2CPP.GetIl2CppField(classPtr, "IsRemovable");
-						NativeFieldInfoPtr_yHUeTNGMRItGmbxNaJuWXunAFuCP = IL2CPP.GetIl2CppField(classPtr, "yHUeTNGMRItGmbxNaJuWXunAFuCP");
-						NativeFieldInfoPtr_TnzRvLvZCuvAkKnmDAJtfidBlNLBA = IL2CPP.GetIl2CppField(classPtr, "TnzRvLvZCuvAkKnmDAJtfidBlNLBA");
-						NativeFieldInfoPtr_OTRTuekUuZtTVNZJpRMwInjZMunn = IL2CPP.GetIl2CppField(classPtr, "OTRTuekUuZtTVNZJpRMwInjZMunn");
-						NativeFieldInfoPtr_aQfOQPNMdJVeGPblCPpBfYAgLjMT = IL2CPP.GetIl2CppField(classPtr, "aQfOQPNMdJVeGPblCPpBfYAgLjMT");
-						NativeFieldInfoPtr_jsEkCKQeHdxvygnHZJXNYbepATUH = IL2CPP.GetIl2CppField(classPtr, "jsEkCKQeHdxvygnHZJXNYbepATUH");
-						NativeFieldInfoPtr_mkjUUEFSLbAvUGlANygRkpJRIXnJ = IL2CPP.GetIl2CppField(classPtr, "mkjUUEFSLbAvUGlANygRkpJRIXnJ");
-						NativeFieldInfoPtr_SKyAJFHaDDCYTWROwUTLDRchSDNT = IL2CPP.GetIl2CppField(classPtr, "SKyAJFHaDDCYTWROwUTLDRchSDNT");
-						NativeFieldInfoPtr_tQiQaYqnKbijGNJIoTxFWzIEfdfQ = IL2CPP.GetIl2CppField(classPtr, "tQiQaYqnKbijGNJIoTxFWzIEfdfQ");
+						NativeFieldInfoPtr_ConflictInfo = IL2CPP.GetIl2CppField(classPtr, "yOWDlPbVWFsPdliSVgbdnRUsPlMP");
+						NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(classPtr, "IdtVhfuRPWeiBsbhOMSxQcCWAzOq");
+						NativeFieldInfoPtr_Map = IL2CPP.GetIl2CppField(classPtr, "mZEuNoiFUMPTYFrbGwoRHPcWBqBKA");
+						NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(classPtr, "JwdybJeoCLWljPiqrcrPYaBifTcDA");
+						NativeFieldInfoPtr_MapValue = IL2CPP.GetIl2CppField(classPtr, "MapValue");
+						NativeFieldInfoPtr_CurrentMap = IL2CPP.GetIl2CppField(classPtr, "eJRAvyAvvlaDotLMstcqGqAmhqZD");
+						NativeFieldInfoPtr_IsConflicting = IL2CPP.GetIl2CppField(classPtr, "fRLbyvHUsBNkBSITixwbOYcGKHmTA");
+						NativeFieldInfoPtr_HasConflict = IL2CPP.GetIl2CppField(classPtr, "HasConflict");
+						NativeFieldInfoPtr_IsReplaced = IL2CPP.GetIl2CppField(classPtr, "yOrbioJgJnqncVKsSKkJWTwREuqCb");
+						NativeFieldInfoPtr_IsRemovable = IL2CPP.GetIl2CppField(classPtr, "IsRemovable");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(classPtr, "yHUeTNGMRItGmbxNaJuWXunAFuCP");
+						NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(classPtr, "TnzRvLvZCuvAkKnmDAJtfidBlNLBA");
+						NativeFieldInfoPtr_SourceControllerKind = IL2CPP.GetIl2CppField(classPtr, "OTRTuekUuZtTVNZJpRMwInjZMunn");
+						NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(classPtr, "aQfOQPNMdJVeGPblCPpBfYAgLjMT");
+						NativeFieldInfoPtr_ActionIndex = IL2CPP.GetIl2CppField(classPtr, "jsEkCKQeHdxvygnHZJXNYbepATUH");
+						NativeFieldInfoPtr_Category = IL2CPP.GetIl2CppField(classPtr, "mkjUUEFSLbAvUGlANygRkpJRIXnJ");
+						NativeFieldInfoPtr_CategoryId = IL2CPP.GetIl2CppField(classPtr, "SKyAJFHaDDCYTWROwUTLDRchSDNT");
+						NativeFieldInfoPtr_Conflicts = IL2CPP.GetIl2CppField(classPtr, "tQiQaYqnKbijGNJIoTxFWzIEfdfQ");
 					}
 
 					public ConflictEnumerator(System.IntPtr pointer)

@@ -17,19 +17,19 @@ public sealed partial class Player : Il2CppSystem.Object
             /// absent from the loaded class, the handle is never usable, and any accessor built on
             /// it would reach a bad address.
             /// </summary>
-            private static global::System.IntPtr FieldInfoHandle1;
+            private static global::System.IntPtr NativeFieldInfoPtr_TargetPlayer;
 
             /// <summary>
             /// This second field handle is found the same way as the first, by its exact native
             /// name. It has the same need for that name to exist in the loaded class.
             /// </summary>
-            private static global::System.IntPtr FieldInfoHandle2;
+            private static global::System.IntPtr NativeFieldInfoPtr_ParentHelper;
 
             /// <summary>
             /// This third field handle is also found by exact name. Three handles are resolved, so
             /// the native class is expected to expose all three names.
             /// </summary>
-            private static global::System.IntPtr FieldInfoHandle3;
+            private static global::System.IntPtr NativeFieldInfoPtr_ConflictLevel;
 
             /// <summary>
             /// Each method pointer below names its target in a fixed pattern: method name,
@@ -303,9 +303,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr);
                 // The fields are resolved by name, not by token, so the string has to match the
                 // native field name exactly, character for character.
-                FieldInfoHandle1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "gFXCyVUULTBzCgaNPhVBBOBCrKViA");
-                FieldInfoHandle2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "RHLbVFhmsuVuPKDQWvZMecqxqYmO");
-                FieldInfoHandle3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "owtdbMkxhBGmJZymdpyACqgwhroJ");
+                NativeFieldInfoPtr_TargetPlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "gFXCyVUULTBzCgaNPhVBBOBCrKViA");
+                NativeFieldInfoPtr_ParentHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "RHLbVFhmsuVuPKDQWvZMecqxqYmO");
+                NativeFieldInfoPtr_ConflictLevel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "owtdbMkxhBGmJZymdpyACqgwhroJ");
                 // Methods are resolved by metadata token, and each token is tied to the loaded
                 // game build. The tokens run from 100667524 up to 100667621 in steps of one. That
                 // is 100667621 - 100667524 + 1 = 98 methods, which matches the 98 method pointer

@@ -56,7 +56,7 @@ namespace Rewired {
                     get {
                         // The field offset is queried on every access rather than cached; the
                         // address is the object base plus that offset.
-                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle1));
+                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer));
                         var value = *(IntPtr*)ptr;
                         // A zero pointer maps to null; otherwise the pool returns a managed
                         // wrapper for the native player.
@@ -67,7 +67,7 @@ namespace Rewired {
                         // The write must go through the GC write barrier so the collector sees the
                         // new reference; a raw pointer store could let it miss the player object.
                         // Assigning null stores a zero pointer.
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle1)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -75,7 +75,7 @@ namespace Rewired {
                     get {
                         // Same layout rule as TargetPlayer: object base plus field offset, read as
                         // one pointer.
-                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle2));
+                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper));
                         var value = *(IntPtr*)ptr;
                         // Zero becomes null; any other value is wrapped as a ControllerHelper from
                         // the pool.
@@ -86,7 +86,7 @@ namespace Rewired {
                         // Same rule as TargetPlayer: a reference field is written through the
                         // write barrier, never by a plain store. A null value clears the field to
                         // zero.
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(__this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -94,11 +94,11 @@ namespace Rewired {
                     get {
                         // The value is read straight from object memory, so it shows whatever the
                         // native side last stored, with no validation of its range.
-                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle3));
+                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictLevel));
                         return *(int*)ptr;
                     }
                     set {
-                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FieldInfoHandle3));
+                        var ptr = (IntPtr)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictLevel));
                         *(int*)ptr = value;
                     }
                 }
