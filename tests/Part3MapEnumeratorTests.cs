@@ -16,7 +16,7 @@ namespace InputInterop.Tests
             var list = new Il2CppSystem.Collections.Generic.List<ActionElementMap>();
             foreach (var map in elementMaps) list.Add(new ActionElementMap(map));
             var helperEnumerator = Host.New<MapHelper.ActionElementMapEnumerator>();
-            var innerField = NativeRuntime.Native(typeof(MapHelper.ActionElementMapEnumerator), "NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC");
+            var innerField = NativeRuntime.Native(typeof(MapHelper.ActionElementMapEnumerator), "NativeFieldInfoPtr_ActionElementMaps");
             *(IntPtr*)(helperEnumerator.Pointer + NativeRuntime.GetFieldOffset(innerField)) = new Il2CppSystem.Collections.Generic.IEnumerable<ActionElementMap>(list.Pointer).GetEnumerator().Pointer;
 
             var inner = helperEnumerator.ActionElementMaps;

@@ -20,17 +20,17 @@ public sealed partial class Player
                 private static readonly IntPtr NativeFieldInfoPtrCurrent;
                 private static readonly IntPtr NativeFieldInfoPtrInitialThreadId;
                 private static readonly IntPtr NativeFieldInfoPtrField4;
-                private static readonly IntPtr NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB;
-                private static readonly IntPtr NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK;
-                private static readonly IntPtr NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh;
-                private static readonly IntPtr NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh;
-                private static readonly IntPtr NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx;
-                private static readonly IntPtr NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd;
-                private static readonly IntPtr NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe;
-                private static readonly IntPtr NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq;
-                private static readonly IntPtr NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT;
-                private static readonly IntPtr NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA;
-                private static readonly IntPtr NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC;
+                private static readonly IntPtr NativeFieldInfoPtr_MapIndex;
+                private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+                private static readonly IntPtr NativeFieldInfoPtr_SourceControllerType;
+                private static readonly IntPtr NativeFieldInfoPtr_MapCount;
+                private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
+                private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+                private static readonly IntPtr NativeFieldInfoPtr_IsDefault;
+                private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
+                private static readonly IntPtr NativeFieldInfoPtr_ElementCount2;
+                private static readonly IntPtr NativeFieldInfoPtr_ActionElementMaps;
                 /// <summary>
                 /// Handles to the native methods, one per member. The names keep the explicit
                 /// interface implementations apart, so the generic and object-returning Current

@@ -36,38 +36,38 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// These readonly handles identify native fields on an enumerator. Each stays fixed
 				/// once the type is initialized and is used with the runtime's offset lookup.
 				/// </summary>
-				private static readonly nint NativeFieldInfoPtr_kPlltrEzyHCnsayMyEyyxIySTyqO;
+				private static readonly nint NativeFieldInfoPtr_ElementIndex;
 
-				private static readonly nint NativeFieldInfoPtr_TrEnvkHIPhdStEWBVBtChUlTYjxSA;
+				private static readonly nint NativeFieldInfoPtr_CurrentMap;
 
 				/// <summary>
 				/// Stored alongside the state and current fields as a separate native field.
 				/// </summary>
-				private static readonly nint NativeFieldInfoPtr_pfRUJKjpTcIVRHikohouArFXmankA;
+				private static readonly nint NativeFieldInfoPtr_Order;
 
-				private static readonly nint NativeFieldInfoPtr_PljrpyVFHWpYDsQScbslcPmIKRAq;
+				private static readonly nint NativeFieldInfoPtr_Capacity;
 
-				private static readonly nint NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA;
+				private static readonly nint NativeFieldInfoPtr_Priority;
 
-				private static readonly nint NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn;
+				private static readonly nint NativeFieldInfoPtr_Owner;
 
-				private static readonly nint NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq;
+				private static readonly nint NativeFieldInfoPtr_ControllerKind;
 
-				private static readonly nint NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA;
+				private static readonly nint NativeFieldInfoPtr_SourceControllerKind;
 
-				private static readonly nint NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz;
+				private static readonly nint NativeFieldInfoPtr_SortOrder;
 
-				private static readonly nint NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq;
+				private static readonly nint NativeFieldInfoPtr_MapCategoryId;
 
-				private static readonly nint NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI;
+				private static readonly nint NativeFieldInfoPtr_IsEnabled;
 
-				private static readonly nint NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg;
+				private static readonly nint NativeFieldInfoPtr_IsSystemMap;
 
-				private static readonly nint NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy;
+				private static readonly nint NativeFieldInfoPtr_ControllerMaps;
 
-				private static readonly nint NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO;
+				private static readonly nint NativeFieldInfoPtr_ElementCount;
 
-				private static readonly nint NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb;
+				private static readonly nint NativeFieldInfoPtr_ActionElements;
 
 				/// <summary>
 				/// Handle for the constructor that takes one Int32 argument.
@@ -85,7 +85,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// <summary>
 				/// The cleanup method is private and non-virtual, unlike the interface members around it.
 				/// </summary>
-				private static readonly nint NativeMethodInfoPtr_vpYjxPyuOCvSeBYfRmhHxXwNBklr_Private_Void_0;
+				private static readonly nint NativeMethodInfoPtr_Invalidate_Private_Void_0;
 
 				private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
 

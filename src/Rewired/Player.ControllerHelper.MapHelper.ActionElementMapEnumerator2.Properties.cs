@@ -21,7 +21,7 @@ namespace Rewired
 						{
 							// Throws if this wrapper has no native object behind it, so there is
 							// never a read through a zero base.
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_Priority)));
 							return *(int*)((byte*)num);
 						}
 						set
@@ -29,7 +29,7 @@ namespace Rewired
 							int num = value;
 							// The value is written straight into native memory with no range
 							// check; any int is accepted.
-							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA)));
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_Priority)));
 							*(int*)((byte*)num2) = num;
 						}
 					}
@@ -42,7 +42,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_Owner)));
 							nint pointer = *(nint*)((byte*)num);
 							Player.ControllerHelper.MapHelper result;
 							// A zero slot is reported as null, not as a wrapper around address
@@ -68,7 +68,7 @@ namespace Rewired
 							Player.ControllerHelper.MapHelper mapHelper = value;
 							// Goes through the GC write barrier so the collector sees the new
 							// reference; a null value stores a zero pointer.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn), (mapHelper != null) ? mapHelper.Pointer : IntPtr.Zero);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_Owner), (mapHelper != null) ? mapHelper.Pointer : IntPtr.Zero);
 						}
 					}
 					
@@ -80,13 +80,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerKind)));
 							return *(ControllerType*)((byte*)num);
 						}
 						set
 						{
 							ControllerType controllerType = value;
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerKind)));
 							*(ControllerType*)((byte*)num) = controllerType;
 						}
 					}
@@ -95,13 +95,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_SourceControllerKind)));
 							return *(ControllerType*)((byte*)num);
 						}
 						set
 						{
 							ControllerType controllerType = value;
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_SourceControllerKind)));
 							*(ControllerType*)((byte*)num) = controllerType;
 						}
 					}
@@ -110,13 +110,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_SortOrder)));
 							return *(int*)((byte*)num);
 						}
 						set
 						{
 							int num = value;
-							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz)));
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_SortOrder)));
 							*(int*)((byte*)num2) = num;
 						}
 					}
@@ -125,13 +125,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_MapCategoryId)));
 							return *(int*)((byte*)num);
 						}
 						set
 						{
 							int num = value;
-							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq)));
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_MapCategoryId)));
 							*(int*)((byte*)num2) = num;
 						}
 					}
@@ -143,7 +143,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_IsEnabled)));
 							// Any nonzero byte counts as true, not only 1.
 							return *(sbyte*)((byte*)num) != 0;
 						}
@@ -151,7 +151,7 @@ namespace Rewired
 						{
 							bool flag = value;
 							// Stores a single byte; neighbouring fields are left untouched.
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_IsEnabled)));
 							*(bool*)((byte*)num) = flag;
 						}
 					}
@@ -160,13 +160,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_IsSystemMap)));
 							return *(sbyte*)((byte*)num) != 0;
 						}
 						set
 						{
 							bool flag = value;
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_IsSystemMap)));
 							*(bool*)((byte*)num) = flag;
 						}
 					}
@@ -179,7 +179,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerMaps)));
 							nint pointer = *(nint*)((byte*)num);
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							if (pointer == 0)
@@ -198,7 +198,7 @@ namespace Rewired
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> ilist = value;
 							// Replaces only the reference held by this object; the previous list
 							// is not cleared or altered.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy), (ilist != null) ? ilist.Pointer : IntPtr.Zero);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerMaps), (ilist != null) ? ilist.Pointer : IntPtr.Zero);
 						}
 					}
 					
@@ -206,13 +206,13 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ElementCount)));
 							return *(int*)((byte*)num);
 						}
 						set
 						{
 							int num = value;
-							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO)));
+							nint num2 = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ElementCount)));
 							*(int*)((byte*)num2) = num;
 						}
 					}
@@ -225,7 +225,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb)));
+							nint num = (nint)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionElements)));
 							nint pointer = *(nint*)((byte*)num);
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (pointer == 0)
@@ -242,7 +242,7 @@ namespace Rewired
 						{
 							nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ienumerator = value;
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb), (ienumerator != null) ? ienumerator.Pointer : IntPtr.Zero);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionElements), (ienumerator != null) ? ienumerator.Pointer : IntPtr.Zero);
 						}
 					}
 				}

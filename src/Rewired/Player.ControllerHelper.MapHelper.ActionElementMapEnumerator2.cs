@@ -30,28 +30,28 @@ namespace Rewired
                         // property accessors only read offsets from these handles, so a renamed
                         // native field leaves the handle unusable and every accessor that depends
                         // on it fails.
-                        NativeFieldInfoPtr_kPlltrEzyHCnsayMyEyyxIySTyqO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "kPlltrEzyHCnsayMyEyyxIySTyqO");
-                        NativeFieldInfoPtr_TrEnvkHIPhdStEWBVBtChUlTYjxSA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "TrEnvkHIPhdStEWBVBtChUlTYjxSA");
-                        NativeFieldInfoPtr_pfRUJKjpTcIVRHikohouArFXmankA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "pfRUJKjpTcIVRHikohouArFXmankA");
-                        NativeFieldInfoPtr_PljrpyVFHWpYDsQScbslcPmIKRAq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "PljrpyVFHWpYDsQScbslcPmIKRAq");
-                        NativeFieldInfoPtr_KgGGvXdYCGTQUaHNcilAjzgXSjYrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "KgGGvXdYCGTQUaHNcilAjzgXSjYrA");
-                        NativeFieldInfoPtr_tQYTwthlirzjVvdUXBYTfPgRlTCn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tQYTwthlirzjVvdUXBYTfPgRlTCn");
-                        NativeFieldInfoPtr_cVbHXjnGgNfBLPSWsQYYOgpGDaoq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "cVbHXjnGgNfBLPSWsQYYOgpGDaoq");
-                        NativeFieldInfoPtr_HbHeJjaWOvWzkLOQELZOSIkOZRhNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "HbHeJjaWOvWzkLOQELZOSIkOZRhNA");
-                        NativeFieldInfoPtr_jRDSkNvAbXGnbXumOVeIHEizeWqz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "jRDSkNvAbXGnbXumOVeIHEizeWqz");
-                        NativeFieldInfoPtr_scyTalcNeCXPZtULctTBinbrdGVq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "scyTalcNeCXPZtULctTBinbrdGVq");
-                        NativeFieldInfoPtr_mXCFrIiqbUKiUrsAIUsDSgBumclI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "mXCFrIiqbUKiUrsAIUsDSgBumclI");
-                        NativeFieldInfoPtr_ZAqDyNnlfHivVRHTsqOKaMyJjCqg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "ZAqDyNnlfHivVRHTsqOKaMyJjCqg");
-                        NativeFieldInfoPtr_yuTcctXBtVnQTyNFaXDPomtTAlqy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "yuTcctXBtVnQTyNFaXDPomtTAlqy");
-                        NativeFieldInfoPtr_qTWYuMFmMcoUcmNHYbxwlQWNCeO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "qTWYuMFmMcoUcmNHYbxwlQWNCeO");
-                        NativeFieldInfoPtr_sWSnTmqkPYDqodgJsZUMEyLXdjIdb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "sWSnTmqkPYDqodgJsZUMEyLXdjIdb");
+                        NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "kPlltrEzyHCnsayMyEyyxIySTyqO");
+                        NativeFieldInfoPtr_CurrentMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "TrEnvkHIPhdStEWBVBtChUlTYjxSA");
+                        NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "pfRUJKjpTcIVRHikohouArFXmankA");
+                        NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "PljrpyVFHWpYDsQScbslcPmIKRAq");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "KgGGvXdYCGTQUaHNcilAjzgXSjYrA");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tQYTwthlirzjVvdUXBYTfPgRlTCn");
+                        NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "cVbHXjnGgNfBLPSWsQYYOgpGDaoq");
+                        NativeFieldInfoPtr_SourceControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "HbHeJjaWOvWzkLOQELZOSIkOZRhNA");
+                        NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "jRDSkNvAbXGnbXumOVeIHEizeWqz");
+                        NativeFieldInfoPtr_MapCategoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "scyTalcNeCXPZtULctTBinbrdGVq");
+                        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "mXCFrIiqbUKiUrsAIUsDSgBumclI");
+                        NativeFieldInfoPtr_IsSystemMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "ZAqDyNnlfHivVRHTsqOKaMyJjCqg");
+                        NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "yuTcctXBtVnQTyNFaXDPomtTAlqy");
+                        NativeFieldInfoPtr_ElementCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "qTWYuMFmMcoUcmNHYbxwlQWNCeO");
+                        NativeFieldInfoPtr_ActionElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "sWSnTmqkPYDqodgJsZUMEyLXdjIdb");
                         // Methods are resolved by metadata token rather than by name, so these
                         // tokens must match the native assembly exactly; a token that points at a
                         // different method would be invoked with the wrong signature.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668133);
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668134);
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668135);
-                        NativeMethodInfoPtr_vpYjxPyuOCvSeBYfRmhHxXwNBklr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668136);
+                        NativeMethodInfoPtr_Invalidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668136);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668137);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668138);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100668139);
@@ -73,7 +73,7 @@ namespace Rewired
                             // runtime reports, so the read follows the native layout instead of a
                             // fixed number; a null wrapped pointer throws before any memory is
                             // touched.
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kPlltrEzyHCnsayMyEyyxIySTyqO);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex);
                             return *(int*) ptr;
                         }
                         set
@@ -81,7 +81,7 @@ namespace Rewired
                             // Writes straight into native memory with no check, so any int is
                             // accepted, including values outside the range the native enumerator
                             // expects.
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kPlltrEzyHCnsayMyEyyxIySTyqO);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex);
                             *(int*) ptr = value;
                         }
                     }
@@ -91,7 +91,7 @@ namespace Rewired
                         {
                             // This field holds an object reference, not a value, so the read
                             // yields a pointer that still has to be turned into a managed wrapper.
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrEnvkHIPhdStEWBVBtChUlTYjxSA);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap);
                             var mapPtr = *(IntPtr*) ptr;
                             // A zero pointer means no map is stored and comes back as null;
                             // otherwise the pool supplies the wrapper for that native object.
@@ -103,7 +103,7 @@ namespace Rewired
                             // Reference stores go through the garbage collector's write barrier
                             // instead of a raw pointer write, so the collector sees the new
                             // reference; assigning null stores a zero pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrEnvkHIPhdStEWBVBtChUlTYjxSA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe int Order
@@ -112,12 +112,12 @@ namespace Rewired
                         {
                             // Plain int field read at its runtime offset, in the same way as
                             // ElementIndex.
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pfRUJKjpTcIVRHikohouArFXmankA);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
                             return *(int*) ptr;
                         }
                         set
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pfRUJKjpTcIVRHikohouArFXmankA);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order);
                             *(int*) ptr = value;
                         }
                     }
@@ -127,12 +127,12 @@ namespace Rewired
                         {
                             // Plain int field read at its runtime offset, in the same way as
                             // ElementIndex.
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PljrpyVFHWpYDsQScbslcPmIKRAq);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity);
                             return *(int*) ptr;
                         }
                         set
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PljrpyVFHWpYDsQScbslcPmIKRAq);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity);
                             *(int*) ptr = value;
                         }
                     }
@@ -179,7 +179,7 @@ namespace Rewired
                         IntPtr exc = IntPtr.Zero;
                         // Forwards to a private native method that takes no arguments and returns
                         // nothing; only a raised exception is passed back.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vpYjxPyuOCvSeBYfRmhHxXwNBklr_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     

@@ -25,27 +25,27 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				public static nint NativeFieldInfoPtr_Parameter;
 
-				public static nint NativeFieldInfoPtr_Local1;
+				public static nint NativeFieldInfoPtr_SortOrder;
 
-				public static nint NativeFieldInfoPtr_Local2;
+				public static nint NativeFieldInfoPtr_OwnerHelper;
 
-				public static nint NativeFieldInfoPtr_Local3;
+				public static nint NativeFieldInfoPtr_ControllerKind;
 
-				public static nint NativeFieldInfoPtr_Local4;
+				public static nint NativeFieldInfoPtr_TargetControllerType;
 
-				public static nint NativeFieldInfoPtr_Local5;
+				public static nint NativeFieldInfoPtr_IsInitialized;
 
-				public static nint NativeFieldInfoPtr_Local6;
+				public static nint NativeFieldInfoPtr_IsDirty;
 
-				public static nint NativeFieldInfoPtr_Local7;
+				public static nint NativeFieldInfoPtr_MapGroup;
 
-				public static nint NativeFieldInfoPtr_Local8;
+				public static nint NativeFieldInfoPtr_Priority;
 
-				public static nint NativeFieldInfoPtr_Local9;
+				public static nint NativeFieldInfoPtr_ControllerMaps;
 
-				public static nint NativeFieldInfoPtr_Local10;
+				public static nint NativeFieldInfoPtr_MaxElements;
 
-				public static nint NativeFieldInfoPtr_Local11;
+				public static nint NativeFieldInfoPtr_ElementMapEnumerator;
 
 				public static nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -82,17 +82,17 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeFieldInfoPtr_CurrentMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "TXsMUwFJVVaXNIWhWnHJOMKfluGG");
 					NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "vyHAQpjSvoLjJaCrZDkgDBPkpSFHc");
 					NativeFieldInfoPtr_Parameter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "aaEraKDYkTwfOArKhcZoYOciJeDx");
-					NativeFieldInfoPtr_Local1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "KOVgbfGQxlfvGhgUxCCuBufMmgxSA");
-					NativeFieldInfoPtr_Local2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "aXZKJbDHDKwDKBFrPanmiyxButaRA");
-					NativeFieldInfoPtr_Local3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "OIecafhvRPUzXotoJDvPmUMIuuwn");
-					NativeFieldInfoPtr_Local4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "peqGqqBRDEeZBrCGjLyjeJiHmjQLb");
-					NativeFieldInfoPtr_Local5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "cRygKfLnrELISUlzparAaVWMEVzzA");
-					NativeFieldInfoPtr_Local6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "mQkbrBoBmeelojeDVtQphJfzLdmfA");
-					NativeFieldInfoPtr_Local7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "bcoQppMPiHfsmQIdxobGUKxVIdIt");
-					NativeFieldInfoPtr_Local8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "atZIFVmEQXpdHgSFnQmwzVkofsjC");
-					NativeFieldInfoPtr_Local9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "ezTczBjuWYAFwyTwXuthQhHehYCC");
-					NativeFieldInfoPtr_Local10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "tdpqoqliJhKARqvTbQrRnbyeQANS");
-					NativeFieldInfoPtr_Local11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "FDuPWJtWttBZMWLWEIMSApDwUHcM");
+					NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "KOVgbfGQxlfvGhgUxCCuBufMmgxSA");
+					NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "aXZKJbDHDKwDKBFrPanmiyxButaRA");
+					NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "OIecafhvRPUzXotoJDvPmUMIuuwn");
+					NativeFieldInfoPtr_TargetControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "peqGqqBRDEeZBrCGjLyjeJiHmjQLb");
+					NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "cRygKfLnrELISUlzparAaVWMEVzzA");
+					NativeFieldInfoPtr_IsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "mQkbrBoBmeelojeDVtQphJfzLdmfA");
+					NativeFieldInfoPtr_MapGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "bcoQppMPiHfsmQIdxobGUKxVIdIt");
+					NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "atZIFVmEQXpdHgSFnQmwzVkofsjC");
+					NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "ezTczBjuWYAFwyTwXuthQhHehYCC");
+					NativeFieldInfoPtr_MaxElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "tdpqoqliJhKARqvTbQrRnbyeQANS");
+					NativeFieldInfoPtr_ElementMapEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "FDuPWJtWttBZMWLWEIMSApDwUHcM");
 					// Methods are resolved by metadata token rather than by name, so these numbers
 					// must match the loaded game's metadata exactly; a mismatch gives a null or
 					// wrong method pointer and the invoke fails or calls the wrong code.

@@ -19,14 +19,14 @@ namespace Rewired
                         // added to this object's native address. The int cast must match the
                         // native field's 4-byte width. Il2CppObjectBaseToPtrNotNull throws when
                         // this wrapper has no native object.
-                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local1));
-                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local1)) = value;
+                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_SortOrder));
+                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_SortOrder)) = value;
                     }
                     public unsafe Player.ControllerHelper.MapHelper OwnerHelper
                     {
                         get
                         {
-                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local2));
+                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_OwnerHelper));
                             // A zero native pointer maps to null. Any other value is wrapped
                             // through Il2CppObjectPool rather than read as a managed reference.
                             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(value);
@@ -38,38 +38,38 @@ namespace Rewired
                             // records the new reference. A plain pointer write could leave the
                             // referenced object unnoticed by the collector. Il2CppObjectBaseToPtr
                             // gives zero for null, so assigning null clears the field.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_OwnerHelper), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe ControllerType ControllerKind
                     {
                         // The read width comes from ControllerType's underlying type. A mismatch
                         // with the native field would read neighbouring bytes.
-                        get => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local3));
-                        set => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local3)) = value;
+                        get => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ControllerKind));
+                        set => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ControllerKind)) = value;
                     }
                     public unsafe ControllerType TargetControllerType
                     {
-                        get => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local4));
-                        set => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local4)) = value;
+                        get => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_TargetControllerType));
+                        set => *(ControllerType*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_TargetControllerType)) = value;
                     }
                     public unsafe bool IsInitialized
                     {
                         // Read and written as one byte, matching the native bool layout. Any
                         // nonzero byte reads as true.
-                        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local5));
-                        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local5)) = value;
+                        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_IsInitialized));
+                        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_IsInitialized)) = value;
                     }
                     public unsafe bool IsDirty
                     {
-                        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local6));
-                        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local6)) = value;
+                        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_IsDirty));
+                        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_IsDirty)) = value;
                     }
                     public unsafe Player.ControllerHelper.ControllerMapState MapGroup
                     {
                         get
                         {
-                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local7));
+                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_MapGroup));
                             // Same null mapping as OwnerHelper: a zero pointer gives null.
                             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapState>(value);
                         }
@@ -78,19 +78,19 @@ namespace Rewired
                             var handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Same barriered store as OwnerHelper. A null value clears the
                             // reference.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local7), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_MapGroup), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe int Priority
                     {
-                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local8));
-                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local8)) = value;
+                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Priority));
+                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Priority)) = value;
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IList<ControllerMap> ControllerMaps
                     {
                         get
                         {
-                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local9));
+                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ControllerMaps));
                             // Wrapped as the IL2CPP IList interface, so the native object behind
                             // it may be any class implementing that interface.
                             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(value);
@@ -99,19 +99,19 @@ namespace Rewired
                         {
                             var handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Barriered store. Null clears the stored list.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local9), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ControllerMaps), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe int MaxElements
                     {
-                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local10));
-                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local10)) = value;
+                        get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_MaxElements));
+                        set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_MaxElements)) = value;
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ElementMapEnumerator
                     {
                         get
                         {
-                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local11));
+                            var value = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ElementMapEnumerator));
                             // Null when no inner enumerator is stored in the native field.
                             return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(value);
                         }
@@ -119,7 +119,7 @@ namespace Rewired
                         {
                             var handle = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Barriered store. Null clears the stored enumerator.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_Local11), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(handle, handle + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator3.NativeFieldInfoPtr_ElementMapEnumerator), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -130,17 +130,17 @@ namespace Rewired
                     private static readonly nint ElementFieldPtr;
                     private static readonly nint ThreadIdFieldPtr;
                     private static readonly nint IndexFieldPtr;
-                    private static readonly nint NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA;
-                    private static readonly nint NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu;
-                    private static readonly nint NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY;
-                    private static readonly nint NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg;
-                    private static readonly nint NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg;
-                    private static readonly nint NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom;
-                    private static readonly nint NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB;
-                    private static readonly nint NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW;
-                    private static readonly nint NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY;
-                    private static readonly nint NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb;
-                    private static readonly nint NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM;
+                    private static readonly nint NativeFieldInfoPtr_Index2;
+                    private static readonly nint NativeFieldInfoPtr_ParentHelper;
+                    private static readonly nint NativeFieldInfoPtr_ControllerKind;
+                    private static readonly nint NativeFieldInfoPtr_SourceControllerType;
+                    private static readonly nint NativeFieldInfoPtr_IsEnabled;
+                    private static readonly nint NativeFieldInfoPtr_IsActive;
+                    private static readonly nint NativeFieldInfoPtr_Context;
+                    private static readonly nint NativeFieldInfoPtr_Count;
+                    private static readonly nint NativeFieldInfoPtr_ControllerMaps;
+                    private static readonly nint NativeFieldInfoPtr_Version;
+                    private static readonly nint NativeFieldInfoPtr_ElementMapEnumerator;
                     /// <summary>
                     /// Method handles cover a constructor taking one int, ReleaseResources, and
                     /// explicit IDisposable, IEnumerator and IEnumerable members. Per the handle

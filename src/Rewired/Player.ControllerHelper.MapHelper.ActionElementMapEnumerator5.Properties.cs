@@ -43,14 +43,14 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The NotNull conversion makes a wrapper with no native object fail here
 						// instead of reading memory near address zero.
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyqpCaSEryKsYvfaoHdhZheqAfYx);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 						return *(int*)address;
 					}
 					// Value fields hold no object references, so a plain store is enough and no
 					// write barrier is needed.
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyqpCaSEryKsYvfaoHdhZheqAfYx)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 					}
 				}
 
@@ -58,7 +58,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DYOnDJYKdXGmVrdyUBItjuecUQuwA);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper);
 						nint num = *(nint*)address;
 						// A zero slot means the native field is null, so this returns null rather
 						// than wrapping address zero.
@@ -75,7 +75,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference stores go through the runtime's write barrier so the garbage
 						// collector sees the new reference. The plain conversion is used here so
 						// that assigning null stores zero instead of throwing.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DYOnDJYKdXGmVrdyUBItjuecUQuwA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -83,14 +83,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qfEhqNnpOitxRtyzdJovsMixqfFb);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryControllerType);
 						// The pointer cast reads as many bytes as ControllerType's underlying
 						// type, so that size must match the native field's.
 						return *(ControllerType*)address;
 					}
 					set
 					{
-						*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qfEhqNnpOitxRtyzdJovsMixqfFb)) = value;
+						*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryControllerType)) = value;
 					}
 				}
 
@@ -98,12 +98,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zFrwGiECTpbrGbSwWovoQKRbCnFN);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryControllerType);
 						return *(ControllerType*)address;
 					}
 					set
 					{
-						*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zFrwGiECTpbrGbSwWovoQKRbCnFN)) = value;
+						*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryControllerType)) = value;
 					}
 				}
 
@@ -111,13 +111,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
 						// Reads a single byte from the native field.
 						return *(bool*)address;
 					}
 					set
 					{
-						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA)) = value;
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 					}
 				}
 
@@ -125,12 +125,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OmMbiywWuITowTJaraAKCpAturMl);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
 						return *(bool*)address;
 					}
 					set
 					{
-						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OmMbiywWuITowTJaraAKCpAturMl)) = value;
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
 					}
 				}
 
@@ -138,7 +138,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GXYhcZRKqmGNBkAubIkIugAPbRFGb);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionHelper);
 						nint num = *(nint*)address;
 						if (num == 0)
 						{
@@ -151,7 +151,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GXYhcZRKqmGNBkAubIkIugAPbRFGb), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -159,12 +159,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vuBcuUdFGpbkjBYnyPuSexwaiAVqB);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2);
 						return *(int*)address;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vuBcuUdFGpbkjBYnyPuSexwaiAVqB)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2)) = value;
 					}
 				}
 
@@ -176,7 +176,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps);
 						nint num = *(nint*)address;
 						if (num == 0)
 						{
@@ -187,7 +187,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -195,12 +195,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvEiayqjjzhuzfvvighMvnwYsApF);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot);
 						return *(int*)address;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TvEiayqjjzhuzfvvighMvnwYsApF)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot)) = value;
 					}
 				}
 
@@ -212,7 +212,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OCfqSoZLSmEIHfpGGgiNpmPFLQXI);
+						nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapCursor);
 						nint num = *(nint*)address;
 						if (num == 0)
 						{
@@ -223,7 +223,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OCfqSoZLSmEIHfpGGgiNpmPFLQXI), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapCursor), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -17,25 +17,25 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object {
-                    private static readonly IntPtr NativeFieldInfoPtr_ltpMdUSPllORSlnfMUUhWCpGzkzg;
-                    private static readonly IntPtr NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk;
-                    private static readonly IntPtr NativeFieldInfoPtr_RhgiYoekNgpWcoFkreOziBGgURdaA;
-                    private static readonly IntPtr NativeFieldInfoPtr_kUxkttmkTABOyQesKVuBatEYeAsJ;
-                    private static readonly IntPtr NativeFieldInfoPtr_qyqpCaSEryKsYvfaoHdhZheqAfYx;
-                    private static readonly IntPtr NativeFieldInfoPtr_DYOnDJYKdXGmVrdyUBItjuecUQuwA;
-                    private static readonly IntPtr NativeFieldInfoPtr_qfEhqNnpOitxRtyzdJovsMixqfFb;
-                    private static readonly IntPtr NativeFieldInfoPtr_zFrwGiECTpbrGbSwWovoQKRbCnFN;
-                    private static readonly IntPtr NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA;
-                    private static readonly IntPtr NativeFieldInfoPtr_OmMbiywWuITowTJaraAKCpAturMl;
-                    private static readonly IntPtr NativeFieldInfoPtr_GXYhcZRKqmGNBkAubIkIugAPbRFGb;
-                    private static readonly IntPtr NativeFieldInfoPtr_vuBcuUdFGpbkjBYnyPuSexwaiAVqB;
-                    private static readonly IntPtr NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA;
-                    private static readonly IntPtr NativeFieldInfoPtr_TvEiayqjjzhuzfvvighMvnwYsApF;
-                    private static readonly IntPtr NativeFieldInfoPtr_OCfqSoZLSmEIHfpGGgiNpmPFLQXI;
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentValue;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Priority;
+                    private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryControllerType;
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondaryControllerType;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+                    private static readonly IntPtr NativeFieldInfoPtr_ActionHelper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index2;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMapCursor;
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_aJCQQnQnynMoCUYRXdILrCNGEWWiA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
@@ -80,7 +80,7 @@ namespace Rewired {
                         var exc = IntPtr.Zero;
                         // Invokes a private native cleanup method. It is exposed separately from
                         // Dispose, and the shown code does not tie the two together.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aJCQQnQnynMoCUYRXdILrCNGEWWiA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                     }
 
@@ -159,28 +159,28 @@ namespace Rewired {
                         // the field's offset inside the native object. Properties index raw memory
                         // with that offset, so a wrong field name gives reads and writes at the
                         // wrong location.
-                        NativeFieldInfoPtr_ltpMdUSPllORSlnfMUUhWCpGzkzg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "ltpMdUSPllORSlnfMUUhWCpGzkzg");
-                        NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kzZzHUnWXzaSMuqPABVNKQzAoOk");
-                        NativeFieldInfoPtr_RhgiYoekNgpWcoFkreOziBGgURdaA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "RhgiYoekNgpWcoFkreOziBGgURdaA");
-                        NativeFieldInfoPtr_kUxkttmkTABOyQesKVuBatEYeAsJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kUxkttmkTABOyQesKVuBatEYeAsJ");
-                        NativeFieldInfoPtr_qyqpCaSEryKsYvfaoHdhZheqAfYx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "qyqpCaSEryKsYvfaoHdhZheqAfYx");
-                        NativeFieldInfoPtr_DYOnDJYKdXGmVrdyUBItjuecUQuwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "DYOnDJYKdXGmVrdyUBItjuecUQuwA");
-                        NativeFieldInfoPtr_qfEhqNnpOitxRtyzdJovsMixqfFb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "qfEhqNnpOitxRtyzdJovsMixqfFb");
-                        NativeFieldInfoPtr_zFrwGiECTpbrGbSwWovoQKRbCnFN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zFrwGiECTpbrGbSwWovoQKRbCnFN");
-                        NativeFieldInfoPtr_HXLbDBflsjnFKnkqPirCspmKwIYOA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "HXLbDBflsjnFKnkqPirCspmKwIYOA");
-                        NativeFieldInfoPtr_OmMbiywWuITowTJaraAKCpAturMl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "OmMbiywWuITowTJaraAKCpAturMl");
-                        NativeFieldInfoPtr_GXYhcZRKqmGNBkAubIkIugAPbRFGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "GXYhcZRKqmGNBkAubIkIugAPbRFGb");
-                        NativeFieldInfoPtr_vuBcuUdFGpbkjBYnyPuSexwaiAVqB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "vuBcuUdFGpbkjBYnyPuSexwaiAVqB");
-                        NativeFieldInfoPtr_utkyVpkhQKUIfvKFYiddyeiahbzAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "utkyVpkhQKUIfvKFYiddyeiahbzAA");
-                        NativeFieldInfoPtr_TvEiayqjjzhuzfvvighMvnwYsApF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "TvEiayqjjzhuzfvvighMvnwYsApF");
-                        NativeFieldInfoPtr_OCfqSoZLSmEIHfpGGgiNpmPFLQXI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "OCfqSoZLSmEIHfpGGgiNpmPFLQXI");
+                        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "ltpMdUSPllORSlnfMUUhWCpGzkzg");
+                        NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kzZzHUnWXzaSMuqPABVNKQzAoOk");
+                        NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "RhgiYoekNgpWcoFkreOziBGgURdaA");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "kUxkttmkTABOyQesKVuBatEYeAsJ");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "qyqpCaSEryKsYvfaoHdhZheqAfYx");
+                        NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "DYOnDJYKdXGmVrdyUBItjuecUQuwA");
+                        NativeFieldInfoPtr_PrimaryControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "qfEhqNnpOitxRtyzdJovsMixqfFb");
+                        NativeFieldInfoPtr_SecondaryControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zFrwGiECTpbrGbSwWovoQKRbCnFN");
+                        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "HXLbDBflsjnFKnkqPirCspmKwIYOA");
+                        NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "OmMbiywWuITowTJaraAKCpAturMl");
+                        NativeFieldInfoPtr_ActionHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "GXYhcZRKqmGNBkAubIkIugAPbRFGb");
+                        NativeFieldInfoPtr_Index2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "vuBcuUdFGpbkjBYnyPuSexwaiAVqB");
+                        NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "utkyVpkhQKUIfvKFYiddyeiahbzAA");
+                        NativeFieldInfoPtr_Slot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "TvEiayqjjzhuzfvvighMvnwYsApF");
+                        NativeFieldInfoPtr_ElementMapCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "OCfqSoZLSmEIHfpGGgiNpmPFLQXI");
                         // Methods are resolved by metadata token rather than by name. The tokens
                         // are tied to this particular native build of the game and must be updated
                         // whenever that binary changes.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668124);
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668125);
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668126);
-                        NativeMethodInfoPtr_aJCQQnQnynMoCUYRXdILrCNGEWWiA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668127);
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668127);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668128);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668129);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100668130);
@@ -197,8 +197,8 @@ namespace Rewired {
                         // Reads and writes the int directly in native object memory at the field's
                         // offset, with no barrier, which is fine for a value type. The NotNull
                         // conversion throws if this wrapper has no native object behind it.
-                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ltpMdUSPllORSlnfMUUhWCpGzkzg));
-                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ltpMdUSPllORSlnfMUUhWCpGzkzg)) = value;
+                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
                     }
 
                     public unsafe ActionElementMap CurrentValue {
@@ -207,13 +207,13 @@ namespace Rewired {
                         // the same native object. The field offset is looked up on every access,
                         // so reads stay correct as long as the field info resolved in the static
                         // constructor is valid.
-                        get => *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk)) == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk)));
+                        get => *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)) == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)));
                         // Stores of object references into a managed field go through the GC write
                         // barrier instead of a raw pointer write, so the native collector sees the
                         // new reference. Passing null writes a zero pointer, because
                         // Il2CppObjectBaseToPtr accepts null where the NotNull variant used for
                         // this would throw.
-                        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kzZzHUnWXzaSMuqPABVNKQzAoOk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
 
                     /// <summary>
@@ -221,8 +221,8 @@ namespace Rewired {
                     /// changes which thread the native GetEnumerator logic treats as the owner.
                     /// </summary>
                     public unsafe int InitialThreadId {
-                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RhgiYoekNgpWcoFkreOziBGgURdaA));
-                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RhgiYoekNgpWcoFkreOziBGgURdaA)) = value;
+                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
+                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
                     }
 
                     /// <summary>
@@ -230,8 +230,8 @@ namespace Rewired {
                     /// sequence without any bounds check on the managed side.
                     /// </summary>
                     public unsafe int Index {
-                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kUxkttmkTABOyQesKVuBatEYeAsJ));
-                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kUxkttmkTABOyQesKVuBatEYeAsJ)) = value;
+                        get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+                        set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
                     }
                 }
             }

@@ -24,8 +24,8 @@ public sealed partial class Player
                     // follows the layout actually loaded. The NotNull conversion fails on a
                     // wrapper holding no native pointer instead of dereferencing address zero plus
                     // an offset.
-                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA)));
-                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA))) = value;
+                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2)));
+                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2))) = value;
                 }
                 
                 /// <summary>
@@ -36,7 +36,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu)));
+                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)));
                         return intPtr == IntPtr.Zero
                             ? null
                             : Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.MapHelper>(intPtr);
@@ -48,7 +48,7 @@ public sealed partial class Player
                         // pointer write, so the native collector tracks the new reference. Using
                         // Il2CppObjectBaseToPtr instead of its NotNull form lets a null value
                         // store zero, which the getter turns back into null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
@@ -58,14 +58,14 @@ public sealed partial class Player
                 /// </summary>
                 public Rewired.ControllerType ControllerKind
                 {
-                    get => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY)));
-                    set => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY))) = value;
+                    get => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)));
+                    set => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind))) = value;
                 }
                 
                 public Rewired.ControllerType SourceControllerType
                 {
-                    get => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg)));
-                    set => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg))) = value;
+                    get => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType)));
+                    set => *(Rewired.ControllerType*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType))) = value;
                 }
                 
                 /// <summary>
@@ -73,21 +73,21 @@ public sealed partial class Player
                 /// </summary>
                 public Boolean IsEnabled
                 {
-                    get => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg)));
-                    set => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg))) = value;
+                    get => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)));
+                    set => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled))) = value;
                 }
                 
                 public Boolean IsActive
                 {
-                    get => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom)));
-                    set => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom))) = value;
+                    get => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)));
+                    set => *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive))) = value;
                 }
                 
                 public Rewired.Player.ControllerHelper.ControllerMapState Context
                 {
                     get
                     {
-                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB)));
+                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context)));
                         return intPtr == IntPtr.Zero
                             ? null
                             : Il2CppObjectPool.Get<Rewired.Player.ControllerHelper.ControllerMapState>(intPtr);
@@ -95,14 +95,14 @@ public sealed partial class Player
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
                 public Int32 Count
                 {
-                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW)));
-                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW))) = value;
+                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)));
+                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count))) = value;
                 }
                 
                 /// <summary>
@@ -113,7 +113,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY)));
+                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps)));
                         return intPtr == IntPtr.Zero
                             ? null
                             : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.ControllerMap>>(intPtr);
@@ -121,14 +121,14 @@ public sealed partial class Player
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
                 public Int32 Version
                 {
-                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb)));
-                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb))) = value;
+                    get => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)));
+                    set => *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version))) = value;
                 }
                 
                 /// <summary>
@@ -139,7 +139,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM)));
+                        IntPtr intPtr = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEnumerator)));
                         return intPtr == IntPtr.Zero
                             ? null
                             : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>>(intPtr);
@@ -147,7 +147,7 @@ public sealed partial class Player
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -125,17 +125,17 @@ namespace Rewired
 						ElementFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "NMHPwrxiXBMRzoDMKibWfxwFwQXg");
 						ThreadIdFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "HfUcJHbVRqxfgmRhdMErtFiXaRsX");
 						IndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "EnkpOAqLHcpdImgJeTNqeFmOjROT");
-						NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
-						NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
-						NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
-						NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
-						NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
-						NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
-						NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
-						NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
-						NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
-						NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
-						NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
+						NativeFieldInfoPtr_Index2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
+						NativeFieldInfoPtr_ParentHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
+						NativeFieldInfoPtr_ControllerKind = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
+						NativeFieldInfoPtr_SourceControllerType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
+						NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
+						NativeFieldInfoPtr_IsActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
+						NativeFieldInfoPtr_Context = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
+						NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
+						NativeFieldInfoPtr_ControllerMaps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
+						NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
+						NativeFieldInfoPtr_ElementMapEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
 						// Methods are resolved by metadata token rather than by name, so these
 						// numbers must match the loaded game binary exactly.
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668160);

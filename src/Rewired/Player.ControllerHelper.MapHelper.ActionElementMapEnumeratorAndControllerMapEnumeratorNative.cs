@@ -17,17 +17,17 @@ namespace Rewired {
                     static ActionElementMapEnumerator() {
                         Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionElementMapEnumerator");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr);
-                        NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "YxuFOVILNmHhGeDHIhyfeGvtdweyB");
-                        NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "irOQgZQFpvqXYzBlMXzhOVUZeynK");
-                        NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "gOppuisYJjDmKrcUCuAaCyXuYPTh");
-                        NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "AOLuShApKlSdUlwWwnjyHnXtnMJh");
-                        NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "kzdRlJHIJkDMDQnmQeVwYTmOvHbx");
-                        NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "dzCOirmgLNHlGxpCEzHeFxKVCBmd");
-                        NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "IfZezfDlQAcQAHPOAIZYmxWdAwCe");
-                        NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "ftqOBoDUbzjGhFgWMaqnUrwwtUDq");
-                        NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "oHhRFsWojjqmSOkyklqXrXbPfBcT");
-                        NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "nDUaLnJKDwuXCiCXjAMZflkxalQZA");
-                        NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "CNlSHvyFePGfuvLLisFFZJcbZAJC");
+                        NativeFieldInfoPtr_MapIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "YxuFOVILNmHhGeDHIhyfeGvtdweyB");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "irOQgZQFpvqXYzBlMXzhOVUZeynK");
+                        NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "gOppuisYJjDmKrcUCuAaCyXuYPTh");
+                        NativeFieldInfoPtr_SourceControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "AOLuShApKlSdUlwWwnjyHnXtnMJh");
+                        NativeFieldInfoPtr_MapCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "kzdRlJHIJkDMDQnmQeVwYTmOvHbx");
+                        NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "dzCOirmgLNHlGxpCEzHeFxKVCBmd");
+                        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "IfZezfDlQAcQAHPOAIZYmxWdAwCe");
+                        NativeFieldInfoPtr_IsDefault = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "ftqOBoDUbzjGhFgWMaqnUrwwtUDq");
+                        NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "oHhRFsWojjqmSOkyklqXrXbPfBcT");
+                        NativeFieldInfoPtr_ElementCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "nDUaLnJKDwuXCiCXjAMZflkxalQZA");
+                        NativeFieldInfoPtr_ActionElementMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "CNlSHvyFePGfuvLLisFFZJcbZAJC");
                         NativeFieldInfoPtrState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "State");
                         NativeFieldInfoPtrCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "Current");
                         NativeFieldInfoPtrInitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator>.NativeClassPtr, "InitialThreadId");
@@ -49,17 +49,17 @@ namespace Rewired {
                             // offset the runtime reports. For example, an object at 0x1000 with
                             // offset 0x18 gives 0x1018. This throws if the wrapper has no native
                             // object.
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
                             return *(int*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YxuFOVILNmHhGeDHIhyfeGvtdweyB);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
                             *(int*)fieldAddress = value;
                         }
                     }
                     public unsafe Player.ControllerHelper.MapHelper Owner {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                             nint objectPointer = *(nint*)fieldAddress;
                             // A zero pointer means the native field is null and maps to null.
                             // Otherwise the object pool returns a managed wrapper for the native
@@ -72,76 +72,76 @@ namespace Rewired {
                             // a raw pointer write, so the collector tracks the new reference. A
                             // plain store could let the referenced object be collected or moved
                             // while still in use. A null value stores a null pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_irOQgZQFpvqXYzBlMXzhOVUZeynK), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe ControllerType ControllerKind {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind);
                             // The enum is read straight from native memory at its native size, so
                             // ControllerType must keep the same underlying type as the native
                             // enum.
                             return *(ControllerType*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gOppuisYJjDmKrcUCuAaCyXuYPTh);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind);
                             *(ControllerType*)fieldAddress = value;
                         }
                     }
                     public unsafe ControllerType SourceControllerType {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType);
                             return *(ControllerType*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOLuShApKlSdUlwWwnjyHnXtnMJh);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType);
                             *(ControllerType*)fieldAddress = value;
                         }
                     }
                     public unsafe int MapCount {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                             return *(int*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kzdRlJHIJkDMDQnmQeVwYTmOvHbx);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                             *(int*)fieldAddress = value;
                         }
                     }
                     public unsafe int SortOrder {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder);
                             return *(int*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dzCOirmgLNHlGxpCEzHeFxKVCBmd);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder);
                             *(int*)fieldAddress = value;
                         }
                     }
                     public unsafe bool IsEnabled {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                             // Reads one byte as a bool; any nonzero byte counts as true.
                             return *(bool*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IfZezfDlQAcQAHPOAIZYmxWdAwCe);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                             *(bool*)fieldAddress = value;
                         }
                     }
                     public unsafe bool IsDefault {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDefault);
                             return *(bool*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ftqOBoDUbzjGhFgWMaqnUrwwtUDq);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDefault);
                             *(bool*)fieldAddress = value;
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IList<ControllerMap> ControllerMaps {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps);
                             nint objectPointer = *(nint*)fieldAddress;
                             // The returned wrapper is typed as the generic interface. It is not a
                             // copy of the list, so changes through it affect the native object.
@@ -151,22 +151,22 @@ namespace Rewired {
                             nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Setting this replaces the list the enumerator walks. The stored
                             // MapCount and MapIndex are not updated to match.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHhRFsWojjqmSOkyklqXrXbPfBcT), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe int ElementCount2 {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount2);
                             return *(int*)fieldAddress;
                         }
                         set {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nDUaLnJKDwuXCiCXjAMZflkxalQZA);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount2);
                             *(int*)fieldAddress = value;
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> ActionElementMaps {
                         get {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMaps);
                             nint objectPointer = *(nint*)fieldAddress;
                             // The nested enumerator over action-element maps lives in native
                             // memory; null means none has been created yet.
@@ -176,7 +176,7 @@ namespace Rewired {
                             nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Swapping this enumerator mid-walk changes what later iteration
                             // reads; ElementCount2 is left unchanged.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CNlSHvyFePGfuvLLisFFZJcbZAJC), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -185,18 +185,18 @@ namespace Rewired {
                     /// These handles are filled only by the static constructor and read-only
                     /// afterward; a zero handle means the named field was not found at runtime.
                     /// </summary>
-                    private static readonly nint NativeFieldInfoPtr_Field01;
-                    private static readonly nint NativeFieldInfoPtr_Field02;
-                    private static readonly nint NativeFieldInfoPtr_Field03;
-                    private static readonly nint NativeFieldInfoPtr_Field04;
-                    private static readonly nint NativeFieldInfoPtr_Field05;
-                    private static readonly nint NativeFieldInfoPtr_Field06;
-                    private static readonly nint NativeFieldInfoPtr_Field07;
-                    private static readonly nint NativeFieldInfoPtr_Field08;
-                    private static readonly nint NativeFieldInfoPtr_Field09;
-                    private static readonly nint NativeFieldInfoPtr_Field10;
-                    private static readonly nint NativeFieldInfoPtr_Field11;
-                    private static readonly nint NativeFieldInfoPtr_Field12;
+                    private static readonly nint NativeFieldInfoPtr_Priority;
+                    private static readonly nint NativeFieldInfoPtr_CurrentMap;
+                    private static readonly nint NativeFieldInfoPtr_Count;
+                    private static readonly nint NativeFieldInfoPtr_Helper;
+                    private static readonly nint NativeFieldInfoPtr_Kind;
+                    private static readonly nint NativeFieldInfoPtr_Type;
+                    private static readonly nint NativeFieldInfoPtr_Flags;
+                    private static readonly nint NativeFieldInfoPtr_Index;
+                    private static readonly nint NativeFieldInfoPtr_Version;
+                    private static readonly nint NativeFieldInfoPtr_Capacity;
+                    private static readonly nint NativeFieldInfoPtr_Maps;
+                    private static readonly nint NativeFieldInfoPtr_Position;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -216,18 +216,18 @@ namespace Rewired {
                         // Field handles are resolved once here by runtime field name. Property
                         // accessors later turn each handle into a byte offset from the object's
                         // start.
-                        NativeFieldInfoPtr_Field01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "lbxCxMAJkPTQAOmxFNPVIaqcYrjbA");
-                        NativeFieldInfoPtr_Field02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ObSQMnrYGVmQconjlUOYptYdTNqx");
-                        NativeFieldInfoPtr_Field03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "YTneHzFLhpaPBdLNBdjqEOftklIDc");
-                        NativeFieldInfoPtr_Field04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "HfDkjMPKhMqBtRanZVMfwlhMgUtK");
-                        NativeFieldInfoPtr_Field05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ftxCgjsOcTIcSgpCufrowRNzyImiA");
-                        NativeFieldInfoPtr_Field06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ruIwPHEXDBqVVpFdJSHesUlgKQAR");
-                        NativeFieldInfoPtr_Field07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "mgExtSJhsfltSkSaCHdukUlRuzOq");
-                        NativeFieldInfoPtr_Field08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "fnwmFneyDiOZaGCNqAzmOMXjAtWB");
-                        NativeFieldInfoPtr_Field09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ATOEgTneNoFPgNOXHPZqLOWqnOiR");
-                        NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "llonzxlbjdfrtMANNJhVWQIjZGyE");
-                        NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ascoPJUtXsNGBkMVJiOcEErRtNEe");
-                        NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "zpGYasbpfLGXDicSYrFbhlalsWHj");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "lbxCxMAJkPTQAOmxFNPVIaqcYrjbA");
+                        NativeFieldInfoPtr_CurrentMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ObSQMnrYGVmQconjlUOYptYdTNqx");
+                        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "YTneHzFLhpaPBdLNBdjqEOftklIDc");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "HfDkjMPKhMqBtRanZVMfwlhMgUtK");
+                        NativeFieldInfoPtr_Kind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ftxCgjsOcTIcSgpCufrowRNzyImiA");
+                        NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ruIwPHEXDBqVVpFdJSHesUlgKQAR");
+                        NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "mgExtSJhsfltSkSaCHdukUlRuzOq");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "fnwmFneyDiOZaGCNqAzmOMXjAtWB");
+                        NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ATOEgTneNoFPgNOXHPZqLOWqnOiR");
+                        NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "llonzxlbjdfrtMANNJhVWQIjZGyE");
+                        NativeFieldInfoPtr_Maps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "ascoPJUtXsNGBkMVJiOcEErRtNEe");
+                        NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator>.NativeClassPtr, "zpGYasbpfLGXDicSYrFbhlalsWHj");
                         // Methods are resolved by metadata token rather than by name, so these
                         // numbers must match the loaded game assembly exactly; a different build
                         // gives wrong or missing handles.

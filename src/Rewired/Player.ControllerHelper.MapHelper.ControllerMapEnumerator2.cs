@@ -30,20 +30,20 @@ namespace Rewired
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr);
                         // Field handles are looked up by exact native name; each handle later
                         // yields the field's offset within an instance.
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_hiUsbPAGQNozLUZxKbyylmiobKPT = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "hiUsbPAGQNozLUZxKbyylmiobKPT");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_wDUqMDWuoayucQBUaTdJkYGsWfgC = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "wDUqMDWuoayucQBUaTdJkYGsWfgC");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_SVDwessRvkhRnklNNAdUAGyyusNRA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "SVDwessRvkhRnklNNAdUAGyyusNRA");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_WMpYMpHksroXwKjPGaElEreGdtco = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "WMpYMpHksroXwKjPGaElEreGdtco");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_eGjrQNCZvrfYHoqdSmLhYNFbYBYG = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "eGjrQNCZvrfYHoqdSmLhYNFbYBYG");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_cpbbYjBzZNkTlNuIlPhkRlqCmDncb = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "cpbbYjBzZNkTlNuIlPhkRlqCmDncb");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_uEDsKugTkolIAuCCVzzdZRdLJoWm = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "uEDsKugTkolIAuCCVzzdZRdLJoWm");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_fvVNOpXoyNplOAcBIpPkbIyxgORx = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "fvVNOpXoyNplOAcBIpPkbIyxgORx");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_JFylUNFEKKJFpOOcGfLUdsAZgqVzA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "JFylUNFEKKJFpOOcGfLUdsAZgqVzA");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_dqJZxNEGeqVHLDPUJIFuxRhTKqOd = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "dqJZxNEGeqVHLDPUJIFuxRhTKqOd");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_fSnZpKnJSFLkYLiIrkpZOKMrBqdT = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "fSnZpKnJSFLkYLiIrkpZOKMrBqdT");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_FmxoliAaevZdbxkcJInMSiazQjOq = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "FmxoliAaevZdbxkcJInMSiazQjOq");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_HEkjFBhQzfQGaDcRecJHammWqFFYb = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "HEkjFBhQzfQGaDcRecJHammWqFFYb");
-                        ControllerMapEnumerator2.NativeFieldInfoPtr_KgyJnPjbuiYycAJlKUhGJUSmvqoK = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "KgyJnPjbuiYycAJlKUhGJUSmvqoK");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Index = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "hiUsbPAGQNozLUZxKbyylmiobKPT");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_CurrentMap = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "wDUqMDWuoayucQBUaTdJkYGsWfgC");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Count = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "SVDwessRvkhRnklNNAdUAGyyusNRA");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Helper = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "WMpYMpHksroXwKjPGaElEreGdtco");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_SourceType = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "eGjrQNCZvrfYHoqdSmLhYNFbYBYG");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_TargetType = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "cpbbYjBzZNkTlNuIlPhkRlqCmDncb");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Start = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "uEDsKugTkolIAuCCVzzdZRdLJoWm");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_End = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "fvVNOpXoyNplOAcBIpPkbIyxgORx");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Collection = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "JFylUNFEKKJFpOOcGfLUdsAZgqVzA");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Step = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "dqJZxNEGeqVHLDPUJIFuxRhTKqOd");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Position = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "fSnZpKnJSFLkYLiIrkpZOKMrBqdT");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Options = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "FmxoliAaevZdbxkcJInMSiazQjOq");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Mode = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "HEkjFBhQzfQGaDcRecJHammWqFFYb");
+                        ControllerMapEnumerator2.NativeFieldInfoPtr_Version = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr, "KgyJnPjbuiYycAJlKUhGJUSmvqoK");
                         // Methods are resolved by metadata token rather than by name, so these
                         // numbers are valid only for the exact native assembly they were read
                         // from.
@@ -60,33 +60,33 @@ namespace Rewired
                     /// <summary>
                     /// Field handle filled once by the static constructor and read-only after that.
                     /// </summary>
-                    private static readonly IntPtr NativeFieldInfoPtr_hiUsbPAGQNozLUZxKbyylmiobKPT;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_wDUqMDWuoayucQBUaTdJkYGsWfgC;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentMap;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_SVDwessRvkhRnklNNAdUAGyyusNRA;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_WMpYMpHksroXwKjPGaElEreGdtco;
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_eGjrQNCZvrfYHoqdSmLhYNFbYBYG;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceType;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_cpbbYjBzZNkTlNuIlPhkRlqCmDncb;
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetType;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_uEDsKugTkolIAuCCVzzdZRdLJoWm;
+                    private static readonly IntPtr NativeFieldInfoPtr_Start;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_fvVNOpXoyNplOAcBIpPkbIyxgORx;
+                    private static readonly IntPtr NativeFieldInfoPtr_End;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_JFylUNFEKKJFpOOcGfLUdsAZgqVzA;
+                    private static readonly IntPtr NativeFieldInfoPtr_Collection;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_dqJZxNEGeqVHLDPUJIFuxRhTKqOd;
+                    private static readonly IntPtr NativeFieldInfoPtr_Step;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_fSnZpKnJSFLkYLiIrkpZOKMrBqdT;
+                    private static readonly IntPtr NativeFieldInfoPtr_Position;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_FmxoliAaevZdbxkcJInMSiazQjOq;
+                    private static readonly IntPtr NativeFieldInfoPtr_Options;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_HEkjFBhQzfQGaDcRecJHammWqFFYb;
+                    private static readonly IntPtr NativeFieldInfoPtr_Mode;
 
-                    private static readonly IntPtr NativeFieldInfoPtr_KgyJnPjbuiYycAJlKUhGJUSmvqoK;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
 
                     /// <summary>
                     /// Method handles below are passed to il2cpp_runtime_invoke; a zero handle

@@ -14,29 +14,29 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator5<T> : global::Il2CppSystem.Object where T : Rewired.ControllerMap
                 {
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Index2;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Owner2;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Priority;
                     private static readonly global::System.IntPtr NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Count;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Slot;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Revision;
+                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Tag;
 
                     static ControllerMapEnumerator5()
                     {
                         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator5"))).MakeGenericType(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr);
-                        NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rSebYqnqNEpYVkUOVjFPDhGsgBBFA");
-                        NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vnMhaqeDnrfnwYXapvELTavsEoBe");
-                        NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "fjdOMZtlPgfNSkifGTRlQlHfeRYBb");
-                        NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vcLTFNDPgqkhrPiULsUTtpYtDXudA");
+                        NativeFieldInfoPtr_Index2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rSebYqnqNEpYVkUOVjFPDhGsgBBFA");
+                        NativeFieldInfoPtr_Owner2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vnMhaqeDnrfnwYXapvELTavsEoBe");
+                        NativeFieldInfoPtr_Flags = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "fjdOMZtlPgfNSkifGTRlQlHfeRYBb");
+                        NativeFieldInfoPtr_Priority = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "vcLTFNDPgqkhrPiULsUTtpYtDXudA");
                         NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "LbuftFGCJUdwACpSTVeNdYXSPXxVA");
-                        NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "COffKewcDuMMEDAwZegaiayVSvHcA");
-                        NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rrAPkURrxpjSbxEgoxeWUEtpZixK");
-                        NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "atcGdlzvCotWbMAAiGGCaFgfZcuQ");
-                        NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "lJBpiwUgIlwReAjcfQyAMsckRxLf");
+                        NativeFieldInfoPtr_Count = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "COffKewcDuMMEDAwZegaiayVSvHcA");
+                        NativeFieldInfoPtr_Slot = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "rrAPkURrxpjSbxEgoxeWUEtpZixK");
+                        NativeFieldInfoPtr_Revision = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "atcGdlzvCotWbMAAiGGCaFgfZcuQ");
+                        NativeFieldInfoPtr_Tag = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>>.NativeClassPtr, "lJBpiwUgIlwReAjcfQyAMsckRxLf");
                     }
 
                     public ControllerMapEnumerator5(global::System.IntPtr pointer) : base(pointer) { }
@@ -53,13 +53,13 @@ namespace Rewired
                             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
                             // object behind it, so a released wrapper fails here rather than
                             // reading through a zero pointer.
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2));
                         }
                         // A plain int store needs no write barrier because the field holds no
                         // object reference the collector must track.
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_rSebYqnqNEpYVkUOVjFPDhGsgBBFA)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2)) = value;
                         }
                     }
 
@@ -72,7 +72,7 @@ namespace Rewired
                     {
                         get
                         {
-                            global::System.IntPtr intPtr = ((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe));
+                            global::System.IntPtr intPtr = ((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Owner2));
                             // This is the raw object pointer held in the field, not the object
                             // itself; zero means the native field is null.
                             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
@@ -97,7 +97,7 @@ namespace Rewired
                             // The object pointer is taken once because the write barrier needs
                             // both the owning object and the field address.
                             global::System.IntPtr pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            global::System.IntPtr intPtr = pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_vnMhaqeDnrfnwYXapvELTavsEoBe);
+                            global::System.IntPtr intPtr = pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Owner2);
                             // A null value stores zero, which clears the native field; otherwise
                             // the wrapper's native pointer is stored.
                             global::System.IntPtr value2 = (value != null) ? ((Il2CppObjectBase)value).Pointer : global::System.IntPtr.Zero;
@@ -112,11 +112,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_fjdOMZtlPgfNSkifGTRlQlHfeRYBb)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags)) = value;
                         }
                     }
 
@@ -124,11 +124,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_vcLTFNDPgqkhrPiULsUTtpYtDXudA)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -175,11 +175,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_COffKewcDuMMEDAwZegaiayVSvHcA)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count)) = value;
                         }
                     }
 
@@ -187,11 +187,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_rrAPkURrxpjSbxEgoxeWUEtpZixK)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot)) = value;
                         }
                     }
 
@@ -199,11 +199,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_atcGdlzvCotWbMAAiGGCaFgfZcuQ)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision)) = value;
                         }
                     }
 
@@ -211,11 +211,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf));
+                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_lJBpiwUgIlwReAjcfQyAMsckRxLf)) = value;
+                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag)) = value;
                         }
                     }
                 }

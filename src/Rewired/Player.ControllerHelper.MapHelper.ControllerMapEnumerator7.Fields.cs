@@ -27,29 +27,29 @@ public sealed partial class Player : Il2CppSystem.Object
 				/// Native field handles. The accessors turn each handle into a byte offset from the
 				/// object pointer at run time.
 				/// </summary>
-				private static readonly IntPtr NativeFieldInfoPtr_SHYMchhIaYAzqnrIcyXdasnojHsi;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-				private static readonly IntPtr NativeFieldInfoPtr_JptXeRFFafCkZtzLfynvGzPfYqgj;
+				private static readonly IntPtr NativeFieldInfoPtr_CachedMap;
 
-				private static readonly IntPtr NativeFieldInfoPtr_DXhkUmCtgQoLoJeaIaQhkBhsfbeiA;
+				private static readonly IntPtr NativeFieldInfoPtr_Version;
 
-				private static readonly IntPtr NativeFieldInfoPtr_moguVIUSiEpLxLFgtzNSRBgwhMAj;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner2;
 
-				private static readonly IntPtr NativeFieldInfoPtr_syqdhPbEiZqnlGxBtnqQwujEJpvfA;
+				private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
 
-				private static readonly IntPtr NativeFieldInfoPtr_hTcZwSkbqeFGeCrhWwMHoNwuIUocA;
+				private static readonly IntPtr NativeFieldInfoPtr_TargetType;
 
-				private static readonly IntPtr NativeFieldInfoPtr_duAlCjgJznxlVOzzEFtukRrtCDBt;
+				private static readonly IntPtr NativeFieldInfoPtr_Link;
 
-				private static readonly IntPtr NativeFieldInfoPtr_kHVBJuJQFhJdhIVtZNfPvqCmnqSPA;
+				private static readonly IntPtr NativeFieldInfoPtr_Index2;
 
-				private static readonly IntPtr NativeFieldInfoPtr_jkgvcGhGaRLIGNCCxIMMuACioRPU;
+				private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-				private static readonly IntPtr NativeFieldInfoPtr_CKJoCoLsgscZHjDoQqqAVCexnEfH;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-				private static readonly IntPtr NativeFieldInfoPtr_MmyPoZhuwGWjpbHoHaFEkWXQoUkt;
+				private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-				private static readonly IntPtr NativeFieldInfoPtr_bHkbCQKljWzaapKFSaWpWsZmRAyX;
+				private static readonly IntPtr NativeFieldInfoPtr_Length;
 
 				/// <summary>
 				/// Handle for the native constructor that takes one Int32. It is passed to

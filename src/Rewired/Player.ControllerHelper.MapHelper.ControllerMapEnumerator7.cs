@@ -120,18 +120,18 @@ public sealed partial class Player : Il2CppSystem.Object
 					// The class must be initialized before its field offsets or methods are used,
 					// so this call stays ahead of the lookups that follow.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr);
-					NativeFieldInfoPtr_SHYMchhIaYAzqnrIcyXdasnojHsi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "SHYMchhIaYAzqnrIcyXdasnojHsi");
-					NativeFieldInfoPtr_JptXeRFFafCkZtzLfynvGzPfYqgj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "JptXeRFFafCkZtzLfynvGzPfYqgj");
-					NativeFieldInfoPtr_DXhkUmCtgQoLoJeaIaQhkBhsfbeiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "DXhkUmCtgQoLoJeaIaQhkBhsfbeiA");
-					NativeFieldInfoPtr_moguVIUSiEpLxLFgtzNSRBgwhMAj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "moguVIUSiEpLxLFgtzNSRBgwhMAj");
-					NativeFieldInfoPtr_syqdhPbEiZqnlGxBtnqQwujEJpvfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "syqdhPbEiZqnlGxBtnqQwujEJpvfA");
-					NativeFieldInfoPtr_hTcZwSkbqeFGeCrhWwMHoNwuIUocA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "hTcZwSkbqeFGeCrhWwMHoNwuIUocA");
-					NativeFieldInfoPtr_duAlCjgJznxlVOzzEFtukRrtCDBt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "duAlCjgJznxlVOzzEFtukRrtCDBt");
-					NativeFieldInfoPtr_kHVBJuJQFhJdhIVtZNfPvqCmnqSPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "kHVBJuJQFhJdhIVtZNfPvqCmnqSPA");
-					NativeFieldInfoPtr_jkgvcGhGaRLIGNCCxIMMuACioRPU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "jkgvcGhGaRLIGNCCxIMMuACioRPU");
-					NativeFieldInfoPtr_CKJoCoLsgscZHjDoQqqAVCexnEfH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "CKJoCoLsgscZHjDoQqqAVCexnEfH");
-					NativeFieldInfoPtr_MmyPoZhuwGWjpbHoHaFEkWXQoUkt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "MmyPoZhuwGWjpbHoHaFEkWXQoUkt");
-					NativeFieldInfoPtr_bHkbCQKljWzaapKFSaWpWsZmRAyX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "bHkbCQKljWzaapKFSaWpWsZmRAyX");
+					NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "SHYMchhIaYAzqnrIcyXdasnojHsi");
+					NativeFieldInfoPtr_CachedMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "JptXeRFFafCkZtzLfynvGzPfYqgj");
+					NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "DXhkUmCtgQoLoJeaIaQhkBhsfbeiA");
+					NativeFieldInfoPtr_Owner2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "moguVIUSiEpLxLFgtzNSRBgwhMAj");
+					NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "syqdhPbEiZqnlGxBtnqQwujEJpvfA");
+					NativeFieldInfoPtr_TargetType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "hTcZwSkbqeFGeCrhWwMHoNwuIUocA");
+					NativeFieldInfoPtr_Link = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "duAlCjgJznxlVOzzEFtukRrtCDBt");
+					NativeFieldInfoPtr_Index2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "kHVBJuJQFhJdhIVtZNfPvqCmnqSPA");
+					NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "jkgvcGhGaRLIGNCCxIMMuACioRPU");
+					NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "CKJoCoLsgscZHjDoQqqAVCexnEfH");
+					NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "MmyPoZhuwGWjpbHoHaFEkWXQoUkt");
+					NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, "bHkbCQKljWzaapKFSaWpWsZmRAyX");
 					// Method handles are looked up by metadata token rather than by name, so these
 					// tokens must match the native image exactly.
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEnumerator7>.NativeClassPtr, 100668229);
@@ -162,11 +162,11 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// Raw read at the field's runtime offset; the int width must match the
 						// native field's layout.
-						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SHYMchhIaYAzqnrIcyXdasnojHsi));
+						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SHYMchhIaYAzqnrIcyXdasnojHsi)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -178,7 +178,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JptXeRFFafCkZtzLfynvGzPfYqgj));
+						IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedMap));
 						return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr);
 					}
 					set
@@ -186,7 +186,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Assigning null stores a null pointer, because Il2CppObjectBaseToPtr is
 						// used for the value rather than the NotNull variant.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JptXeRFFafCkZtzLfynvGzPfYqgj), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -198,11 +198,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DXhkUmCtgQoLoJeaIaQhkBhsfbeiA));
+						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DXhkUmCtgQoLoJeaIaQhkBhsfbeiA)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 					}
 				}
 
@@ -214,13 +214,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moguVIUSiEpLxLFgtzNSRBgwhMAj));
+						IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner2));
 						return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHelper>(intPtr);
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moguVIUSiEpLxLFgtzNSRBgwhMAj), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner2), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -232,11 +232,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_syqdhPbEiZqnlGxBtnqQwujEJpvfA));
+						return *(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
 					}
 					set
 					{
-						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_syqdhPbEiZqnlGxBtnqQwujEJpvfA)) = value;
+						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 					}
 				}
 
@@ -244,11 +244,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hTcZwSkbqeFGeCrhWwMHoNwuIUocA));
+						return *(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetType));
 					}
 					set
 					{
-						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hTcZwSkbqeFGeCrhWwMHoNwuIUocA)) = value;
+						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetType)) = value;
 					}
 				}
 			}
