@@ -93,7 +93,7 @@ namespace InputInterop.Tests
         {
             var entry = Host.New<Player.ControllerHelper.ControllerEntry>();
             var controller = Host.New<Joystick>();
-            Host.Implement<Player.ControllerHelper.ControllerEntry>("NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0",
+            Host.Implement<Player.ControllerHelper.ControllerEntry>("NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0",
                 (self, args) => controller.Pointer, entry.ObjectClass);
 
             Assert.Equal(controller.Pointer, entry.ActiveController.Pointer);

@@ -117,16 +117,16 @@ namespace Rewired
 
             public partial class ControllerMapSet : Il2CppSystem.Object
             {
-                private static readonly nint NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA;
-                private static readonly nint NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG;
+                private static readonly nint NativeFieldInfoPtr_Entries;
+                private static readonly nint NativeFieldInfoPtr_Owner;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Player_0;
                 private static readonly nint NativeMethodInfoPtr_AssignJoystickMap_Public_Void_Joystick_ControllerMapSet_JoystickMap_0;
-                private static readonly nint NativeMethodInfoPtr_JXFqpfCvIyKrgsqYisIXppijniQx_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_Joystick_JoystickMap_0;
-                private static readonly nint NativeMethodInfoPtr_FdPXoDZgmsGtpouGdXpMYsnhznFg_Public_Void_0;
+                private static readonly nint NativeMethodInfoPtr_ApplyMapItem_Public_Void_ControllerEntry_Joystick_JoystickMap_0;
+                private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr_GetElement_Public_ControllerMapElement_Int32_0;
                 private static readonly nint NativeMethodInfoPtr_HasElement_Public_Boolean_Int32_0;
                 private static readonly nint NativeMethodInfoPtr_GetCount_Public_Int32_Int32_0;
-                private static readonly nint NativeMethodInfoPtr_DwdCWSLAnPFmBKdeRahLpUuvLRYG_Public_Void_0;
+                private static readonly nint NativeMethodInfoPtr_RefreshMaps_Public_Void_0;
 
                 /// <summary>
                 /// Resolves this nested type through ControllerHelper's class pointer, with the
@@ -136,16 +136,16 @@ namespace Rewired
                 {
                     Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "rjWBtXeknMxxujrYIzuAOIYzVQzZ");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr);
-                    NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "cdrHkDBYQyusdEzBhyyCnbNUbyHeA");
-                    NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "XVBIjmeMWPJRjhfYWDURlTInYctG");
+                    NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "cdrHkDBYQyusdEzBhyyCnbNUbyHeA");
+                    NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, "XVBIjmeMWPJRjhfYWDURlTInYctG");
                     NativeMethodInfoPtr__ctor_Public_Void_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667760);
                     NativeMethodInfoPtr_AssignJoystickMap_Public_Void_Joystick_ControllerMapSet_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667761);
-                    NativeMethodInfoPtr_JXFqpfCvIyKrgsqYisIXppijniQx_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667762);
-                    NativeMethodInfoPtr_FdPXoDZgmsGtpouGdXpMYsnhznFg_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667763);
+                    NativeMethodInfoPtr_ApplyMapItem_Public_Void_ControllerEntry_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667762);
+                    NativeMethodInfoPtr_ClearMaps_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667763);
                     NativeMethodInfoPtr_GetElement_Public_ControllerMapElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667764);
                     NativeMethodInfoPtr_HasElement_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667765);
                     NativeMethodInfoPtr_GetCount_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667766);
-                    NativeMethodInfoPtr_DwdCWSLAnPFmBKdeRahLpUuvLRYG_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667767);
+                    NativeMethodInfoPtr_RefreshMaps_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapSet>.NativeClassPtr, 100667767);
                 }
 
                 /// <summary>
@@ -212,7 +212,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GRGrvUoUrLjwobSzuglWDItTlRJl);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller);
                             // TController is generic, so the field is read through
                             // PointerToValueGeneric instead of a fixed pointer cast.
                             return IL2CPP.PointerToValueGeneric<TController>(fieldAddress, true, false);
@@ -246,12 +246,12 @@ namespace Rewired
                     {
                         get
                         {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
                             return *(double*)fieldAddress;
                         }
                         set
                         {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight);
                             *(double*)fieldAddress = value;
                         }
                     }
@@ -270,7 +270,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lkPiZROBzWkDHpojYtxjDdmphLyR_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
                 }

@@ -11,9 +11,9 @@ public sealed partial class Player
             /// <summary>
             /// Native method handles for this entry's OwnerRecord, Controller and Value getters.
             /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_LyASIvgBsCgUACEbksWBccuFJPqP_Public_Abstract_Virtual_New_get_uGZkwPLXoOayzdcSWuMXOQwuZNsE_0;
-            private static readonly IntPtr NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0;
-            private static readonly IntPtr NativeMethodInfoPtr_RCPpFRvmSXcHqamXqcjiQbgnjyZJA_Public_Abstract_Virtual_New_get_Double_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_MapOwnerRecord_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Double_0;
         }
     }
 }

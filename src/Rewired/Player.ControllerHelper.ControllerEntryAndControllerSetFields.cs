@@ -24,9 +24,9 @@ namespace Rewired
                     // Each getter handle is looked up by metadata token on this class. A token
                     // that does not resolve leaves the handle zero, and the matching getter then
                     // has no method to call.
-                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_LyASIvgBsCgUACEbksWBccuFJPqP_Public_Abstract_Virtual_New_get_uGZkwPLXoOayzdcSWuMXOQwuZNsE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667720);
-                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667721);
-                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_RCPpFRvmSXcHqamXqcjiQbgnjyZJA_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667722);
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_MapOwnerRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667720);
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667721);
+                    ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.ControllerEntry>.NativeClassPtr, 100667722);
                 }
 
                 public virtual unsafe MapOwnerRecord Map
@@ -42,7 +42,7 @@ namespace Rewired
                         // The handle names an abstract virtual getter, so the override is resolved
                         // on the native object's runtime class before invoking. The argument
                         // pointer is null because the getter takes no arguments.
-                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_LyASIvgBsCgUACEbksWBccuFJPqP_Public_Abstract_Virtual_New_get_uGZkwPLXoOayzdcSWuMXOQwuZNsE_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_Map_Public_Abstract_Virtual_New_get_MapOwnerRecord_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                         // Raises any native exception before the return pointer is used, because
                         // that pointer is not meaningful once the call has thrown.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,7 +73,7 @@ namespace Rewired
                         var intPtr2 = (IntPtr*)null;
                         // Goes through the same virtual resolution as Map, because the native
                         // getter is abstract.
-                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         var intPtr4 = intPtr3;
                         Controller result;
@@ -97,7 +97,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = IntPtr.Zero;
                         var intPtr2 = (IntPtr*)null;
-                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_RCPpFRvmSXcHqamXqcjiQbgnjyZJA_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The runtime returns value types boxed, so the result is unboxed and read
                         // as a double. This reads through the returned pointer with no zero check.
@@ -119,21 +119,21 @@ namespace Rewired
                 /// Static fields of a generic class are separate for each closed TController/TControllerMap
                 /// combination, so every handle here belongs to one instantiation.
                 /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE;
+                private static readonly IntPtr NativeFieldInfoPtr_Entries;
 
                 private static readonly IntPtr ControllersFieldInfoPtr;
 
-                private static readonly IntPtr NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF;
+                private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyControllers;
 
-                private static readonly IntPtr NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV;
+                private static readonly IntPtr NativeFieldInfoPtr_ControllerKind2;
 
-                private static readonly IntPtr NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_LBBQaQTLbvPQqBhBYaYnHpjXWYBbA_Public_get_IList_1___0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1___0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_fRKHVhwtmUwkeRRMmdAOfUwAcHPHA_Public_get_zsGBSwsmduVBLLMcQcPtDInfdklpA_____Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_KApIwzALTbNyyVwXpxRjMpNfKzLnA_Public_Virtual_Final_New_get_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_ControllerKind_Public_Virtual_Final_New_get_ControllerType_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -141,7 +141,7 @@ namespace Rewired
 
                 private static readonly IntPtr NativeMethodInfoPtr_CKtAnWraNjpbvVTcpembMlyKAfMA_Public_zsGBSwsmduVBLLMcQcPtDInfdklpA_______0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_UmqPghuKmXXmpEqSAmmrxeHKbMPiA_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_____0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddEntry_Public_Void_ControllerEntry_____0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_WOHtWejLAwzcDEeEhEifGRcscsgeA_Public_Virtual_Final_New_Void_Int32_0;
 
@@ -159,9 +159,9 @@ namespace Rewired
 
                 private static readonly IntPtr NativeMethodInfoPtr_InbeEQkHpMUiSlsoAtfgdMzFgghg_Public_Int32___0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_DzZAntGJLkenoklSrCiKNwdLyoZrA_Public_Virtual_Final_New_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CountByTag_Public_Virtual_Final_New_Int32_String_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_GGyoqKZnFwsGQaZVYIBjTRShjDvL_Public_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
 
                 /// <summary>
                 /// Handles for the explicit IControllerSet members are kept apart from the public
@@ -172,9 +172,9 @@ namespace Rewired
 
                 private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0;
 

@@ -14,10 +14,10 @@ public sealed partial class Player {
 			private static readonly nint InitialThreadIdFieldPtr;
 			private static readonly nint OwnerFieldPtr;
 			private static readonly nint PositionFieldPtr;
-			private static readonly nint NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO;
-			private static readonly nint NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi;
-			private static readonly nint NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe;
-			private static readonly nint NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd;
+			private static readonly nint NativeFieldInfoPtr_Joysticks5;
+			private static readonly nint NativeFieldInfoPtr_Priority;
+			private static readonly nint NativeFieldInfoPtr_CustomControllers4;
+			private static readonly nint NativeFieldInfoPtr_SortOrder;
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 			private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -39,10 +39,10 @@ public sealed partial class Player {
 				InitialThreadIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "HOaecLOpNiaJYJEZLuPLhOuZqmhkA");
 				OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "CqBPBhySHWxtfoyGJJIKXNiPMTYC");
 				PositionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "XwPdOiaFnlulpQZTuuOQLliRMpZF");
-				NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JKVOYafXIkifMVdKmYkUTnixXuBO");
-				NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "MdiFQDKfkxtuHduZocsyfCijaaCi");
-				NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "GaEhHZxFyRyFlhiBKJjlqpEWFdBe");
-				NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "ANpicgOvviJAndQmixxZpzATHjKd");
+				NativeFieldInfoPtr_Joysticks5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JKVOYafXIkifMVdKmYkUTnixXuBO");
+				NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "MdiFQDKfkxtuHduZocsyfCijaaCi");
+				NativeFieldInfoPtr_CustomControllers4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "GaEhHZxFyRyFlhiBKJjlqpEWFdBe");
+				NativeFieldInfoPtr_SortOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "ANpicgOvviJAndQmixxZpzATHjKd");
 				// Methods are looked up by metadata token rather than by name. These tokens run in
 				// sequence from the constructor up to the non-generic GetEnumerator and must match
 				// the game assembly they were taken from.

@@ -37,7 +37,7 @@ namespace Rewired
                         // The field address is the native object pointer plus the field's offset,
                         // looked up again on every access. The NotNull conversion refuses a null
                         // wrapper rather than reading near address zero.
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks5);
                         nint objectPointer = *(nint*)fieldAddress;
                         // A zero pointer means the native field is null, so the result is null
                         // instead of a wrapper around address zero.
@@ -51,7 +51,7 @@ namespace Rewired
                         // collector sees the new reference. A raw pointer write could let the
                         // collector miss an object that is still reachable. A null value is stored
                         // as a zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JKVOYafXIkifMVdKmYkUTnixXuBO), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks5), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -60,7 +60,7 @@ namespace Rewired
                     [MethodImpl(MethodImplOptions.AggressiveInlining)]
                     get
                     {
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
                         return *(int*)fieldAddress;
                     }
                     // Priority is a plain int, not a reference, so a direct write is enough and no
@@ -68,7 +68,7 @@ namespace Rewired
                     [MethodImpl(MethodImplOptions.AggressiveInlining)]
                     set
                     {
-                        *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MdiFQDKfkxtuHduZocsyfCijaaCi)) = value;
+                        *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                     }
                 }
 
@@ -77,9 +77,9 @@ namespace Rewired
                     [MethodImpl(MethodImplOptions.AggressiveInlining)]
                     get
                     {
-                        // Same read pattern as Joysticks5, using the NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe
+                        // Same read pattern as Joysticks5, using the NativeFieldInfoPtr_CustomControllers4
                         // field handle.
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers4);
                         nint objectPointer = *(nint*)fieldAddress;
                         return objectPointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(objectPointer);
                     }
@@ -89,7 +89,7 @@ namespace Rewired
                         nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Same write barrier rule as the Joysticks5 setter. A null value clears
                         // the native field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GaEhHZxFyRyFlhiBKJjlqpEWFdBe), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers4), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -99,13 +99,13 @@ namespace Rewired
                     get
                     {
                         // SortOrder uses the same direct int read and write as Priority.
-                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd);
+                        nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder);
                         return *(int*)fieldAddress;
                     }
                     [MethodImpl(MethodImplOptions.AggressiveInlining)]
                     set
                     {
-                        *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANpicgOvviJAndQmixxZpzATHjKd)) = value;
+                        *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = value;
                     }
                 }
                 #endregion

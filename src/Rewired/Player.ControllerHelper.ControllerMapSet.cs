@@ -32,7 +32,7 @@ namespace Rewired
                     *voidPP1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) entry);
                     // Only this is converted with the not-null variant. The entry's pointer is
                     // placed in the argument slot as it converts.
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_JXFqpfCvIyKrgsqYisIXppijniQx_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP1, ref exc);
+                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ApplyMapItem_Public_Void_ControllerEntry_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP1, ref exc);
                     // The runtime fills exc instead of throwing across the native boundary. This
                     // check must follow the invoke, or a native failure would pass silently.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ namespace Rewired
                     IntPtr exc = new IntPtr();
                     // The native method takes no parameters, so a null argument array is passed.
                     IntPtr* voidPP = (IntPtr*) 0;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_FdPXoDZgmsGtpouGdXpMYsnhznFg_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
+                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ClearMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -57,7 +57,7 @@ namespace Rewired
                     IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                     IntPtr exc = new IntPtr();
                     IntPtr* voidPP = (IntPtr*) 0;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_DwdCWSLAnPFmBKdeRahLpUuvLRYG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
+                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_RefreshMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -75,7 +75,7 @@ namespace Rewired
                         // The field's address is the object's base pointer plus the field offset
                         // the runtime reports. The slot holds a native reference, not a managed
                         // one.
-                        ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA));
+                        ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Entries));
                         // A zero slot yields null rather than a wrapper around a zero pointer.
                         if ((IntPtr) (void*) local == IntPtr.Zero)
                             return (Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerMapSet.ControllerMapElement>) null;
@@ -87,7 +87,7 @@ namespace Rewired
                         IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                         // The store goes through the write barrier so the native garbage collector
                         // sees the new reference. Writing the slot directly would bypass it.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_cdrHkDBYQyusdEzBhyyCnbNUbyHeA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
                     }
                 }
 
@@ -95,7 +95,7 @@ namespace Rewired
                 {
                     get
                     {
-                        ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG));
+                        ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Owner));
                         if ((IntPtr) (void*) local == IntPtr.Zero)
                             return (Player) null;
                         return Il2CppObjectPool.Get<Player>((IntPtr) (void*) local);
@@ -103,7 +103,7 @@ namespace Rewired
                     set
                     {
                         IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_XVBIjmeMWPJRjhfYWDURlTInYctG)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
                     }
                 }
 

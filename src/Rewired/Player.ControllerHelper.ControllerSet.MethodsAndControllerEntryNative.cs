@@ -24,7 +24,7 @@ namespace Rewired {
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
                     // Native exceptions are not thrown across this call. They come back through
                     // ptr, which stays zero on success.
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     // Must run before ptr3 is used, since the return value has no meaning when the
                     // native call threw.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -54,7 +54,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)entry));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 
@@ -153,7 +153,7 @@ namespace Rewired {
                     {
                         // The offset is asked from the runtime on every access rather than kept in
                         // a local cache.
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_Entries));
                         nint ptr2 = *(nint*)ptr;
                         Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry> result;
                         if (ptr2 == 0)
@@ -173,7 +173,7 @@ namespace Rewired {
                         // native collector notices the new reference. A plain pointer write could
                         // be missed by the collector. A null value stores zero and clears the
                         // field.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_Entries)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
                     }
                 }
 
@@ -212,7 +212,7 @@ namespace Rewired {
                 {
                     get
                     {
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_ReadOnlyControllers));
                         nint ptr2 = *(nint*)ptr;
                         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TController> result;
                         if (ptr2 == 0)
@@ -228,7 +228,7 @@ namespace Rewired {
                     set
                     {
                         nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)(void*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_ReadOnlyControllers)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)value)));
                     }
                 }
 
@@ -239,7 +239,7 @@ namespace Rewired {
                 {
                     get
                     {
-                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV));
+                        nint ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_ControllerKind2));
                         // Reads the enum in place from the object's memory at the field offset.
                         return *(ControllerType*)(void*)ptr;
                     }
@@ -247,20 +247,20 @@ namespace Rewired {
                     // the field offset with no write barrier.
                     set
                     {
-                        *(ControllerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV)) = value;
+                        *(ControllerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.NativeFieldInfoPtr_ControllerKind2)) = value;
                     }
                 }
 
                 public partial class ControllerEntry : Il2CppSystem.Object
                 {
-                    private static readonly nint NativeFieldInfoPtr_GRGrvUoUrLjwobSzuglWDItTlRJl;
+                    private static readonly nint NativeFieldInfoPtr_Controller;
                     private static readonly nint MapFieldPtr;
-                    private static readonly nint NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq;
+                    private static readonly nint NativeFieldInfoPtr_Weight;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0;
                     private static readonly nint NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_MapSet_0;
-                    private static readonly nint NativeMethodInfoPtr_lkPiZROBzWkDHpojYtxjDdmphLyR_Public_Void_0;
+                    private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
                     
                     /// <summary>
                     /// Calls the native controller getter through the handle resolved in the static
@@ -331,14 +331,14 @@ namespace Rewired {
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr);
                         // Field handles are found by native name and method handles by metadata
                         // token, so both must match the loaded native assembly.
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_GRGrvUoUrLjwobSzuglWDItTlRJl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_Controller = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "GRGrvUoUrLjwobSzuglWDItTlRJl");
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.MapFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "HltgonmyBmMpzWymZPBHjuXJqSGT");
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_SekJGxZpJctbTsQKrrtAnaogymXq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeFieldInfoPtr_Weight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, "SekJGxZpJctbTsQKrrtAnaogymXq");
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667750);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667751);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667752);
                         Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr__ctor_Public_Void_MapSet_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667753);
-                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_lkPiZROBzWkDHpojYtxjDdmphLyR_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667754);
+                        Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Refresh_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet< TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667754);
                     }
                 }
             }

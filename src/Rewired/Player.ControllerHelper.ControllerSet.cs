@@ -30,21 +30,21 @@ public sealed partial class Player : Il2CppSystem.Object
 				// Runs the native static initializer before any field or method lookup, so native
 				// statics are set up before the first call crosses into the runtime.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr);
-				NativeFieldInfoPtr_nyTQGHEgycweakhnAbfwAgYElioE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "nyTQGHEgycweakhnAbfwAgYElioE");
+				NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "nyTQGHEgycweakhnAbfwAgYElioE");
 				ControllersFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "JUVJMmvCFhfTgCsANJNBBLMfQHqGA");
-				NativeFieldInfoPtr_PskXFrcrrDwiPZdFDgOlxCxkTDXF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "PskXFrcrrDwiPZdFDgOlxCxkTDXF");
-				NativeFieldInfoPtr_qLGVvRDyKEPAgRHsaELFOodTKgdV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "qLGVvRDyKEPAgRHsaELFOodTKgdV");
+				NativeFieldInfoPtr_ReadOnlyControllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "PskXFrcrrDwiPZdFDgOlxCxkTDXF");
+				NativeFieldInfoPtr_ControllerKind2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, "qLGVvRDyKEPAgRHsaELFOodTKgdV");
 				// Methods are looked up by metadata token, not by name, so these numbers must
 				// match the loaded native assembly exactly. A mismatch yields a wrong or missing
 				// method pointer, not a compile error.
-				NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667723);
-				NativeMethodInfoPtr_LBBQaQTLbvPQqBhBYaYnHpjXWYBbA_Public_get_IList_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667724);
+				NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667723);
+				NativeMethodInfoPtr_get_Controllers_Public_get_IList_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667724);
 				NativeMethodInfoPtr_fRKHVhwtmUwkeRRMmdAOfUwAcHPHA_Public_get_zsGBSwsmduVBLLMcQcPtDInfdklpA_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667725);
-				NativeMethodInfoPtr_KApIwzALTbNyyVwXpxRjMpNfKzLnA_Public_Virtual_Final_New_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667726);
+				NativeMethodInfoPtr_get_ControllerKind_Public_Virtual_Final_New_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667726);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667727);
 				NativeMethodInfoPtr_yGOkbmikMXCuINobMMcIbxOchbTV_Public_zsGBSwsmduVBLLMcQcPtDInfdklpA_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667728);
 				NativeMethodInfoPtr_CKtAnWraNjpbvVTcpembMlyKAfMA_Public_zsGBSwsmduVBLLMcQcPtDInfdklpA_______0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667729);
-				NativeMethodInfoPtr_UmqPghuKmXXmpEqSAmmrxeHKbMPiA_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_____0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667730);
+				NativeMethodInfoPtr_AddEntry_Public_Void_ControllerEntry_____0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667730);
 				NativeMethodInfoPtr_WOHtWejLAwzcDEeEhEifGRcscsgeA_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667731);
 				NativeMethodInfoPtr_RKuGlZTQdumMfKDKIacVOImpkYsS_Public_Void___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667732);
 				NativeMethodInfoPtr_xxbAIfIyKNQgPPQcPTnQWlOLxLBGA_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667733);
@@ -53,12 +53,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				NativeMethodInfoPtr_cgGMYvhNEroIwElZzArKAncvWOsQ_Public_Boolean___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667736);
 				NativeMethodInfoPtr_itYeYUatGvXidFZWJeHYgwLhhAhhB_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667737);
 				NativeMethodInfoPtr_InbeEQkHpMUiSlsoAtfgdMzFgghg_Public_Int32___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667738);
-				NativeMethodInfoPtr_DzZAntGJLkenoklSrCiKNwdLyoZrA_Public_Virtual_Final_New_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667739);
-				NativeMethodInfoPtr_GGyoqKZnFwsGQaZVYIBjTRShjDvL_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667740);
+				NativeMethodInfoPtr_CountByTag_Public_Virtual_Final_New_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667739);
+				NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667740);
 				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667741);
 				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667742);
-				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_zyQauJwVBfeHZEFUVkAgqYnVAIqq_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667743);
-				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_zyQauJwVBfeHZEFUVkAgqYnVAIqq_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667744);
+				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667743);
+				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667744);
 				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667745);
 				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetController_Private_Virtual_Final_New_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667746);
 				NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TControllerMap>>.NativeClassPtr, 100667747);
@@ -78,7 +78,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// A value-type result comes back boxed, so it is unboxed and read as an int.
 					// Native exceptions arrive through exc and are rethrown on the next line,
 					// before the result is read.
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YNYAakaYIrIHlTpbhHcbkAjbOQUv_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -92,7 +92,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LBBQaQTLbvPQqBhBYaYnHpjXWYBbA_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A zero pointer means the native getter returned null, and that passes
 					// through as null. Otherwise the pool supplies the managed wrapper for that
@@ -109,7 +109,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KApIwzALTbNyyVwXpxRjMpNfKzLnA_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerKind_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Reads the boxed native enum in place. This relies on ControllerType having
 					// the same underlying size as the native enum.
@@ -137,7 +137,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// passed as its object pointer, so one stack slot holds the single argument.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UmqPghuKmXXmpEqSAmmrxeHKbMPiA_Public_Void_zsGBSwsmduVBLLMcQcPtDInfdklpA_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEntry_Public_Void_ControllerEntry_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(tag);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DzZAntGJLkenoklSrCiKNwdLyoZrA_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountByTag_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Holds the native count of controllers matching the tag. It is 0 when none match,
 				// for example with an empty collection.
@@ -164,7 +164,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				// Any native failure during clearing is raised as a managed exception on the next
 				// line, so the call never fails silently.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GGyoqKZnFwsGQaZVYIBjTRShjDvL_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

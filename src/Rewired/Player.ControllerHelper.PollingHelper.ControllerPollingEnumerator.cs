@@ -76,11 +76,11 @@ namespace Rewired {
                         get {
                             // The NotNull conversion rejects a wrapper without a native object
                             // before the offset is added, so no address is formed from zero.
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YffIeSskSQdQAddvnMloPXshWVKt));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             return *(int*)(void*)num;
                         }
                         set {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YffIeSskSQdQAddvnMloPXshWVKt));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             *(int*)(void*)num = value;
                         }
                     }
@@ -93,18 +93,18 @@ namespace Rewired {
                     {
                         get
                         {
-                            IntPtr num = (IntPtr)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zAkgkbkRrpgGhHpXHOCcwVHSuamS));
+                            IntPtr num = (IntPtr)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
                             return new ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
                         }
                     }
                     
                     public unsafe int State {
                         get {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TdSoCqvNIvSEyTkXNpjxoIZvFWnt));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                             return *(int*)(void*)num;
                         }
                         set {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TdSoCqvNIvSEyTkXNpjxoIZvFWnt));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                             *(int*)(void*)num = value;
                         }
                     }
@@ -114,7 +114,7 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Player.ControllerHelper.PollingHelper Owner {
                         get {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             IntPtr pointer = *(IntPtr*)(void*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(pointer);
                         }
@@ -122,7 +122,7 @@ namespace Rewired {
                             // The enumerator itself must have a native object. Only the assigned
                             // value may be null.
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fjWeyMLldQvQuCopVDfRJxXPegfr));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             // Reference stores go through the GC write barrier rather than a raw
                             // pointer write, so the collector sees the new reference. A null value
                             // is stored as a zero pointer, because the plain conversion is used
@@ -137,13 +137,13 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IList<CustomController> SourceControllers {
                         get {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllers));
                             IntPtr pointer = *(IntPtr*)(void*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(pointer);
                         }
                         set {
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aaOlYOvQMynTLBgpDrJvfKZYuZke));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllers));
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -153,11 +153,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int Position {
                         get {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WkriqCljCQjKWARcbKMuguwOgukU));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                             return *(int*)(void*)num;
                         }
                         set {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WkriqCljCQjKWARcbKMuguwOgukU));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                             *(int*)(void*)num = value;
                         }
                     }
@@ -183,13 +183,13 @@ namespace Rewired {
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> InnerEnumerator {
                         get {
-                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA));
+                            IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
                             IntPtr pointer = *(IntPtr*)(void*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
                         }
                         set {
                             IntPtr il2cpp_array_addr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ABNueKIpakhhfdwBVflNNgCMtwwiA));
+                            IntPtr @field = (IntPtr) ((long) il2cpp_array_addr + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_array_addr, @field, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }

@@ -54,7 +54,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint head = default(nint);
 					// Invokes a native method that is known only by its stored name.
-					IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator2.NativeMethodInfoPtr_JoKulZlNjUPEPOFwWcfvdGmUZnfh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref head);
+					IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator2.NativeMethodInfoPtr_ResetPolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref head);
 					Il2CppException.RaiseExceptionIfNecessary(head);
 				}
 
@@ -147,13 +147,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The field offset is looked up from the native field info on every
 						// access, and the field is read as a raw 32-bit int.
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aFWvzrfiHWiZoACcmjKkdiNIeszHA);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
 						// A value field is written in place, so no GC write barrier is involved.
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aFWvzrfiHWiZoACcmjKkdiNIeszHA);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -165,7 +165,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qkvwdJodOYeFzEFmEutXRiQSUIYVA);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
 						// Boxing builds a new object from the bytes in the field, so changes made
 						// through the result do not reach the field.
 						IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, ptr);
@@ -177,12 +177,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yoBsStTLIbAVPBoHRujpSfaGzxguA);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yoBsStTLIbAVPBoHRujpSfaGzxguA);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -191,12 +191,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWgTqeafYfXVhIOeUxxaSsOGbRvr);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWgTqeafYfXVhIOeUxxaSsOGbRvr);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -205,12 +205,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vyzCkCdkwJEUnGXEbdJIPZEaFGXtB);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vyzCkCdkwJEUnGXEbdJIPZEaFGXtB);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
 						*(int*)(void*)ptr = value;
 					}
 				}
@@ -219,7 +219,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PMZeAtHKCRcreQJXEetLWGuuDABQ);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 						nint cppPtr = *(nint*)(void*)ptr;
 						// A zero field maps to null; any other value is looked up in the object
 						// pool.
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Reference fields go through the GC write barrier so the collector sees
 						// the new reference; passing null stores zero and clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PMZeAtHKCRcreQJXEetLWGuuDABQ), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -238,7 +238,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ixEnniXcUsAQWvTdNxBHdIvCctjV);
+						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
 						nint cppPtr = *(nint*)(void*)ptr;
 						return (cppPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(cppPtr);
 					}
@@ -246,7 +246,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same barrier rule as Owner; a raw pointer store here would skip it.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ixEnniXcUsAQWvTdNxBHdIvCctjV), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}// Class ControllerPollingEnumerator2

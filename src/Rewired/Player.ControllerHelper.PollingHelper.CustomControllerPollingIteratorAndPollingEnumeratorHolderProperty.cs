@@ -12,10 +12,10 @@ namespace Rewired {
                     private static readonly nint nativeFieldPtrCurrent;
                     private static readonly nint NativeFieldInfoPtr_InitialThreadId;
                     private static readonly nint NativeFieldInfoPtr_Owner;
-                    private static readonly nint NativeFieldInfoPtr_VmmStjAhDCEtFczFfeyqksWUGKMC;
-                    private static readonly nint NativeFieldInfoPtr_hUJneuecoXeCFjuAiSEFuAXveLJT;
-                    private static readonly nint NativeFieldInfoPtr_HcMAIEVBtbDpXwjffaJRhnbOMfPdb;
-                    private static readonly nint NativeFieldInfoPtr_emMiSIXzsgBVidXywzYGqBfvoReb;
+                    private static readonly nint NativeFieldInfoPtr_Controllers4;
+                    private static readonly nint NativeFieldInfoPtr_Index;
+                    private static readonly nint NativeFieldInfoPtr_Count;
+                    private static readonly nint NativeFieldInfoPtr_Enumerator;
                     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -41,10 +41,10 @@ namespace Rewired {
                         nativeFieldPtrCurrent = IL2CPP.GetIl2CppField(classPtr, "AfPbKqBpwhnqpQKPLBGjBwUIIqxe");
                         NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(classPtr, "EcPrxKjLVLkLpSDjtYAWkoTrmCEc");
                         NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(classPtr, "dQbALzENkVJZSLYJIYIfkLaVzxieA");
-                        NativeFieldInfoPtr_VmmStjAhDCEtFczFfeyqksWUGKMC = IL2CPP.GetIl2CppField(classPtr, "VmmStjAhDCEtFczFfeyqksWUGKMC");
-                        NativeFieldInfoPtr_hUJneuecoXeCFjuAiSEFuAXveLJT = IL2CPP.GetIl2CppField(classPtr, "hUJneuecoXeCFjuAiSEFuAXveLJT");
-                        NativeFieldInfoPtr_HcMAIEVBtbDpXwjffaJRhnbOMfPdb = IL2CPP.GetIl2CppField(classPtr, "HcMAIEVBtbDpXwjffaJRhnbOMfPdb");
-                        NativeFieldInfoPtr_emMiSIXzsgBVidXywzYGqBfvoReb = IL2CPP.GetIl2CppField(classPtr, "emMiSIXzsgBVidXywzYGqBfvoReb");
+                        NativeFieldInfoPtr_Controllers4 = IL2CPP.GetIl2CppField(classPtr, "VmmStjAhDCEtFczFfeyqksWUGKMC");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "hUJneuecoXeCFjuAiSEFuAXveLJT");
+                        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(classPtr, "HcMAIEVBtbDpXwjffaJRhnbOMfPdb");
+                        NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(classPtr, "emMiSIXzsgBVidXywzYGqBfvoReb");
                         // Methods are resolved by metadata token, so these numbers only hold while
                         // they match the loaded game metadata; a mismatch yields a pointer to the
                         // wrong or no method.

@@ -31,7 +31,7 @@ public sealed partial class Player : Object
                 // native method throws, so it has to start at zero.
                 nint exception = default;
                 // The native method takes no parameters, so the argument array is null.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // This has to run before the return value is used. When the native call threw, num
                 // carries no meaningful object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,7 +54,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DyuKJZAlDgANtACifDWmNXFTycAuA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -71,7 +71,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IckcxBxazlErAqJvsGJpCYwdcebe_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosC_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -88,7 +88,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fGWHLqGOUoGWGtJgLILKGUvtvSQp_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -105,7 +105,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kbGdepgBYyOVoMSGQksmpegNQhgtA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosE_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -125,7 +125,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 // Unlike the list methods, this result is not checked for zero. A zero return from
                 // the native call still produces a ControllerPollingInfo constructed from 0.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMzCidicLoUlKhCgCrUiQEVIzzZE_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return new ControllerPollingInfo(result);
@@ -141,7 +141,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_veQlMLUzKXEEeaeVbPpSZDJDPpNH_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoB_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return new ControllerPollingInfo(result);
@@ -156,7 +156,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eSrcbXkhKNLmIarKvBDMVMFomiuCA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoC_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return new ControllerPollingInfo(result);
@@ -171,7 +171,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HTVtPLSDQJQylvyCFhQcQoPrgmDu_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoD_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return new ControllerPollingInfo(result);
@@ -186,7 +186,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EZFkywbNpksrUNpRsmyWmhqvxzTg_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoE_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return new ControllerPollingInfo(result);
@@ -201,7 +201,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BYUMBMnXgQuHTfBVHOfZqSPrslXM_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -218,7 +218,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BjFedQWcxvgxhWYAdwYmIRucwrW_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosG_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -235,7 +235,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_goTGHSxTsFEAgQhEKgMOkEQDozHfb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosH_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -252,7 +252,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrUBHCPkIHUgGKvXqTWXbjhBPDzB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosI_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -269,7 +269,7 @@ public sealed partial class Player : Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlWaGNgiEhRAOGuSmtHagEQTWwVhA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosJ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num2 = num;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
@@ -298,7 +298,7 @@ public sealed partial class Player : Object
                     // The field address is the object's native base plus the runtime-reported
                     // offset, for example base 0x2000 with offset 0x18 gives 0x2018. The
                     // pointer-sized value at that address is the stored reference.
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA));
+                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                     nint num2 = *(nint*)num;
                     // A zero reference in the field reads back as null. Any other value goes
                     // through the object pool.
@@ -313,7 +313,7 @@ public sealed partial class Player : Object
                     // the garbage collector notices the new reference. A plain pointer store could
                     // leave the stored object unseen and collected while still referenced. Unlike
                     // this, value may be null, which stores zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -325,7 +325,7 @@ public sealed partial class Player : Object
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt));
+                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentController));
                     nint num2 = *(nint*)num;
                     ControllerHelper result = ((num2 == 0) ? null : Il2CppObjectPool.Get<ControllerHelper>(num2));
 
@@ -336,7 +336,7 @@ public sealed partial class Player : Object
                     nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Uses the same write-barrier store as Owner, because this field also holds an
                     // object reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentController)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -351,7 +351,7 @@ public sealed partial class Player : Object
                     // The field offset comes from the runtime at each access, not from a fixed
                     // constant. The address is the object base plus that offset, for example
                     // 0x1000 + 0x10 = 0x1010, and four bytes are read there as an int.
-                    nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD));
+                    nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex));
 
                     return *(int*)ptr;
                 }
@@ -359,7 +359,7 @@ public sealed partial class Player : Object
                 // no write barrier is involved.
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex)) = value;
                 }
             }
 

@@ -9,9 +9,9 @@ namespace Rewired
         {
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
             {
-                private static readonly IntPtr NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA;
-                private static readonly IntPtr NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt;
-                private static readonly IntPtr NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD;
+                private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly IntPtr NativeFieldInfoPtr_ParentController;
+                private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
@@ -42,30 +42,30 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_lauTLnxegQXvlVdSaxxVEdssEDEo_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YxibNevBJAPUZAKHjWuOKAgLGPaI_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_vpJJOlmSWLXrtEpgfvQizRsUrsVe_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_GjPnnbqBmPwkbspdBYoFzNzPSUvC_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_WlMkmWUzLakQGYMTjXFzflMidkvW_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_NqpsbTRGHTEUiEbkixVpLVUBXDNq_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_nLRvettbyWzGUGgDVRIovYtswVFB_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_XCEcwPsSDLcWCoLbBijgXiiZdOlg_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_pgTUlfmdMGkWhtHwogxZoUXFflfY_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_wYmEzhFBiSdkJhFOvqIefnacgMHKc_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_TbvEFREgOCiGPYdzWefgjJGJnmWP_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_dejwgeKHDijRwanOjghJWSmQxsSpA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_CjJGoWDERfziuKsqkmTsFPHFsqTlA_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_fQEkAEFadjpxstlvcFPQmhpUdJNX_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_xEbqXGpkAXyKnuqBmGGVsmKlcrOj_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_CJmUfajKouiVGSsAkFjGCiGrHhRo_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_MtiBxQgzUHbUyfqZggayfeTdbQhtD_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_ZEhFhBdOsIdWCLEdPYmuAqnbhfalA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_NfrbfwxXNtHtjwxPICWxAUsVWLni_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_DyuKJZAlDgANtACifDWmNXFTycAuA_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_IckcxBxazlErAqJvsGJpCYwdcebe_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_fGWHLqGOUoGWGtJgLILKGUvtvSQp_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_kbGdepgBYyOVoMSGQksmpegNQhgtA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoSnapshot_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoLatest_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoCurrent_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoHistory_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoQueue_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForPlayer_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForController_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoListForPlayer_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoListForController_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForJoystick_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForMouse_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForKeyboard_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForTouch_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoForCustom_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosC_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosD_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosE_Private_IEnumerable_1_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollFirstById6_Private_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollFirstById7_Private_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollFirstById8_Private_ControllerPollingInfo_Int32_0;
@@ -76,16 +76,16 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllById10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_FMzCidicLoUlKhCgCrUiQEVIzzZE_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_veQlMLUzKXEEeaeVbPpSZDJDPpNH_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_eSrcbXkhKNLmIarKvBDMVMFomiuCA_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_HTVtPLSDQJQylvyCFhQcQoPrgmDu_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_EZFkywbNpksrUNpRsmyWmhqvxzTg_Private_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_BYUMBMnXgQuHTfBVHOfZqSPrslXM_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_BjFedQWcxvgxhWYAdwYmIRucwrW_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_goTGHSxTsFEAgQhEKgMOkEQDozHfb_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_TrUBHCPkIHUgGKvXqTWXbjhBPDzB_Private_IEnumerable_1_ControllerPollingInfo_0;
-                private static readonly IntPtr NativeMethodInfoPtr_ZlWaGNgiEhRAOGuSmtHagEQTWwVhA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoB_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoC_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoD_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfoE_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosF_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosG_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosH_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosI_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetPollingInfosJ_Private_IEnumerable_1_ControllerPollingInfo_0;
 
                 /// <summary>
                 /// The static constructor runs once, before first use of the type, and fills every
@@ -110,13 +110,13 @@ namespace Rewired
                     // Fields are looked up by their runtime names. These strings must be kept
                     // exactly as they stand: they are matched verbatim against the native class,
                     // and a mismatch yields a handle that fails only when the field is accessed.
-                    NativeFieldInfoPtr_TWghiKLoqOLRPVlUIewKFbjLjILZA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "TWghiKLoqOLRPVlUIewKFbjLjILZA");
+                    NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "TWghiKLoqOLRPVlUIewKFbjLjILZA");
                     // This is the second field handle. The same exact-name rule applies as for the
                     // first.
-                    NativeFieldInfoPtr_RgyrvIVkGXoKuJtHLhcHzFgFtHLt = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "RgyrvIVkGXoKuJtHLhcHzFgFtHLt");
+                    NativeFieldInfoPtr_ParentController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "RgyrvIVkGXoKuJtHLhcHzFgFtHLt");
                     // This is the third and last field handle resolved here. The same exact-name
                     // rule applies.
-                    NativeFieldInfoPtr_ErqjBZzHluFJHdvoyCNIdbACallD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ErqjBZzHluFJHdvoyCNIdbACallD");
+                    NativeFieldInfoPtr_PollingIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ErqjBZzHluFJHdvoyCNIdbACallD");
                     // Methods are resolved by metadata token rather than by name, so these numbers
                     // are tied to one specific build of the native assembly. The tokens run
                     // consecutively, from 100668261 here to 100668334 on the last line, which is
@@ -175,30 +175,30 @@ namespace Rewired
                     // These parameterless groups, alternating single-result and IEnumerable
                     // forms, take no ControllerType and no id; their fields carry the native
                     // method names that the callers use.
-                    NativeMethodInfoPtr_lauTLnxegQXvlVdSaxxVEdssEDEo_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668291);
-                    NativeMethodInfoPtr_YxibNevBJAPUZAKHjWuOKAgLGPaI_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668292);
-                    NativeMethodInfoPtr_vpJJOlmSWLXrtEpgfvQizRsUrsVe_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668293);
-                    NativeMethodInfoPtr_GjPnnbqBmPwkbspdBYoFzNzPSUvC_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
-                    NativeMethodInfoPtr_WlMkmWUzLakQGYMTjXFzflMidkvW_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
-                    NativeMethodInfoPtr_NqpsbTRGHTEUiEbkixVpLVUBXDNq_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
-                    NativeMethodInfoPtr_nLRvettbyWzGUGgDVRIovYtswVFB_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
-                    NativeMethodInfoPtr_XCEcwPsSDLcWCoLbBijgXiiZdOlg_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
-                    NativeMethodInfoPtr_pgTUlfmdMGkWhtHwogxZoUXFflfY_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
-                    NativeMethodInfoPtr_wYmEzhFBiSdkJhFOvqIefnacgMHKc_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
-                    NativeMethodInfoPtr_TbvEFREgOCiGPYdzWefgjJGJnmWP_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
-                    NativeMethodInfoPtr_dejwgeKHDijRwanOjghJWSmQxsSpA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
-                    NativeMethodInfoPtr_CjJGoWDERfziuKsqkmTsFPHFsqTlA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
-                    NativeMethodInfoPtr_fQEkAEFadjpxstlvcFPQmhpUdJNX_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668304);
-                    NativeMethodInfoPtr_xEbqXGpkAXyKnuqBmGGVsmKlcrOj_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668305);
-                    NativeMethodInfoPtr_CJmUfajKouiVGSsAkFjGCiGrHhRo_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668306);
-                    NativeMethodInfoPtr_MtiBxQgzUHbUyfqZggayfeTdbQhtD_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668307);
-                    NativeMethodInfoPtr_ZEhFhBdOsIdWCLEdPYmuAqnbhfalA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668308);
-                    NativeMethodInfoPtr_NfrbfwxXNtHtjwxPICWxAUsVWLni_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668309);
-                    NativeMethodInfoPtr_FSakjfUnVPQUxlyfxmMPjkdsXxft_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668310);
-                    NativeMethodInfoPtr_DyuKJZAlDgANtACifDWmNXFTycAuA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668311);
-                    NativeMethodInfoPtr_IckcxBxazlErAqJvsGJpCYwdcebe_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668312);
-                    NativeMethodInfoPtr_fGWHLqGOUoGWGtJgLILKGUvtvSQp_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668313);
-                    NativeMethodInfoPtr_kbGdepgBYyOVoMSGQksmpegNQhgtA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668314);
+                    NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668291);
+                    NativeMethodInfoPtr_GetPollingInfoSnapshot_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668292);
+                    NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668293);
+                    NativeMethodInfoPtr_GetPollingInfoLatest_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668294);
+                    NativeMethodInfoPtr_GetPollingInfoCurrent_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668295);
+                    NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668296);
+                    NativeMethodInfoPtr_GetPollingInfoHistory_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668297);
+                    NativeMethodInfoPtr_GetPollingInfoQueue_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668298);
+                    NativeMethodInfoPtr_GetPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668299);
+                    NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668300);
+                    NativeMethodInfoPtr_GetPollingInfoForPlayer_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668301);
+                    NativeMethodInfoPtr_GetPollingInfoForController_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668302);
+                    NativeMethodInfoPtr_GetPollingInfoListForPlayer_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668303);
+                    NativeMethodInfoPtr_GetPollingInfoListForController_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668304);
+                    NativeMethodInfoPtr_GetPollingInfoForJoystick_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668305);
+                    NativeMethodInfoPtr_GetPollingInfoForMouse_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668306);
+                    NativeMethodInfoPtr_GetPollingInfoForKeyboard_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668307);
+                    NativeMethodInfoPtr_GetPollingInfoForTouch_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668308);
+                    NativeMethodInfoPtr_GetPollingInfoForCustom_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668309);
+                    NativeMethodInfoPtr_GetPollingInfosA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668310);
+                    NativeMethodInfoPtr_GetPollingInfosB_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668311);
+                    NativeMethodInfoPtr_GetPollingInfosC_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668312);
+                    NativeMethodInfoPtr_GetPollingInfosD_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668313);
+                    NativeMethodInfoPtr_GetPollingInfosE_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668314);
                     // The ById numbering resumes at 6 here after the parameterless groups. This
                     // keeps each name unique, and the tokens still run strictly upward in step
                     // with the declaration order.
@@ -215,16 +215,16 @@ namespace Rewired
                     // This is the final block of private handles. Adding or removing a native
                     // method anywhere in this class would shift every token after it, so these
                     // last entries are the most exposed to drift.
-                    NativeMethodInfoPtr_FMzCidicLoUlKhCgCrUiQEVIzzZE_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668325);
-                    NativeMethodInfoPtr_veQlMLUzKXEEeaeVbPpSZDJDPpNH_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668326);
-                    NativeMethodInfoPtr_eSrcbXkhKNLmIarKvBDMVMFomiuCA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668327);
-                    NativeMethodInfoPtr_HTVtPLSDQJQylvyCFhQcQoPrgmDu_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668328);
-                    NativeMethodInfoPtr_EZFkywbNpksrUNpRsmyWmhqvxzTg_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668329);
-                    NativeMethodInfoPtr_BYUMBMnXgQuHTfBVHOfZqSPrslXM_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668330);
-                    NativeMethodInfoPtr_BjFedQWcxvgxhWYAdwYmIRucwrW_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668331);
-                    NativeMethodInfoPtr_goTGHSxTsFEAgQhEKgMOkEQDozHfb_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668332);
-                    NativeMethodInfoPtr_TrUBHCPkIHUgGKvXqTWXbjhBPDzB_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668333);
-                    NativeMethodInfoPtr_ZlWaGNgiEhRAOGuSmtHagEQTWwVhA_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668334);
+                    NativeMethodInfoPtr_GetPollingInfoA_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668325);
+                    NativeMethodInfoPtr_GetPollingInfoB_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668326);
+                    NativeMethodInfoPtr_GetPollingInfoC_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668327);
+                    NativeMethodInfoPtr_GetPollingInfoD_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668328);
+                    NativeMethodInfoPtr_GetPollingInfoE_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668329);
+                    NativeMethodInfoPtr_GetPollingInfosF_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668330);
+                    NativeMethodInfoPtr_GetPollingInfosG_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668331);
+                    NativeMethodInfoPtr_GetPollingInfosH_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668332);
+                    NativeMethodInfoPtr_GetPollingInfosI_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668333);
+                    NativeMethodInfoPtr_GetPollingInfosJ_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100668334);
                 }
             }
         }

@@ -19,21 +19,21 @@ public sealed partial class Player : Object
 		{
 			public sealed partial class PollingInfoEnumerator : Object
 			{
-				private static readonly IntPtr NativeFieldInfoPtr_fRXljCjQOcasHERSAaLDXvTuscyP;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-				private static readonly IntPtr NativeFieldInfoPtr_OxetFVakQpGHciAjQjvHDoICpFlTA;
+				private static readonly IntPtr NativeFieldInfoPtr_Current;
 
-				private static readonly IntPtr NativeFieldInfoPtr_DCPbrMnfEXvYsEfiEWwxvEPhqHrJ;
+				private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-				private static readonly IntPtr NativeFieldInfoPtr_RqrwDzzMbbgcKcdAaHPggLhlOOxcb;
+				private static readonly IntPtr NativeFieldInfoPtr_Next;
 
 				private static readonly IntPtr DevicesFieldPtr;
 
-				private static readonly IntPtr NativeFieldInfoPtr_grkYUixizqsBECbcHuEaQtJXAlYb;
+				private static readonly IntPtr NativeFieldInfoPtr_Index2;
 
-				private static readonly IntPtr NativeFieldInfoPtr_FYPqnDAAdZBwOCqYbEDVastytKJk;
+				private static readonly IntPtr NativeFieldInfoPtr_Interval;
 
-				private static readonly IntPtr NativeFieldInfoPtr_oQzOVEAqZZfbPEluCWOmnxiRZoJU;
+				private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
@@ -65,14 +65,14 @@ public sealed partial class Player : Object
 					// Every field and method handle below is resolved once in this static
 					// constructor. If a name or token does not match the loaded native library,
 					// the handle is zero and later use fails at call time, not here.
-					PollingInfoEnumerator.NativeFieldInfoPtr_fRXljCjQOcasHERSAaLDXvTuscyP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "fRXljCjQOcasHERSAaLDXvTuscyP");
-					PollingInfoEnumerator.NativeFieldInfoPtr_OxetFVakQpGHciAjQjvHDoICpFlTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "OxetFVakQpGHciAjQjvHDoICpFlTA");
-					PollingInfoEnumerator.NativeFieldInfoPtr_DCPbrMnfEXvYsEfiEWwxvEPhqHrJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "DCPbrMnfEXvYsEfiEWwxvEPhqHrJ");
-					PollingInfoEnumerator.NativeFieldInfoPtr_RqrwDzzMbbgcKcdAaHPggLhlOOxcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "RqrwDzzMbbgcKcdAaHPggLhlOOxcb");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "fRXljCjQOcasHERSAaLDXvTuscyP");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "OxetFVakQpGHciAjQjvHDoICpFlTA");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "DCPbrMnfEXvYsEfiEWwxvEPhqHrJ");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Next = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "RqrwDzzMbbgcKcdAaHPggLhlOOxcb");
 					PollingInfoEnumerator.DevicesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "hgFrZyJrCYlXFFPDcEePfsqeDgXR");
-					PollingInfoEnumerator.NativeFieldInfoPtr_grkYUixizqsBECbcHuEaQtJXAlYb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "grkYUixizqsBECbcHuEaQtJXAlYb");
-					PollingInfoEnumerator.NativeFieldInfoPtr_FYPqnDAAdZBwOCqYbEDVastytKJk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "FYPqnDAAdZBwOCqYbEDVastytKJk");
-					PollingInfoEnumerator.NativeFieldInfoPtr_oQzOVEAqZZfbPEluCWOmnxiRZoJU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "oQzOVEAqZZfbPEluCWOmnxiRZoJU");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Index2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "grkYUixizqsBECbcHuEaQtJXAlYb");
+					PollingInfoEnumerator.NativeFieldInfoPtr_Interval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "FYPqnDAAdZBwOCqYbEDVastytKJk");
+					PollingInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, "oQzOVEAqZZfbPEluCWOmnxiRZoJU");
 					// Methods are found by metadata token rather than by name. The tokens must
 					// match the exact native assembly that is loaded.
 					PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100668398);

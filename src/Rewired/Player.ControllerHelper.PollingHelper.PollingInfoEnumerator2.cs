@@ -25,13 +25,13 @@ public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
 		public unsafe int Index {
 			// Reads and writes go straight to native memory; the field is assumed to be a 32-bit
 			// int, and a wrong field pointer would corrupt the object silently.
-			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_zFsTpLrgOtsZYIXHPkPBhhUpxyfQ); }
-			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_zFsTpLrgOtsZYIXHPkPBhhUpxyfQ) = value; }
+			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Index); }
+			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Index) = value; }
 		}
 
 		public unsafe ControllerPollingInfo CurrentInfo {
 			get {
-				nint @field = GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_FFCsEPTEWKcWxhYLHuSNCfQOmQvS);
+				nint @field = GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_CurrentInfo);
 				// The struct is boxed from a copy of the field's bytes, so changing the returned
 				// value does not change the enumerator's stored entry.
 				return new ControllerPollingInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
@@ -39,23 +39,23 @@ public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
 		}
 
 		public unsafe int StartIndex {
-			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_sHlifiThSzEmFMNPPOppOiZSfXlY); }
-			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_sHlifiThSzEmFMNPPOppOiZSfXlY) = value; }
+			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_StartIndex); }
+			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_StartIndex) = value; }
 		}
 
 		public unsafe int Count {
-			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_whawOzqdQSfnrOBmoGHSiybrEdnIA); }
-			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_whawOzqdQSfnrOBmoGHSiybrEdnIA) = value; }
+			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Count); }
+			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Count) = value; }
 		}
 
 		public unsafe int Offset {
-			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_MXdhvXhigGXyAhAiMEXXIuarbiZY); }
-			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_MXdhvXhigGXyAhAiMEXXIuarbiZY) = value; }
+			get { return *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Offset); }
+			set { *(int*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Offset) = value; }
 		}
 
 		public unsafe Player.ControllerHelper.PollingHelper Owner {
 			get {
-				nint pointer = *(nint*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_CYKQJtnAdwkNqzAsXuMORokMbofS);
+				nint pointer = *(nint*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Owner);
 				// A zero pointer means the native field is empty; it maps to null rather than to a
 				// wrapper around address zero.
 				return pointer == (nint)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(pointer);
@@ -65,20 +65,20 @@ public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
 				// Reference fields must be stored through the GC write barrier; a plain pointer
 				// write could let the collector miss the new reference. Assigning null stores
 				// zero.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_CYKQJtnAdwkNqzAsXuMORokMbofS), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Owner), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Source {
 			get {
-				nint pointer = *(nint*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_YHbNXnRrrsvZzFKsmpseiNLsBQgb);
+				nint pointer = *(nint*)GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Source);
 				return pointer == (nint)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
 			}
 			set {
 				nint self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write barrier rule as Owner: the source enumerator is a managed reference
 				// held by the native object.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_YHbNXnRrrsvZzFKsmpseiNLsBQgb), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, GetFieldAddress(Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Source), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -57,7 +57,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __this = this.Pointer;
                     // Calls a private native method with no arguments; Poll is only the managed
                     // name given to it.
-                    var offset_0 = NativeMethodInfoPtr_SaMJWRaNeuiZvbwQcIhCFnJfZfIx_Private_Void_0;
+                    var offset_0 = NativeMethodInfoPtr_Poll_Private_Void_0;
                     IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 
@@ -156,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
                             // Field offsets are asked of the runtime on every access instead of
                             // being stored, so each read adds the offset to the object's base
                             // pointer and reads a 32-bit int directly from native memory.
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EbMKYtmhBjnbMAYxqBOXCtFtCAnV));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             return *(int*)offset;
                         }
                     }
@@ -167,7 +167,7 @@ public sealed partial class Player : Il2CppSystem.Object
                             var __this = this.Pointer;
                             // Writes go straight into native memory with no bounds or state check;
                             // the native iterator sees the new value on its next step.
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EbMKYtmhBjnbMAYxqBOXCtFtCAnV));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             *(int*)offset = value;
                         }
                     }
@@ -180,7 +180,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pGDqLemrNKheGPVQeCggXkdeMOLB));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
                             // The struct is boxed from the field's address, so the returned
                             // ControllerPollingInfo is a boxed snapshot; changing it does not
                             // write back into this enumerator's field.
@@ -218,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OgeVnJsJPwEzBXBRncxSmlEpjmYBA));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
                             return *(int*)offset;
                         }
                     }
@@ -227,7 +227,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OgeVnJsJPwEzBXBRncxSmlEpjmYBA));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
                             *(int*)offset = value;
                         }
                     }
@@ -240,7 +240,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WRMiBONHbMRiuMVXsSRLaqmYlZyI));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
                             return *(int*)offset;
                         }
                     }
@@ -249,7 +249,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WRMiBONHbMRiuMVXsSRLaqmYlZyI));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
                             *(int*)offset = value;
                         }
                     }
@@ -262,7 +262,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MtuEOmTYfwDEgnqOgbvWGZtRtZfT));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             var ptr = *(IntPtr*)offset;
                             // A zero pointer becomes null; otherwise the pool hands back a managed
                             // wrapper for the same native object.
@@ -275,7 +275,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         {
 
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MtuEOmTYfwDEgnqOgbvWGZtRtZfT));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             // Reference fields are stored through the GC write barrier rather than
                             // by a raw pointer write, so the native collector tracks the new
                             // reference; a plain store could let the referenced object be
@@ -292,7 +292,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         unsafe
                         {
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOsuQLEJNLEgjezLWZUlhNCqYDZIA));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             var ptr = *(IntPtr*)offset;
                             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(ptr);
                         }
@@ -303,7 +303,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         {
 
                             var __this = this.Pointer;
-                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOsuQLEJNLEgjezLWZUlhNCqYDZIA));
+                            var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // Same write-barrier rule as Owner: the stored enumerator must stay
                             // visible to the native GC.
                             IL2CPP.il2cpp_gc_wbarrier_set_field(__this, offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -323,23 +323,23 @@ public sealed partial class Player : Il2CppSystem.Object
                     // used, so reads through the properties below never see an uninitialized
                     // class.
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr);
-                    NativeFieldInfoPtr_EbMKYtmhBjnbMAYxqBOXCtFtCAnV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "EbMKYtmhBjnbMAYxqBOXCtFtCAnV");
-                    NativeFieldInfoPtr_pGDqLemrNKheGPVQeCggXkdeMOLB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "pGDqLemrNKheGPVQeCggXkdeMOLB");
+                    NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "EbMKYtmhBjnbMAYxqBOXCtFtCAnV");
+                    NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "pGDqLemrNKheGPVQeCggXkdeMOLB");
                     // The managed name State maps onto a native field with a different name;
                     // renaming the property is safe, but the string passed here must match the
                     // native field exactly or the lookup fails.
                     NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "zcvrUyXnjGkQvafajWylONvtnGdq");
-                    NativeFieldInfoPtr_OgeVnJsJPwEzBXBRncxSmlEpjmYBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "OgeVnJsJPwEzBXBRncxSmlEpjmYBA");
-                    NativeFieldInfoPtr_WRMiBONHbMRiuMVXsSRLaqmYlZyI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "WRMiBONHbMRiuMVXsSRLaqmYlZyI");
-                    NativeFieldInfoPtr_MtuEOmTYfwDEgnqOgbvWGZtRtZfT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "MtuEOmTYfwDEgnqOgbvWGZtRtZfT");
-                    NativeFieldInfoPtr_yOsuQLEJNLEgjezLWZUlhNCqYDZIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "yOsuQLEJNLEgjezLWZUlhNCqYDZIA");
+                    NativeFieldInfoPtr_Step = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "OgeVnJsJPwEzBXBRncxSmlEpjmYBA");
+                    NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "WRMiBONHbMRiuMVXsSRLaqmYlZyI");
+                    NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "MtuEOmTYfwDEgnqOgbvWGZtRtZfT");
+                    NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "yOsuQLEJNLEgjezLWZUlhNCqYDZIA");
                     // Methods are resolved by metadata token rather than by name, so these numbers
                     // are tied to the exact native assembly being bound; a rebuilt assembly can
                     // shift them.
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668425);
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668426);
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668427);
-                    NativeMethodInfoPtr_SaMJWRaNeuiZvbwQcIhCFnJfZfIx_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668428);
+                    NativeMethodInfoPtr_Poll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668428);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668429);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668430);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, 100668431);

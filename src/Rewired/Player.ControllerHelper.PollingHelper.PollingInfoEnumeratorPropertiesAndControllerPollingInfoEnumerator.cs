@@ -24,8 +24,8 @@ public sealed partial class Player
 				/// </summary>
 				public unsafe int Index
 				{
-					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRXljCjQOcasHERSAaLDXvTuscyP));
-					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fRXljCjQOcasHERSAaLDXvTuscyP)) = value;
+					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 
 				/// <summary>
@@ -40,22 +40,22 @@ public sealed partial class Player
 						// this object, so changing the returned ControllerPollingInfo does not
 						// change the field; the other properties here read and write the native
 						// fields directly.
-						nint a = (nint)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OxetFVakQpGHciAjQjvHDoICpFlTA));
+						nint a = (nint)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, a));
 					}
 				}
 
 				public unsafe int Count
 				{
-					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCPbrMnfEXvYsEfiEWwxvEPhqHrJ));
-					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCPbrMnfEXvYsEfiEWwxvEPhqHrJ)) = value;
+					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
+					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 				}
 
 				public unsafe PollingHelper Next
 				{
 					get
 					{
-						nint num = *(nint*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RqrwDzzMbbgcKcdAaHPggLhlOOxcb));
+						nint num = *(nint*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Next));
 						PollingHelper result;
 						// A zero pointer means the native field holds null, so null is returned
 						// rather than a wrapper around address zero.
@@ -78,7 +78,7 @@ public sealed partial class Player
 						// Reference fields must be stored through the write barrier so the IL2CPP
 						// garbage collector sees the new reference; a plain pointer write could
 						// let it miss the object. A null value stores a zero pointer.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((nint)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RqrwDzzMbbgcKcdAaHPggLhlOOxcb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((nint)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Next)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -109,21 +109,21 @@ public sealed partial class Player
 
 				public unsafe int Index2
 				{
-					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grkYUixizqsBECbcHuEaQtJXAlYb));
-					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grkYUixizqsBECbcHuEaQtJXAlYb)) = value;
+					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2));
+					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2)) = value;
 				}
 
 				public unsafe int Interval
 				{
-					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FYPqnDAAdZBwOCqYbEDVastytKJk));
-					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FYPqnDAAdZBwOCqYbEDVastytKJk)) = value;
+					get => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval));
+					set => *(int*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)) = value;
 				}
 
 				public unsafe IEnumerator<ControllerPollingInfo> InnerEnumerator
 				{
 					get
 					{
-						nint num = *(nint*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQzOVEAqZZfbPEluCWOmnxiRZoJU));
+						nint num = *(nint*)((nint)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
 						IEnumerator<ControllerPollingInfo> result;
 						if (num == 0)
 						{
@@ -139,7 +139,7 @@ public sealed partial class Player
 					{
 						nint pointer = Pointer;
 						// Stored through the write barrier like the other reference fields.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((nint)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQzOVEAqZZfbPEluCWOmnxiRZoJU)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((nint)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

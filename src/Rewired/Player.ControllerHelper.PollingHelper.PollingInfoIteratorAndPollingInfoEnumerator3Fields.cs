@@ -55,7 +55,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MBswAHGGTkKtwswgzHiHVCmrsOA_Private_Void_0, this.Pointer, null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleasePollingState_Private_Void_0, this.Pointer, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -151,27 +151,27 @@ namespace Rewired
                     {
                         // Reads the int at the object address plus the field offset. The offset is
                         // looked up on every access.
-                        get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SKPglbTrSlybNFKxuPRlNFqABWDl));
-                        set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SKPglbTrSlybNFKxuPRlNFqABWDl)) = value;
+                        get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+                        set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
                     }
                     public unsafe ControllerPollingInfo Current
                     {
                         // Boxes a copy of the struct field. Changes to the returned value never
                         // reach the iterator's own field.
-                        get => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eAsGUoGEurbSQJtTkZWtONokJQVCb))));
+                        get => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current))));
                     }
                     public unsafe int Stage
                     {
                         // Raw int field written in place. Value-type fields need no write barrier.
-                        get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lOsFqDYgDkdQFgzNIRdATIsaPUpP));
-                        set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lOsFqDYgDkdQFgzNIRdATIsaPUpP)) = value;
+                        get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage));
+                        set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)) = value;
                     }
                     public unsafe PollingHelper Owner
                     {
                         get
                         {
                             // Reads the raw reference stored in the field.
-                            var ret = *(System.IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PEvVWRPApLaSUWJUvPgQLBNZrnOX));
+                            var ret = *(System.IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<PollingHelper>(ret);
                         }
                         set
@@ -182,7 +182,7 @@ namespace Rewired
                             // Reference fields are stored through the GC write barrier so the
                             // collector sees the new reference. A raw pointer write would bypass
                             // it. Assigning null stores a zero pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)(void*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PEvVWRPApLaSUWJUvPgQLBNZrnOX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)(void*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IList<Joystick> Joysticks
@@ -219,7 +219,7 @@ namespace Rewired
                         get
                         {
                             // Null is returned when no inner enumerator is stored.
-                            var ret = *(System.IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MltUJOICDiWptAwCXfjinyTJHqKL));
+                            var ret = *(System.IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
                             return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(ret);
                         }
                         set
@@ -227,7 +227,7 @@ namespace Rewired
                             var il2CppMethodResult = ((Il2CppObjectBase)this).Pointer;
                             // The inner enumerator reference is also stored through the write
                             // barrier.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)(void*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MltUJOICDiWptAwCXfjinyTJHqKL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)(void*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -240,16 +240,16 @@ namespace Rewired
                     /// the iterator above.
                     /// </summary>
                     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_EbMKYtmhBjnbMAYxqBOXCtFtCAnV;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_pGDqLemrNKheGPVQeCggXkdeMOLB;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastPollingInfo;
                     private static readonly System.IntPtr NativeFieldInfoPtr_State;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_OgeVnJsJPwEzBXBRncxSmlEpjmYBA;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_WRMiBONHbMRiuMVXsSRLaqmYlZyI;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_MtuEOmTYfwDEgnqOgbvWGZtRtZfT;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_yOsuQLEJNLEgjezLWZUlhNCqYDZIA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Step;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_SaMJWRaNeuiZvbwQcIhCFnJfZfIx_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Poll_Private_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;

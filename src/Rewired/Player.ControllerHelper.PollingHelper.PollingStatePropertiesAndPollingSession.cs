@@ -18,7 +18,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_bJADJxbQBHewEnuySDdkxTnMtrjG));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Helper));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Player.ControllerHelper.PollingHelper result;
                             if (intPtr2 == (IntPtr)0)
@@ -34,14 +34,14 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_bJADJxbQBHewEnuySDdkxTnMtrjG)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Helper)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Enumerator
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_WgaLcDUBtCIsOOHvFVKjnArnMrny));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Enumerator));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                             if (intPtr2 == (IntPtr)0)
@@ -57,7 +57,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_WgaLcDUBtCIsOOHvFVKjnArnMrny)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Enumerator)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
                         }
                     }
                 }

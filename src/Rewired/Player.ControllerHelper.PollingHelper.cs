@@ -58,7 +58,7 @@ public sealed partial class Player : Object
 				// native object before Pointer is handed to the invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lauTLnxegQXvlVdSaxxVEdssEDEo_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				// Checked before the return value is touched, because when the native method
 				// throws, the returned pointer holds no result.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +76,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YxibNevBJAPUZAKHjWuOKAgLGPaI_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSnapshot_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -90,7 +90,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vpJJOlmSWLXrtEpgfvQizRsUrsVe_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCopy_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -104,7 +104,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GjPnnbqBmPwkbspdBYoFzNzPSUvC_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoLatest_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -118,7 +118,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WlMkmWUzLakQGYMTjXFzflMidkvW_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoCurrent_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -134,7 +134,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NqpsbTRGHTEUiEbkixVpLVUBXDNq_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllPollingInfos_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				// Must come before the zero test, so a thrown native exception is not mistaken for
 				// an empty result.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -165,7 +165,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nLRvettbyWzGUGgDVRIovYtswVFB_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoHistory_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -190,7 +190,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XCEcwPsSDLcWCoLbBijgXiiZdOlg_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoQueue_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -215,7 +215,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pgTUlfmdMGkWhtHwogxZoUXFflfY_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -240,7 +240,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wYmEzhFBiSdkJhFOvqIefnacgMHKc_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -266,7 +266,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TbvEFREgOCiGPYdzWefgjJGJnmWP_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForPlayer_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -281,7 +281,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dejwgeKHDijRwanOjghJWSmQxsSpA_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForController_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -295,7 +295,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CjJGoWDERfziuKsqkmTsFPHFsqTlA_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoListForPlayer_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -320,7 +320,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fQEkAEFadjpxstlvcFPQmhpUdJNX_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoListForController_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
@@ -345,7 +345,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xEbqXGpkAXyKnuqBmGGVsmKlcrOj_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForJoystick_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -359,7 +359,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CJmUfajKouiVGSsAkFjGCiGrHhRo_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForMouse_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -373,7 +373,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MtiBxQgzUHbUyfqZggayfeTdbQhtD_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForKeyboard_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -387,7 +387,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZEhFhBdOsIdWCLEdPYmuAqnbhfalA_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForTouch_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
@@ -401,7 +401,7 @@ public sealed partial class Player : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NfrbfwxXNtHtjwxPICWxAUsVWLni_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoForCustom_Private_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new ControllerPollingInfo(obj);
 			}
