@@ -11,7 +11,7 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class ConflictCheckingHelper : CodeHelper
 		{
-			public sealed partial class ConflictState<@_> : Il2CppSystem.Object where @_ : ControllerMap
+			public sealed partial class ConflictState<TControllerMap> : Il2CppSystem.Object where TControllerMap : ControllerMap
 			{
 				/// <summary>
 				/// Each accessor reads or writes the native object's memory directly. The field
@@ -58,7 +58,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
-				public unsafe MapHandle<@_> CurrentMap
+				public unsafe MapHandle<TControllerMap> CurrentMap
 				{
 					get
 					{
@@ -68,7 +68,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentMapFieldPtr));
 						// Il2CppObjectPool.Get supplies the managed wrapper for the native
 						// pointer, typed as MapHandle of the same map type as this state.
-						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<@_>>(objectPtr);
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(objectPtr);
 					}
 					set
 					{
@@ -81,12 +81,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
-				public unsafe MapHandle<@_> PreviousMap
+				public unsafe MapHandle<TControllerMap> PreviousMap
 				{
 					get
 					{
 						IntPtr objectPtr = *(IntPtr*)(void*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousMap));
-						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<@_>>(objectPtr);
+						return (objectPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(objectPtr);
 					}
 					set
 					{
@@ -265,12 +265,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					nint nestedType = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictState`1");
 					Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedType));
-					Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr));
+					Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TControllerMap>.NativeClassPtr));
 					Il2CppSystem.Type closedType = genericType.MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType }));
-					Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
-					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr);
+					Il2CppClassPointerStore<ConflictState<TControllerMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(closedType.TypeHandle.value);
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictState<TControllerMap>>.NativeClassPtr);
 
-					nint classPtr = Il2CppClassPointerStore<ConflictState<@_>>.NativeClassPtr;
+					nint classPtr = Il2CppClassPointerStore<ConflictState<TControllerMap>>.NativeClassPtr;
 					elementIdFieldPtr = IL2CPP.GetIl2CppField(classPtr, "ElementId");
 					NativeFieldInfoPtr_ConflictInfo = IL2CPP.GetIl2CppField(classPtr, "BQdrCTCCnkpoJNiowTUDydGxCkuBA");
 					NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(classPtr, "VjVphJMMDLlGUCTymAYaqhMEsibp");

@@ -60,14 +60,14 @@ public sealed partial class Player : Il2CppSystem.Object
 			// CallerCount: 0
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35984, XrefRangeEnd = 35988, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe void HandleError(Il2CppSystem.Exception a)
+			public unsafe void HandleError(Il2CppSystem.Exception exception)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint head = default(nint);
 				// A one-slot argument array on the stack; the native invoke reads each argument as
 				// an object pointer, and a null exception becomes zero.
 				IntPtr* ptr = stackalloc nint[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(exception);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleError_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
 				Il2CppException.RaiseExceptionIfNecessary(head);
 			}
@@ -75,12 +75,12 @@ public sealed partial class Player : Il2CppSystem.Object
 			// CallerCount: 0
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35988, XrefRangeEnd = 35992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe void HandleFailure(Il2CppSystem.Exception a)
+			public unsafe void HandleFailure(Il2CppSystem.Exception exception)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint head = default(nint);
 				IntPtr* ptr = stackalloc nint[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(exception);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleFailure_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
 				Il2CppException.RaiseExceptionIfNecessary(head);
 			}

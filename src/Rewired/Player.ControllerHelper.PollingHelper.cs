@@ -27,7 +27,7 @@ public sealed partial class Player : Object
 			/// </summary>
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
-			public unsafe PollingHelper(Player _parent, ControllerHelper _parent2)
+			public unsafe PollingHelper(Player player, ControllerHelper controllerHelper)
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr))
 			{
 				// Receives the native exception pointer from the invoke and stays zero when the
@@ -37,8 +37,8 @@ public sealed partial class Player : Object
 				// Player then ControllerHelper. Swapping them would hand each object over where
 				// the other type is expected.
 				void** ptr = stackalloc void*[2];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(_parent);
-				*(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(_parent2);
+				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+				*(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllerHelper);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				// Runs right after the invoke, so a native failure becomes a managed exception
 				// before this wrapper is used.

@@ -106,7 +106,7 @@ public sealed partial class Player : Il2CppSystem.Object
         /// </summary>
         [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeEnd = 36299, RefRangeStart = 36298, XrefRangeEnd = 36298, XrefRangeStart = 36211)]
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
-        public unsafe ControllerHelper(Rewired.Player a, ControllerMapContext b, ControllerMapLayoutManager.LayoutState c, ControllerMapEnabler.EnablerState d) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr))
+        public unsafe ControllerHelper(Rewired.Player player, ControllerMapContext context, ControllerMapLayoutManager.LayoutState layoutState, ControllerMapEnabler.EnablerState enablerState) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr))
         {
             nint __exception = default;
             // There is one slot per parameter, in the order of the native signature. Reordering
@@ -114,10 +114,10 @@ public sealed partial class Player : Il2CppSystem.Object
             var __args = stackalloc nint[0x04];
             // Unlike the receiver, arguments use the non-checking conversion. A null argument
             // therefore reaches the native constructor as a null pointer instead of throwing here.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
-            __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(b);
-            __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c);
-            __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(d);
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+            __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
+            __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(layoutState);
+            __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enablerState);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerMapContext_LayoutState_EnablerState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
             // An exception from the native constructor surfaces here, after the native allocation
             // has already been made.
