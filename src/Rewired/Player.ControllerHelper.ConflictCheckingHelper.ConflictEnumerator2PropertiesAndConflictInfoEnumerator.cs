@@ -33,22 +33,22 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native
 						// object behind it, so an access never reads at an offset from address
 						// zero.
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictPriority)) = value;
 					}
 				}
 				public unsafe int ActionId
 				{
 					get
 					{
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 					}
 				}
 				public unsafe ActionElementMap FirstActionMap
@@ -57,62 +57,62 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// This is the address of the reference slot, not of the object; the next
 						// line loads the pointer held in that slot.
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						// A zero pointer maps to null; otherwise the object pool supplies a
 						// managed wrapper for that native object.
 						return (ActionElementMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<ActionElementMap>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 						// Reference stores go through the runtime's write barrier so the native
 						// garbage collector sees the new reference. A raw pointer write here could
 						// leave the collector unaware of it. Il2CppObjectBaseToPtr turns a null
 						// value into a zero pointer, which clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstActionMap)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 				public unsafe ActionElementMap SecondActionMap
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						return (ActionElementMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<ActionElementMap>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondActionMap)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 				public unsafe ControllerHelper.ConflictCheckingHelper ParentHelper
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						return (ControllerHelper.ConflictCheckingHelper)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<ControllerHelper.ConflictCheckingHelper>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 				public unsafe JoystickMap FirstJoystickMap
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						return (JoystickMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<JoystickMap>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstJoystickMap)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 				public unsafe JoystickMap SecondJoystickMap
@@ -122,14 +122,14 @@ public sealed partial class Player : Il2CppSystem.Object
 						// This slot is reached through NativeFieldInfoPtr_SecondJoystickMap, not a handle named
 						// after the property. Keep that handle and this property paired if either
 						// is renamed.
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						return (JoystickMap)(object)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<JoystickMap>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondJoystickMap)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 				public unsafe bool IsConflict
@@ -138,44 +138,44 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// Booleans are stored as one byte. Any nonzero byte reads as true, and the
 						// setter writes only 1 or 0.
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflict)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsAssigned
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssigned)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsIgnored
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
 					}
 				}
 				public unsafe bool IsReplaced
 				{
 					get
 					{
-						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) != 0;
+						return *(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) != 0;
 					}
 					set
 					{
-						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) = (byte)(value ? 1 : 0);
+						*(byte*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplaced)) = (byte)(value ? 1 : 0);
 					}
 				}
 				/// <summary>
@@ -185,11 +185,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
+						return *(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
+						*(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 					}
 				}
 				/// <summary>
@@ -200,15 +200,15 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
-						IntPtr pointer = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
+						IntPtr pointer = *(IntPtr*)intPtr;
 						// Null when no sequence is stored.
 						return (Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>)((pointer == (IntPtr)0) ? ((Il2CppObjectBase)null) : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(pointer));
 					}
 					set
 					{
-						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+						IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

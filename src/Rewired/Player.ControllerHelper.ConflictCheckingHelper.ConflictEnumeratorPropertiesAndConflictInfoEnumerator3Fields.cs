@@ -33,11 +33,11 @@ namespace Rewired
 							// of being hard-coded, so the read follows the native object's actual
 							// layout. Il2CppObjectBaseToPtrNotNull throws rather than letting a
 							// null base pointer reach the addition.
-							return *(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo));
+							return *(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo));
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo)) = value;
+							*(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictInfo)) = value;
 						}
 					}
 
@@ -49,11 +49,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ConflictIndex)) = value;
 						}
 					}
 
@@ -63,7 +63,7 @@ namespace Rewired
 						{
 							// A zero pointer here means the native field holds null. It is mapped
 							// to a managed null instead of being handed to the object pool.
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Map));
+							nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Map));
 							MapHandle<TControllerMap> result;
 							if (num == (nint)0)
 							{
@@ -93,7 +93,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TargetMap));
+							nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_TargetMap));
 							MapHandle<TControllerMap> result;
 							if (num == (nint)0)
 							{
@@ -146,11 +146,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting));
+							return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsConflicting)) = value;
 						}
 					}
 
@@ -158,11 +158,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict));
+							return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_HasConflict)) = value;
 						}
 					}
 
@@ -170,11 +170,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced));
+							return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsReplaced)) = value;
 						}
 					}
 
@@ -182,11 +182,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable));
+							return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable));
 						}
 						set
 						{
-							*(bool*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_IsRemovable)) = value;
 						}
 					}
 
@@ -198,7 +198,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Owner));
+							nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Owner));
 							Player.ControllerHelper.ConflictCheckingHelper result;
 							if (num == (nint)0)
 							{
@@ -224,11 +224,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind));
+							return *(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind));
 						}
 						set
 						{
-							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind)) = value;
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ControllerKind)) = value;
 						}
 					}
 
@@ -236,11 +236,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind));
+							return *(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind));
 						}
 						set
 						{
-							*(ControllerType*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind)) = value;
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_SourceControllerKind)) = value;
 						}
 					}
 
@@ -248,11 +248,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ElementIndex)) = value;
 						}
 					}
 
@@ -260,11 +260,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_ActionIndex)) = value;
 						}
 					}
 
@@ -276,7 +276,7 @@ namespace Rewired
 					{
 						get
 						{
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Category));
+							nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Category));
 							InputMapCategory result;
 							if (num == (nint)0)
 							{
@@ -298,11 +298,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId));
 						}
 						set
 						{
-							*(int*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_CategoryId)) = value;
 						}
 					}
 
@@ -313,7 +313,7 @@ namespace Rewired
 							// The stored enumerator is wrapped as the generic Il2CppSystem
 							// interface, not a concrete class, so only interface members are
 							// reachable from the returned object.
-							nint num = *(nint*)((nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Conflicts));
+							nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ConflictCheckingHelper.ConflictEnumerator<TControllerMap>.NativeFieldInfoPtr_Conflicts));
 							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 							if (num == (nint)0)
 							{

@@ -216,7 +216,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCountValue));
                         // Reads the native int in place, so the value is whatever the native
                         // enumerator holds at this moment.
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     // Writes straight into native memory with no range check, which changes the
                     // enumerator's own state. A count that disagrees with the index can make later
@@ -234,7 +234,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Returns a copy of the struct as stored in the field. Changing the copy
                         // leaves the native enumerator untouched; only the setter writes back.
                         IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfoValue));
-                        return *(ElementAssignmentConflictInfo*)(void*)num;
+                        return *(ElementAssignmentConflictInfo*)num;
                     }
                     set
                     {
@@ -249,7 +249,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Native index of the conflict being walked. It is read live, so it moves
                         // whenever MoveNext or Reset runs.
                         IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndexValue));
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     set
                     {
@@ -264,7 +264,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Flags are exposed as a raw int; this wrapper attaches no meaning to
                         // individual bits.
                         IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictFlagsValue));
-                        return *(int*)(void*)num;
+                        return *(int*)num;
                     }
                     set
                     {

@@ -29,12 +29,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// The wrapper must refer to a live native object here. The resulting
 						// pointer is the base that every field offset is added to.
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return (int)(*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)));
+						return (int)(*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = (int)value;
+						*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = (int)value;
 					}
 				}
 
@@ -46,12 +46,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// The struct is copied out whole. Changing a field of the returned value
 						// leaves the native object untouched until the full value is assigned back
 						// through the setter, which overwrites every field of the struct at once.
-						return *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo));
+						return *(ElementAssignmentConflictInfo*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
+						*(ElementAssignmentConflictInfo*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
 					}
 				}
 
@@ -60,12 +60,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return (int)(*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)));
+						return (int)(*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = (int)value;
+						*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = (int)value;
 					}
 				}
 
@@ -75,7 +75,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// The field holds a native object pointer, read at pointer width.
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry));
 						// A zero pointer in the field comes back as null. Any other value is
 						// returned as a managed wrapper obtained from the interop object pool.
 						return (MapHandle<TControllerMap>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(il2cppPtr));
@@ -86,7 +86,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// Stores go through the GC write barrier rather than a plain pointer
 						// write, so the native collector learns of the new reference; a raw write
 						// could leave the collector unaware that this object now holds it.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -95,13 +95,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEntry));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEntry));
 						return (MapHandle<TControllerMap>)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<MapHandle<TControllerMap>>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -110,13 +110,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionMap));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionMap));
 						return (ActionElementMap)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<ActionElementMap>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -125,13 +125,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateActionMap));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateActionMap));
 						return (ActionElementMap)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<ActionElementMap>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlternateActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -144,7 +144,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// it. isFieldPointer marks the address as the field slot itself rather
 						// than the object. No setter is declared, so these maps can be read but
 						// not replaced through this wrapper.
-						return IL2CPP.PointerToValueGeneric<TControllerMap>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+						return IL2CPP.PointerToValueGeneric<TControllerMap>(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
@@ -153,7 +153,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return IL2CPP.PointerToValueGeneric<TControllerMap>((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
+						return IL2CPP.PointerToValueGeneric<TControllerMap>(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
 
@@ -164,12 +164,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A native bool occupies one byte. The setter writes exactly 1 or 0 into
 						// that byte, so any other true value becomes 1.
-						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting));
+						return *(bool*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting)) = (byte)(value ? 1 : 0);
+						*(byte*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -178,12 +178,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored));
+						return *(bool*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
+						*(byte*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -192,12 +192,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecked));
+						return *(bool*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecked));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecked)) = (byte)(value ? 1 : 0);
+						*(byte*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecked)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -206,12 +206,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoved));
+						return *(bool*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoved));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(byte*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoved)) = (byte)(value ? 1 : 0);
+						*(byte*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRemoved)) = (byte)(value ? 1 : 0);
 					}
 				}
 
@@ -220,13 +220,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
 						return (ControllerHelper.ConflictCheckingHelper)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<ControllerHelper.ConflictCheckingHelper>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -237,12 +237,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// The enum is read and written at the width of its underlying type,
 						// matching the native field layout.
-						return *(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType));
+						return *(ControllerType*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType)) = value;
+						*(ControllerType*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllerType)) = value;
 					}
 				}
 
@@ -251,12 +251,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerType));
+						return *(ControllerType*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerType));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ControllerType*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerType)) = value;
+						*(ControllerType*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerType)) = value;
 					}
 				}
 
@@ -265,12 +265,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return (int)(*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictGroupId)));
+						return (int)(*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictGroupId)));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictGroupId)) = (int)value;
+						*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictGroupId)) = (int)value;
 					}
 				}
 
@@ -279,12 +279,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return (int)(*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)));
+						return (int)(*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)) = (int)value;
+						*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)) = (int)value;
 					}
 				}
 
@@ -293,13 +293,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
 						return (InputMapCategory)((il2cppPtr == default(IntPtr)) ? null : Il2CppObjectPool.Get<InputMapCategory>(il2cppPtr));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -308,12 +308,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return (int)(*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)));
+						return (int)(*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)));
 					}
 					set
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = (int)value;
+						*(int*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = (int)value;
 					}
 				}
 
@@ -322,7 +322,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr il2cppPtr = *(nint*)(void*)((IntPtr)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
+						IntPtr il2cppPtr = *(nint*)(thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
 						// This is typed as the runtime's own generic IEnumerator interface, not
 						// the System one, so the value can be stored back into the native field
 						// unchanged.
@@ -334,7 +334,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// As with the other reference fields, the new enumerator is stored through
 						// the write barrier. Its iteration state then lives in the native object,
 						// not in this wrapper.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

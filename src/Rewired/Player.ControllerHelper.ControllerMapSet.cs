@@ -77,10 +77,10 @@ namespace Rewired
                         // one.
                         ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Entries));
                         // A zero slot yields null rather than a wrapper around a zero pointer.
-                        if ((IntPtr) (void*) local == IntPtr.Zero)
+                        if (local == IntPtr.Zero)
                             return (Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerMapSet.ControllerMapElement>) null;
                         // The pool hands back a managed wrapper for the native pointer.
-                        return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerMapSet.ControllerMapElement>>((IntPtr) (void*) local);
+                        return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ControllerHelper.ControllerMapSet.ControllerMapElement>>(local);
                     }
                     set
                     {
@@ -96,9 +96,9 @@ namespace Rewired
                     get
                     {
                         ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Owner));
-                        if ((IntPtr) (void*) local == IntPtr.Zero)
+                        if (local == IntPtr.Zero)
                             return (Player) null;
-                        return Il2CppObjectPool.Get<Player>((IntPtr) (void*) local);
+                        return Il2CppObjectPool.Get<Player>(local);
                     }
                     set
                     {
@@ -150,9 +150,9 @@ namespace Rewired
                         get
                         {
                             ref IntPtr local = ref *(IntPtr*) ((long) this.Pointer + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.ControllerMapElement.NativeFieldInfoPtr_MapGroup));
-                            if ((IntPtr) (void*) local == IntPtr.Zero)
+                            if (local == IntPtr.Zero)
                                 return (ControllerMapSet<JoystickMap>) null;
-                            return Il2CppObjectPool.Get<ControllerMapSet<JoystickMap>>((IntPtr) (void*) local);
+                            return Il2CppObjectPool.Get<ControllerMapSet<JoystickMap>>(local);
                         }
                         set
                         {

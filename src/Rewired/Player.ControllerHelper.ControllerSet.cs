@@ -80,7 +80,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// before the result is read.
 					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(int*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -113,7 +113,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Reads the boxed native enum in place. This relies on ControllerType having
 					// the same underlying size as the native enum.
-					return *(ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(ControllerType*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -153,7 +153,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Holds the native count of controllers matching the tag. It is 0 when none match,
 				// for example with an empty collection.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30109, XrefRangeEnd = 30111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

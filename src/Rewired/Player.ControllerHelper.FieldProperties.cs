@@ -28,7 +28,7 @@ namespace Rewired
 					// has no native object.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentHelper);
 					// The slot holds a pointer to a native object, not the object itself.
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player.ControllerHelper.ControllerAssignmentHelper result;
 					// An empty slot gives null rather than a wrapper around a zero pointer, so
 					// callers must check before use.
@@ -61,12 +61,12 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAssigned);
 					// The flag is one byte read in place. The setter writes it directly with no
 					// barrier, since a value field holds no reference for the collector to track.
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsAssigned);
-					*(bool*)(void*)intPtr = value;
+					*(bool*)intPtr = value;
 				}
 			}
 
@@ -75,12 +75,12 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
-					*(bool*)(void*)intPtr = value;
+					*(bool*)intPtr = value;
 				}
 			}
 
@@ -89,12 +89,12 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsConnected);
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsConnected);
-					*(bool*)(void*)intPtr = value;
+					*(bool*)intPtr = value;
 				}
 			}
 
@@ -105,12 +105,12 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
 					// Read and written in place as an 8-byte double. Nothing here checks its
 					// range.
-					return *(double*)(void*)intPtr;
+					return *(double*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_LastUpdateTime);
-					*(double*)(void*)intPtr = value;
+					*(double*)intPtr = value;
 				}
 			}
 
@@ -119,12 +119,12 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
-					return *(double*)(void*)intPtr;
+					return *(double*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
-					*(double*)(void*)intPtr = value;
+					*(double*)intPtr = value;
 				}
 			}
 
@@ -133,7 +133,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedCallbacks);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Rewired.Utils.SafeAction<ControllerAssignmentChangedEventArgs> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -158,7 +158,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_AssignmentChangedListeners);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Rewired.Utils.SafeAction<ControllerAssignmentChangedEventArgs> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -182,7 +182,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Joysticks4);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player.ControllerHelper.ControllerMapSet result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -206,7 +206,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OwnerPlayer);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -232,7 +232,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Keyboard2);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					ControllerRegistry result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -258,12 +258,12 @@ namespace Rewired
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerIndex);
 					// Stored as a raw 32-bit int. Any value, negative ones included, is written as
 					// given.
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerIndex);
-					*(int*)(void*)intPtr = value;
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -272,7 +272,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_maps);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player.ControllerHelper.MapHelper result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -298,7 +298,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_conflictChecking);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player.ControllerHelper.ConflictCheckingHelper result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -322,7 +322,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_polling);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Player.ControllerHelper.PollingHelper result;
 					if (intPtr2 == IntPtr.Zero)
 					{

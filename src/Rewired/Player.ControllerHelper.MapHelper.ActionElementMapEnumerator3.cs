@@ -134,11 +134,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 					}
 					set
 					{
-						*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 					}
 				}
 
@@ -150,7 +150,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap));
+						nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap));
 						// A zero pointer means the native field is empty, and null is returned
 						// instead of a wrapper.
 						if (num == 0)
@@ -179,11 +179,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
 					}
 					set
 					{
-						*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
 					}
 				}
 
@@ -195,11 +195,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parameter));
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parameter));
 					}
 					set
 					{
-						*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parameter)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parameter)) = value;
 					}
 				}
 
@@ -218,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// The runtime hands back a boxed bool, so the result is unboxed before it is
 					// read; a native exception is raised before this line runs, so the unbox is
 					// reached only on a normal return.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 				}
 
 				/// <summary>

@@ -164,7 +164,7 @@ namespace Rewired
 						// The call takes no arguments, so null is passed as the argument array. A
 						// native exception comes back through __exc instead of unwinding into
 						// managed code.
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						// Turns any captured native exception into a managed one. It must run
 						// before the result is used.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -180,7 +180,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						// The runtime returns value results boxed, so the bool is read from the
 						// unboxed payload. True means Element now holds the next assignment.
@@ -196,7 +196,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}
@@ -214,7 +214,7 @@ namespace Rewired
 							nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							void** __args = null;
 							nint __exc = default;
-							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, (void**)__args, ref __exc);
+							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, __args, ref __exc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 							// A zero native result comes back as null rather than as a wrapper
 							// around address zero.
@@ -230,7 +230,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}
@@ -248,7 +248,7 @@ namespace Rewired
 							nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							void** __args = null;
 							nint __exc = default;
-							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)__args, ref __exc);
+							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, __args, ref __exc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 							var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
 							return __result1;
@@ -262,7 +262,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(__result);
 						return __result1;
@@ -275,7 +275,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
 						return __result1;

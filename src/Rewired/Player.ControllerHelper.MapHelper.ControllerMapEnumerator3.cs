@@ -59,7 +59,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     // A managed exception thrown natively is rethrown here, so callers see native
                     // failures as ordinary exceptions.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native bool comes back boxed; unboxing reads its value. A null return
                     // would fault here, as there is no null check on this path.
@@ -88,7 +88,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
                         void** originalParamTypes = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr objectPointer = ret;
                         // A zero pointer means the native side has no current map, for example
@@ -113,7 +113,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -130,7 +130,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
                         void** originalParamTypes = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr objectPointer = ret;
                         if (ret == IntPtr.Zero)
@@ -148,7 +148,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr objectPointer = ret;
                     if (ret == IntPtr.Zero)
@@ -165,7 +165,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr objectPointer = ret;
                     if (ret == IntPtr.Zero)

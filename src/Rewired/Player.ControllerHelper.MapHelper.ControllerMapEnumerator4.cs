@@ -127,7 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference fields are written through the GC write barrier, not a raw
 						// store, so the collector records the new reference. Il2CppObjectBaseToPtr
 						// is used here, not the NotNull variant, so assigning null stores zero.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same barrier rule as Helper. A raw pointer store here would leave the GC
 						// unaware of the new reference.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -189,7 +189,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -53,13 +53,13 @@ namespace Rewired
                             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
                             // object behind it, so a released wrapper fails here rather than
                             // reading through a zero pointer.
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2));
                         }
                         // A plain int store needs no write barrier because the field holds no
                         // object reference the collector must track.
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Index2)) = value;
                         }
                     }
 
@@ -72,10 +72,10 @@ namespace Rewired
                     {
                         get
                         {
-                            global::System.IntPtr intPtr = ((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Owner2));
+                            global::System.IntPtr intPtr = (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Owner2));
                             // This is the raw object pointer held in the field, not the object
                             // itself; zero means the native field is null.
-                            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+                            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
                             Player.ControllerHelper.ControllerMapState result;
                             // A zero pointer maps to null instead of a wrapper around address
                             // zero, so callers must handle a null owner.
@@ -112,11 +112,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Flags)) = value;
                         }
                     }
 
@@ -124,11 +124,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -140,8 +140,8 @@ namespace Rewired
                     {
                         get
                         {
-                            global::System.IntPtr intPtr = ((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA));
-                            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+                            global::System.IntPtr intPtr = (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_LbuftFGCJUdwACpSTVeNdYXSPXxVA));
+                            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
                             Player.ControllerHelper.MapHelper.MapOptions result;
                             // A null Target comes back when the native field is empty, so check
                             // before use.
@@ -175,11 +175,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Count)) = value;
                         }
                     }
 
@@ -187,11 +187,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Slot)) = value;
                         }
                     }
 
@@ -199,11 +199,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Revision)) = value;
                         }
                     }
 
@@ -211,11 +211,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag));
+                            return *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag));
                         }
                         set
                         {
-                            *(int*)((IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag)) = value;
+                            *(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator5<T>.NativeFieldInfoPtr_Tag)) = value;
                         }
                     }
                 }

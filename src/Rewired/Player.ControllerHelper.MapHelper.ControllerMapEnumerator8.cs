@@ -132,7 +132,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// True means a current map is available; false means enumeration has ended.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				public unsafe ControllerMap CurrentMap

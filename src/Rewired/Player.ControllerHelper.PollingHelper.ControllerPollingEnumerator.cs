@@ -77,11 +77,11 @@ namespace Rewired {
                             // The NotNull conversion rejects a wrapper without a native object
                             // before the offset is added, so no address is formed from zero.
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-                            return *(int*)(void*)num;
+                            return *(int*)num;
                         }
                         set {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-                            *(int*)(void*)num = value;
+                            *(int*)num = value;
                         }
                     }
                     
@@ -101,11 +101,11 @@ namespace Rewired {
                     public unsafe int State {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-                            return *(int*)(void*)num;
+                            return *(int*)num;
                         }
                         set {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-                            *(int*)(void*)num = value;
+                            *(int*)num = value;
                         }
                     }
                     
@@ -115,7 +115,7 @@ namespace Rewired {
                     public unsafe Player.ControllerHelper.PollingHelper Owner {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-                            IntPtr pointer = *(IntPtr*)(void*)num;
+                            IntPtr pointer = *(IntPtr*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(pointer);
                         }
                         set {
@@ -138,7 +138,7 @@ namespace Rewired {
                     public unsafe Il2CppSystem.Collections.Generic.IList<CustomController> SourceControllers {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceControllers));
-                            IntPtr pointer = *(IntPtr*)(void*)num;
+                            IntPtr pointer = *(IntPtr*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(pointer);
                         }
                         set {
@@ -154,11 +154,11 @@ namespace Rewired {
                     public unsafe int Position {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
-                            return *(int*)(void*)num;
+                            return *(int*)num;
                         }
                         set {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
-                            *(int*)(void*)num = value;
+                            *(int*)num = value;
                         }
                     }
                     
@@ -169,11 +169,11 @@ namespace Rewired {
                     public unsafe int Version {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeVersionFieldInfoPtr));
-                            return *(int*)(void*)num;
+                            return *(int*)num;
                         }
                         set {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeVersionFieldInfoPtr));
-                            *(int*)(void*)num = value;
+                            *(int*)num = value;
                         }
                     }
                     
@@ -184,7 +184,7 @@ namespace Rewired {
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> InnerEnumerator {
                         get {
                             IntPtr num = (IntPtr) ((long) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator));
-                            IntPtr pointer = *(IntPtr*)(void*)num;
+                            IntPtr pointer = *(IntPtr*)num;
                             return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(pointer);
                         }
                         set {

@@ -43,7 +43,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(head);
 					// Unboxing yields a pointer into the boxed object; dereferencing it reads the
 					// actual true or false.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				// CallerCount: 0
@@ -147,14 +147,14 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The field offset is looked up from the native field info on every
 						// access, and the field is read as a raw 32-bit int.
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
-						return *(int*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
+						return *(int*)ptr;
 					}
 					set
 					{
 						// A value field is written in place, so no GC write barrier is involved.
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
-						*(int*)(void*)ptr = value;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollInterval);
+						*(int*)ptr = value;
 					}
 				}
 
@@ -165,7 +165,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
 						// Boxing builds a new object from the bytes in the field, so changes made
 						// through the result do not reach the field.
 						IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, ptr);
@@ -177,13 +177,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
-						return *(int*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
+						return *(int*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
-						*(int*)(void*)ptr = value;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempts);
+						*(int*)ptr = value;
 					}
 				}
 
@@ -191,13 +191,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
-						return *(int*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
+						return *(int*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
-						*(int*)(void*)ptr = value;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
+						*(int*)ptr = value;
 					}
 				}
 
@@ -205,13 +205,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
-						return *(int*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
+						return *(int*)ptr;
 					}
 					set
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
-						*(int*)(void*)ptr = value;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
+						*(int*)ptr = value;
 					}
 				}
 
@@ -219,8 +219,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
-						nint cppPtr = *(nint*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
+						nint cppPtr = *(nint*)ptr;
 						// A zero field maps to null; any other value is looked up in the object
 						// pool.
 						return (cppPtr == 0) ? null : Il2CppObjectPool.Get<PollingHelper>(cppPtr);
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Reference fields go through the GC write barrier so the collector sees
 						// the new reference; passing null stores zero and clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -238,15 +238,15 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
-						nint cppPtr = *(nint*)(void*)ptr;
+						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
+						nint cppPtr = *(nint*)ptr;
 						return (cppPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(cppPtr);
 					}
 					set
 					{
 						nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same barrier rule as Owner; a raw pointer store here would skip it.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}// Class ControllerPollingEnumerator2

@@ -24,8 +24,8 @@ public sealed partial class Player : Object
 					{
 						// The field offset is looked up from the runtime on every access, so this
 						// stays correct even if the native layout differs between builds.
-						IntPtr a = (IntPtr)(void*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks));
-						IntPtr intPtr = *(nint*)(void*)a;
+						IntPtr a = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks));
+						IntPtr intPtr = *(nint*)a;
 						global::Il2CppSystem.Collections.Generic.IList<global::Rewired.Joystick> result;
 						// A null native reference maps to a managed null rather than a wrapper
 						// around a zero pointer.
@@ -50,7 +50,7 @@ public sealed partial class Player : Object
 						// Reference fields must be stored through the runtime write barrier so the
 						// native garbage collector sees the new reference. A plain pointer store
 						// could let it be collected while still in use.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 
@@ -62,13 +62,13 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)(void*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Index));
-						return *(int*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Index));
+						return *(int*)intPtr;
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					set
 					{
-						*(int*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Index)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -76,13 +76,13 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)(void*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Limit));
-						return *(int*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Limit));
+						return *(int*)intPtr;
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					set
 					{
-						*(int*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Limit)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Limit)) = value;
 					}
 				}
 
@@ -95,8 +95,8 @@ public sealed partial class Player : Object
 				{
 					get
 					{
-						IntPtr a = (IntPtr)(void*)((byte*)(IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos));
-						IntPtr intPtr = *(nint*)(void*)a;
+						IntPtr a = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos));
+						IntPtr intPtr = *(nint*)a;
 						global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> result;
 						if (intPtr == global::System.IntPtr.Zero)
 						{
@@ -115,7 +115,7 @@ public sealed partial class Player : Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value stores a zero pointer and clears the field. Its setter,
 						// like the one for Joysticks, goes through the write barrier.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 			}

@@ -96,7 +96,7 @@ public sealed partial class Player : Object
 					// Every call passes a null argument array because none of these native methods
 					// takes parameters. Any native exception is returned through "exception"
 					// instead of being thrown.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					// This rethrows a native exception as a managed one. It must run before the
 					// result pointer is used, because that pointer is not meaningful after a
 					// failure.
@@ -111,11 +111,11 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the boolean is read from the
 					// unboxed payload. A null result here would be dereferenced.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)(void*)ptr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 
 				[CallerCount(0)]
@@ -126,7 +126,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -138,7 +138,7 @@ public sealed partial class Player : Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
 						void* methodInfo = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The returned pointer is wrapped directly, with no null check and no pool
 						// lookup. The caller must not read this when there is no current item.
@@ -153,7 +153,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -170,7 +170,7 @@ public sealed partial class Player : Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
 						void* methodInfo = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr intPtr3 = intPtr2;
 						Object result;
@@ -197,7 +197,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> result;
@@ -220,7 +220,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.IEnumerator result;

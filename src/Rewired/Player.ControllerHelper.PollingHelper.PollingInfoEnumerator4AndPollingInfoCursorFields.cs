@@ -165,7 +165,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(helperFieldPtr);
 						// Reference fields hold a raw object pointer at the offset, and zero means
 						// null.
-						nint intPtr = *(nint*)(void*)value;
+						nint intPtr = *(nint*)value;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(intPtr);
 					}
 					// The write goes through the GC write barrier so the collector sees the new
@@ -182,7 +182,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(controllersFieldPtr);
-						nint intPtr = *(nint*)(void*)value;
+						nint intPtr = *(nint*)value;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(intPtr);
 					}
 					// Same barrier rule as Helper. Only the stored reference is replaced; the list
@@ -233,7 +233,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr);
-						nint intPtr = *(nint*)(void*)value;
+						nint intPtr = *(nint*)value;
 						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
 					}
 					set

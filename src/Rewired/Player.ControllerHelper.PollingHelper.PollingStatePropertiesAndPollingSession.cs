@@ -19,7 +19,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Helper));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Player.ControllerHelper.PollingHelper result;
                             if (intPtr2 == (IntPtr)0)
                             {
@@ -42,7 +42,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_Enumerator));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                             if (intPtr2 == (IntPtr)0)
                             {
@@ -117,7 +117,7 @@ namespace Rewired
                         IntPtr zero = IntPtr.Zero;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                     }
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
                     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -220,12 +220,12 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingSession.NativeFieldInfoPtr_Phase));
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingSession.NativeFieldInfoPtr_Phase));
-                            *(int*)(void*)intPtr = value;
+                            *(int*)intPtr = value;
                         }
                     }
                     public unsafe ControllerPollingInfo LastPollingInfo
@@ -233,7 +233,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingSession.NativeFieldInfoPtr_LastPollingInfo));
-                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)(void*)intPtr));
+                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                         }
                     }
                     public unsafe int Version
@@ -241,12 +241,12 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingSession.NativeFieldInfoPtr_Version));
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingSession.NativeFieldInfoPtr_Version));
-                            *(int*)(void*)intPtr = value;
+                            *(int*)intPtr = value;
                         }
                     }
                 }

@@ -39,7 +39,7 @@ public sealed partial class Player : Object
 				void** ptr = stackalloc void*[2];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
 				*(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllerHelper);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				// Runs right after the invoke, so a native failure becomes a managed exception
 				// before this wrapper is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -40,7 +40,7 @@ namespace Rewired
 			// The native method returns its bool boxed, so the object is unboxed and read at the
 			// width of the declared native return type. Reading it as any other type would take
 			// the wrong number of bytes.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// True only during the frame of the transition. A caller that polls less often than
 			// once per frame can miss it.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Like the Down variant, this reports only the frame of release, so it must be polled
 			// every frame to be seen.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace Rewired
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNegativeButtonLongPress_Public_Boolean_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Rewired
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNegativeButtonLongPressDown_Public_Boolean_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A single-frame edge, like the ShortPress Down variant, so skipped frames lose it.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -130,7 +130,7 @@ namespace Rewired
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNegativeButtonLongPressUp_Public_Boolean_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -147,7 +147,7 @@ namespace Rewired
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNegativeButtonRepeating_Public_Boolean_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Rewired
 			// once rather than a single named one.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyNegativeButton_Public_Boolean_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)parms,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace Rewired
 			// A single-frame edge across all negative button actions, so it is only seen when
 			// polled in that frame.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -198,7 +198,7 @@ namespace Rewired
 			IntPtr* parms = null;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyNegativeButtonUp_Public_Boolean_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)parms,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -215,7 +215,7 @@ namespace Rewired
 			// GetAnyNegativeButton by one frame.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyNegativeButtonPrev_Public_Boolean_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)parms,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Press times come back as a boxed double, not a float, so they are read as eight
 			// bytes; reading four would give a meaningless value.
-			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(double*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace Rewired
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNegativeButtonTimeUnpressed_Public_Double_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Also a double, read at eight bytes, like the pressed time above.
-			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(double*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -271,7 +271,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Axis values are single-precision floats, so four bytes are read from the unboxed
 			// object.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace Rewired
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -307,7 +307,7 @@ namespace Rewired
 			// previous value of 1 and a current one of 0.5 match a delta of -0.5.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisPrev_Public_Single_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -326,7 +326,7 @@ namespace Rewired
 			// a previous raw value of 0.2 and a current one of 0.5 match a raw delta of 0.3.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisRawPrev_Public_Single_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -346,7 +346,7 @@ namespace Rewired
 			// direction of change.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisDelta_Public_Single_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -365,7 +365,7 @@ namespace Rewired
 			// and 0 now gives 1.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisRawDelta_Public_Single_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -391,7 +391,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Vector2 comes back boxed. Unboxing gives a pointer to its two floats, x then y,
 			// which are copied out here as a value.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -412,7 +412,7 @@ namespace Rewired
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxis2DPrev_Public_Vector2_String_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace Rewired
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxis2DRaw_Public_Vector2_String_String_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(void**)ptr,ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 }
