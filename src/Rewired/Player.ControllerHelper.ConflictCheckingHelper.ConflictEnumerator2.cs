@@ -114,10 +114,9 @@ public sealed partial class Player
                         IntPtr exc = default;
                         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        var intPtr = returnValue;
                         // A zero pointer is mapped to null; otherwise the pool can return a
                         // wrapper that is shared for the same native object.
-                        return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                        return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
                     }
                 }
 
@@ -133,10 +132,9 @@ public sealed partial class Player
                     IntPtr exc = default;
                     var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr = returnValue;
                     // Wrappers are taken from the object pool rather than constructed, so identity
                     // follows the native pointer.
-                    return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr);
+                    return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(returnValue);
                 }
 
                 /// <summary>
@@ -150,10 +148,9 @@ public sealed partial class Player
                     IntPtr exc = default;
                     var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr = returnValue;
                     // A zero native pointer gives null instead of a wrapper around an empty
                     // pointer.
-                    return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+                    return returnValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
                 }
 
                 /// <summary>

@@ -28,7 +28,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The method takes no arguments, so a null argument array is passed. Any
                     // native exception is reported through returnValue rather than thrown, and the
                     // next line turns it into a managed exception.
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                     Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 }
 
@@ -61,7 +61,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr* intPtr = default(IntPtr*);
                     // Native cleanup of the enumerator's working state. Nothing is returned, so
                     // only the exception check follows.
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                     Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 }
 
@@ -99,7 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr* intPtr = default(IntPtr*);
                     // Sends the native enumerator back to its start; MoveNext must be called again
                     // before Current is read.
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                     Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 }
 
@@ -116,10 +116,9 @@ public sealed partial class Player : Il2CppSystem.Object
                         // object.
                         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                         Il2CppException.RaiseExceptionIfNecessary(returnValue);
-                        IntPtr intPtr2 = obj;
                         // A zero pointer becomes null. Otherwise the pool supplies the managed
                         // wrapper for that native object.
-                        return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
                     }
                 }
 
@@ -137,10 +136,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     // either way the result is wrapped through the pool.
                     IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                     Il2CppException.RaiseExceptionIfNecessary(returnValue);
-                    IntPtr intPtr2 = obj;
                     // A zero pointer maps to null, so callers must check for null before
                     // enumerating.
-                    return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr2);
+                    return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(obj);
                 }
 
                 [CallerCount(0)]
@@ -153,8 +151,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Non-generic counterpart of the call above; it follows the same null mapping.
                     IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
                     Il2CppException.RaiseExceptionIfNecessary(returnValue);
-                    IntPtr intPtr2 = obj;
-                    return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+                    return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
                 }
 
                 static ConflictInfoEnumerator2()

@@ -113,7 +113,7 @@ namespace Rewired {
                         var __exception_local = default(System.IntPtr);
                         // The result of a void call is ignored; only the exception pointer tells
                         // success from failure.
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     }
                     
@@ -143,7 +143,7 @@ namespace Rewired {
                         // managed exception.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __exception_local = default(System.IntPtr);
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     }
                     
@@ -203,7 +203,7 @@ namespace Rewired {
                         var __exception_local = default(System.IntPtr);
                         // Like the other void calls, only the exception pointer is checked after
                         // the call.
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     }
                     

@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// The last argument receives any managed exception thrown natively, and the
 					// next line rethrows it on this side; dropping that check would leave failures
 					// silent.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* param_ = null;
 					// Invokes a private native method with no arguments; like Dispose it returns
 					// nothing, so the boxed result is ignored.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -124,7 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* param_ = null;
 					// This is the only member shown with callers (fourteen), so a change to its
 					// behaviour reaches more code than the other members.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -139,7 +139,6 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr* param_ = null;
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Object result;
 						// A null native reference maps to null here instead of a wrapper, since
 						// the pool lookup is only done for a live pointer.
@@ -151,7 +150,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						{
 							// The pool hands back a wrapper for the same native object rather than
 							// copying it, so writes through it reach native state.
-							result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 						}
 						return result;
 					}
@@ -166,7 +165,6 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* param_ = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 					// A null native enumerator maps to null rather than to an empty wrapper;
 					// callers must check before iterating.
@@ -176,7 +174,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr2);
 					}
 					return result;
 				}
@@ -190,7 +188,6 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* param_ = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.IEnumerator result;
 					if (intPtr2 == default(IntPtr))
 					{
@@ -198,7 +195,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 					}
 					return result;
 				}

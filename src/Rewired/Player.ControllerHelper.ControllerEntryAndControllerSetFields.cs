@@ -46,7 +46,6 @@ namespace Rewired
                         // Raises any native exception before the return pointer is used, because
                         // that pointer is not meaningful once the call has thrown.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        var intPtr4 = intPtr3;
                         MapOwnerRecord result;
                         // A zero native pointer maps to null instead of a wrapper around zero.
                         if (intPtr3 == IntPtr.Zero)
@@ -57,7 +56,7 @@ namespace Rewired
                         {
                             // The pool is used so a native object already seen can keep its
                             // existing managed wrapper instead of always getting a new one.
-                            result = Il2CppObjectPool.Get<MapOwnerRecord>(intPtr4);
+                            result = Il2CppObjectPool.Get<MapOwnerRecord>(intPtr3);
                         }
                         return result;
                     }
@@ -75,7 +74,6 @@ namespace Rewired
                         // getter is abstract.
                         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerHelper.ControllerEntry.NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        var intPtr4 = intPtr3;
                         Controller result;
                         if (intPtr3 == IntPtr.Zero)
                         {
@@ -83,7 +81,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Controller>(intPtr4);
+                            result = Il2CppObjectPool.Get<Controller>(intPtr3);
                         }
                         return result;
                     }

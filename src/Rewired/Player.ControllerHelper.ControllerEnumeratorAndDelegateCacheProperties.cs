@@ -203,8 +203,7 @@ public sealed partial class Player {
 					// The static field's value is copied out into ptr. A zero pointer means the
 					// callback has not been created and cached yet, and the getter returns null.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CachedDelegate0, &ptr);
-					var obj = ptr;
-					return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(obj);
+					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(ptr);
 				}
 				// Setting null clears the cached callback, so the native code will likely have to
 				// create it again the next time it needs it.
@@ -215,8 +214,7 @@ public sealed partial class Player {
 				get {
 					IntPtr ptr;
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CachedDelegate1, &ptr);
-					var obj = ptr;
-					return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(obj);
+					return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(ptr);
 				}
 				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CachedDelegate1, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
 			}

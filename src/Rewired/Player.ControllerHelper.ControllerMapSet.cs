@@ -24,15 +24,15 @@ namespace Rewired
                 [CallerCount(0)]
                 public unsafe void ApplyMapItem(ControllerHelper.ControllerSet<Joystick, JoystickMap>.ControllerEntry entry)
                 {
-                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = new IntPtr();
                     // The native invoke takes an array of argument pointers, so the single
                     // argument gets a one-slot stack buffer. The buffer only lives for this call.
                     IntPtr* voidPP1 = stackalloc IntPtr[1];
-                    *voidPP1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) entry);
+                    *voidPP1 = IL2CPP.Il2CppObjectBaseToPtr(entry);
                     // Only this is converted with the not-null variant. The entry's pointer is
                     // placed in the argument slot as it converts.
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ApplyMapItem_Public_Void_ControllerEntry_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP1, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ApplyMapItem_Public_Void_ControllerEntry_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP1, ref exc);
                     // The runtime fills exc instead of throwing across the native boundary. This
                     // check must follow the invoke, or a native failure would pass silently.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,11 +42,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30233, XrefRangeEnd = 30250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void ClearMaps()
                 {
-                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = new IntPtr();
                     // The native method takes no parameters, so a null argument array is passed.
                     IntPtr* voidPP = (IntPtr*) 0;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ClearMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_ClearMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -54,10 +54,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 30255, RefRangeEnd = 30258, XrefRangeStart = 30254, XrefRangeEnd = 30255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void RefreshMaps()
                 {
-                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                    IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = new IntPtr();
                     IntPtr* voidPP = (IntPtr*) 0;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_RefreshMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(ControllerHelper.ControllerMapSet.NativeMethodInfoPtr_RefreshMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -84,10 +84,10 @@ namespace Rewired
                     }
                     set
                     {
-                        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // The store goes through the write barrier so the native garbage collector
                         // sees the new reference. Writing the slot directly would bypass it.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -102,8 +102,8 @@ namespace Rewired
                     }
                     set
                     {
-                        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -156,10 +156,10 @@ namespace Rewired
                         }
                         set
                         {
-                            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // MapGroup holds a reference, so unlike ElementId and Weight it is
                             // written through the barrier.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.ControllerMapElement.NativeFieldInfoPtr_MapGroup)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(ControllerHelper.ControllerMapSet.ControllerMapElement.NativeFieldInfoPtr_MapGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

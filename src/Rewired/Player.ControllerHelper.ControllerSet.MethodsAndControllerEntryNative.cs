@@ -28,7 +28,6 @@ namespace Rewired {
                     // Must run before ptr3 is used, since the return value has no meaning when the
                     // native call threw.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                    nint ptr4 = ptr3;
                     Player.ControllerHelper.ControllerEntry result;
                     // Zero means the native method returned null. Any other pointer is mapped
                     // through the object pool to a managed wrapper for that native object.
@@ -38,7 +37,7 @@ namespace Rewired {
                     }
                     else
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry>(ptr4);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry>(ptr3);
                     }
                     return result;
                 }
@@ -54,7 +53,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)entry));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 
@@ -69,7 +68,7 @@ namespace Rewired {
                     nint ptr = default(nint);
                     nint* ptr2 = stackalloc nint[(int)(UIntPtr)1];
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)controller));
-                    nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 
@@ -121,7 +120,6 @@ namespace Rewired {
                     *ptr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(tag);
                     nint ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet< TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)ptr2, ref ptr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                    nint ptr4 = ptr3;
                     Controller result;
                     // Zero means no controller came back, and null is returned without touching
                     // the object pool.
@@ -131,7 +129,7 @@ namespace Rewired {
                     }
                     else
                     {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller>(ptr4);
+                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller>(ptr3);
                     }
                     return result;
                 }
@@ -277,7 +275,6 @@ namespace Rewired {
                             // Must run before ptr2 is read, since a thrown native call leaves no
                             // usable result.
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                            nint ptr3 = ptr2;
                             Rewired.Controller result;
                             if (ptr2 == 0)
                             {
@@ -285,7 +282,7 @@ namespace Rewired {
                             }
                             else
                             {
-                                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Controller>(ptr3);
+                                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Controller>(ptr2);
                             }
                             return result;
                         }
@@ -303,7 +300,6 @@ namespace Rewired {
                             nint ptr = default(nint);
                             nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerSet<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapOwnerRecord_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this)), (void**)null, ref ptr);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                            nint ptr3 = ptr2;
                             MapOwnerRecord result;
                             if (ptr2 == 0)
                             {
@@ -313,7 +309,7 @@ namespace Rewired {
                             {
                                 // Non-zero pointers are mapped through the object pool to a
                                 // MapOwnerRecord wrapper.
-                                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapOwnerRecord>(ptr3);
+                                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapOwnerRecord>(ptr2);
                             }
                             return result;
                         }

@@ -68,7 +68,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// an object pointer, and a null exception becomes zero.
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(exception);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleError_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
+				IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleError_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
 				Il2CppException.RaiseExceptionIfNecessary(head);
 			}
 
@@ -81,7 +81,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint head = default(nint);
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(exception);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleFailure_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
+				IL2CPP.il2cpp_runtime_invoke(DelegateCache.NativeMethodInfoPtr_HandleFailure_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref head);
 				Il2CppException.RaiseExceptionIfNecessary(head);
 			}
 

@@ -147,7 +147,7 @@ namespace Rewired
                         // The call takes no arguments, so the argument array is null; any
                         // exception thrown natively comes back through exc rather than unwinding
                         // into managed code.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
                         // Turns a native exception reported in exc into a managed one; without
                         // this step a native failure would pass without notice.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -179,7 +179,7 @@ namespace Rewired
                         IntPtr exc = IntPtr.Zero;
                         // Forwards to a private native method that takes no arguments and returns
                         // nothing; only a raised exception is passed back.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -211,7 +211,7 @@ namespace Rewired
                         IntPtr exc = IntPtr.Zero;
                         // Forwards to the native Reset; what state the enumerator ends up in after
                         // it is decided entirely on the native side.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     

@@ -94,10 +94,9 @@ namespace Rewired {
                             // returns the same value typed as object.
                             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                             if (il2cppException != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
-                            var ret2 = ret;
                             // A null native result maps to null rather than to a wrapper around a
                             // zero pointer.
-                            return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(ret2);
+                            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(ret);
                         }
                     }
 
@@ -118,8 +117,7 @@ namespace Rewired {
                             var il2cppException = IntPtr.Zero;
                             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                             if (il2cppException != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
-                            var ret2 = ret;
-                            return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ret2);
+                            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
                         }
                     }
 
@@ -132,8 +130,7 @@ namespace Rewired {
                         // depend on the stored state and thread id fields.
                         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                         if (il2cppException != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
-                        var ret2 = ret;
-                        return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(ret2);
+                        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(ret);
                     }
 
                     [CallerCount(0)]
@@ -142,8 +139,7 @@ namespace Rewired {
                         var il2cppException = IntPtr.Zero;
                         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                         if (il2cppException != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(il2cppException);
-                        var ret2 = ret;
-                        return ret2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret2);
+                        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
                     }
 
                     static ActionElementMapEnumerator5() {

@@ -164,7 +164,7 @@ namespace Rewired
 						// The call takes no arguments, so null is passed as the argument array. A
 						// native exception comes back through __exc instead of unwinding into
 						// managed code.
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						// Turns any captured native exception into a managed one. It must run
 						// before the result is used.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -196,7 +196,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, __args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}
@@ -230,7 +230,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}

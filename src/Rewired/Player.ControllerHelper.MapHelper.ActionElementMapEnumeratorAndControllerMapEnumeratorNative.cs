@@ -254,7 +254,7 @@ namespace Rewired {
                         // The method takes no arguments, so the argument array is null. Any
                         // managed exception thrown natively is written into memberPointer instead
                         // of propagating.
-                        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref memberPointer);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref memberPointer);
                         // Rethrows a native exception as a managed one; without this check a
                         // failed Dispose would pass silently.
                         Il2CppException.RaiseExceptionIfNecessary(memberPointer);

@@ -69,10 +69,9 @@ namespace Rewired
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                        IntPtr intPtr2 = intPtr;
                         // A zero native pointer maps to null. Otherwise the object pool hands back
                         // a wrapper for that pointer, so callers must check for null.
-                        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputBehavior>>(intPtr2);
+                        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputBehavior>>(intPtr);
                     }
                 }
 
@@ -87,9 +86,8 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
                     // The result is null when the native lookup returns no behaviour for the name.
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<InputBehavior>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<InputBehavior>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -118,9 +116,8 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_FindBinding_Private_ControllerMapState_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
                     // The result is null when the native side returns no map state.
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapState>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerMapState>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -150,8 +147,7 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetMaps2_Private_IList_1___Controller_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TMap>>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TMap>>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -167,8 +163,7 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaps2_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -184,7 +179,7 @@ namespace Rewired
                     // The slots are controller, categoryName, layoutName. Swapping the two strings
                     // still compiles but hands the native method the wrong values. The same holds
                     // for the other three-argument helpers below.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenameMap_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenameMap_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -199,7 +194,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     *(IntPtr*)((nint)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     // The slot order matches RenameMap: controller, category name, layout name.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMapTags_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMapTags_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -213,7 +208,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(map);
                     // The map goes in slot 1 after the controller, the same order AddMap2 uses.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -229,7 +224,7 @@ namespace Rewired
                     *(IntPtr*)((nint)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     // The argument layout matches RenameMap, and the native method returns
                     // nothing.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMapEntries_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMapEntries_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -246,9 +241,8 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMap_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
                     // The result is null when no map matches the controller, category and layout.
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -265,8 +259,7 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapByName_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
 
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(intPtr);
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -59,7 +59,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     // A managed exception thrown natively is rethrown here, so callers see native
                     // failures as ordinary exceptions.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -90,7 +90,6 @@ public sealed partial class Player : Il2CppSystem.Object
                         void** originalParamTypes = null;
                         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr objectPointer = ret;
                         // A zero pointer means the native side has no current map, for example
                         // before the first MoveNext or after the end, and maps to null instead of
                         // a wrapper.
@@ -100,7 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         }
                         // The object pool hands back a managed wrapper for the native pointer
                         // rather than building one by hand.
-                        return Il2CppObjectPool.Get<ControllerMap>(objectPointer);
+                        return Il2CppObjectPool.Get<ControllerMap>(ret);
                     }
                 }
 
@@ -113,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -132,12 +131,11 @@ public sealed partial class Player : Il2CppSystem.Object
                         void** originalParamTypes = null;
                         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr objectPointer = ret;
                         if (ret == IntPtr.Zero)
                         {
                             return null;
                         }
-                        return Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPointer);
+                        return Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
                     }
                 }
 
@@ -150,12 +148,11 @@ public sealed partial class Player : Il2CppSystem.Object
                     void** originalParamTypes = null;
                     IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr objectPointer = ret;
                     if (ret == IntPtr.Zero)
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(objectPointer);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(ret);
                 }
 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -167,12 +164,11 @@ public sealed partial class Player : Il2CppSystem.Object
                     void** originalParamTypes = null;
                     IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr objectPointer = ret;
                     if (ret == IntPtr.Zero)
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(objectPointer);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
                 }
 
                 /// <summary>

@@ -328,14 +328,13 @@ namespace Rewired
                             IntPtr exc = default;
                             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator4<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr pointer = ptr;
                             Object currentBoxed;
                             // A zero pointer means no current object and gives null; otherwise the
                             // pooled wrapper is returned, typed only as Object.
                             if (ptr == IntPtr.Zero)
                                 currentBoxed = (Object) null;
                             else
-                                currentBoxed = Il2CppObjectPool.Get<Object>(pointer);
+                                currentBoxed = Il2CppObjectPool.Get<Object>(ptr);
                             return currentBoxed;
                         }
                     }

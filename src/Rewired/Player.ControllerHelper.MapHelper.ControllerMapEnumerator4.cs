@@ -39,10 +39,9 @@ public sealed partial class Player : Il2CppSystem.Object
 					// A native exception is rethrown here as a managed one, before the returned
 					// pointer is used.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr value = val;
 					// A zero pointer becomes null. Otherwise the pool supplies the managed wrapper
 					// for that native enumerator.
-					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(value) : null;
+					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(val) : null;
 				}
 
 				[CallerCount(0)]
@@ -56,8 +55,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* intPtr = null;
 					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr value = val;
-					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value) : null;
+					return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val) : null;
 				}
 
 				/// <summary>

@@ -74,7 +74,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         IntPtr* args = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -129,7 +129,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         IntPtr* args = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 

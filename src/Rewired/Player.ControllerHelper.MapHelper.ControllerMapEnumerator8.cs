@@ -147,9 +147,8 @@ public sealed partial class Player : Il2CppSystem.Object
 						// returned true.
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						// A zero result maps to null, not to an empty wrapper.
-						return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerMap>(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerMap>(intPtr) : null;
 					}
 				}
 
@@ -178,8 +177,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// cast it to ControllerMap if it is needed as one.
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
-						return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 					}
 				}
 			}

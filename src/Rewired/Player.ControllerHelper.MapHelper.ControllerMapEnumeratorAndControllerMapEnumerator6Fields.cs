@@ -55,10 +55,9 @@ public sealed partial class Player : Il2CppSystem.Object
 						void** ptr = null;
 						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						nint num2 = num;
 						// The pool hands back a wrapper for the native pointer. Zero is checked
 						// first so a missing map is null and no wrapper is built.
-						return (num == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(num2);
+						return (num == 0) ? null : Il2CppObjectPool.Get<ControllerMap>(num);
 					}
 				}
 
@@ -92,8 +91,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						void** ptr = null;
 						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						nint num2 = num;
-						return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+						return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 					}
 				}
 
@@ -110,8 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					void** ptr = null;
 					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					nint num2 = num;
-					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(num2);
+					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(num);
 				}
 
 				[CallerCount(0)]
@@ -123,8 +120,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					void** ptr = null;
 					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					nint num2 = num;
-					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
 				}
 
 				/// <summary>

@@ -33,7 +33,7 @@ namespace Rewired {
                     array[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
                     array[3] = IL2CPP.Il2CppObjectBaseToPtr(layoutState);
                     array[4] = IL2CPP.Il2CppObjectBaseToPtr(enablerState);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_ControllerMapContext_LayoutState_EnablerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_ControllerMapContext_LayoutState_EnablerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     // Without this check, a native constructor that threw would still leave a
                     // managed wrapper over an object it never finished setting up, and the caller
                     // would get no error.
@@ -51,14 +51,13 @@ namespace Rewired {
                         IntPtr exc = default;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        var intPtr2 = intPtr;
                         ControllerMapLayoutManager result;
                         // A zero pointer means the native getter returned null, and that maps to
                         // null rather than to a wrapper, so callers must check the result.
                         if (intPtr == IntPtr.Zero) {
                             result = null;
                         } else {
-                            result = Il2CppObjectPool.Get<ControllerMapLayoutManager>(intPtr2);
+                            result = Il2CppObjectPool.Get<ControllerMapLayoutManager>(intPtr);
                         }
                         return result;
                     }
@@ -76,12 +75,11 @@ namespace Rewired {
                         IntPtr exc = default;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        var intPtr2 = intPtr;
                         ControllerMapEnabler result;
                         if (intPtr == IntPtr.Zero) {
                             result = null;
                         } else {
-                            result = Il2CppObjectPool.Get<ControllerMapEnabler>(intPtr2);
+                            result = Il2CppObjectPool.Get<ControllerMapEnabler>(intPtr);
                         }
                         return result;
                     }
@@ -98,12 +96,11 @@ namespace Rewired {
                     IntPtr exc = default;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IEnumerable<ControllerMap> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr);
                     }
                     return result;
                 }
@@ -141,12 +138,11 @@ namespace Rewired {
                     IntPtr exc = default;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IEnumerable<T> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IEnumerable<T>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IEnumerable<T>>(intPtr);
                     }
                     return result;
                 }
@@ -181,12 +177,11 @@ namespace Rewired {
                     *array = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IEnumerable<ControllerMap> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr);
                     }
                     return result;
                 }
@@ -204,12 +199,11 @@ namespace Rewired {
                     *array = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IEnumerable<T> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IEnumerable<T>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IEnumerable<T>>(intPtr);
                     }
                     return result;
                 }
@@ -261,12 +255,11 @@ namespace Rewired {
                     *array = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IList<ControllerMap> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IList<ControllerMap>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IList<ControllerMap>>(intPtr);
                     }
                     return result;
                 }
@@ -285,12 +278,11 @@ namespace Rewired {
                     array[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     IEnumerable<ControllerMap> result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr2);
+                        result = Il2CppObjectPool.Get<IEnumerable<ControllerMap>>(intPtr);
                     }
                     return result;
                 }
@@ -329,12 +321,11 @@ namespace Rewired {
                     array[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     ControllerMap result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<ControllerMap>(intPtr2);
+                        result = Il2CppObjectPool.Get<ControllerMap>(intPtr);
                     }
                     return result;
                 }
@@ -353,12 +344,11 @@ namespace Rewired {
                     array[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var intPtr2 = intPtr;
                     ControllerMap result;
                     if (intPtr == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<ControllerMap>(intPtr2);
+                        result = Il2CppObjectPool.Get<ControllerMap>(intPtr);
                     }
                     return result;
                 }
@@ -375,7 +365,7 @@ namespace Rewired {
                     IntPtr* array = stackalloc IntPtr[2];
                     *array = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     array[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }

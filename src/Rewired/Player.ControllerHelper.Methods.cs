@@ -26,7 +26,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// A null controller becomes a zero pointer and is passed on as is. This wrapper does
 			// not reject it.
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// A native exception is written into exception rather than propagated. This call
 			// rethrows it as a managed exception, so it must stay directly after the invoke and
 			// before any use of the result.
@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** param = null;
 			// The method info is resolved per type argument, so each T invokes its own native
 			// instantiation. The method takes no arguments, so param stays null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -77,7 +77,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -90,10 +90,9 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** param = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			// A zero result maps to null instead of a wrapper, so callers must handle a null
 			// controller.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr) : null;
 		}
 
 		[CallerCount(0)]
@@ -107,8 +106,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// result.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr) : null;
 		}
 
 		[CallerCount(0)]
@@ -121,7 +119,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// The callback is cast to its native object base before being passed. A null callback
 			// is sent as a zero pointer.
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -133,7 +131,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -144,7 +142,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,10 +156,9 @@ public sealed partial class Player : Il2CppSystem.Object
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(templateType);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			// A zero result from the native side becomes null rather than a wrapper around
 			// nothing.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr) : null;
 		}
 
 		[CallerCount(0)]
@@ -175,8 +172,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// parameter. T is constrained only to class.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Controller>(intPtr) : null;
 		}
 
 		[CallerCount(0)]
@@ -188,10 +184,9 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** param = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			// A null list from the native side is returned as null, not as an empty list, so
 			// callers must check before iterating.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TInterface>>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TInterface>>(intPtr) : null;
 		}
 
 		/// <summary>
@@ -205,7 +200,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -217,7 +212,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(joystick);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -232,7 +227,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -244,7 +239,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customController);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCustomController_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCustomController_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -255,7 +250,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -267,7 +262,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddControllerEventCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddControllerEventCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -283,7 +278,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keyboard);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(settings);
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddKeyboardFilterCallback_Internal_Void_Keyboard_KeyboardInputSettings_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddKeyboardFilterCallback_Internal_Void_Keyboard_KeyboardInputSettings_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -297,7 +292,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** ptr = stackalloc void*[2];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(mouse);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMouseCallback_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMouseCallback_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -309,7 +304,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnyInputCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnyInputCallback_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

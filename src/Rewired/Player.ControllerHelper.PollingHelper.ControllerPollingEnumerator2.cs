@@ -100,10 +100,9 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint head = default(nint);
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref head);
 						Il2CppException.RaiseExceptionIfNecessary(head);
-						nint cppPtr = intPtr;
 						// A zero pointer maps to null; any other pointer goes through the object
 						// pool so callers get a wrapper for it.
-						return (cppPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(cppPtr);
+						return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 				}
 
@@ -116,8 +115,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					nint head = default(nint);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref head);
 					Il2CppException.RaiseExceptionIfNecessary(head);
-					nint cppPtr = intPtr;
-					return (cppPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(cppPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
 				}
 
 				// CallerCount: 0
@@ -129,8 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					nint head = default(nint);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref head);
 					Il2CppException.RaiseExceptionIfNecessary(head);
-					nint cppPtr = intPtr;
-					return (cppPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(cppPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 				}
 
 				/// <summary>

@@ -297,7 +297,7 @@ namespace Rewired {
                             nint ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // The store uses the garbage collector's write barrier so the native
                             // heap keeps track of the new reference; assigning null writes zero.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr2, (nint)((byte*)ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr2, (nint)((byte*)ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

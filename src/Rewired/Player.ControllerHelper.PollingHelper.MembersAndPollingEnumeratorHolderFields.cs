@@ -35,11 +35,10 @@ public sealed partial class Player : Object
                 // This has to run before the return value is used. When the native call threw, num
                 // carries no meaningful object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
                 // A zero native pointer becomes null rather than a wrapper around address zero.
                 // Any other pointer is handed to the object pool, which supplies the managed
                 // wrapper for it.
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -56,8 +55,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -73,8 +71,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosC_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -90,8 +87,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -107,8 +103,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosE_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -203,8 +198,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -220,8 +214,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosG_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -237,8 +230,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosH_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -254,8 +246,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosI_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }
@@ -271,8 +262,7 @@ public sealed partial class Player : Object
                 nint exception = default;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfosJ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num2));
+                Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(num));
 
                 return result;
             }

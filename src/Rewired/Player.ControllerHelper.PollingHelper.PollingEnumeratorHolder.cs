@@ -67,7 +67,7 @@ namespace Rewired {
                         // The native method takes no arguments, so the argument array is null. Any
                         // native exception comes back through __0 and is raised as a managed
                         // exception on the next line.
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
 
@@ -88,7 +88,7 @@ namespace Rewired {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
                         var __1 = (void**)null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPolling_Private_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPolling_Private_Void_0, __thisObj, (void**)__1, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
 
@@ -115,7 +115,7 @@ namespace Rewired {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
                         var __1 = (void**)null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
                     
@@ -132,11 +132,10 @@ namespace Rewired {
                             var __1 = (void**)null;
                             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __thisObj, (void**)__1, ref __0);
                             Il2CppException.RaiseExceptionIfNecessary(__0);
-                            var __result = __retval;
                             // The object pool returns a wrapper of the requested type for the
                             // pointer, and a zero pointer becomes null instead of a wrapper around
                             // nothing.
-                            return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
+                            return __retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__retval);
                         }
                     }
 
@@ -148,8 +147,7 @@ namespace Rewired {
                         var __1 = (void**)null;
                         var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __thisObj, (void**)__1, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
-                        var __result = __retval;
-                        return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(__result);
+                        return __retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(__retval);
                     }
 
                     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -160,8 +158,7 @@ namespace Rewired {
                         var __1 = (void**)null;
                         var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __thisObj, (void**)__1, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
-                        var __result = __retval;
-                        return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
+                        return __retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__retval);
                     }
                     #endregion
 

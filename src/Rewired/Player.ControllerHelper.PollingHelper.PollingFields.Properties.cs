@@ -50,7 +50,7 @@ public sealed partial class Player : Object
 						// Reference fields must be stored through the runtime write barrier so the
 						// native garbage collector sees the new reference. A plain pointer store
 						// could let it be collected while still in use.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_Joysticks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -115,7 +115,7 @@ public sealed partial class Player : Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value stores a zero pointer and clears the field. Its setter,
 						// like the one for Joysticks, goes through the write barrier.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingFields.NativeFieldInfoPtr_PollingInfos)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

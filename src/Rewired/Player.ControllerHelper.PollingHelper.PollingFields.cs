@@ -116,7 +116,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                     IntPtr* intPtr2 = stackalloc IntPtr[0 + 1];
                     // A native exception is reported through intPtr, not thrown, so the check on
                     // the next line must follow every invoke.
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -143,7 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = stackalloc IntPtr[0 + 1];
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -174,7 +174,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = stackalloc IntPtr[0 + 1];
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 

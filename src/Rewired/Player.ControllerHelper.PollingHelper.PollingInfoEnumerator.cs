@@ -96,7 +96,7 @@ public sealed partial class Player : Object
 					// Every call passes a null argument array because none of these native methods
 					// takes parameters. Any native exception is returned through "exception"
 					// instead of being thrown.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					// This rethrows a native exception as a managed one. It must run before the
 					// result pointer is used, because that pointer is not meaningful after a
 					// failure.
@@ -126,7 +126,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -153,7 +153,7 @@ public sealed partial class Player : Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
 					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -172,7 +172,6 @@ public sealed partial class Player : Object
 						void* methodInfo = null;
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
-						IntPtr intPtr3 = intPtr2;
 						Object result;
 						if (intPtr2 == global::System.IntPtr.Zero)
 						{
@@ -182,7 +181,7 @@ public sealed partial class Player : Object
 						{
 							// Pooled lookup keeps the identity of one native object consistent
 							// across repeated reads.
-							global::Il2CppSystem.Object il2CppObject = Il2CppObjectPool.Get<Object>(intPtr3);
+							global::Il2CppSystem.Object il2CppObject = Il2CppObjectPool.Get<Object>(intPtr2);
 							result = il2CppObject;
 						}
 						return result;
@@ -199,7 +198,6 @@ public sealed partial class Player : Object
 					void* methodInfo = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> result;
 					if (intPtr2 == global::System.IntPtr.Zero)
 					{
@@ -207,7 +205,7 @@ public sealed partial class Player : Object
 					}
 					else
 					{
-						global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> il2CppObject = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(intPtr3);
+						global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> il2CppObject = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(intPtr2);
 						result = il2CppObject;
 					}
 					return result;
@@ -222,7 +220,6 @@ public sealed partial class Player : Object
 					void* methodInfo = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.IEnumerator result;
 					if (intPtr2 == global::System.IntPtr.Zero)
 					{
@@ -230,7 +227,7 @@ public sealed partial class Player : Object
 					}
 					else
 					{
-						global::Il2CppSystem.Collections.IEnumerator il2CppObject = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr3);
+						global::Il2CppSystem.Collections.IEnumerator il2CppObject = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr2);
 						result = il2CppObject;
 					}
 					return result;

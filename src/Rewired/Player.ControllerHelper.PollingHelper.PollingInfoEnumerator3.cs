@@ -280,7 +280,7 @@ public sealed partial class Player : Il2CppSystem.Object
                             // by a raw pointer write, so the native collector tracks the new
                             // reference; a plain store could let the referenced object be
                             // collected or moved unseen.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, offset, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -306,7 +306,7 @@ public sealed partial class Player : Il2CppSystem.Object
                             var offset = (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // Same write-barrier rule as Owner: the stored enumerator must stay
                             // visible to the native GC.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, offset, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -208,7 +208,7 @@ public sealed partial class Player
 					nint exception = default;
 					nint* args = null;
 					// The native method takes no arguments, so a null argument array is passed.
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 					// A native exception is rethrown as a managed one; without this the failure
 					// would pass silently.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -243,7 +243,7 @@ public sealed partial class Player
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exception = default;
 					nint* args = null;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -276,7 +276,7 @@ public sealed partial class Player
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exception = default;
 					nint* args = null;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}

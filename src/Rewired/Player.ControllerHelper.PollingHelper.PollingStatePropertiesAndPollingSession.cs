@@ -159,7 +159,6 @@ namespace Rewired
                             IntPtr zero = IntPtr.Zero;
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                             Il2CppException.RaiseExceptionIfNecessary(zero);
-                            IntPtr intPtr2 = intPtr;
                             Il2CppSystem.Object result;
                             if (intPtr == (IntPtr)0)
                             {
@@ -167,7 +166,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                             }
                             return result;
                         }
@@ -180,7 +179,6 @@ namespace Rewired
                         IntPtr zero = IntPtr.Zero;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         if (intPtr == (IntPtr)0)
                         {
@@ -188,7 +186,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr2);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
                         }
                         return result;
                     }
@@ -200,7 +198,6 @@ namespace Rewired
                         IntPtr zero = IntPtr.Zero;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (intPtr == (IntPtr)0)
                         {
@@ -208,7 +205,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+                            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
                         }
                         return result;
                     }

@@ -138,7 +138,6 @@ public sealed partial class Player : Object
 				// Must come before the zero test, so a thrown native exception is not mistaken for
 				// an empty result.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer means the native side returned null. Passing it to the pool would
 				// not give a usable sequence.
@@ -150,7 +149,7 @@ public sealed partial class Player : Object
 				{
 					// Resolves the native pointer through the object pool to get the managed
 					// IEnumerable wrapper for that object.
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -167,7 +166,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoHistory_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -175,7 +173,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -192,7 +190,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoQueue_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -200,7 +197,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -217,7 +214,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoBatch_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -225,7 +221,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -242,7 +238,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoSequence_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -250,7 +245,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -297,7 +292,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoListForPlayer_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -305,7 +299,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
@@ -322,7 +316,6 @@ public sealed partial class Player : Object
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPollingInfoListForController_Private_IEnumerable_1_ControllerPollingInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -330,7 +323,7 @@ public sealed partial class Player : Object
 				}
 				else
 				{
-					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr);
+					IEnumerable<ControllerPollingInfo> obj = Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(intPtr2);
 					result = obj;
 				}
 				return result;
