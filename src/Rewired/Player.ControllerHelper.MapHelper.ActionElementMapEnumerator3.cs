@@ -121,7 +121,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// Receives the native exception object, if any; it stays zero when the call
 					// returns normally.
 					nint intPtr2 = default(nint);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, intPtr, (void**)null, ref intPtr2);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, intPtr, null, ref intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				}
 
@@ -213,7 +213,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint intPtr = default(nint);
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)null, ref intPtr);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The runtime hands back a boxed bool, so the result is unboxed before it is
 					// read; a native exception is raised before this line runs, so the unbox is
@@ -231,7 +231,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint intPtr2 = default(nint);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, intPtr, (void**)null, ref intPtr2);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, intPtr, null, ref intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				}
 
@@ -247,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint intPtr = default(nint);
-						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, ptr, (void**)null, ref intPtr);
+						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, ptr, null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						if (num == 0)
 						{
@@ -267,7 +267,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint intPtr2 = default(nint);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, intPtr, (void**)null, ref intPtr2);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, intPtr, null, ref intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				}
 
@@ -283,7 +283,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint intPtr = default(nint);
-						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, ref intPtr);
+						nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						if (num == 0)
 						{
@@ -305,7 +305,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// rethrow any native exception, then map a zero result to null.
 					nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint intPtr = default(nint);
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, ptr, (void**)null, ref intPtr);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, ptr, null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					if (num == 0)
 					{
@@ -324,7 +324,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint intPtr = default(nint);
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, ref intPtr);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					if (num == 0)
 					{

@@ -25,7 +25,7 @@ public sealed partial class Player : Object
                         // throws.
                         IntPtr exc = IntPtr.Zero;
                         // The getter takes no arguments, so the argument array is null.
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         // Turns a native exception into a managed one before ret is used, so a
                         // failed call never returns a value.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public sealed partial class Player : Object
                     IntPtr exc = IntPtr.Zero;
                     // Nothing is returned, but the exception check below is still the only way a
                     // native failure reaches the caller.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -56,7 +56,7 @@ public sealed partial class Player : Object
                     get
                     {
                         IntPtr exc = IntPtr.Zero;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return (ret != IntPtr.Zero) ? Il2CppObjectPool.Get<Object>(ret) : null;
                     }
@@ -74,7 +74,7 @@ public sealed partial class Player : Object
                     // Same call pattern as Current. A zero result gives null rather than an
                     // enumerator.
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return (ret != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(ret) : null;
                 }
@@ -91,7 +91,7 @@ public sealed partial class Player : Object
                 public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                 {
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return (ret != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret) : null;
                 }

@@ -106,7 +106,7 @@ namespace Rewired
                         // The runtime writes any thrown native exception into this slot instead of
                         // unwinding through managed frames.
                         IntPtr exception = default;
-                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         // A native exception is rethrown here as a managed one, so a failure
                         // inside Dispose surfaces to the caller.
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -127,7 +127,7 @@ namespace Rewired
                         IntPtr exception = default;
                         // il2cpp_runtime_invoke returns value-type results boxed, so the bool
                         // comes back as a native object pointer.
-                        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         // The exception check must come before unboxing, because on failure the
                         // result is not a valid boxed bool.
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -81,7 +81,7 @@ namespace Rewired
                         // The null argument array means the native method takes no parameters. Any
                         // exception the native code throws is reported through the out pointer
                         // rather than unwinding into managed code.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         // Rethrows a native exception as a managed one. Without this line, a
                         // failure inside Dispose would be silently ignored.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -91,7 +91,7 @@ namespace Rewired
                     public unsafe bool MoveNext()
                     {
                         IntPtr exception = IntPtr.Zero;
-                        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The runtime returns value types boxed, so the bool has to be read out of
                         // the box rather than from the returned pointer itself.
@@ -102,7 +102,7 @@ namespace Rewired
                     public unsafe void Release()
                     {
                         IntPtr exception = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -112,7 +112,7 @@ namespace Rewired
                         get
                         {
                             IntPtr exception = IntPtr.Zero;
-                            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                             // Raised before the result is used, so a failing getter never hands
                             // back a wrapper around a null box.
                             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -126,7 +126,7 @@ namespace Rewired
                     public unsafe void System_Collections_IEnumerator_Reset()
                     {
                         IntPtr exception = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -136,7 +136,7 @@ namespace Rewired
                         get
                         {
                             IntPtr exception = IntPtr.Zero;
-                            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // A zero pointer maps to null. Otherwise the pool hands back a wrapper
                             // for the native object.
@@ -148,7 +148,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                     {
                         IntPtr exception = IntPtr.Zero;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Same null mapping as above. The returned enumerator is whatever native
                         // object the method produced, possibly this same instance.
@@ -159,7 +159,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         IntPtr exception = IntPtr.Zero;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
                     }

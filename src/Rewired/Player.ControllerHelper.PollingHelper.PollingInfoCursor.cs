@@ -187,7 +187,7 @@ namespace Rewired
                         IntPtr exc = default;
                         // Invoked with no arguments. Any native exception comes back through exc
                         // instead of unwinding across the native boundary.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _this_ptr, (void**)null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _this_ptr, null, ref exc);
                         // Turns a non-zero exc into a managed exception, so a native failure
                         // surfaces here instead of being ignored.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -203,7 +203,7 @@ namespace Rewired
                         // The native call returns a boxed bool. Unboxing a null result would
                         // dereference zero, so this relies on the native method always returning a
                         // value.
-                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _this_ptr, (void**)null, ref exc);
+                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _this_ptr, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // Reads the bool straight out of the boxed object's payload.
                         return *(Boolean*)IL2CPP.il2cpp_object_unbox(__result_obj);
@@ -216,7 +216,7 @@ namespace Rewired
                         IntPtr exc = default;
                         // Calls the private native reset. It runs through the same
                         // invoke-and-rethrow pattern as the public enumerator methods.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, _this_ptr, (void**)null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, _this_ptr, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -230,7 +230,7 @@ namespace Rewired
                             // Goes through the native generic IEnumerator.Current getter rather
                             // than reading the field. Any logic in that getter runs here, unlike
                             // the Current property above.
-                            var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, _this_ptr, (void**)null, ref exc);
+                            var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, _this_ptr, null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The boxed result from the generic Current getter is wrapped
                             // directly, without a null check on the returned pointer.
@@ -246,7 +246,7 @@ namespace Rewired
                         // Forwards to the native non-generic Reset. Whether it succeeds or throws
                         // is decided entirely by the native side, and a throw arrives here through
                         // exc.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _this_ptr, (void**)null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _this_ptr, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -257,7 +257,7 @@ namespace Rewired
                         {
                             var _this_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default;
-                            var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _this_ptr, (void**)null, ref exc);
+                            var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _this_ptr, null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             var __result_pointer = (IntPtr)__result_obj;
                             // A null native result becomes null. Otherwise the pool returns a
@@ -273,7 +273,7 @@ namespace Rewired
                         IntPtr exc = default;
                         // The native GetEnumerator may return this same object or a fresh one, so
                         // callers should use the returned enumerator rather than this instance.
-                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, _this_ptr, (void**)null, ref exc);
+                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, _this_ptr, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var __result_pointer = (IntPtr)__result_obj;
                         // A zero result is returned as null instead of raising an error.
@@ -285,7 +285,7 @@ namespace Rewired
                     {
                         var _this_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _this_ptr, (void**)null, ref exc);
+                        var __result_obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _this_ptr, null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var __result_pointer = (IntPtr)__result_obj;
                         // Same null mapping as the generic overload. This returns the non-generic

@@ -106,7 +106,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -115,7 +115,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                     }
@@ -125,7 +125,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_ProcessPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_ProcessPoll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
                     public unsafe ControllerPollingInfo CurrentPollingInfo
@@ -135,7 +135,7 @@ namespace Rewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr zero = IntPtr.Zero;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                             Il2CppException.RaiseExceptionIfNecessary(zero);
                             return new ControllerPollingInfo(intPtr);
                         }
@@ -146,7 +146,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
                     public unsafe Il2CppSystem.Object CurrentObject
@@ -157,7 +157,7 @@ namespace Rewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr zero = IntPtr.Zero;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                             Il2CppException.RaiseExceptionIfNecessary(zero);
                             Il2CppSystem.Object result;
                             if (intPtr == (IntPtr)0)
@@ -177,7 +177,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         if (intPtr == (IntPtr)0)
@@ -196,7 +196,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingSession.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
                         Il2CppSystem.Collections.IEnumerator result;
                         if (intPtr == (IntPtr)0)
