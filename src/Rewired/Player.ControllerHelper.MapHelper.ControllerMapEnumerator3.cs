@@ -58,8 +58,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // invoked; the result is discarded and fetched again for the call.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    void** originalParamTypes = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     // A managed exception thrown natively is rethrown here, so callers see native
                     // failures as ordinary exceptions.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,8 +70,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native bool comes back boxed; unboxing reads its value. A null return
                     // would fault here, as there is no null check on this path.
@@ -87,8 +85,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        void** originalParamTypes = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer means the native side has no current map, for example
                         // before the first MoveNext or after the end, and maps to null instead of
@@ -111,8 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // throws is decided there, and any exception is rethrown below.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    void** originalParamTypes = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -128,8 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default(IntPtr);
-                        void** originalParamTypes = null;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         if (ret == IntPtr.Zero)
                         {
@@ -145,8 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     if (ret == IntPtr.Zero)
                     {
@@ -161,8 +155,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    void** originalParamTypes = null;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), originalParamTypes, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     if (ret == IntPtr.Zero)
                     {

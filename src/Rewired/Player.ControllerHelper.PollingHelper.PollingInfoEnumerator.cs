@@ -92,11 +92,10 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
 					// Every call passes a null argument array because none of these native methods
 					// takes parameters. Any native exception is returned through "exception"
 					// instead of being thrown.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					// This rethrows a native exception as a managed one. It must run before the
 					// result pointer is used, because that pointer is not meaningful after a
 					// failure.
@@ -110,8 +109,7 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the boolean is read from the
 					// unboxed payload. A null result here would be dereferenced.
@@ -125,8 +123,7 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -137,8 +134,7 @@ public sealed partial class Player : Object
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void* methodInfo = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The returned pointer is wrapped directly, with no null check and no pool
 						// lookup. The caller must not read this when there is no current item.
@@ -152,8 +148,7 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -169,8 +164,7 @@ public sealed partial class Player : Object
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void* methodInfo = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						Object result;
 						if (intPtr2 == global::System.IntPtr.Zero)
@@ -195,8 +189,7 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> result;
 					if (intPtr2 == global::System.IntPtr.Zero)
@@ -217,8 +210,7 @@ public sealed partial class Player : Object
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default(IntPtr);
-					void* methodInfo = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exception);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					global::Il2CppSystem.Collections.IEnumerator result;
 					if (intPtr2 == global::System.IntPtr.Zero)

@@ -23,10 +23,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     // stored an exception.
                     var il2cppException = IntPtr.Zero;
                     var __this = this.Pointer;
-                    var offset_0 = NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
                     // Dispose takes no arguments and returns nothing; the only failure path is a
                     // native exception, raised as a managed one on the next line.
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 
                 }
@@ -37,10 +36,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     var il2cppException = IntPtr.Zero;
                     var __this = this.Pointer;
-                    var offset_0 = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     // No arguments are passed; the native iterator advances from its own Index,
                     // State and Step fields.
-                    var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // The native call returns a boxed bool, so the result is unboxed and read
                     // through a pointer; a native exception is raised in managed code first, so a
@@ -57,8 +55,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __this = this.Pointer;
                     // Calls a private native method with no arguments; Poll is only the managed
                     // name given to it.
-                    var offset_0 = NativeMethodInfoPtr_Poll_Private_Void_0;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Private_Void_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 
                 }
@@ -70,8 +67,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var il2cppException = IntPtr.Zero;
                         var __this = this.Pointer;
-                        var offset_0 = NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __this, null, ref il2cppException);
                         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                         // Unlike the other object getters, this wraps the returned pointer without
                         // a zero check, so a null result still yields a wrapper object rather than
@@ -86,10 +82,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     var il2cppException = IntPtr.Zero;
                     var __this = this.Pointer;
-                    var offset_0 = NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     // Resets the native iterator in place; the managed wrapper holds no state of
                     // its own, so nothing else needs clearing.
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 
                 }
@@ -102,8 +97,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         var il2cppException = IntPtr.Zero;
                         var __this = this.Pointer;
-                        var offset_0 = NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, null, ref il2cppException);
                         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                         // Non-generic Current returns the boxed result as a plain object, or null
                         // when the native side returns no object.
@@ -117,8 +111,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     var il2cppException = IntPtr.Zero;
                     var __this = this.Pointer;
-                    var offset_0 = NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Returns the native enumerator exposed through the generic interface, or null
                     // when the native call yields no object.
@@ -131,8 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     var il2cppException = IntPtr.Zero;
                     var __this = this.Pointer;
-                    var offset_0 = NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)offset_0, __this, null, ref il2cppException);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, null, ref il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Non-generic counterpart of the method above, with the same null rule.
                     return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);

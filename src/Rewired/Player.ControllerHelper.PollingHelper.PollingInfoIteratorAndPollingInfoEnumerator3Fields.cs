@@ -178,11 +178,11 @@ namespace Rewired
                         {
                             // The object address serves both as the barrier's owner and as the
                             // base for the field address.
-                            var il2CppMethodResult = ((Il2CppObjectBase)this).Pointer;
+                            var thisPtr = ((Il2CppObjectBase)this).Pointer;
                             // Reference fields are stored through the GC write barrier so the
                             // collector sees the new reference. A raw pointer write would bypass
                             // it. Assigning null stores a zero pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IList<Joystick> Joysticks
@@ -195,10 +195,10 @@ namespace Rewired
                         }
                         set
                         {
-                            var il2CppMethodResult = ((Il2CppObjectBase)this).Pointer;
+                            var thisPtr = ((Il2CppObjectBase)this).Pointer;
                             // Same barrier rule as Owner applies when replacing the list
                             // reference.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(nativeJoysticksFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(nativeJoysticksFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe int Count
@@ -224,10 +224,10 @@ namespace Rewired
                         }
                         set
                         {
-                            var il2CppMethodResult = ((Il2CppObjectBase)this).Pointer;
+                            var thisPtr = ((Il2CppObjectBase)this).Pointer;
                             // The inner enumerator reference is also stored through the write
                             // barrier.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppMethodResult, (IntPtr)((byte*)il2CppMethodResult + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InnerEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
