@@ -142,12 +142,11 @@ namespace Rewired
                     public unsafe void System_IDisposable_Dispose()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
                         // The call takes no arguments, so the argument array is null; any
                         // exception thrown natively comes back through exc rather than unwinding
                         // into managed code.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         // Turns a native exception reported in exc into a managed one; without
                         // this step a native failure would pass without notice.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -158,11 +157,10 @@ namespace Rewired
                     public unsafe bool MoveNext()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
                         // Invokes the native MoveNext on this object; the result comes back as a
                         // boxed value, not a raw bool.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         // Unboxes the native result to get the bool; this step must come after the
                         // exception check, because when an exception is thrown the returned
@@ -175,11 +173,10 @@ namespace Rewired
                     public unsafe void Invalidate()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
                         // Forwards to a private native method that takes no arguments and returns
                         // nothing; only a raised exception is passed back.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -190,11 +187,10 @@ namespace Rewired
                         get
                         {
                             
-                            IntPtr* param_1 = null;
                             IntPtr exc = IntPtr.Zero;
                             // Reads the typed current element through the generic interface's
                             // getter; the value depends on how far MoveNext has advanced.
-                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             // A null native result maps to null rather than to a wrapper around a
                             // zero pointer.
@@ -207,11 +203,10 @@ namespace Rewired
                     public unsafe void System_Collections_IEnumerator_Reset()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
                         // Forwards to the native Reset; what state the enumerator ends up in after
                         // it is decided entirely on the native side.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -222,11 +217,10 @@ namespace Rewired
                         get
                         {
                             
-                            IntPtr* param_1 = null;
                             IntPtr exc = IntPtr.Zero;
                             // Same current element as CurrentElementMap, but exposed through the
                             // non-generic interface and wrapped only as a base object.
-                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The caller has to cast the result to reach the map's members, since
                             // the pool wraps it as Il2CppSystem.Object.
@@ -239,11 +233,10 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
                         // Asks the native object for a generic enumerator; whether that is this
                         // same instance or a new one is up to the native code.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The native pointer is wrapped as the generic enumerator interface type,
                         // and a zero pointer becomes null.
@@ -255,9 +248,8 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         
-                        IntPtr* param_1 = null;
                         IntPtr exc = IntPtr.Zero;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         // Non-generic counterpart of the method above; a zero pointer again maps
                         // to null.

@@ -63,11 +63,10 @@ namespace Rewired {
                         // here rather than inside native code.
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
                         // The native method takes no arguments, so the argument array is null. Any
                         // native exception comes back through __0 and is raised as a managed
                         // exception on the next line.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
 
@@ -76,8 +75,7 @@ namespace Rewired {
                     public unsafe bool MoveNext() {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __thisObj, (void**)__1, ref __0);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                         return *(bool*)(IL2CPP.il2cpp_object_unbox(__retval));
                     }
@@ -87,8 +85,7 @@ namespace Rewired {
                     public unsafe void RefreshPolling() {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPolling_Private_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPolling_Private_Void_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
 
@@ -102,8 +99,7 @@ namespace Rewired {
                         get {
                             var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr __0 = default;
-                            var __1 = (void**)null;
-                            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __thisObj, (void**)__1, ref __0);
+                            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __thisObj, null, ref __0);
                             Il2CppException.RaiseExceptionIfNecessary(__0);
                             return new global::Rewired.ControllerPollingInfo(__retval);
                         }
@@ -114,8 +110,7 @@ namespace Rewired {
                     public unsafe void System_Collections_IEnumerator_Reset() {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisObj, (void**)__1, ref __0);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                     }
                     
@@ -129,8 +124,7 @@ namespace Rewired {
                         get {
                             var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr __0 = default;
-                            var __1 = (void**)null;
-                            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __thisObj, (void**)__1, ref __0);
+                            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __thisObj, null, ref __0);
                             Il2CppException.RaiseExceptionIfNecessary(__0);
                             // The object pool returns a wrapper of the requested type for the
                             // pointer, and a zero pointer becomes null instead of a wrapper around
@@ -144,8 +138,7 @@ namespace Rewired {
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator() {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __thisObj, (void**)__1, ref __0);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                         return __retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ControllerPollingInfo>>(__retval);
                     }
@@ -155,8 +148,7 @@ namespace Rewired {
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
                         var __thisObj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __0 = default;
-                        var __1 = (void**)null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __thisObj, (void**)__1, ref __0);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __thisObj, null, ref __0);
                         Il2CppException.RaiseExceptionIfNecessary(__0);
                         return __retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__retval);
                     }
