@@ -48,7 +48,7 @@ namespace InputInterop.Tests
             var keyboard = Host.New<Keyboard>();
             var mouse = Host.New<Mouse>();
             IntPtr assigned = IntPtr.Zero, removed = IntPtr.Zero, subscribed = IntPtr.Zero, asked = IntPtr.Zero;
-            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_BcqmIkxlAcbBaYvTECJOdwcRjAAOA_Internal_Void_Joystick_0", (self, args) =>
+            Host.Implement<Player.ControllerHelper>("NativeMethodInfoPtr_AssignJoystick_Internal_Void_Joystick_0", (self, args) =>
             {
                 assigned = NativeRuntime.ArgObject(args, 0);
                 return IntPtr.Zero;
@@ -93,7 +93,7 @@ namespace InputInterop.Tests
         {
             var entry = Host.New<Player.ControllerHelper.ControllerEntry>();
             var controller = Host.New<Joystick>();
-            Host.Implement<Player.ControllerHelper.ControllerEntry>("NativeMethodInfoPtr_MzPyngWpizvYguCAsycRwKCyxmWs_Public_Abstract_Virtual_New_get_Controller_0",
+            Host.Implement<Player.ControllerHelper.ControllerEntry>("NativeMethodInfoPtr_get_ActiveController_Public_Abstract_Virtual_New_get_Controller_0",
                 (self, args) => controller.Pointer, entry.ObjectClass);
 
             Assert.Equal(controller.Pointer, entry.ActiveController.Pointer);

@@ -27,18 +27,18 @@ public sealed partial class Player : Il2CppSystem.Object
 					// offset is read or any method is invoked, otherwise statics seen through
 					// these calls could be uninitialized.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr);
-					NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "ISsTuCeZPotRUWNDEgSnuttbwXQQ");
-					NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "zPsSFCXwbcsVTSLefFLiAjJPTXfU");
-					NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "hbEqUlwWnFTGUIdPkmIwIgKampQM");
-					NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "UNgxuWZJfXzCnVCVnvPzsXxLegVQ");
-					NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GrqklgAxmztYJjIAACfdDhxKPqXD");
-					NativeFieldInfoPtr_vveGADcexvevsjoYtswSosoEQBFL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "vveGADcexvevsjoYtswSosoEQBFL");
-					NativeFieldInfoPtr_pvSaeTGypgOcYRmKeiblmrOWOZIdb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "pvSaeTGypgOcYRmKeiblmrOWOZIdb");
-					NativeFieldInfoPtr_KyQcTKDVTuNFQUMjrPmdEPTzmlNl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "KyQcTKDVTuNFQUMjrPmdEPTzmlNl");
-					NativeFieldInfoPtr_YguIWBqVAOQvCYfNTmsdGkSCxcqS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "YguIWBqVAOQvCYfNTmsdGkSCxcqS");
-					NativeFieldInfoPtr_LRCATVBlCRCVLjVFpfFlnILkXobgA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "LRCATVBlCRCVLjVFpfFlnILkXobgA");
-					NativeFieldInfoPtr_GfheHnTkOdDKYAhnPFMTRbkufejIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GfheHnTkOdDKYAhnPFMTRbkufejIA");
-					NativeFieldInfoPtr_OCyMVauDDlcvUwRQrrWZvtoEeobw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "OCyMVauDDlcvUwRQrrWZvtoEeobw");
+					NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "ISsTuCeZPotRUWNDEgSnuttbwXQQ");
+					NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "zPsSFCXwbcsVTSLefFLiAjJPTXfU");
+					NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "hbEqUlwWnFTGUIdPkmIwIgKampQM");
+					NativeFieldInfoPtr_Check = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "UNgxuWZJfXzCnVCVnvPzsXxLegVQ");
+					NativeFieldInfoPtr_InitialCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GrqklgAxmztYJjIAACfdDhxKPqXD");
+					NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "vveGADcexvevsjoYtswSosoEQBFL");
+					NativeFieldInfoPtr_IsReplaced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "pvSaeTGypgOcYRmKeiblmrOWOZIdb");
+					NativeFieldInfoPtr_IsMultiAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "KyQcTKDVTuNFQUMjrPmdEPTzmlNl");
+					NativeFieldInfoPtr_IsBlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "YguIWBqVAOQvCYfNTmsdGkSCxcqS");
+					NativeFieldInfoPtr_IsOverridden = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "LRCATVBlCRCVLjVFpfFlnILkXobgA");
+					NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "GfheHnTkOdDKYAhnPFMTRbkufejIA");
+					NativeFieldInfoPtr_Conflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, "OCyMVauDDlcvUwRQrrWZvtoEeobw");
 					// Methods are looked up by metadata token rather than by name, so these
 					// numbers are tied to the exact native assembly; a rebuilt assembly with
 					// shifted tokens makes every call below resolve to the wrong method or to
@@ -46,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667640);
 					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667641);
 					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667642);
-					NativeMethodInfoPtr_YuSCCQFYlRjZWjiHkpqbgfLArZRHB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667643);
+					NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667643);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667644);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667645);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator>.NativeClassPtr, 100667646);
@@ -62,11 +62,10 @@ public sealed partial class Player : Il2CppSystem.Object
 					// native pointer is gone, before any invoke is attempted.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
 					// The last argument receives any managed exception thrown natively, and the
 					// next line rethrows it on this side; dropping that check would leave failures
 					// silent.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -76,8 +75,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed bool, so it is unboxed and read in place;
 					// the next element is only valid to read through Current after this returns
@@ -91,10 +89,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
 					// Invokes a private native method with no arguments; like Dispose it returns
 					// nothing, so the boxed result is ignored.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YuSCCQFYlRjZWjiHkpqbgfLArZRHB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -105,8 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* param_ = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Current comes back boxed because the conflict info is a value type;
 						// dereferencing copies it out, so changing the returned value never
@@ -121,10 +117,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
 					// This is the only member shown with callers (fourteen), so a change to its
 					// behaviour reaches more code than the other members.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -136,10 +131,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* param_ = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Object result;
 						// A null native reference maps to null here instead of a wrapper, since
 						// the pool lookup is only done for a live pointer.
@@ -151,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						{
 							// The pool hands back a wrapper for the same native object rather than
 							// copying it, so writes through it reach native state.
-							result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 						}
 						return result;
 					}
@@ -163,10 +156,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 					// A null native enumerator maps to null rather than to an empty wrapper;
 					// callers must check before iterating.
@@ -176,7 +167,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr2);
 					}
 					return result;
 				}
@@ -187,10 +178,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* param_ = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.IEnumerator result;
 					if (intPtr2 == default(IntPtr))
 					{
@@ -198,7 +187,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 					}
 					return result;
 				}
@@ -219,12 +208,12 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Fields are reached by adding the runtime-reported offset to the object's
 						// base address, so reads and writes go straight to native memory with no
 						// bounds or type checks.
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ISsTuCeZPotRUWNDEgSnuttbwXQQ)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -232,14 +221,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo));
 						// The struct is copied out of the object's field; editing the copy leaves
 						// the field unchanged unless it is assigned back through the setter.
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zPsSFCXwbcsVTSLefFLiAjJPTXfU)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentInfo)) = value;
 					}
 				}
 
@@ -247,12 +236,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hbEqUlwWnFTGUIdPkmIwIgKampQM)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 					}
 				}
 
@@ -260,14 +249,14 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check));
 						// Check and InitialCheck share a type but live at separate offsets, so
 						// changing one does not change the other.
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UNgxuWZJfXzCnVCVnvPzsXxLegVQ)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Check)) = value;
 					}
 				}
 
@@ -275,12 +264,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCheck));
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrqklgAxmztYJjIAACfdDhxKPqXD)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCheck)) = value;
 					}
 				}
 			}

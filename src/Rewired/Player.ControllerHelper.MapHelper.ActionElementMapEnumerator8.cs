@@ -125,17 +125,17 @@ namespace Rewired
 						ElementFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "NMHPwrxiXBMRzoDMKibWfxwFwQXg");
 						ThreadIdFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "HfUcJHbVRqxfgmRhdMErtFiXaRsX");
 						IndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "EnkpOAqLHcpdImgJeTNqeFmOjROT");
-						NativeFieldInfoPtr_jwICFJBXwuFsjbyycBMdPTNPBAiGA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
-						NativeFieldInfoPtr_waXgsRdENtPsosMkMArQavbunxpu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
-						NativeFieldInfoPtr_IQcCWafxxnaXFKUbjwwbtYOGlWtY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
-						NativeFieldInfoPtr_UtgCaJMFuwSPqCRBRraPSvarbVpg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
-						NativeFieldInfoPtr_KQZCXJeCrFhJkOtLIdKgebylrpAg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
-						NativeFieldInfoPtr_pHZYMpcbAdksRWqpvsxgRELUIZom = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
-						NativeFieldInfoPtr_XvfBbQjGmZKynCzmEezahnqrAlAoB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
-						NativeFieldInfoPtr_ZKivOfzNQFddDCMvuaCMEYsAXEsW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
-						NativeFieldInfoPtr_RSEhxXBAnIDPHvKxZpRwJHJRuRAY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
-						NativeFieldInfoPtr_oKjMJHIZvXDjeLBTSALiFyRhPhkb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
-						NativeFieldInfoPtr_xxIkPpfssRWcUWCNYViVFgSHIBOM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
+						NativeFieldInfoPtr_Index2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jwICFJBXwuFsjbyycBMdPTNPBAiGA");
+						NativeFieldInfoPtr_ParentHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "waXgsRdENtPsosMkMArQavbunxpu");
+						NativeFieldInfoPtr_ControllerKind = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IQcCWafxxnaXFKUbjwwbtYOGlWtY");
+						NativeFieldInfoPtr_SourceControllerType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "UtgCaJMFuwSPqCRBRraPSvarbVpg");
+						NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "KQZCXJeCrFhJkOtLIdKgebylrpAg");
+						NativeFieldInfoPtr_IsActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pHZYMpcbAdksRWqpvsxgRELUIZom");
+						NativeFieldInfoPtr_Context = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "XvfBbQjGmZKynCzmEezahnqrAlAoB");
+						NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZKivOfzNQFddDCMvuaCMEYsAXEsW");
+						NativeFieldInfoPtr_ControllerMaps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "RSEhxXBAnIDPHvKxZpRwJHJRuRAY");
+						NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "oKjMJHIZvXDjeLBTSALiFyRhPhkb");
+						NativeFieldInfoPtr_ElementMapEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "xxIkPpfssRWcUWCNYViVFgSHIBOM");
 						// Methods are resolved by metadata token rather than by name, so these
 						// numbers must match the loaded game binary exactly.
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668160);
@@ -164,7 +164,7 @@ namespace Rewired
 						// The call takes no arguments, so null is passed as the argument array. A
 						// native exception comes back through __exc instead of unwinding into
 						// managed code.
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						// Turns any captured native exception into a managed one. It must run
 						// before the result is used.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -180,7 +180,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						// The runtime returns value results boxed, so the bool is read from the
 						// unboxed payload. True means Element now holds the next assignment.
@@ -196,7 +196,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, (void**)__args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}
@@ -214,7 +214,7 @@ namespace Rewired
 							nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							void** __args = null;
 							nint __exc = default;
-							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, (void**)__args, ref __exc);
+							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, __args, ref __exc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 							// A zero native result comes back as null rather than as a wrapper
 							// around address zero.
@@ -230,7 +230,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exc);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						return;
 					}
@@ -248,7 +248,7 @@ namespace Rewired
 							nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							void** __args = null;
 							nint __exc = default;
-							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)__args, ref __exc);
+							var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, __args, ref __exc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 							var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
 							return __result1;
@@ -262,7 +262,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(__result);
 						return __result1;
@@ -275,7 +275,7 @@ namespace Rewired
 						nint __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args = null;
 						nint __exc = default;
-						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)__args, ref __exc);
+						var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, __args, ref __exc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
 						var __result1 = __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
 						return __result1;
