@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part6TouchTests
+    public unsafe class TouchTests
     {
         [Fact]
         public void The_stick_move_routine_steps_as_the_host_answers_until_it_ends()

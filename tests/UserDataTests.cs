@@ -8,7 +8,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part5UserDataTests
+    public unsafe class UserDataTests
     {
         [Fact]
         public void User_data_asks_the_host_whether_a_slot_matches_and_where_an_editor_stands()

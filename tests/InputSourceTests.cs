@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part6InputSourceTests
+    public unsafe class InputSourceTests
     {
         [Fact]
         public void The_custom_input_manager_registers_a_bridged_joystick_with_the_host()

@@ -6,7 +6,7 @@ using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part4TemplateTests
+    public unsafe class TemplateTests
     {
         [Fact]
         public void Template_elements_bring_back_the_hosts_elements()

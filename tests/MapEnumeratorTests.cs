@@ -7,7 +7,7 @@ using MapHelper = Rewired.Player.ControllerHelper.MapHelper;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part3MapEnumeratorTests
+    public unsafe class MapEnumeratorTests
     {
         [Fact]
         public void The_map_helpers_element_map_enumerator_walks_the_native_enumerator_the_host_put_in_it()

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part7InputManagerTests
+    public unsafe class InputManagerTests
     {
         [Fact]
         public void A_controller_manager_hands_a_listener_to_the_host_which_keeps_it_in_its_field()

@@ -6,7 +6,7 @@ using ConflictCheckingHelper = Rewired.Player.ControllerHelper.ConflictCheckingH
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part3MapsConflictsTests
+    public unsafe class MapsConflictsTests
     {
         [Fact]
         public void A_conflict_check_carries_category_and_map_and_the_host_answer()

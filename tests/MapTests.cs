@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part4MapTests
+    public unsafe class MapTests
     {
         [Fact]
         public void A_map_with_axes_hands_an_element_map_to_the_host_and_reads_its_element_maps()

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part4InputMapperTests
+    public unsafe class InputMapperTests
     {
         [Fact]
         public void The_default_input_mapper_takes_its_options_starts_and_stops()

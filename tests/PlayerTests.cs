@@ -6,7 +6,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part2PlayerTests
+    public unsafe class PlayerTests
     {
         [Fact]
         public void A_players_button_and_axis_by_action_name_reach_the_host_and_its_answer_comes_back()

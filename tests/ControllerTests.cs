@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part4ControllerTests
+    public unsafe class ControllerTests
     {
         [Fact]
         public void A_hat_carries_its_buttons_and_counts_from_the_host()

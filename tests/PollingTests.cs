@@ -6,7 +6,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part3PollingTests
+    public unsafe class PollingTests
     {
         [Fact]
         public void A_ReInput_polling_enumerator_wrapped_from_the_hosts_iterator_yields_its_infos()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part6UtilitiesTests
+    public unsafe class UtilitiesTests
     {
         [Fact]
         public void An_indexed_dictionary_of_closed_type_arguments_reports_the_hosts_count()

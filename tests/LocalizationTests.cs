@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part7LocalizationTests
+    public unsafe class LocalizationTests
     {
         [Fact]
         public void A_device_localizer_looks_its_label_and_localization_up_through_the_host()

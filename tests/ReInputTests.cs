@@ -7,7 +7,7 @@ using Xunit;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part1ReInputTests
+    public unsafe class ReInputTests
     {
         static ReInput.ControllerHelper HostControllers()
         {

@@ -7,7 +7,7 @@ using Fallback = Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part5JoystickMapTests
+    public unsafe class JoystickMapTests
     {
         [Fact]
         public void A_platforms_button_enumerator_walks_the_hosts_buttons_to_the_end()

@@ -8,7 +8,7 @@ using Checking = Rewired.ReInput.ControllerHelper.ConflictCheckingHelper;
 
 namespace InputInterop.Tests
 {
-    public unsafe class Part3ConflictEnumeratorTests
+    public unsafe class ConflictEnumeratorTests
     {
         [Fact]
         public void A_conflict_info_enumerator_reads_the_hosts_conflicts_until_its_MoveNext_says_the_end()
