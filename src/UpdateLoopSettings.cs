@@ -531,8 +531,8 @@ public class UpdateLoopSettings : Il2CppSystem.Object {
             private static readonly IntPtr NativeMethodInfoPtr_Tick_Public_Boolean_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_Restart_Public_Void_0;
             
-            [CallerCount(0)]
             public unsafe float Scale {
+                [CallerCount(0)]
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;

@@ -4,7 +4,7 @@ using System;
 
 namespace Il2CppInterop.Common.Attributes
 {
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class CallerCountAttribute : Attribute
     {
         public CallerCountAttribute(int count)
